@@ -1,0 +1,41 @@
+using DevExpress.XtraEditors;
+using TelsaVan.CompanyUserPc.AppMain;
+using Lanlabex.Utility;
+using System.Windows.Forms;
+using TelsaVan.CompanyUserPc.FormDialog;
+using DevExpress.XtraPrinting;
+using TelsaVan.CompanyUserPc.Object;
+using TelsaVan.CompanyUserPc.FormView;
+using DevExpress.XtraBars;
+using System.Net.Json;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json;
+using CallalioPcLibrary;
+
+namespace TelsaVan.CompanyUserPc
+{
+    public partial class FormMain : XtraForm
+    {
+        /// <summary>
+        /// Opens the bulk rate and delivery fee setup for shop and dispatch pairs. It requires
+        /// SHOP_DELIVERY_SETUP, while the agency variant of this dialog checks
+        /// COMPANY_DELIVERY_SETUP instead.
+        /// </summary>
+        private void btn_shop_delivery_combination_setup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // 권한체크
+            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.SHOP_DELIVERY_SETUP))
+            {
+                // 가맹점_배차점 일괄설정(요율/배송료)
+                FormDlgCompanyDeliveryCombinationSetup formDialog = new FormDlgCompanyDeliveryCombinationSetup(this);
+                // This must run before Show so the dialog opens on the shop list tab, preselected
+                // with the signed-in user's company id.
+                formDialog.setSelectedObject(FormDlgCompanyDeliveryCombinationSetup.SEARCH_TAB_INDEX_TYPE.SHOP_LIST, AppCore.Instance.getLoginUserCompanyID(), 0);
+                // The dialog is modeless but owned by the main form, so it stays above the main
+                // form while leaving it usable.
+                formDialog.Show(this);
+            }
+        }
+    }
+}

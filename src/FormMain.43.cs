@@ -1,0 +1,34 @@
+using DevExpress.XtraEditors;
+using TelsaVan.CompanyUserPc.AppMain;
+using Lanlabex.Utility;
+using System.Windows.Forms;
+using TelsaVan.CompanyUserPc.FormDialog;
+using DevExpress.XtraPrinting;
+using TelsaVan.CompanyUserPc.Object;
+using TelsaVan.CompanyUserPc.FormView;
+using DevExpress.XtraBars;
+using System.Net.Json;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json;
+using CallalioPcLibrary;
+
+namespace TelsaVan.CompanyUserPc
+{
+    public partial class FormMain : XtraForm
+    {
+        /// <summary>
+        /// Shows the partner order list view only for users with COMPANY_PARTNER_ORDER_LIST. Users
+        /// without that right get no view and no message. The false flag is passed unchanged to
+        /// showFormView.
+        /// </summary>
+        private void BtnPartnerOrderList_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // 권한체크
+            if ( AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.COMPANY_PARTNER_ORDER_LIST) ){
+                // SHOW VIEW
+                showFormView(FormViewBase.VIEW_TYPE.PARTNER_ORDER_LIST, false);
+            }
+        }
+    }
+}

@@ -1,0 +1,511 @@
+namespace TelsaVan.CompanyUserPc.FormView
+{
+    partial class FormViewCashPointRequestList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.popupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.btn_popup_state_request = new DevExpress.XtraBars.BarButtonItem();
+            this.btn_popup_state_send = new DevExpress.XtraBars.BarButtonItem();
+            this.btn_popup_state_hold = new DevExpress.XtraBars.BarButtonItem();
+            this.btn_popup_state_cancel = new DevExpress.XtraBars.BarButtonItem();
+            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.panel_top = new DevExpress.XtraEditors.PanelControl();
+            this.check_is_include_sub = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_cbx_system_type = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_cbx_proc_state = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_cbx_reg_user_type = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_btn_state_chage = new DevExpress.XtraEditors.DropDownButton();
+            this.popupmenu_state = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_label_search_text = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_label_sel_company = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_cbx_company_select = new TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany();
+            this.ctr_tbx_search_all = new DevExpress.XtraEditors.TextEdit();
+            this.ctr_btn_close = new DevExpress.XtraEditors.SimpleButton();
+            this.ctr_btn_export_excel = new DevExpress.XtraEditors.SimpleButton();
+            this.ctr_date_search_t = new DevExpress.XtraEditors.DateEdit();
+            this.ctr_date_search_f = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_btn_search = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_top)).BeginInit();
+            this.panel_top.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.check_is_include_sub.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_system_type.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_proc_state.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_reg_user_type.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupmenu_state)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_all.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gridControl
+            // 
+            this.gridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl.Location = new System.Drawing.Point(0, 54);
+            this.gridControl.MainView = this.gridView;
+            this.gridControl.Name = "gridControl";
+            this.gridControl.Size = new System.Drawing.Size(1264, 407);
+            this.gridControl.TabIndex = 7;
+            this.gridControl.TabStop = false;
+            this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView});
+            // 
+            // gridView
+            // 
+            this.gridView.GridControl = this.gridControl;
+            this.gridView.Name = "gridView";
+            this.gridView.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridView_RowClick);
+            this.gridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView_CustomDrawCell);
+            this.gridView.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridView_RowStyle);
+            this.gridView.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridView_CustomColumnDisplayText);
+            // 
+            // popupMenu
+            // 
+            this.popupMenu.Manager = this.barManager;
+            this.popupMenu.Name = "popupMenu";
+            // 
+            // barManager
+            // 
+            this.barManager.DockControls.Add(this.barDockControlTop);
+            this.barManager.DockControls.Add(this.barDockControlBottom);
+            this.barManager.DockControls.Add(this.barDockControlLeft);
+            this.barManager.DockControls.Add(this.barDockControlRight);
+            this.barManager.Form = this;
+            this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.btn_popup_state_request,
+            this.btn_popup_state_send,
+            this.btn_popup_state_hold,
+            this.btn_popup_state_cancel});
+            this.barManager.MaxItemId = 5;
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Manager = this.barManager;
+            this.barDockControlTop.Size = new System.Drawing.Size(1264, 0);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 461);
+            this.barDockControlBottom.Manager = this.barManager;
+            this.barDockControlBottom.Size = new System.Drawing.Size(1264, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Manager = this.barManager;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 461);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(1264, 0);
+            this.barDockControlRight.Manager = this.barManager;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 461);
+            // 
+            // btn_popup_state_request
+            // 
+            this.btn_popup_state_request.Caption = "요청 상태로 변경";
+            this.btn_popup_state_request.Id = 0;
+            this.btn_popup_state_request.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.additem_32x32;
+            this.btn_popup_state_request.Name = "btn_popup_state_request";
+            this.btn_popup_state_request.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_popup_state_request_ItemClick);
+            // 
+            // btn_popup_state_send
+            // 
+            this.btn_popup_state_send.Caption = "송금 상태로 변경";
+            this.btn_popup_state_send.Id = 1;
+            this.btn_popup_state_send.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.state_running_32x32;
+            this.btn_popup_state_send.Name = "btn_popup_state_send";
+            this.btn_popup_state_send.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_popup_state_send_ItemClick);
+            // 
+            // btn_popup_state_hold
+            // 
+            this.btn_popup_state_hold.Caption = "보류 상태로 변경";
+            this.btn_popup_state_hold.Id = 2;
+            this.btn_popup_state_hold.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.state_ready_32x32;
+            this.btn_popup_state_hold.Name = "btn_popup_state_hold";
+            this.btn_popup_state_hold.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_popup_state_hold_ItemClick);
+            // 
+            // btn_popup_state_cancel
+            // 
+            this.btn_popup_state_cancel.Caption = "취소 상태로 변경";
+            this.btn_popup_state_cancel.Id = 3;
+            this.btn_popup_state_cancel.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.state_stop_32x32;
+            this.btn_popup_state_cancel.Name = "btn_popup_state_cancel";
+            this.btn_popup_state_cancel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_popup_state_cancel_ItemClick);
+            // 
+            // panel_top
+            // 
+            this.panel_top.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panel_top.Controls.Add(this.check_is_include_sub);
+            this.panel_top.Controls.Add(this.labelControl4);
+            this.panel_top.Controls.Add(this.labelControl1);
+            this.panel_top.Controls.Add(this.ctr_cbx_system_type);
+            this.panel_top.Controls.Add(this.ctr_cbx_proc_state);
+            this.panel_top.Controls.Add(this.ctr_cbx_reg_user_type);
+            this.panel_top.Controls.Add(this.ctr_btn_state_chage);
+            this.panel_top.Controls.Add(this.labelControl5);
+            this.panel_top.Controls.Add(this.ctr_label_search_text);
+            this.panel_top.Controls.Add(this.ctr_label_sel_company);
+            this.panel_top.Controls.Add(this.ctr_cbx_company_select);
+            this.panel_top.Controls.Add(this.ctr_tbx_search_all);
+            this.panel_top.Controls.Add(this.ctr_btn_close);
+            this.panel_top.Controls.Add(this.ctr_btn_export_excel);
+            this.panel_top.Controls.Add(this.ctr_date_search_t);
+            this.panel_top.Controls.Add(this.ctr_date_search_f);
+            this.panel_top.Controls.Add(this.labelControl2);
+            this.panel_top.Controls.Add(this.labelControl3);
+            this.panel_top.Controls.Add(this.ctr_btn_search);
+            this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_top.Location = new System.Drawing.Point(0, 0);
+            this.panel_top.Name = "panel_top";
+            this.panel_top.Size = new System.Drawing.Size(1264, 54);
+            this.panel_top.TabIndex = 8;
+            // 
+            // check_is_include_sub
+            // 
+            this.check_is_include_sub.EditValue = true;
+            this.check_is_include_sub.Location = new System.Drawing.Point(573, 7);
+            this.check_is_include_sub.MenuManager = this.barManager;
+            this.check_is_include_sub.Name = "check_is_include_sub";
+            this.check_is_include_sub.Properties.Caption = "하위 포함";
+            this.check_is_include_sub.Size = new System.Drawing.Size(85, 19);
+            this.check_is_include_sub.TabIndex = 63;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Appearance.Options.UseTextOptions = true;
+            this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl4.Location = new System.Drawing.Point(179, 29);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(60, 20);
+            this.labelControl4.TabIndex = 61;
+            this.labelControl4.Text = "처리상태";
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Appearance.Options.UseTextOptions = true;
+            this.labelControl1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl1.Location = new System.Drawing.Point(179, 7);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(60, 20);
+            this.labelControl1.TabIndex = 61;
+            this.labelControl1.Text = "요청타입";
+            // 
+            // ctr_cbx_system_type
+            // 
+            this.ctr_cbx_system_type.Location = new System.Drawing.Point(730, 7);
+            this.ctr_cbx_system_type.Name = "ctr_cbx_system_type";
+            this.ctr_cbx_system_type.Properties.AutoHeight = false;
+            this.ctr_cbx_system_type.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_system_type.Properties.DropDownRows = 15;
+            this.ctr_cbx_system_type.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_system_type.Size = new System.Drawing.Size(110, 20);
+            this.ctr_cbx_system_type.TabIndex = 62;
+            this.ctr_cbx_system_type.SelectedIndexChanged += new System.EventHandler(this.ctr_cbx_system_type_SelectedIndexChanged);
+            // 
+            // ctr_cbx_proc_state
+            // 
+            this.ctr_cbx_proc_state.Location = new System.Drawing.Point(240, 29);
+            this.ctr_cbx_proc_state.Name = "ctr_cbx_proc_state";
+            this.ctr_cbx_proc_state.Properties.AutoHeight = false;
+            this.ctr_cbx_proc_state.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_proc_state.Properties.DropDownRows = 15;
+            this.ctr_cbx_proc_state.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_proc_state.Size = new System.Drawing.Size(110, 20);
+            this.ctr_cbx_proc_state.TabIndex = 62;
+            // 
+            // ctr_cbx_reg_user_type
+            // 
+            this.ctr_cbx_reg_user_type.Location = new System.Drawing.Point(240, 7);
+            this.ctr_cbx_reg_user_type.Name = "ctr_cbx_reg_user_type";
+            this.ctr_cbx_reg_user_type.Properties.AutoHeight = false;
+            this.ctr_cbx_reg_user_type.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_reg_user_type.Properties.DropDownRows = 15;
+            this.ctr_cbx_reg_user_type.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_reg_user_type.Size = new System.Drawing.Size(110, 20);
+            this.ctr_cbx_reg_user_type.TabIndex = 62;
+            // 
+            // ctr_btn_state_chage
+            // 
+            this.ctr_btn_state_chage.AllowFocus = false;
+            this.ctr_btn_state_chage.DropDownControl = this.popupmenu_state;
+            this.ctr_btn_state_chage.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.state_change_16x16;
+            this.ctr_btn_state_chage.Location = new System.Drawing.Point(942, 7);
+            this.ctr_btn_state_chage.MenuManager = this.barManager;
+            this.ctr_btn_state_chage.Name = "ctr_btn_state_chage";
+            this.ctr_btn_state_chage.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.ctr_btn_state_chage.Size = new System.Drawing.Size(90, 42);
+            this.ctr_btn_state_chage.TabIndex = 60;
+            this.ctr_btn_state_chage.Text = "요청\r\n처리";
+            // 
+            // popupmenu_state
+            // 
+            this.popupmenu_state.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.btn_popup_state_send),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btn_popup_state_hold),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btn_popup_state_cancel)});
+            this.popupmenu_state.Manager = this.barManager;
+            this.popupmenu_state.Name = "popupmenu_state";
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Appearance.Options.UseTextOptions = true;
+            this.labelControl5.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl5.Location = new System.Drawing.Point(664, 7);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(60, 20);
+            this.labelControl5.TabIndex = 58;
+            this.labelControl5.Text = "시스템";
+            // 
+            // ctr_label_search_text
+            // 
+            this.ctr_label_search_text.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_search_text.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ctr_label_search_text.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_search_text.Location = new System.Drawing.Point(357, 28);
+            this.ctr_label_search_text.Name = "ctr_label_search_text";
+            this.ctr_label_search_text.Size = new System.Drawing.Size(73, 20);
+            this.ctr_label_search_text.TabIndex = 58;
+            this.ctr_label_search_text.Text = "전체검색";
+            // 
+            // ctr_label_sel_company
+            // 
+            this.ctr_label_sel_company.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_sel_company.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ctr_label_sel_company.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_sel_company.Location = new System.Drawing.Point(357, 7);
+            this.ctr_label_sel_company.Name = "ctr_label_sel_company";
+            this.ctr_label_sel_company.Size = new System.Drawing.Size(73, 20);
+            this.ctr_label_sel_company.TabIndex = 59;
+            this.ctr_label_sel_company.Text = "대리점선택";
+            // 
+            // ctr_cbx_company_select
+            // 
+            this.ctr_cbx_company_select.Location = new System.Drawing.Point(436, 7);
+            this.ctr_cbx_company_select.Name = "ctr_cbx_company_select";
+            this.ctr_cbx_company_select.Size = new System.Drawing.Size(135, 20);
+            this.ctr_cbx_company_select.TabIndex = 57;
+            this.ctr_cbx_company_select.UC_DataSouce = null;
+            this.ctr_cbx_company_select.UC_EmptyString = "전체 대리점";
+            this.ctr_cbx_company_select.UC_ReadOnly = false;
+            this.ctr_cbx_company_select.UCEmptySelectAble = true;
+            this.ctr_cbx_company_select.UCMultiSelectAble = false;
+            this.ctr_cbx_company_select.UCOnlyParentAble = false;
+            this.ctr_cbx_company_select.UCSelectedObject = null;
+            // 
+            // ctr_tbx_search_all
+            // 
+            this.ctr_tbx_search_all.Location = new System.Drawing.Point(436, 28);
+            this.ctr_tbx_search_all.Name = "ctr_tbx_search_all";
+            this.ctr_tbx_search_all.Properties.AutoHeight = false;
+            this.ctr_tbx_search_all.Properties.NullValuePrompt = "전체 검색어";
+            this.ctr_tbx_search_all.Properties.NullValuePromptShowForEmptyValue = true;
+            this.ctr_tbx_search_all.Size = new System.Drawing.Size(222, 20);
+            this.ctr_tbx_search_all.TabIndex = 52;
+            this.ctr_tbx_search_all.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_search_all_KeyDown);
+            // 
+            // ctr_btn_close
+            // 
+            this.ctr_btn_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ctr_btn_close.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.close_16x16;
+            this.ctr_btn_close.Location = new System.Drawing.Point(1166, 7);
+            this.ctr_btn_close.Name = "ctr_btn_close";
+            this.ctr_btn_close.Size = new System.Drawing.Size(90, 42);
+            this.ctr_btn_close.TabIndex = 49;
+            this.ctr_btn_close.Text = "창 닫기";
+            this.ctr_btn_close.Click += new System.EventHandler(this.ctr_btn_close_Click);
+            // 
+            // ctr_btn_export_excel
+            // 
+            this.ctr_btn_export_excel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ctr_btn_export_excel.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.exporttoxls_16x16;
+            this.ctr_btn_export_excel.Location = new System.Drawing.Point(1070, 7);
+            this.ctr_btn_export_excel.Name = "ctr_btn_export_excel";
+            this.ctr_btn_export_excel.Size = new System.Drawing.Size(90, 42);
+            this.ctr_btn_export_excel.TabIndex = 48;
+            this.ctr_btn_export_excel.Text = "엑셀저장";
+            this.ctr_btn_export_excel.Click += new System.EventHandler(this.ctr_btn_export_excel_Click);
+            // 
+            // ctr_date_search_t
+            // 
+            this.ctr_date_search_t.EditValue = null;
+            this.ctr_date_search_t.Location = new System.Drawing.Point(69, 29);
+            this.ctr_date_search_t.Name = "ctr_date_search_t";
+            this.ctr_date_search_t.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.ctr_date_search_t.Properties.AutoHeight = false;
+            this.ctr_date_search_t.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_t.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_t.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_date_search_t.Size = new System.Drawing.Size(104, 20);
+            this.ctr_date_search_t.TabIndex = 45;
+            // 
+            // ctr_date_search_f
+            // 
+            this.ctr_date_search_f.EditValue = null;
+            this.ctr_date_search_f.Location = new System.Drawing.Point(69, 7);
+            this.ctr_date_search_f.Name = "ctr_date_search_f";
+            this.ctr_date_search_f.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.ctr_date_search_f.Properties.AutoHeight = false;
+            this.ctr_date_search_f.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_f.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_f.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_date_search_f.Size = new System.Drawing.Size(104, 20);
+            this.ctr_date_search_f.TabIndex = 46;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Appearance.Options.UseTextOptions = true;
+            this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl2.Location = new System.Drawing.Point(7, 28);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(58, 20);
+            this.labelControl2.TabIndex = 43;
+            this.labelControl2.Text = "~";
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Appearance.Options.UseTextOptions = true;
+            this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl3.Location = new System.Drawing.Point(7, 7);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(58, 20);
+            this.labelControl3.TabIndex = 44;
+            this.labelControl3.Text = "조회기간";
+            // 
+            // ctr_btn_search
+            // 
+            this.ctr_btn_search.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.zoom_16x16;
+            this.ctr_btn_search.Location = new System.Drawing.Point(846, 7);
+            this.ctr_btn_search.Name = "ctr_btn_search";
+            this.ctr_btn_search.Size = new System.Drawing.Size(90, 42);
+            this.ctr_btn_search.TabIndex = 38;
+            this.ctr_btn_search.Text = "조회하기";
+            this.ctr_btn_search.Click += new System.EventHandler(this.ctr_btn_search_Click);
+            // 
+            // FormViewCashPointRequestList
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1264, 461);
+            this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.panel_top);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "FormViewCashPointRequestList";
+            this.Text = "적립금 지급요청 목록";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormView_FormClosing);
+            this.Controls.SetChildIndex(this.barDockControlTop, 0);
+            this.Controls.SetChildIndex(this.barDockControlBottom, 0);
+            this.Controls.SetChildIndex(this.barDockControlRight, 0);
+            this.Controls.SetChildIndex(this.barDockControlLeft, 0);
+            this.Controls.SetChildIndex(this.panel_top, 0);
+            this.Controls.SetChildIndex(this.gridControl, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_top)).EndInit();
+            this.panel_top.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.check_is_include_sub.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_system_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_proc_state.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_reg_user_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupmenu_state)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_all.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+        private DevExpress.XtraBars.PopupMenu popupMenu;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog;
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraEditors.PanelControl panel_top;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_close;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_export_excel;
+        private DevExpress.XtraEditors.DateEdit ctr_date_search_t;
+        private DevExpress.XtraEditors.DateEdit ctr_date_search_f;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_search;
+        private DevExpress.XtraEditors.LabelControl ctr_label_search_text;
+        private DevExpress.XtraEditors.LabelControl ctr_label_sel_company;
+        private TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany ctr_cbx_company_select;
+        private DevExpress.XtraEditors.TextEdit ctr_tbx_search_all;
+        private DevExpress.XtraEditors.DropDownButton ctr_btn_state_chage;
+        private DevExpress.XtraBars.PopupMenu popupmenu_state;
+        private DevExpress.XtraBars.BarButtonItem btn_popup_state_request;
+        private DevExpress.XtraBars.BarButtonItem btn_popup_state_send;
+        private DevExpress.XtraBars.BarButtonItem btn_popup_state_hold;
+        private DevExpress.XtraBars.BarButtonItem btn_popup_state_cancel;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_proc_state;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_reg_user_type;
+        private DevExpress.XtraEditors.CheckEdit check_is_include_sub;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_system_type;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+    }
+}

@@ -1,0 +1,410 @@
+namespace TelsaVan.CompanyUserPc.FormView
+{
+    partial class FormViewCompanyBrandPointList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.popupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.panel_top = new DevExpress.XtraEditors.PanelControl();
+            this.ctr_check_running_company_only = new DevExpress.XtraEditors.CheckEdit();
+            this.ctr_tbx_company_select = new DevExpress.XtraEditors.ButtonEdit();
+            this.ctr_date_search_t = new DevExpress.XtraEditors.DateEdit();
+            this.ctr_date_search_f = new DevExpress.XtraEditors.DateEdit();
+            this.ctr_label_search_text = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_label_search_type = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_cbx_deposit_type = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_tbx_search_all = new DevExpress.XtraEditors.TextEdit();
+            this.ctr_cbx_search_type = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_tbx_search_text = new DevExpress.XtraEditors.TextEdit();
+            this.ctr_btn_close = new DevExpress.XtraEditors.SimpleButton();
+            this.ctr_btn_export_excel = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_btn_search = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_top)).BeginInit();
+            this.panel_top.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_check_running_company_only.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_company_select.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_deposit_type.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_all.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_search_type.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_text.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gridControl
+            // 
+            this.gridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl.Location = new System.Drawing.Point(0, 54);
+            this.gridControl.MainView = this.gridView;
+            this.gridControl.Name = "gridControl";
+            this.gridControl.Size = new System.Drawing.Size(1143, 407);
+            this.gridControl.TabIndex = 7;
+            this.gridControl.TabStop = false;
+            this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView});
+            // 
+            // gridView
+            // 
+            this.gridView.GridControl = this.gridControl;
+            this.gridView.Name = "gridView";
+            this.gridView.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridView_RowClick);
+            this.gridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView_CustomDrawCell);
+            this.gridView.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridView_RowStyle);
+            this.gridView.EndSorting += new System.EventHandler(this.gridView_EndSorting);
+            this.gridView.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridView_CustomColumnDisplayText);
+            // 
+            // popupMenu
+            // 
+            this.popupMenu.Manager = this.barManager;
+            this.popupMenu.Name = "popupMenu";
+            // 
+            // barManager
+            // 
+            this.barManager.DockControls.Add(this.barDockControlTop);
+            this.barManager.DockControls.Add(this.barDockControlBottom);
+            this.barManager.DockControls.Add(this.barDockControlLeft);
+            this.barManager.DockControls.Add(this.barDockControlRight);
+            this.barManager.Form = this;
+            this.barManager.MaxItemId = 0;
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Manager = this.barManager;
+            this.barDockControlTop.Size = new System.Drawing.Size(1143, 0);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 461);
+            this.barDockControlBottom.Manager = this.barManager;
+            this.barDockControlBottom.Size = new System.Drawing.Size(1143, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Manager = this.barManager;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 461);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(1143, 0);
+            this.barDockControlRight.Manager = this.barManager;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 461);
+            // 
+            // panel_top
+            // 
+            this.panel_top.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panel_top.Controls.Add(this.ctr_check_running_company_only);
+            this.panel_top.Controls.Add(this.ctr_tbx_company_select);
+            this.panel_top.Controls.Add(this.ctr_date_search_t);
+            this.panel_top.Controls.Add(this.ctr_date_search_f);
+            this.panel_top.Controls.Add(this.ctr_label_search_text);
+            this.panel_top.Controls.Add(this.ctr_label_search_type);
+            this.panel_top.Controls.Add(this.labelControl1);
+            this.panel_top.Controls.Add(this.ctr_cbx_deposit_type);
+            this.panel_top.Controls.Add(this.ctr_tbx_search_all);
+            this.panel_top.Controls.Add(this.ctr_cbx_search_type);
+            this.panel_top.Controls.Add(this.ctr_tbx_search_text);
+            this.panel_top.Controls.Add(this.ctr_btn_close);
+            this.panel_top.Controls.Add(this.ctr_btn_export_excel);
+            this.panel_top.Controls.Add(this.labelControl2);
+            this.panel_top.Controls.Add(this.labelControl3);
+            this.panel_top.Controls.Add(this.ctr_btn_search);
+            this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_top.Location = new System.Drawing.Point(0, 0);
+            this.panel_top.Name = "panel_top";
+            this.panel_top.Size = new System.Drawing.Size(1143, 54);
+            this.panel_top.TabIndex = 8;
+            // 
+            // ctr_check_running_company_only
+            // 
+            this.ctr_check_running_company_only.EditValue = true;
+            this.ctr_check_running_company_only.Location = new System.Drawing.Point(602, 6);
+            this.ctr_check_running_company_only.Name = "ctr_check_running_company_only";
+            this.ctr_check_running_company_only.Properties.AutoHeight = false;
+            this.ctr_check_running_company_only.Properties.Caption = "운영중 브랜드만 보기";
+            this.ctr_check_running_company_only.Size = new System.Drawing.Size(155, 20);
+            this.ctr_check_running_company_only.TabIndex = 106;
+            // 
+            // ctr_tbx_company_select
+            // 
+            this.ctr_tbx_company_select.Location = new System.Drawing.Point(602, 28);
+            this.ctr_tbx_company_select.Name = "ctr_tbx_company_select";
+            this.ctr_tbx_company_select.Properties.AutoHeight = false;
+            this.ctr_tbx_company_select.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)});
+            this.ctr_tbx_company_select.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_tbx_company_select.Size = new System.Drawing.Size(170, 20);
+            this.ctr_tbx_company_select.TabIndex = 107;
+            this.ctr_tbx_company_select.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ctr_tbx_company_select_ButtonClick);
+            this.ctr_tbx_company_select.Click += new System.EventHandler(this.ctr_tbx_company_select_Click);
+            this.ctr_tbx_company_select.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_company_select_KeyDown);
+            // 
+            // ctr_date_search_t
+            // 
+            this.ctr_date_search_t.EditValue = null;
+            this.ctr_date_search_t.Location = new System.Drawing.Point(63, 29);
+            this.ctr_date_search_t.Name = "ctr_date_search_t";
+            this.ctr_date_search_t.Properties.AutoHeight = false;
+            this.ctr_date_search_t.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_t.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_t.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_date_search_t.Size = new System.Drawing.Size(89, 20);
+            this.ctr_date_search_t.TabIndex = 45;
+            // 
+            // ctr_date_search_f
+            // 
+            this.ctr_date_search_f.EditValue = null;
+            this.ctr_date_search_f.Location = new System.Drawing.Point(63, 7);
+            this.ctr_date_search_f.Name = "ctr_date_search_f";
+            this.ctr_date_search_f.Properties.AutoHeight = false;
+            this.ctr_date_search_f.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_f.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_date_search_f.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_date_search_f.Size = new System.Drawing.Size(89, 20);
+            this.ctr_date_search_f.TabIndex = 46;
+            // 
+            // ctr_label_search_text
+            // 
+            this.ctr_label_search_text.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_search_text.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ctr_label_search_text.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_search_text.Location = new System.Drawing.Point(312, 28);
+            this.ctr_label_search_text.Name = "ctr_label_search_text";
+            this.ctr_label_search_text.Size = new System.Drawing.Size(60, 20);
+            this.ctr_label_search_text.TabIndex = 58;
+            this.ctr_label_search_text.Text = "전체검색";
+            // 
+            // ctr_label_search_type
+            // 
+            this.ctr_label_search_type.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_search_type.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ctr_label_search_type.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_search_type.Location = new System.Drawing.Point(312, 6);
+            this.ctr_label_search_type.Name = "ctr_label_search_type";
+            this.ctr_label_search_type.Size = new System.Drawing.Size(60, 20);
+            this.ctr_label_search_type.TabIndex = 50;
+            this.ctr_label_search_type.Text = "조건검색";
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Appearance.Options.UseTextOptions = true;
+            this.labelControl1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl1.Location = new System.Drawing.Point(158, 6);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(60, 20);
+            this.labelControl1.TabIndex = 51;
+            this.labelControl1.Text = "변동타입";
+            // 
+            // ctr_cbx_deposit_type
+            // 
+            this.ctr_cbx_deposit_type.Location = new System.Drawing.Point(166, 27);
+            this.ctr_cbx_deposit_type.Name = "ctr_cbx_deposit_type";
+            this.ctr_cbx_deposit_type.Properties.AutoHeight = false;
+            this.ctr_cbx_deposit_type.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_deposit_type.Properties.DropDownRows = 30;
+            this.ctr_cbx_deposit_type.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_deposit_type.Size = new System.Drawing.Size(140, 20);
+            this.ctr_cbx_deposit_type.TabIndex = 53;
+            // 
+            // ctr_tbx_search_all
+            // 
+            this.ctr_tbx_search_all.Location = new System.Drawing.Point(374, 28);
+            this.ctr_tbx_search_all.Name = "ctr_tbx_search_all";
+            this.ctr_tbx_search_all.Properties.AutoHeight = false;
+            this.ctr_tbx_search_all.Properties.NullValuePrompt = "전체 검색어";
+            this.ctr_tbx_search_all.Properties.NullValuePromptShowForEmptyValue = true;
+            this.ctr_tbx_search_all.Size = new System.Drawing.Size(222, 20);
+            this.ctr_tbx_search_all.TabIndex = 52;
+            this.ctr_tbx_search_all.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_search_all_KeyDown);
+            // 
+            // ctr_cbx_search_type
+            // 
+            this.ctr_cbx_search_type.Location = new System.Drawing.Point(374, 6);
+            this.ctr_cbx_search_type.Name = "ctr_cbx_search_type";
+            this.ctr_cbx_search_type.Properties.AutoHeight = false;
+            this.ctr_cbx_search_type.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_search_type.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_search_type.Size = new System.Drawing.Size(100, 20);
+            this.ctr_cbx_search_type.TabIndex = 54;
+            // 
+            // ctr_tbx_search_text
+            // 
+            this.ctr_tbx_search_text.Location = new System.Drawing.Point(476, 6);
+            this.ctr_tbx_search_text.Name = "ctr_tbx_search_text";
+            this.ctr_tbx_search_text.Properties.AutoHeight = false;
+            this.ctr_tbx_search_text.Properties.NullValuePrompt = "조건 검색어";
+            this.ctr_tbx_search_text.Properties.NullValuePromptShowForEmptyValue = true;
+            this.ctr_tbx_search_text.Size = new System.Drawing.Size(120, 20);
+            this.ctr_tbx_search_text.TabIndex = 55;
+            this.ctr_tbx_search_text.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_search_text_KeyDown);
+            // 
+            // ctr_btn_close
+            // 
+            this.ctr_btn_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ctr_btn_close.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.close_16x16;
+            this.ctr_btn_close.Location = new System.Drawing.Point(1035, 7);
+            this.ctr_btn_close.Name = "ctr_btn_close";
+            this.ctr_btn_close.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_close.TabIndex = 49;
+            this.ctr_btn_close.Text = "창 닫기";
+            this.ctr_btn_close.Click += new System.EventHandler(this.ctr_btn_close_Click);
+            // 
+            // ctr_btn_export_excel
+            // 
+            this.ctr_btn_export_excel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ctr_btn_export_excel.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.exporttoxls_16x16;
+            this.ctr_btn_export_excel.Location = new System.Drawing.Point(929, 7);
+            this.ctr_btn_export_excel.Name = "ctr_btn_export_excel";
+            this.ctr_btn_export_excel.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_export_excel.TabIndex = 48;
+            this.ctr_btn_export_excel.Text = "엑셀저장";
+            this.ctr_btn_export_excel.Click += new System.EventHandler(this.ctr_btn_export_excel_Click);
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Appearance.Options.UseTextOptions = true;
+            this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl2.Location = new System.Drawing.Point(1, 28);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(58, 20);
+            this.labelControl2.TabIndex = 43;
+            this.labelControl2.Text = "~";
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Appearance.Options.UseTextOptions = true;
+            this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl3.Location = new System.Drawing.Point(1, 7);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(58, 20);
+            this.labelControl3.TabIndex = 44;
+            this.labelControl3.Text = "조회기간";
+            // 
+            // ctr_btn_search
+            // 
+            this.ctr_btn_search.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.zoom_16x16;
+            this.ctr_btn_search.Location = new System.Drawing.Point(778, 7);
+            this.ctr_btn_search.Name = "ctr_btn_search";
+            this.ctr_btn_search.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_search.TabIndex = 38;
+            this.ctr_btn_search.Text = "조회하기";
+            this.ctr_btn_search.Click += new System.EventHandler(this.ctr_btn_search_Click);
+            // 
+            // FormViewCompanyBrandPointList
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1143, 461);
+            this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.panel_top);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "FormViewCompanyBrandPointList";
+            this.Text = "브랜드 포인트 변동내역";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormView_FormClosing);
+            this.Controls.SetChildIndex(this.barDockControlTop, 0);
+            this.Controls.SetChildIndex(this.barDockControlBottom, 0);
+            this.Controls.SetChildIndex(this.barDockControlRight, 0);
+            this.Controls.SetChildIndex(this.barDockControlLeft, 0);
+            this.Controls.SetChildIndex(this.panel_top, 0);
+            this.Controls.SetChildIndex(this.gridControl, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_top)).EndInit();
+            this.panel_top.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_check_running_company_only.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_company_select.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_t.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_date_search_f.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_deposit_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_all.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_search_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_text.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+        private DevExpress.XtraBars.PopupMenu popupMenu;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog;
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraEditors.PanelControl panel_top;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_close;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_export_excel;
+        private DevExpress.XtraEditors.DateEdit ctr_date_search_t;
+        private DevExpress.XtraEditors.DateEdit ctr_date_search_f;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_search;
+        private DevExpress.XtraEditors.LabelControl ctr_label_search_text;
+        private DevExpress.XtraEditors.LabelControl ctr_label_search_type;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_deposit_type;
+        private DevExpress.XtraEditors.TextEdit ctr_tbx_search_all;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_search_type;
+        private DevExpress.XtraEditors.TextEdit ctr_tbx_search_text;
+        private DevExpress.XtraEditors.CheckEdit ctr_check_running_company_only;
+        private DevExpress.XtraEditors.ButtonEdit ctr_tbx_company_select;
+    }
+}

@@ -1,0 +1,378 @@
+namespace TelsaVan.CompanyUserPc.FormView
+{
+    partial class FormViewDriverList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panel_top = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_btn_driver_add = new DevExpress.XtraEditors.SimpleButton();
+            this.check_is_include_sub = new DevExpress.XtraEditors.CheckEdit();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.ctr_btn_close = new DevExpress.XtraEditors.SimpleButton();
+            this.ctr_btn_export_excel = new DevExpress.XtraEditors.SimpleButton();
+            this.ctr_label_search_text = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_label_sel_company = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_cbx_company_select = new TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany();
+            this.ctr_label_search_type = new DevExpress.XtraEditors.LabelControl();
+            this.ctr_btn_search = new DevExpress.XtraEditors.SimpleButton();
+            this.ctr_cbx_driver_state = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_tbx_search_all = new DevExpress.XtraEditors.TextEdit();
+            this.ctr_cbx_search_type = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ctr_tbx_search_text = new DevExpress.XtraEditors.TextEdit();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.popupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_top)).BeginInit();
+            this.panel_top.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.check_is_include_sub.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_driver_state.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_all.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_search_type.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_text.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel_top
+            // 
+            this.panel_top.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panel_top.Controls.Add(this.labelControl1);
+            this.panel_top.Controls.Add(this.ctr_btn_driver_add);
+            this.panel_top.Controls.Add(this.check_is_include_sub);
+            this.panel_top.Controls.Add(this.ctr_btn_close);
+            this.panel_top.Controls.Add(this.ctr_btn_export_excel);
+            this.panel_top.Controls.Add(this.ctr_label_search_text);
+            this.panel_top.Controls.Add(this.ctr_label_sel_company);
+            this.panel_top.Controls.Add(this.ctr_cbx_company_select);
+            this.panel_top.Controls.Add(this.ctr_label_search_type);
+            this.panel_top.Controls.Add(this.ctr_btn_search);
+            this.panel_top.Controls.Add(this.ctr_cbx_driver_state);
+            this.panel_top.Controls.Add(this.ctr_tbx_search_all);
+            this.panel_top.Controls.Add(this.ctr_cbx_search_type);
+            this.panel_top.Controls.Add(this.ctr_tbx_search_text);
+            this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_top.Location = new System.Drawing.Point(0, 0);
+            this.panel_top.Name = "panel_top";
+            this.panel_top.Size = new System.Drawing.Size(1428, 54);
+            this.panel_top.TabIndex = 6;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Appearance.Options.UseTextOptions = true;
+            this.labelControl1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl1.Location = new System.Drawing.Point(216, 7);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(70, 20);
+            this.labelControl1.TabIndex = 19;
+            this.labelControl1.Text = "근무상태";
+            // 
+            // ctr_btn_driver_add
+            // 
+            this.ctr_btn_driver_add.AllowFocus = false;
+            this.ctr_btn_driver_add.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.add_16x16;
+            this.ctr_btn_driver_add.Location = new System.Drawing.Point(827, 7);
+            this.ctr_btn_driver_add.Name = "ctr_btn_driver_add";
+            this.ctr_btn_driver_add.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_driver_add.TabIndex = 18;
+            this.ctr_btn_driver_add.Text = "신규라이더\r\n등록";
+            this.ctr_btn_driver_add.Click += new System.EventHandler(this.ctr_btn_driver_add_Click);
+            // 
+            // check_is_include_sub
+            // 
+            this.check_is_include_sub.EditValue = true;
+            this.check_is_include_sub.Location = new System.Drawing.Point(80, 29);
+            this.check_is_include_sub.MenuManager = this.barManager;
+            this.check_is_include_sub.Name = "check_is_include_sub";
+            this.check_is_include_sub.Properties.Caption = "하위 대리점 포함";
+            this.check_is_include_sub.Size = new System.Drawing.Size(130, 19);
+            this.check_is_include_sub.TabIndex = 17;
+            this.check_is_include_sub.CheckedChanged += new System.EventHandler(this.check_is_include_sub_CheckedChanged);
+            this.check_is_include_sub.Click += new System.EventHandler(this.check_is_include_sub_Click);
+            // 
+            // barManager
+            // 
+            this.barManager.DockControls.Add(this.barDockControlTop);
+            this.barManager.DockControls.Add(this.barDockControlBottom);
+            this.barManager.DockControls.Add(this.barDockControlLeft);
+            this.barManager.DockControls.Add(this.barDockControlRight);
+            this.barManager.Form = this;
+            this.barManager.MaxItemId = 0;
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Manager = this.barManager;
+            this.barDockControlTop.Size = new System.Drawing.Size(1428, 0);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 638);
+            this.barDockControlBottom.Manager = this.barManager;
+            this.barDockControlBottom.Size = new System.Drawing.Size(1428, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Manager = this.barManager;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 638);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(1428, 0);
+            this.barDockControlRight.Manager = this.barManager;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 638);
+            // 
+            // ctr_btn_close
+            // 
+            this.ctr_btn_close.AllowFocus = false;
+            this.ctr_btn_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ctr_btn_close.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.close_16x16;
+            this.ctr_btn_close.Location = new System.Drawing.Point(1320, 7);
+            this.ctr_btn_close.Name = "ctr_btn_close";
+            this.ctr_btn_close.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_close.TabIndex = 1;
+            this.ctr_btn_close.Text = "창 닫기";
+            this.ctr_btn_close.Click += new System.EventHandler(this.ctr_btn_close_Click);
+            // 
+            // ctr_btn_export_excel
+            // 
+            this.ctr_btn_export_excel.AllowFocus = false;
+            this.ctr_btn_export_excel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ctr_btn_export_excel.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.exporttoxls_16x16;
+            this.ctr_btn_export_excel.Location = new System.Drawing.Point(1214, 7);
+            this.ctr_btn_export_excel.Name = "ctr_btn_export_excel";
+            this.ctr_btn_export_excel.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_export_excel.TabIndex = 0;
+            this.ctr_btn_export_excel.Text = "엑셀저장";
+            this.ctr_btn_export_excel.Click += new System.EventHandler(this.ctr_btn_export_excel_Click);
+            // 
+            // ctr_label_search_text
+            // 
+            this.ctr_label_search_text.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_search_text.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ctr_label_search_text.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_search_text.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.ctr_label_search_text.Location = new System.Drawing.Point(423, 29);
+            this.ctr_label_search_text.Name = "ctr_label_search_text";
+            this.ctr_label_search_text.Size = new System.Drawing.Size(70, 20);
+            this.ctr_label_search_text.TabIndex = 8;
+            this.ctr_label_search_text.Text = "전체검색";
+            // 
+            // ctr_label_sel_company
+            // 
+            this.ctr_label_sel_company.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_sel_company.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ctr_label_sel_company.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_sel_company.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.ctr_label_sel_company.Location = new System.Drawing.Point(7, 7);
+            this.ctr_label_sel_company.Name = "ctr_label_sel_company";
+            this.ctr_label_sel_company.Size = new System.Drawing.Size(70, 42);
+            this.ctr_label_sel_company.TabIndex = 9;
+            this.ctr_label_sel_company.Text = "대리점선택";
+            // 
+            // ctr_cbx_company_select
+            // 
+            this.ctr_cbx_company_select.Location = new System.Drawing.Point(80, 7);
+            this.ctr_cbx_company_select.Name = "ctr_cbx_company_select";
+            this.ctr_cbx_company_select.Size = new System.Drawing.Size(130, 20);
+            this.ctr_cbx_company_select.TabIndex = 7;
+            this.ctr_cbx_company_select.UC_DataSouce = null;
+            this.ctr_cbx_company_select.UC_EmptyString = "전체 대리점";
+            this.ctr_cbx_company_select.UC_ReadOnly = false;
+            this.ctr_cbx_company_select.UCEmptySelectAble = true;
+            this.ctr_cbx_company_select.UCMultiSelectAble = false;
+            this.ctr_cbx_company_select.UCOnlyParentAble = false;
+            this.ctr_cbx_company_select.UCSelectedObject = null;
+            this.ctr_cbx_company_select.EventHandlerValueChanged += new TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany.ValueChangedEventHandler(this.ctr_cbx_company_select_ValueChanged);
+            // 
+            // ctr_label_search_type
+            // 
+            this.ctr_label_search_type.Appearance.Options.UseTextOptions = true;
+            this.ctr_label_search_type.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ctr_label_search_type.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.ctr_label_search_type.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.ctr_label_search_type.Location = new System.Drawing.Point(423, 7);
+            this.ctr_label_search_type.Name = "ctr_label_search_type";
+            this.ctr_label_search_type.Size = new System.Drawing.Size(70, 20);
+            this.ctr_label_search_type.TabIndex = 1;
+            this.ctr_label_search_type.Text = "조건검색";
+            // 
+            // ctr_btn_search
+            // 
+            this.ctr_btn_search.AllowFocus = false;
+            this.ctr_btn_search.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.zoom_16x16;
+            this.ctr_btn_search.Location = new System.Drawing.Point(719, 7);
+            this.ctr_btn_search.Name = "ctr_btn_search";
+            this.ctr_btn_search.Size = new System.Drawing.Size(100, 42);
+            this.ctr_btn_search.TabIndex = 4;
+            this.ctr_btn_search.Text = "라이더조회";
+            this.ctr_btn_search.Click += new System.EventHandler(this.ctr_btn_search_Click);
+            // 
+            // ctr_cbx_driver_state
+            // 
+            this.ctr_cbx_driver_state.Location = new System.Drawing.Point(288, 7);
+            this.ctr_cbx_driver_state.Name = "ctr_cbx_driver_state";
+            this.ctr_cbx_driver_state.Properties.AutoHeight = false;
+            this.ctr_cbx_driver_state.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_driver_state.Properties.DropDownRows = 15;
+            this.ctr_cbx_driver_state.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_driver_state.Size = new System.Drawing.Size(130, 20);
+            this.ctr_cbx_driver_state.TabIndex = 2;
+            // 
+            // ctr_tbx_search_all
+            // 
+            this.ctr_tbx_search_all.Location = new System.Drawing.Point(495, 29);
+            this.ctr_tbx_search_all.Name = "ctr_tbx_search_all";
+            this.ctr_tbx_search_all.Properties.AutoHeight = false;
+            this.ctr_tbx_search_all.Properties.NullValuePrompt = "전체 검색어";
+            this.ctr_tbx_search_all.Properties.NullValuePromptShowForEmptyValue = true;
+            this.ctr_tbx_search_all.Size = new System.Drawing.Size(222, 20);
+            this.ctr_tbx_search_all.TabIndex = 1;
+            this.ctr_tbx_search_all.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_search_all_KeyDown);
+            // 
+            // ctr_cbx_search_type
+            // 
+            this.ctr_cbx_search_type.Location = new System.Drawing.Point(495, 7);
+            this.ctr_cbx_search_type.Name = "ctr_cbx_search_type";
+            this.ctr_cbx_search_type.Properties.AutoHeight = false;
+            this.ctr_cbx_search_type.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ctr_cbx_search_type.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ctr_cbx_search_type.Size = new System.Drawing.Size(100, 20);
+            this.ctr_cbx_search_type.TabIndex = 2;
+            // 
+            // ctr_tbx_search_text
+            // 
+            this.ctr_tbx_search_text.Location = new System.Drawing.Point(597, 7);
+            this.ctr_tbx_search_text.Name = "ctr_tbx_search_text";
+            this.ctr_tbx_search_text.Properties.AutoHeight = false;
+            this.ctr_tbx_search_text.Properties.NullValuePrompt = "조건 검색어";
+            this.ctr_tbx_search_text.Properties.NullValuePromptShowForEmptyValue = true;
+            this.ctr_tbx_search_text.Size = new System.Drawing.Size(120, 20);
+            this.ctr_tbx_search_text.TabIndex = 3;
+            this.ctr_tbx_search_text.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_search_text_KeyDown);
+            // 
+            // gridControl
+            // 
+            this.gridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl.Location = new System.Drawing.Point(0, 54);
+            this.gridControl.MainView = this.gridView;
+            this.gridControl.Name = "gridControl";
+            this.gridControl.Size = new System.Drawing.Size(1428, 584);
+            this.gridControl.TabIndex = 7;
+            this.gridControl.TabStop = false;
+            this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView});
+            // 
+            // gridView
+            // 
+            this.gridView.GridControl = this.gridControl;
+            this.gridView.Name = "gridView";
+            this.gridView.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridView_RowClick);
+            this.gridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView_CustomDrawCell);
+            this.gridView.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridView_RowStyle);
+            this.gridView.EndSorting += new System.EventHandler(this.gridView_EndSorting);
+            this.gridView.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.gridView_CustomColumnSort);
+            this.gridView.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridView_CustomColumnDisplayText);
+            // 
+            // popupMenu
+            // 
+            this.popupMenu.Manager = this.barManager;
+            this.popupMenu.Name = "popupMenu";
+            // 
+            // FormViewDriverList
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1428, 638);
+            this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.panel_top);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "FormViewDriverList";
+            this.Text = "라이더 등록현황";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormView_FormClosing);
+            this.Controls.SetChildIndex(this.barDockControlTop, 0);
+            this.Controls.SetChildIndex(this.barDockControlBottom, 0);
+            this.Controls.SetChildIndex(this.barDockControlRight, 0);
+            this.Controls.SetChildIndex(this.barDockControlLeft, 0);
+            this.Controls.SetChildIndex(this.panel_top, 0);
+            this.Controls.SetChildIndex(this.gridControl, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.panel_top)).EndInit();
+            this.panel_top.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.check_is_include_sub.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_driver_state.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_all.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_cbx_search_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ctr_tbx_search_text.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl panel_top;
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+        private DevExpress.XtraBars.PopupMenu popupMenu;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog;
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_close;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_export_excel;
+        private DevExpress.XtraEditors.LabelControl ctr_label_search_text;
+        private DevExpress.XtraEditors.LabelControl ctr_label_sel_company;
+        private TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany ctr_cbx_company_select;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_search;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_search_type;
+        private DevExpress.XtraEditors.TextEdit ctr_tbx_search_text;
+        private DevExpress.XtraEditors.TextEdit ctr_tbx_search_all;
+        private DevExpress.XtraEditors.LabelControl ctr_label_search_type;
+        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_driver_state;
+        private DevExpress.XtraEditors.CheckEdit check_is_include_sub;
+        private DevExpress.XtraEditors.SimpleButton ctr_btn_driver_add;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+    }
+}
