@@ -11,7 +11,6 @@ using System.Net.Json;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
-using CallalioPcLibrary;
 
 namespace TelsaVan.CompanyUserPc
 {

@@ -8,8 +8,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 
-using Lanlabex.Lib.Protocol.Udp;
-using Lanlabex.Lib.Protocol.Tcp;
 
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;

@@ -7,7 +7,7 @@ namespace TelsaVan.CompanyUserPc {
          // The signed-in user is read once and reused for every check below. Apart from the items
          // later set to Always, rules here only hide things, so an item without a rule keeps its
          // designer visibility.
-         TelsaVan.CompanyUserPc.Object.ObjCompanyUser obj_login_user = TelsaVan.CompanyUserPc.AppMain.AppCore.Instance.getLoginUserObj();
+         TelsaVan.CompanyUserPc.Object.ObjLoginUser obj_login_user = TelsaVan.CompanyUserPc.AppMain.AppCore.Instance.getLoginUserObj();
 
          // [홈]
          if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.HOME_PAGE)) {

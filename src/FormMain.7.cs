@@ -12,8 +12,6 @@ using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.FormView;
 using TelsaVan.CompanyUserPc.Model;
 using Lanlabex.Utility;
-using Lanlabex.Sync;
-using TelsaVan.CompanyUserPc.Model.Dashboard;
 using DevExpress.XtraBars.Docking;
 using Newtonsoft.Json;
 using static Lanlabex.Utility.KnDevexpressFunc;
@@ -276,7 +274,7 @@ namespace TelsaVan.CompanyUserPc
             return null;
         }
 
-        private void onCallbackOrder(FormDlgOrder.DLG_ORDER_CALLBACK_TYPE _type, Int64 _data, Object _obj)
+        private void onCallbackOrder(FormDlgOrder.DLG_ORDER_CALLBACK_TYPE _type, Int64 _data, object _obj)
         {
             if (FormDlgOrder.DLG_ORDER_CALLBACK_TYPE.ADD_FINISH == _type)
             {
@@ -671,7 +669,7 @@ namespace TelsaVan.CompanyUserPc
             }
         }
 
-        public void onCallbackFormDlg(FormDlgBase.DLG_TYPE _type, Object _obj)
+        public void onCallbackFormDlg(FormDlgBase.DLG_TYPE _type, object _obj)
         {
             if (_type == FormDlgBase.DLG_TYPE.PROGRAM_SETUP)
             {

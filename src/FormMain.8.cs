@@ -10,13 +10,9 @@ using DevExpress.XtraEditors.Controls;
 
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.AppMain.ServerImpl;
 using TelsaVan.CompanyUserPc.FormView;
 using TelsaVan.CompanyUserPc.FormDialog;
-using TelsaVan.CompanyUserPc.Object.SmsImpl;
 using System.Net.Json;
-using SncPcLibrary;
-using TelsaVan.CompanyUserPc.Object.AppTalkImpl;
 
 namespace TelsaVan.CompanyUserPc
 {

@@ -1,7 +1,5 @@
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Device.Telephony;
-using TelsaVan.CompanyUserPc.FormControl;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.FormView;

@@ -1081,6 +1081,14 @@ namespace TelsaVan.CompanyUserPc.AppMain
 
         public string getAppBaseUrl()
         {
+            // The setting "AppBaseUrl" (App.config appSettings), when present, takes the place of
+            // the fixed addresses below for every host environment.
+            string configured_url = System.Configuration.ConfigurationManager.AppSettings["AppBaseUrl"];
+            if (!string.IsNullOrEmpty(configured_url))
+            {
+                return configured_url;
+            }
+
             // DEVELOPMENT uses the QA address. Any unlisted environment falls back to production.
             switch (_hostEnviroment)
             {

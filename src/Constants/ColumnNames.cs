@@ -3,8 +3,15 @@ namespace TelsaVan.CompanyUserPc.Constants
     /// <summary>
     /// カラム名を定義するクラス
     /// </summary>
-    public static class ColumnNames
+    public class ColumnNames
     {
+        /// <summary>
+        /// Not instantiated; KnDevexpressFunc.KnDB derives from it to reach the same names.
+        /// </summary>
+        protected ColumnNames()
+        {
+        }
+
         /// <summary>
         /// These constants must match the data column names exactly, because lookups by column name
         /// match the text as written. A const is copied into every assembly that uses it, so

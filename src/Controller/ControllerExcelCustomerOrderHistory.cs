@@ -59,10 +59,9 @@ namespace TelsaVan.CompanyUserPc.Controller
         //만들기. 
         public bool makeExcel()
         {
-            // The Excel COM server is created from its class id instead of with new, so the
-            // workbook is built in an Excel process started at run time. It throws if Excel is not
-            // installed.
-            this.m_xlapp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            // The Excel application is created through the interop type, which stands for the
+            // Excel stand-in (stubs/Excel) here: there is no COM server to start.
+            this.m_xlapp = new Microsoft.Office.Interop.Excel.Application();
             if (this.m_xlapp == null)
             {
                 return false;

@@ -11,7 +11,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
     using DevExpress.XtraPrinting;
     using Lanlabex.Utility;
     using TelsaVan.CompanyUserPc.AppMain;
-    using TelsaVan.CompanyUserPc.Domain;
     using TelsaVan.CompanyUserPc.Model;
     using TelsaVan.CompanyUserPc.Object;
     using TelsaVan.CompanyUserPc.Properties;

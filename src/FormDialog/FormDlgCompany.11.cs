@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using System.Windows.Forms;
-using ValvaRia.Net;
 using DevExpress.XtraEditors;
-using ValvaRia.FormDialog;
-using CallalioPcLibrary.Toast;
 using System.Security.Cryptography;
-using ValvaRia.FormMdi;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars.Ribbon;
 using System.Net.Json;
-using CallalioPcLibrary;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -1,4 +1,3 @@
-using TelsaVan.Common.Class;
 using System;
 using System.Device.Location;
 using System.Drawing;
@@ -6,10 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Newtonsoft.Json.Linq;
-using TelsaVan.CompanyUserPc.FormExcelView;
 using Newtonsoft.Json;
 using System.Net.Json;
-using CallalioPcLibrary;
 using TelsaVan.CompanyUserPc.Properties;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -19,7 +16,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using TelsaVan.TablesDataSet;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TelsaVan.CompanyUserPc.Properties;
-using SncPcLibrary;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -1,6 +1,4 @@
-using TelsaVan.CompanyUserPc.Models;
 using TelsaVan.CompanyUserPc.UserControl;
-using ValvaRiaUserPc.Models;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -9,7 +7,6 @@ using System.Text;
 using System.Web;
 using System.Windows.Forms;
 
-using CallalioDeliveyCompanyUserPc.Models;
 
 namespace TelsaVan.CompanyUserPc.FormDialog {
     public partial class FormDlgCompany : FormDlgBase {

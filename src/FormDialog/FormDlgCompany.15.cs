@@ -2,16 +2,7 @@ using System.Net.Json;
 using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
-using SncPcLibrary;
-using TelsaVan.Common;
-using TelsaVan.Common.SncDevMessageBox;
-using TelsaVan.CompanyUserPc.Common;
-using TelsaVan.CompanyUserPc.Common.Constant;
-using TelsaVan.CompanyUserPc.Common.GridControlCustom;
-using TelsaVan.CompanyUserPc.Common.QueryResult;
-using TelsaVan.CompanyUserPc.DataSet;
 using TelsaVan.CompanyUserPc.Properties;
-using SncPcLibrary.GridComboBox;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -4,18 +4,14 @@ using System.Data;
 using System.Windows.Forms;
 using Lanlabex;
 using Lanlabex.Utility;
-using Lanlabex.Map;
 using System.Drawing;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.MainForm;
 using TelsaVan.CompanyUserPc.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Control;
 using System.Net.Json;
-using TelsaVan.CompanyUserPc.FormDialog.LocalControl;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {    

@@ -6,11 +6,7 @@ using System.Windows.Forms;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using CallalioPcLibrary;
-using CallalioPcLibrary.Parsom;
-using CallalioPcLibrary.Parsom.General;
 
-using TelsaVan.CompanyUserPc.CtrlProcess;
 
 
 namespace TelsaVan.CompanyUserPc.FormDialog

@@ -3,9 +3,7 @@ using DevExpress.XtraEditors;
 
 using Lanlabex.Utility;
 using Newtonsoft.Json.Linq;
-using Lanlabex.CnMicrosoft.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using SncPcLibrary;
 using System.Web;
 using DevExpress.XtraEditors.Repository;
 using TelsaVan.CompanyUserPc.AppMain;

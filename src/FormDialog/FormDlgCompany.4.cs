@@ -4,17 +4,12 @@ using System.Linq;
 
 using System.Windows.Forms;
 using Lanlabex.Utility;
-using Lanlabex.Utility.KnDaoFactory;
-using Lanlabex.Utility.KnForms;
 
 /*
  * APP에서 사용하는 모듈.
  */
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.AppMain.Svc;
-using TelsaVan.CompanyUserPc.AppMain.Func;
-using TelsaVan.CompanyUserPc.FormDialog.FloatPop;
 using TelsaVan.CompanyUserPc.FormPopup;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
@@ -24,122 +19,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
     /// </summary>
     public partial class FormDlgCompany : TelsaVan.CompanyUserPc.FormDialog.FormDlgBase
     {
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_basic_shop_order_fee_measure;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_basic_shop_order_fee;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_basic_driver_order_fee;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_basic_order_support_cost;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_basic_order_additional_cost;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_basic_order_cost;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_company_config_flag_none_xy_set_basic_cost;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_driver_order_fee_to_level_4_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_driver_order_fee_to_level_3_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_driver_order_fee_to_level_1_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_order_fee_to_level_4_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_order_fee_to_level_3_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_order_fee_to_level_1_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_daily_fee_to_level_4_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_daily_fee_to_level_3_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_daily_fee_to_level_1_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_monthly_fee_to_level_4_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_monthly_fee_to_level_3_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_monthly_fee_to_level_1_measure;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_driver_order_fee_to_level_4;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_driver_order_fee_to_level_3;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_driver_order_fee_to_level_1;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_order_fee_to_level_4;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_order_fee_to_level_3;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_order_fee_to_level_1;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_daily_fee_to_level_4;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_daily_fee_to_level_3;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_daily_fee_to_level_1;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_monthly_fee_to_level_4;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_monthly_fee_to_level_3;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_monthly_fee_to_level_1;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_prog_fee_to_parent;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_biz_ceo_gender_type;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_ceo_birthdate;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_ceo_name;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_company_config_flag_account_withdraw;
-        private DevExpress.XtraEditors.SimpleButton ctr_btn_map;
-        private DevExpress.XtraEditors.MemoEdit ctr_tbx_memo;
-        private DevExpress.XtraEditors.MemoEdit ctr_tbx_locate_memo;
-        private DevExpress.XtraEditors.MemoEdit ctr_tbx_locate_address;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_condition;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_type;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_account_person_name;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_account_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_vitual_account_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_account_bank_name;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_name;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_keyphone_recv_line_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_company_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_reg_datetime;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_email;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_manager_email;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_manager_contact_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_company_name;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_manager_name;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_company_tel_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_company_fax_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_company_homepage;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_state_cd;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_company_level_cd;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_bind_order_discount_cost;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_bind_order_flag_discount_cost_set_all_shop;
-        private DevExpress.XtraEditors.SimpleButton ctr_btn_virtual_account_delete;
-        private DevExpress.XtraEditors.SimpleButton ctr_btn_virtual_account_assign;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_driver_order_fee_to_level_2_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_order_fee_to_level_2_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_daily_fee_to_level_2_measure;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_shop_monthly_fee_to_level_2_measure;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_driver_order_fee_to_level_2;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_order_fee_to_level_2;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_daily_fee_to_level_2;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_shop_monthly_fee_to_level_2;
-        private DevExpress.XtraEditors.ComboBoxEdit ctr_cbx_cash_deduct_group;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_route_order_additional_cost;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_route_order_flag_additional_cost_set_all_shop;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_shop_order_cost_calculate_type_cd;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_company_config_flag_use_vaccount_none_fee_option;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_company_withdraw_min_remain;
-        private DevExpress.XtraEditors.CheckEdit ctr_check_company_parent_fee_config_flag_not_deduct_when_benifit_zero;
-        private DevExpress.XtraEditors.MemoEdit ctr_tbx_locate_alternative_address;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_zip_code;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_biz_ceo_social_num;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_corp_registration_num;
-        private DevExpress.XtraEditors.DateEdit ctr_dte_del_datetime;
-        private DevExpress.XtraEditors.TextEdit ctr_tbx_brand_point_vitual_account_num;
-        private DevExpress.XtraEditors.SimpleButton ctr_btn_brand_point_virtual_account_delete;
-        private DevExpress.XtraEditors.SimpleButton ctr_btn_brand_point_virtual_account_assign;
-
-        /// <summary>
-        /// This is the record being edited. Every setDlgControlData step dereferences it without a
-        /// null check.
-        /// </summary>
-        ObjCompany m_obj_company = null;
-        /// <summary>
-        /// Null means no virtual account. The display code treats null the same as an unassigned
-        /// account.
-        /// </summary>
-        ObjVAccount m_obj_vaccount = null;
-        /// <summary>
-        /// This is the brand point top-up account. Null is handled the same way as for
-        /// m_obj_vaccount.
-        /// </summary>
-        ObjVAccount m_obj_brand_point_vaccount = null;
-
-        /// <summary>
-        /// Both maps start null and are read only after loadCashDeductGroup in
-        /// setDlgControlData_Base. Each maps a group id to the display name.
-        /// </summary>
-        Dictionary<long, string> m_dic_total_deduct_group = null;
-        /// <summary>
-        /// Membership of the company's group id in this map decides whether the group combo is
-        /// editable and which map fills it.
-        /// </summary>
-        Dictionary<long, string> m_dic_able_deduct_group = null;
-
         /// <summary>
         /// 공통 컨트롤 데이터를 설정한다.
         /// </summary>

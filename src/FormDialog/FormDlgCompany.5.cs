@@ -2,14 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using Lanlabex.Utility;
-using Lanlabex.Forms.Devexpress;
 
-using CallalioPcLibrary;
-using CallalioPcLibrary.Object;
-using CallalioPcLibrary.Devexpress.Object;
 
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Base;
 using TelsaVan.CompanyUserPc.Object;
 
 

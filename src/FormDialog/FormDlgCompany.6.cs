@@ -11,11 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using Lanlabex.Utility;
-using TelsaVan.CompanyUserPc.ControlDevexpress;
-using TelsaVan.CompanyUserPc.Dao;
-using TelsaVan.CompanyUserPc.FormApp;
 using TelsaVan.CompanyUserPc.Object;
-using static TelsaVan.CompanyUserPc.BizUtil.BizDefine;
 using static TelsaVan.CompanyUserPc.Object.ObjCompany;
 
 namespace TelsaVan.CompanyUserPc.FormDialog {

@@ -12,12 +12,9 @@ using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.Model.DBDataModel;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
-using TelsaVan.CompanyUserPc.FormDialog.BallanceInfo;
 using Newtonsoft.Json;
-using TelsaVan.CompanyUserPc.Object.Import.KakaoPayment;
 using System.Dynamic;
 
 namespace TelsaVan.CompanyUserPc.FormDialog

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CallalioPcLibrary;
-using CallalioPcLibrary.Lanlabex.Model;
-using CallalioPcLibrary.Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
 
-using TelsaVan.CompanyUserPc.FormControl;
 
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;

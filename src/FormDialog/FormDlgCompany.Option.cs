@@ -1,16 +1,10 @@
 using System.Windows.Forms;
 
 using Lanlabex.Utility;
-using Lanlabex.Message;
-
-using CallalioPcLibrary.Util;
 
 
-using TelsaVan.CompanyUserPc.FormBase;
+
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Connection;
-using TelsaVan.CompanyUserPc.Context;
-using TelsaVan.CompanyUserPc.FormBase.Interface;
 
 namespace TelsaVan.CompanyUserPc.FormDialog {
     /// <summary>

@@ -1,12 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TelsaVan.Common;
-using TelsaVan.Common.BaseForm;
-using TelsaVan.Common.Class;
-using TelsaVan.Common.ClassUi.Combo;
-using TelsaVan.Common.FunctionRsa;
-using TelsaVan.Common.Functionliteral;
-using CallalioPcLibrary;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using TelsaVan.CompanyUserPc.Component;
 using TelsaVan.CompanyUserPc.Object;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Lanlabex.Utility;
 using DevExpress.XtraEditors.Controls;
-using CallalioPcLibrary.SocketAPI;
 
 namespace TelsaVan.CompanyUserPc.FormDialog {
     /// <summary>

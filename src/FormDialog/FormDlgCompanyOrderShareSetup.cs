@@ -1,8 +1,4 @@
 using Lanlabex.Utility;
-using Callalio.Constant;
-using Callalio.Object;
-using Callalio.Struct.Net;
-using Callalio.Util.BinaryPacket;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Object;
@@ -19,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
-using TelsaVan.CompanyUserPc.Net;
 using DevExpress.XtraPrinting;
 using System.Diagnostics;
 using DevExpress.Export;

@@ -27,7 +27,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using System.Windows.Threading;
 
     public partial class FormDlgCompanyShopMappingCancel : FormDlgBase
     {

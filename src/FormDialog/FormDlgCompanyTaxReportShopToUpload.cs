@@ -9,11 +9,8 @@ using DevExpress.XtraPrinting;
 using Lanlabex.Utility;
 using Newtonsoft.Json;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Data;
-using TelsaVan.CompanyUserPc.FormCustomer;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.Net;
 using TelsaVan.CompanyUserPc.Properties;
 using TelsaVan.CompanyUserPc.UserControl;
 using Callalio.PcLibrary;
@@ -266,7 +263,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
         private void ExportToExcel()
         {
-            ObjCompanyUserObject objLoginUser = AppCore.Instance.getLoginUserObj();
+            ObjLoginUser objLoginUser = AppCore.Instance.getLoginUserObj();
 
             // Without the export permission the method returns silently, with no message and no
             // file dialog.

@@ -3,7 +3,6 @@ using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.UserCustomControl;
 using System;
 using System.Data;
 using System.Linq;

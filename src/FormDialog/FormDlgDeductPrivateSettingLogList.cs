@@ -392,7 +392,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             }
             catch (Exception exc)
             {
-                Snc.PcLibrary.KnLog.writeLog(exc.Message);
+                Callalio.PcLibrary.KnLog.writeLog(exc.Message);
             }
 
         }
@@ -487,7 +487,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             }
             catch (Exception exc)
             {
-                Snc.PcLibrary.KnLog.writeLog(exc.Message);
+                Callalio.PcLibrary.KnLog.writeLog(exc.Message);
             }
 
         }

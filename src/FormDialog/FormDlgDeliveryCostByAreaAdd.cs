@@ -2,7 +2,6 @@ using Lanlabex.Utility;
 using System;
 using System.Windows.Forms;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Global;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

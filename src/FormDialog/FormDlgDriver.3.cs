@@ -9,7 +9,6 @@ using System.Net.Json;
 
 using Lanlabex.Utility;
 
-using TelsaVan.CompanyUserPc.Control;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.FormSub;
@@ -17,7 +16,6 @@ using TelsaVan.CompanyUserPc.Model;
 
 
 using System.Data;
-using Lanlabex.Printing;
 using System.Web;
 
 namespace TelsaVan.CompanyUserPc.FormDialog

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using CallalioPcLibrary;
 
-using TelsaVan.Library.ClassLib;
 using DevExpress.XtraGrid.Columns;
 
 namespace TelsaVan.CompanyUserPc.FormDialog

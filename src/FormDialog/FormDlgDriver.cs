@@ -1,14 +1,11 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTabbedMdi;
-using Lanlabex.UI;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormSub;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.SubPanel;
-using TelsaVan.CompanyUserPc.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Data;

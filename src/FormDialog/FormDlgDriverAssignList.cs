@@ -3,8 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Config;
-using TelsaVan.CompanyUserPc.FormBase;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;

@@ -9,12 +9,10 @@ using System.Timers;
 using System.Windows.Forms;
 
 using Lanlabex.Utility;
-using Lanlabex.Net;
 
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
 
 using Callalio.PcLibrary;
 using TelsaVan.CompanyUserPc.AppMain;

@@ -18,7 +18,6 @@ using DevExpress.XtraEditors;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FormDlgDriverControl2 : FormDlgBase
     {

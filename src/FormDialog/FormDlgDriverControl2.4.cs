@@ -7,14 +7,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.FormControl;
 using TelsaVan.CompanyUserPc.FormPopup;
-using TelsaVan.CompanyUserPc.Library;
 using TelsaVan.CompanyUserPc.Manager;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Polygon;
-using CallalioLibrary;
 using System;
 using System.Data;
 using System.Drawing;
@@ -33,10 +29,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 	public partial class FormDlgDriverControl2 : FormDlgBase
     {
 		#region 프로시저 단계 진행 모드
-		enum PROC_STEP : int
-		{
-			NONE = 0,
-		}
 		/// <summary>
 		/// Switching mode also restarts the tick count at 0.
 		/// </summary>

@@ -6,9 +6,6 @@ using System.Linq;
 using System.Security.Permissions;
 using System.Windows.Forms;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.FormDevEx;
-using TelsaVan.CompanyUserPc.FormPopWindow;
-using TelsaVan.CompanyUserPc.FormUserControl;
 using TelsaVan.CompanyUserPc.Manager;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
@@ -20,7 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
 using TelsaVan.CompanyUserPc.Properties;
 
 

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
 
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FormDlgDriverControl2 : FormDlgBase
@@ -469,33 +468,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         }
 
         /// <summary>
-        /// Member names must stay identical to the map page's script function names, because
-        /// DrawMapRequest invokes them by ToString().
-        /// </summary>
-        enum MapRequestName
-        {
-            mapRequestSetHidenShop,
-            mapRequestSetHidenShopName,
-            mapRequestSetHidenShopState,
-            mapRequestSetHidenShopStateAll,
-            mapRequestSetHidenShopNameState,
-            mapRequestSetHidenShopNameStateAll,
-
-            mapRequestSetHidenDriver,
-            mapRequestSetHidenDriverLogin,
-            mapRequestSetHidenDriverName,
-            mapRequestSetHidenDriverNameLogin,
-
-            mapRequestDrawDriver,
-            mapRequestDelDriver,
-            mapRequestDrawShop,
-            mapRequestDelShop
-        };
-        /// <summary>
         /// Each enum member name is passed as-is as the name of a script function in the map page.
         /// Renaming a member or reordering the spelling breaks the matching call in the page.
         /// </summary>
-        private void DrawMapRequest(MapRequestName mapRequestName, bool isParameter, object[] parameter = null)
+        private void DrawMapRequest(MapRequestName mapRequestName, bool isParameter, params object[] parameter)
         {
             // The browser control or its document can be null before the map page has loaded.
             // Requests made then are dropped, not queued.

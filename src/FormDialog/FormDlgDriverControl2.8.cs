@@ -21,16 +21,11 @@ using System.Device.Location;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 
-using SPCommon;
-using SPCommon.Model;
-using SPCommon.Socket;
-using SPCommon.Payment;
 using TelsaVan.CompanyUserPc.FormDialog;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class FormDlgDriverControl2 : FormDlgBase
     {
         /// <summary>

@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraWaitForm;
 using Newtonsoft.Json;
-using CallalioBizLogic;
-using CallalioPcLibrary;
 using System.Data.SqlClient;
 using System.Net.Json;
 using System.Security.Permissions;
@@ -19,13 +17,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 {
     public partial class FormDlgDriverControl2 : FormDlgBase
     {
-        /// <summary>
-        /// Callbacks for list selection; order ids are long while driver and shop ids are int.
-        /// </summary>
-        public delegate void delegate_gridViewSelecteDriver(int driverId);
-        public delegate void delegate_gridViewSelecteOrder(long orderId);
-        public delegate void delegate_gridViewSelecteShop(int shopId);
-
         /// <summary>
         /// Processing steps of the dialog, from INIT through IDLE and LOAD_DATA_AND_DRAW to
         /// FINISH_WAIT.
@@ -39,33 +30,32 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         }
 
         /// <summary>
-        /// Members take implicit values from 0 in declaration order, so inserting or reordering one
-        /// shifts every later value; this holds for each of these layout enums. DriverState is 7.
+        /// Index of each value in the driver array sent to the map page. Members take implicit values
+        /// from 0 in declaration order; this holds for each of these layout enums.
         /// </summary>
         private enum DriverArray
         {
-            DriverId,               // ID
-            LocateX,                // 座標(X)
-            LocateY,                // 座標(Y)
-            TopCaption,             // PINテキスト
-            TopCaptionAdd,          // 追加テキスト
-            IsLogin,                // ログイン日時存在
-            IsShowTopCaption,       // テキスト表示の有無
-            DriverState,            // 状態区分（Drivers.DispStatus）
+            driverId,
+            x,
+            y,
+            name,
+            runningCount,
+            isLogin,
+            showName,
+            runningState,
         }
         /// <summary>
-        /// Same field set as OrderLineArray with DriverId at 1, so DptX is 2 here but 1 there; the
-        /// two layouts cannot share indexes.
+        /// OrderID is 0 here as in OrderLineArray, so either enum may index the order id.
         /// </summary>
         private enum DriverOrderLineArray
         {
-            OrderId,                // 注文番号
-            DriverId,               // ドライバーID
-            DptX,                   // 出発地点(X)
-            DptY,                   // 出発地点(Y)
-            ArvX,                   // 到着地点(X)
-            ArvY,                   // 到着地点(Y)
-            StateCd,                // 状態区分（Orders.ReceiptStatus）
+            OrderID,
+            DriverID,
+            DriverX,
+            DriverY,
+            DriveOrderDepartX,
+            DriveOrderDepartY,
+            StateCode,
         }
         /// <summary>
         /// Values follow alphabetical order, so a new request name placed in sequence renumbers
@@ -95,39 +85,39 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             UpdateOrderLine,
         }
         /// <summary>
-        /// Largest layout: 15 members, OrderId at 0 through SelectType at 14.
+        /// Largest layout: 15 members, OrderID at 0 through LineDesireType at 14.
         /// </summary>
         private enum OrderLineArray
         {
-            OrderId,                // 注文番号
-            DptX,                   // 出発地点(X)
-            DptY,                   // 出発地点(Y)
-            ArvX,                   // 到着地点(X)
-            ArvY,                   // 到着地点(Y)
-            StateCd,                // 状態区分（Orders.ReceiptStatus）
-            ArvMarkerCenterCaption, // 到着地点マーカー内テキスト
-            IsShowArvMarkerTopCaption,   // 到着地点マーカーの上部追加情報の有無
-            ArvMarkerTopCaption,    // 到着地点マーカー上テキスト
-            ShopVisible,            // 店は見えている
-            ShopId,                 // 店ID
-            DptMarkerTopCaption,    // 出発地点マーカー上テキスト
-            DptMarkerTopCaptionAdd, // 出発地点上部追加情報
-            IsShowDptMarkerTopCaption,   // 出発地点マーカーの上部追加情報の有無
-            SelectType,             // 選択タイプ
+            OrderID,
+            DriverDepartX,
+            DriverDepartY,
+            DriverArvX,
+            DriverArvY,
+            StateCode,
+            ElapsedTime,
+            BlueLineFlag,
+            DriverOrderLine_ToolTip,
+            DisplayRequester,
+            ShopID,
+            ShopName,
+            ShopOrderCount,
+            ShopNameDisplay,
+            LineDesireType,
         }
         /// <summary>
-        /// OrderId at 6 lets a shop entry carry an order number alongside its own ShopId at 0.
+        /// Index of each value in the shop array sent to the map page.
         /// </summary>
         private enum ShopArray
         {
-            ShopId,                 // ID
-            LocateX,                // 座標(X)
-            LocateY,                // 座標(Y)
-            TopCaption,             // PINテキスト
-            TopCaptionAdd,          // 追加テキスト
-            IsShowTopCaption,       // テキスト表示の有無
-            OrderId,                // 注文ID
-            SelectType,             // 選択タイプ
+            shopId,
+            x,
+            y,
+            name,
+            acceptCount,
+            showName,
+            triggerType,
+            accountType,
         }
 
         /// <summary>

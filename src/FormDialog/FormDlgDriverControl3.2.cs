@@ -20,9 +20,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Control;
 using TelsaVan.CompanyUserPc.FormPopup;
-using TelsaVan.CompanyUserPc.Event;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using Lanlabex.Utility;

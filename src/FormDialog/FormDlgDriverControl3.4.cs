@@ -12,7 +12,6 @@ using DevExpress.XtraPrinting;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Web;
 using Callalio.PcLibrary;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using Newtonsoft.Json.Linq;
 using Callalio.PcLibrary;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormPopup;
-using TelsaVan.CompanyUserPc.HttpNetwork;
 using TelsaVan.CompanyUserPc.Object;
 using System;
 using System.Collections;
@@ -13,7 +12,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static TelsaVan.CompanyUserPc.AppMain.CbDoc;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

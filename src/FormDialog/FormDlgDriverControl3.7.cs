@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Configurations;
-using TelsaVan.CompanyUserPc.FormDefine;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using Lanlabex.Utility;

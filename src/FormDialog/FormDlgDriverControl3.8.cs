@@ -11,7 +11,6 @@ using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Utility;
 
 namespace TelsaVan.CompanyUserPc.FormDialog {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial
         class FormDlgDriverControl3 : FormDlgBase {
@@ -243,7 +242,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog {
 
 
 
-        private void DrawMapRequest(MapRequestName mapRequestName, bool isParameter, object[] parameter = null) {
+        private void DrawMapRequest(MapRequestName mapRequestName, bool isParameter, params object[] parameter) {
             //ドキュメントがある時だけ呼ぶ。
             if (WebMap != null && (HtmlDocument)null != WebMap.Document) {
                 if (isParameter) {

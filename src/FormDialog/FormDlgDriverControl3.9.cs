@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Net.Json;
 using System.Windows;
 using System.Web;
-using System.Windows.Controls;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
@@ -26,13 +25,8 @@ using DevExpress.Utils;
 using DevExpress.Utils.PropertyGridControl;
 using DevExpress.Utils.Menu;
 
-using CallalioPcLibrary;
 using TelsaVan.CompanyUserPc.Properties;
 
-using TelsaVan.Common.Enums;
-using TelsaVan.CompanyUserPc.Lib.Model;
-using TelsaVan.CompanyUserPc.Lib.WebApi;
-using TelsaVan.CompanyUserPc.Lib;
 using TelsaVan.CompanyUserPc.FormPopup;
 
 namespace TelsaVan.CompanyUserPc.FormDialog

@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Manager;
 using TelsaVan.CompanyUserPc.Object;
-using CallalioPcLibrary;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {
@@ -58,7 +57,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         /// <summary>
         /// 사용자가 선택한 주문 정보 ORDER_NUM
         /// </summary>
-        private readonly Dictionary<Int64, Object> _dicUserSelectedOrders = new Dictionary<long, object>();
+        private readonly Dictionary<Int64, object> _dicUserSelectedOrders = new Dictionary<long, object>();
 
         /// <summary>
         /// 선택 기사 정보

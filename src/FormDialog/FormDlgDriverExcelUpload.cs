@@ -18,7 +18,7 @@ using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Manager;
 using TelsaVan.CompanyUserPc.Object;
-using Snc.PcLibrary;
+using Callalio.PcLibrary;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -759,7 +759,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
             catch (Exception ex)
             {
-                global::Snc.PcLibrary.KnLog.writeLog(ex.Message);
+                global::Callalio.PcLibrary.KnLog.writeLog(ex.Message);
             }
         }
         #endregion

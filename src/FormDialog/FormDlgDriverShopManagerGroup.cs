@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Windows.Forms;
 using System.Data;
 
-using Lanlabex.Common.Controller;
 using Lanlabex.Utility;
 
 using DevExpress.XtraGrid.Columns;

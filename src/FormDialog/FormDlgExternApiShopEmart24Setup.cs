@@ -3,12 +3,7 @@ using DevExpress.XtraGrid.Views.Layout;
 
 using Lanlabex.Utility;
 
-using TelsaVan.CompanyUserPc.Comm;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Network.ResData;
-using TelsaVan.CompanyUserPc.Network.ReqData;
-using TelsaVan.CompanyUserPc.Network.Socket;
-using TelsaVan.CompanyUserPc.Network.Http;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -6,7 +6,6 @@ using Lanlabex.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using SncPcLibrary;
 
 using TelsaVan.CompanyUserPc.Object;
 using System.Device.Location;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Columns;
 
-using TelsaVan.CompanyUserPc.Common;
 using Lanlabex.Utility;
 
 using TelsaVan.CompanyUserPc.Object;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Lanlabex.Utility;
 using DevExpress.XtraEditors;
-using TelsaVan.CompanyUserPc.Const;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Controller;
 

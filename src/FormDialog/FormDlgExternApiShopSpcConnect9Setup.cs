@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Service;
-using TelsaVan.CompanyUserPc.Event;
 
 using System.Net.Json;
 

@@ -1,14 +1,10 @@
 using System.Management;
 using System.Device.Location;
-using CallalioPcLibrary;
-using CallalioPcLibrary.Device;
 
 using Newtonsoft.Json.Linq;
 
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.FormMsg;
 
-using CallalioPcLibrary.Base;
 
 namespace TelsaVan.CompanyUserPc.FormDialog 
 { 

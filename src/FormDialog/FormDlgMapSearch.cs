@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Base.DownLoad;
 using TelsaVan.CompanyUserPc.Model;
 using System;
 using System.Collections.Generic;
@@ -17,12 +16,9 @@ using System.Web.Security;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Callalio.PcLibrary;
-using TelsaVan.CompanyUserPc.Base;
 using System.Web;
 using DevExpress.XtraGrid.Views.Grid;
-using CallalioPcLibrary;
 using System.Management;
-using TelsaVan.CompanyUserPc.Base.AudioRecord;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

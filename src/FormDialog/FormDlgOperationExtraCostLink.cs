@@ -7,7 +7,6 @@ using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Event;
 
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;

@@ -14,7 +14,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 {
     public partial class FormDlgOrder : DevExpress.XtraEditors.XtraForm
     {
-        public delegate void DlgOrderCallbackFunc(DLG_ORDER_CALLBACK_TYPE _type, long _data, Object _obj);
+        public delegate void DlgOrderCallbackFunc(DLG_ORDER_CALLBACK_TYPE _type, long _data, object _obj);
         public enum DLG_ORDER_CALLBACK_TYPE
         {
             /// <summary>
@@ -376,12 +376,12 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             showExpendWindowFormMap();
         }
 
-        private void sendCallback(DLG_ORDER_CALLBACK_TYPE _type, long _data, Object _obj)
+        private void sendCallback(DLG_ORDER_CALLBACK_TYPE _type, long _data, object _obj)
         {
             m_dlg_callback?.Invoke(_type, _data, _obj);
         }
 
-        private void onCallbackSelectAddress(FormDlgMapSearch.RESULT_POS_TYPE _pos_type, Object _address_obj)
+        private void onCallbackSelectAddress(FormDlgMapSearch.RESULT_POS_TYPE _pos_type, object _address_obj)
         {
             //열린 다이얼로그에 신규주소 적용
             ObjWebGeoMapSearchResult _obj = null;

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Lanlabex.Themes.Frontend.WindowsForms.Controls;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.Object;
 using System;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using CallalioPcLibrary;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using TelsaVan.CompanyUserPc.Classes;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

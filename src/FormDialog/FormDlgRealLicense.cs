@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CallalioPcLibrary;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -6,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Lanlabex.Utility;
-using Lanlabex.Net;
-using Lanlabex.Msg;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;

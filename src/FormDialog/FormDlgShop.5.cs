@@ -4,14 +4,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
     using DevExpress.XtraEditors.Controls;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using TelsaVan.BusinessObject;
-    using TelsaVan.Common;
-    using TelsaVan.CompanyUserPc.BlockCodeRegister;
-    using TelsaVan.CompanyUserPc.Common;
-    using TelsaVan.CompanyUserPc.FormDialog.ReceiptSetModal;
-    using TelsaVan.EntityObject;
-    using TelsaVan.Interface.Entity;
-    using TelsaVan.MessageResult;
     using System.Device.Location;
     using System.Drawing.Drawing2D;
     using System.Management;

@@ -14,7 +14,6 @@ using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Properties;
-using TelsaVan.CompanyUserPc.UserControls;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

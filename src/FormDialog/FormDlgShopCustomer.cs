@@ -14,7 +14,7 @@ using TelsaVan.CompanyUserPc.Protocol;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.FormMain;
+using static TelsaVan.CompanyUserPc.FormMain;
 using TelsaVan.CompanyUserPc.FormPopup;
 
 namespace TelsaVan.CompanyUserPc.FormDialog

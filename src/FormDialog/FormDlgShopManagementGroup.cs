@@ -515,7 +515,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             
         }
         /// <summary>가매점 다중선택 완료 후 이벤트</summary>
-        private void onPopupCallbackShopMultiSelected(Object obj)
+        private void onPopupCallbackShopMultiSelected(object obj)
         {
             if (null != obj)
             {

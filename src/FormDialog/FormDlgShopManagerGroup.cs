@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.FormPopup;
-using TelsaVan.CompanyUserPc.ListForm;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

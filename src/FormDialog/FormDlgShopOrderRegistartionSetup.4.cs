@@ -8,9 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 
 using TelsaVan.CompanyUserPc.UserControl;
-using TelsaVan.CompanyUserPc.Class;
-using TelsaVan.Common.Define;
-using TelsaVan.Common.Class;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -264,7 +264,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         /// <summary>
         /// Builds the tier grid columns. The nid column is added with visibility false so each row
         /// keeps its key for update and delete. The other field names come from the
-        /// ObjCompanyShopCall column enum, so they must match the names in the monthly fee list
+        /// ObjShopManagementFeeMonthly field names, so they must match the names in the monthly fee list
         /// result.
         /// </summary>
         private void initView()
@@ -278,11 +278,11 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
                 // The range is inclusive at the start and exclusive at the end. For example, start
                 // 100 and end 200 covers 100 through 199 orders.
-                KnDevexpressFunc.gridviewColumnAdd(gridView, "건수(이상)", Object.ObjCompanyShopCall.DB_column.monthly_order_count_start.ToString(), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
-                KnDevexpressFunc.gridviewColumnAdd(gridView, "건수(미만)", Object.ObjCompanyShopCall.DB_column.monthly_order_count_end.ToString(), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
-                KnDevexpressFunc.gridviewColumnAdd(gridView, "관리비", Object.ObjCompanyShopCall.DB_column.monthly_fee_amount.ToString(), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
-                KnDevexpressFunc.gridviewColumnAdd(gridView, "콜당 할인", Object.ObjCompanyShopCall.DB_column.monthly_discount_per_order.ToString(), 80, true, DevExpress.Utils.HorzAlignment.Far, true, false);
-                KnDevexpressFunc.gridviewColumnAdd(gridView, "최대 할인", Object.ObjCompanyShopCall.DB_column.monthly_discount_max.ToString(), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
+                KnDevexpressFunc.gridviewColumnAdd(gridView, "건수(이상)", nameof(Object.ObjShopManagementFeeMonthly.monthly_order_count_start), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
+                KnDevexpressFunc.gridviewColumnAdd(gridView, "건수(미만)", nameof(Object.ObjShopManagementFeeMonthly.monthly_order_count_end), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
+                KnDevexpressFunc.gridviewColumnAdd(gridView, "관리비", nameof(Object.ObjShopManagementFeeMonthly.monthly_fee_amount), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
+                KnDevexpressFunc.gridviewColumnAdd(gridView, "콜당 할인", nameof(Object.ObjShopManagementFeeMonthly.monthly_discount_per_order), 80, true, DevExpress.Utils.HorzAlignment.Far, true, false);
+                KnDevexpressFunc.gridviewColumnAdd(gridView, "최대 할인", nameof(Object.ObjShopManagementFeeMonthly.monthly_discount_max), 100, true, DevExpress.Utils.HorzAlignment.Far, true, false);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 
-using CallalioPcLibrary.Util;
 
 using Lanlabex.Utility;
 

@@ -7,10 +7,8 @@ using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Util;
 
 using Lanlabex.Utility;
-using CallalioPcLibrary.DataObj;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

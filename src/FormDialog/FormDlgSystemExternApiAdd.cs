@@ -5,7 +5,6 @@ using System.Drawing;
 using Lanlabex.Utility;
 
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Define;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

@@ -102,7 +102,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 		/// A null row means nothing was picked, so the shop is reset and sending falls back to all
 		/// shops of the branch.
 		/// </summary>
-		private void onPopupCallbackShopSelected(Object _obj)
+		private void onPopupCallbackShopSelected(object _obj)
 		{
 			if (null != _obj)
 			{

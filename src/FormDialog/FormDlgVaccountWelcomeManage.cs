@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Data;
 
 namespace TelsaVan.CompanyUserPc.FormDialog
 {

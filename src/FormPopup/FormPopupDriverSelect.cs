@@ -27,7 +27,6 @@ using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraPrinting;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SncPcLibrary;
 
 namespace TelsaVan.CompanyUserPc.FormPopup
 {

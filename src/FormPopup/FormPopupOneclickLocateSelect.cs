@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using TelsaVan.CompanyUserPc.Object;
 using Callalio.PcLibrary;
-using TelsaVan.CompanyUserPc.ContainerClass;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace TelsaVan.CompanyUserPc.FormPopup

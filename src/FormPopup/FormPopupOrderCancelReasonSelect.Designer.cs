@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using Callalio.PcLibrary;
-using TelsaVan.CompanyUserPc.ContainerClass;
 using TelsaVan.CompanyUserPc.Object;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.Utils;

@@ -2,19 +2,14 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using TelsaVan.CompanyUserPc.Controller;
-using TelsaVan.CompanyUserPc.Enum;
 using TelsaVan.CompanyUserPc.Object;
 using Lanlabex.Utility;
-using CallalioPcLibrary.Public;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace TelsaVan.CompanyUserPc.FormSub {
     public partial class FormSubCompanyDeliverySetupOrderCost : TelsaVan.CompanyUserPc.FormSub.FormSubCompanyDeliverySetupBase {
-        private TelsaVan.CompanyUserPc.Controller.ControllerDeliveryCostSetup m_controller_delivery_cost_setup;
-
-        private bool m_is_change_additional_cost_by_time;
 
         private void delGridViewDataRowAdditionalCostByTime() {
             DevExpress.XtraGrid.Views.Grid.GridView gv = this.gridViewAdditionalCostByTime;

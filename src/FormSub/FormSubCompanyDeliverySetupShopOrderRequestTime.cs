@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lanlabex.Utility;
 using DevExpress.XtraEditors;
-using TelsaVan.CompanyUserPc.Gv;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Controller;

@@ -396,7 +396,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
 
             // The type is set before the delivery fields are copied, and the memo is written again
             // afterwards with untrimmed text.
-            m_obj_order.order_type_cd = ObjOrder.ORDER_TYPE.DELIVERY;
+            m_obj_order.order_type_cd = (int)ObjOrder.ORDER_TYPE.DELIVERY;
             setDlgObjectData_Delivery(ref m_obj_order);
 
             m_obj_order.memo = ctr_tbx_order_memo.Text;

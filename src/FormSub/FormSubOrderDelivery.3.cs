@@ -5,7 +5,6 @@ using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.Common.Model;
 using Lanlabex.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -15,7 +14,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
 {
     public partial class FormSubOrderDelivery : FormSubOrderBase
     {
-        private void ctr_cbx_company_EventHandlerValueChanged(object sender, Object args)
+        private void ctr_cbx_company_EventHandlerValueChanged(object sender, object args)
         {
             // Only a new order takes the company's default driver fee; a saved order keeps the fee
             // it was stored with.
@@ -155,7 +154,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
             return false;
         }
 
-        private void onPopupCallbackShopCustomerSelected(Object _obj)
+        private void onPopupCallbackShopCustomerSelected(object _obj)
         {
             setOrderShopCustomerObject((DataRow)_obj);
         }

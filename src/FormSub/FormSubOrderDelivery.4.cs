@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using TelsaVan.Common;
-using CallalioPcLibrary.Cls;
-using CallalioPcLibrary.Sdk;
-using CallalioPcLibrary.Control;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -12,9 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 using System.Media;
-using CallalioPcLibrary.Cls.HardsPeripheral;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TelsaVan.CompanyUserPc.Cls;
 
 namespace TelsaVan.CompanyUserPc.FormSub
 {

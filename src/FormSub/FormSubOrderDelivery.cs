@@ -7,10 +7,8 @@ using Lanlabex.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 
-using TelsaVan.CompanyUserPc.DAO;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Inc;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 

@@ -8,8 +8,6 @@ using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.DeliveryConst;
-using TelsaVan.CompanyUserPc.FormBase;
 using TelsaVan.CompanyUserPc.FormPopup;
 using static TelsaVan.CompanyUserPc.Object.ObjOrder;
 

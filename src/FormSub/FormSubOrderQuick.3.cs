@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using Lanlabex.Utility;
 
-using TelsaVan.CompanyUserPc.Base;
 using TelsaVan.CompanyUserPc.FormDialog;
-using TelsaVan.CompanyUserPc.Global;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 

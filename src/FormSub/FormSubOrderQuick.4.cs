@@ -1,13 +1,6 @@
-using TelsaVan.CompanyUserPc.Src;
 using Newtonsoft.Json;
-using TelsaVan.Entity;
-using TelsaVan.Enum;
-using TelsaVan.JsonObject;
-using TelsaVan.Src;
-using CallalioPcLibrary;
 using System.Device.Location;
 using System.Windows.Forms;
-using ListViewPanel;
 
 namespace TelsaVan.CompanyUserPc.FormSub
 {

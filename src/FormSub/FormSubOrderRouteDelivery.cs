@@ -31,6 +31,16 @@ namespace TelsaVan.CompanyUserPc.FormSub
     /// </summary>
     public partial class FormSubOrderRouteDelivery : FormSubOrderBase
     {
+        /// <summary>
+        /// 가맹점 검색 타입 (FormSubOrderDelivery, FormSubOrderQuick 과 같다)
+        /// </summary>
+        private enum SHOP_SEARCH_TYPE : int
+        {
+            TEL_NO = 0,
+            NAME = 1,
+            CODE = 2
+        }
+
         #region << 전역변수 ... >>
 
         /// <summary>

@@ -6,21 +6,16 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.App.Print;
 using TelsaVan.CompanyUserPc.Controller;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
-using Lanlabex.RobotAPI;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.FormSub;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Columns;
-using TelsaVan.CompanyUserPc.UIController;
-using TelsaVan.CompanyUserPc.Object.ObjOrder;
-using TelsaVan.CompanyUserPc.Controller.BaedaJeonsong;
-using TelsaVan.CompanyUserPc.WebAPI.PackageReturn;
+using static TelsaVan.CompanyUserPc.Object.ObjOrder;
 using DevExpress.XtraVerticalGrid.Events;
 using System.Drawing.Printing;
 using System.Linq;
@@ -754,7 +749,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
         }
         #endregion
         #region 가맹점 선택 처리
-        private void onPopupCallbackShopSelected(Object _obj)
+        private void onPopupCallbackShopSelected(object _obj)
         {
             setOrderShopObject((DataRow)_obj);
         }
@@ -843,7 +838,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
         }
         #endregion
         #region 원클릭 배송지 처리
-        private void onPopupCallbackOneclickLocateSelected(Object _obj)
+        private void onPopupCallbackOneclickLocateSelected(object _obj)
         {
             setOneclickLocateSelected((DataRow)_obj);
         }

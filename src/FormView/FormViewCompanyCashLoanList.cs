@@ -15,7 +15,6 @@ using Callalio.PcLibrary;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.FormPopup;
-using TelsaVan.CompanyUserPc.FormMessage;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.AppMain;

@@ -269,7 +269,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                                     worksheet.Cells[1, i + 1] = gridView.Columns[i];
                                     if (gridView.Columns[i].Name == "driver_social_num")
                                     {
-                                        worksheet.Range[Convert.ToChar(65 + i).ToString() + ":" + Convert.ToChar(65 + i).ToString()].NumberFormat = "@";
+                                        worksheet[Convert.ToChar(65 + i).ToString() + ":" + Convert.ToChar(65 + i).ToString()].NumberFormat = "@";
                                     }
                                 }
                                 // Each sheet holds at most 500000 data rows. Once foo reaches that
@@ -385,7 +385,12 @@ namespace TelsaVan.CompanyUserPc.FormView
             {
                 // Decrements the runtime callable wrapper's reference count. GC.Collect in finally
                 // runs even when the release throws.
-                Marshal.ReleaseComObject(obj);
+                // The Excel stand-in's objects are plain managed objects; only a COM object has a
+                // wrapper to release.
+                if (null != obj && Marshal.IsComObject(obj))
+                {
+                    Marshal.ReleaseComObject(obj);
+                }
                 obj = null;
             }
             catch (Exception ex)

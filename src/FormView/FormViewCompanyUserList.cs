@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.FormDialog;
-using TelsaVan.CompanyUserPc.FormTool;
 using TelsaVan.CompanyUserPc.AppMain;
 
 namespace TelsaVan.CompanyUserPc.FormView {

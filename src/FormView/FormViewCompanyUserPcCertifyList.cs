@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
 using Lanlabex.Utility;
-using Lanlabex.MsgBoxEx;
-using CallalioPcLibrary;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.UserControl;

@@ -10,11 +10,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Export;
-using TelsaVan.CommonPc;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Factory;
-using TelsaVan.CompanyUserPc.CommDialog;
 
 namespace TelsaVan.CompanyUserPc.FormView
 {

@@ -1,4 +1,3 @@
-using TelsaVan.CompanyUserPc.AppCustom;
 using System.ComponentModel;
 using System.Windows.Forms;
 namespace TelsaVan.CompanyUserPc.FormView

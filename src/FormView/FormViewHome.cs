@@ -1,5 +1,4 @@
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Common;
 using System;
 using System.Windows.Forms;
 

@@ -25,7 +25,7 @@ using System;
      /// footer shows two rows of totals: one over the checked rows and one over every row in the
      /// view.
      /// </summary>
-     public class FormViewMonthlyDriverAccidentInsurance : FormViewBase
+     public partial class FormViewMonthlyDriverAccidentInsurance : FormViewBase
      {
          // Multi Row Selected Summary
          private long selected_row_count = 0;

@@ -18,7 +18,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
 using Lanlabex.Utility;
-using Snc.PcLibrary;
+using Callalio.PcLibrary;
 using TelsaVan.CompanyUserPc.UserControl;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;

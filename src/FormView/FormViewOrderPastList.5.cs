@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using Lanlabex.Utility;
 using Newtonsoft.Json.Linq;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Device;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;

@@ -11,10 +11,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using CallalioPcLibrary;
-using CallalioPcLibrary.Packet.Basic;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Data;
 using TelsaVan.CompanyUserPc.Object;
 
 namespace TelsaVan.CompanyUserPc.FormView

@@ -1,8 +1,3 @@
-using TelsaVan.CommonPc.FormView;
-using TelsaVan.CommonPc.Order;
-using TelsaVan.CompanyUserPc.FormView.Dialog;
-using TelsaVan.CompanyUserPc.Request;
-using TelsaVan.DbPartition.Order;
 using System.Data;
 using System.Net.Json;
 using System.Windows.Forms;

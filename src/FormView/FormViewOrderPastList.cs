@@ -20,7 +20,6 @@ using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Manager;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Interface;
 using TelsaVan.CompanyUserPc.Utility;
 
 namespace TelsaVan.CompanyUserPc.FormView
@@ -34,7 +33,6 @@ namespace TelsaVan.CompanyUserPc.FormView
 		private long m_next_focus_order_id;
 		private Pen m_focus_pen;
 
-		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraGrid.GridControl gridControl;
 		private GridView gridView;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog;

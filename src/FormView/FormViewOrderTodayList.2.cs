@@ -20,10 +20,6 @@ namespace TelsaVan.CompanyUserPc.FormView
 {
 	public partial class FormViewOrderTodayList : FormViewBase
 	{
-		private PopupMenu popupMenu;
-
-		private GridView gridView;
-
 		/// <summary>
 		/// Sets up the view style, columns, footer sums and layout, then the sort and filter modes.
 		/// Layout restore has to come after all columns and summaries are added.

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.FormSub;
-using TelsaVan.CompanyUserPc.FormUI;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Protocol;
 using System;

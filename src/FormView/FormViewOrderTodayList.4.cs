@@ -3,15 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Lanlabex.Utility;
-using Lanlabex.Form.Implement;
-using Lanlabex.Form.UserControl;
-using Lanlabex.Opd.Base;
-using Lanlabex.Opd.Base.CommonBase;
-using Lanlabex.Opd.Base.WorkBase;
-using Lanlabex.Opd.DataSet;
-using Lanlabex.Opd.Maintenance;
-using Lanlabex.Opd.DataSetCache;
-using Lanlabex.Opd.MaintenanceCache;
 
 
 using TelsaVan.CompanyUserPc.Object;                 // TelsaVan 의 object

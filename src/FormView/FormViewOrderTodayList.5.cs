@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views;
 using TelsaVan.CompanyUserPc.Object;
 
-using TelsaVan.CompanyUserPc.InpopForm;
 using Lanlabex.Utility;
 using DevExpress.XtraGrid.Views.Base;
 

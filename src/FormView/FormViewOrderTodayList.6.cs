@@ -6,9 +6,6 @@ using System.Net.Json;
 
 using Callalio.PcLibrary;
 using Lanlabex.Utility;
-using Lanlabex.DB;
-using Lanlabex.Argument;
-using Lanlabex.Kiosk.Argument;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -19,12 +16,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Client;
-using TelsaVan.CompanyUserPc.Config;
-using TelsaVan.CompanyUserPc.Tasks;
-using TelsaVan.CompanyUserPc.Define;
 using TelsaVan.CompanyUserPc.FormView;
-using TelsaVan.CompanyUserPc.ResultMessage;
 using TelsaVan.CompanyUserPc.Object;
 
 namespace TelsaVan.CompanyUserPc.FormView

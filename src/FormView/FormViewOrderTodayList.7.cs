@@ -11,8 +11,6 @@ using DevExpress.XtraTreeList;
 
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Service.ServiceOrder;
-using TelsaVan.CompanyUserPc.Dac.DacOrder;
 
 using Lanlabex.Utility;
 using Callalio.PcLibrary;
@@ -206,7 +204,7 @@ namespace TelsaVan.CompanyUserPc.FormView
             return false;
         }
 
-        private void setCheckFlag(Object sender = null)
+        private void setCheckFlag(object sender = null)
         {
             if (null == sender || this.ctr_check_order_flag_normal != sender) { this.ctr_check_order_flag_normal.Checked = m_is_show_order_flag_normal; } this.ctr_check_order_flag_normal.Checked = m_is_show_order_flag_normal == true ? true : false;
             if (null == sender || this.ctr_check_order_flag_link != sender) { this.ctr_check_order_flag_link.Checked = m_is_show_order_flag_link; } this.ctr_check_order_flag_link.Checked = m_is_show_order_flag_link == true ? true : false;
@@ -301,7 +299,7 @@ namespace TelsaVan.CompanyUserPc.FormView
             return false;
         }
 
-        private void setCheckType(Object sender = null)
+        private void setCheckType(object sender = null)
         {
             if (null == sender || this.ctr_check_order_type_10 != sender) { this.ctr_check_order_type_10.Checked = m_is_show_order_type_10; } this.ctr_check_order_type_10.Checked = m_is_show_order_type_10 == true ? true : false;
             if (null == sender || this.ctr_check_order_type_11 != sender) { this.ctr_check_order_type_11.Checked = m_is_show_order_type_11; } this.ctr_check_order_type_11.Checked = m_is_show_order_type_11 == true ? true : false;
@@ -413,7 +411,7 @@ namespace TelsaVan.CompanyUserPc.FormView
             return false;
         }
 
-        private void setCheckState(Object sender = null)
+        private void setCheckState(object sender = null)
         {
             // Each state button's glyph skinning follows its own flag, which marks shown states
             // visually.

@@ -23,7 +23,6 @@ using TelsaVan.CompanyUserPc.FormSub;
 using TelsaVan.CompanyUserPc.Model;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.ObjectCommand;
 using TelsaVan.CompanyUserPc.Protocol;
 
 namespace TelsaVan.CompanyUserPc.FormView

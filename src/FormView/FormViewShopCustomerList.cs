@@ -9,7 +9,6 @@ using Callalio.PcLibrary;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.FormChild;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;

@@ -13,7 +13,6 @@ using Callalio.PcLibrary;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.Model.ModelWebserver;
 using TelsaVan.CompanyUserPc.Utility;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;

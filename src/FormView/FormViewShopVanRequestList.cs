@@ -14,10 +14,8 @@ using Newtonsoft.Json.Linq;
 
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.MsgBox;
 
 using TelsaVan.CompanyUserPc.Object;
-using TelsaVan.CompanyUserPc.Service;
 using TelsaVan.CompanyUserPc.FormDialog;
 using System.Threading.Tasks;
 
@@ -85,7 +83,7 @@ namespace TelsaVan.CompanyUserPc.FormView
         /// Changes the processing state of the focused row to the state that matches the clicked
         /// item's name. An item with an unknown name falls back to REQUEST.
         /// </summary>
-        void popupmenu_state_ItemClick(Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        void popupmenu_state_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ObjShopPaymentVanRequest.PROC_STATE nTargetState = ObjShopPaymentVanRequest.PROC_STATE.REQUEST;
             // A negative focused handle means no data row is focused, and nothing is changed.
@@ -119,7 +117,7 @@ namespace TelsaVan.CompanyUserPc.FormView
         /// order, and each row's API call is awaited inside one background task, so the summary
         /// message appears only after every selected row has been tried.
         /// </summary>
-        async void popupmenu_popup_btn_van_nice_store_reg_ItemClick(Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        async void popupmenu_popup_btn_van_nice_store_reg_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string popupMessage = "";
             try

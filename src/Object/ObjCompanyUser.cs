@@ -46,6 +46,17 @@ namespace TelsaVan.CompanyUserPc.Object
             DELETE = 9,
         }
 
+        // 직원 상태 (목록 필터용 STATE_TYPE 값)
+        public static class STATE
+        {
+            public const int NORMAL = (int)STATE_TYPE.WORK;
+            public const int WORKING = (int)STATE_TYPE.WORK;
+            public const int STOP = (int)STATE_TYPE.STOP;
+            public const int ONHOLD = (int)STATE_TYPE.STOP;
+            public const int PUSE = (int)STATE_TYPE.RETIRE;
+            public const int CLOSED = (int)STATE_TYPE.RETIRE;
+        }
+
         /// <summary>
         /// These are bit values, so each new flag must be the next power of two in order to be
         /// combined in m_extra_flag.

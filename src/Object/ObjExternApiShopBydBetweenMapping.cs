@@ -1,6 +1,7 @@
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Model.ModelDBServer;
+using TelsaVan.CompanyUserPc.Model;
+using static TelsaVan.CompanyUserPc.Model.ModelDBServer;
 using System;
 using System.Data;
 

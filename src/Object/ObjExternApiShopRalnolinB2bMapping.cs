@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
-using TelsaVan.CompanyUserPc.Model.ModelDBServer;
+using TelsaVan.CompanyUserPc.Model;
+using static TelsaVan.CompanyUserPc.Model.ModelDBServer;
 using System.Data;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;

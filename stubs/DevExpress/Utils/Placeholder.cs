@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: the namespace root, filled by the parts in the sub-folders.
+// Stand-in for DevExpress: the DevExpress.Utils namespace is filled by Core/ (part 1).
 namespace DevExpress.Utils
 {
 }

@@ -1,0 +1,384 @@
+// Stand-in for the servers the client talks to: the data folder (one file a procedure) and the
+// answers built from it.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace StandInServer
+{
+    /// <summary>
+    /// data/brand.json         the brand lookup answer (rest/where, rest/brand)
+    /// data/app_version.json   the version check answer
+    /// data/users.json         staff who may log in, and what the login answer gives them
+    /// data/procs/NAME.json    the table procedure NAME answers:
+    ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
+    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file)
+    ///                           "rows": [ { "col": value, ... }, ... ] }
+    ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
+    ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
+    /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
+    ///                         (unless they have their own file) and what they are sent is recorded.
+    /// A procedure with neither a file nor a line in actions.txt answers an empty table.
+    /// </summary>
+    public class DataStore
+    {
+        private readonly string m_dir;
+        private readonly object m_lock = new object();
+        private readonly Dictionary<string, JObject> m_procs = new Dictionary<string, JObject>(StringComparer.Ordinal);
+        private readonly HashSet<string> m_actions = new HashSet<string>(StringComparer.Ordinal);
+        private readonly Dictionary<string, JObject> m_sessions = new Dictionary<string, JObject>();
+        private readonly HashSet<string> m_certified_devices = new HashSet<string>();
+
+        public JObject Brand;
+        public JObject AppVersion;
+        public JArray Users;
+        public JObject Result;
+        public List<KeyValuePair<string, string>> OrderAddFields = new List<KeyValuePair<string, string>>();
+
+        public int HttpPort;
+        public int SyncPort;
+        public int RealPort;
+
+        public DataStore(string _dir)
+        {
+            m_dir = _dir;
+
+            Brand = readJson("brand.json");
+            AppVersion = readJson("app_version.json");
+            Users = (JArray)readJson("users.json")["users"];
+            Result = readJson("result.json");
+
+            foreach (string file in Directory.GetFiles(Path.Combine(_dir, "procs"), "*.json"))
+            {
+                m_procs[Path.GetFileNameWithoutExtension(file)] = JObject.Parse(File.ReadAllText(file));
+            }
+
+            foreach (string line in File.ReadAllLines(Path.Combine(_dir, "actions.txt")))
+            {
+                string name = line.Trim();
+                if (name.Length > 0 && !name.StartsWith("#"))
+                    m_actions.Add(name);
+            }
+
+            foreach (string line in File.ReadAllLines(Path.Combine(_dir, "sync_order_add_fields.txt")))
+            {
+                string[] parts = line.Trim().Split(' ');
+                if (parts.Length == 2 && !line.StartsWith("#"))
+                    OrderAddFields.Add(new KeyValuePair<string, string>(parts[0], parts[1]));
+            }
+        }
+
+        private JObject readJson(string _name)
+        {
+            return JObject.Parse(File.ReadAllText(Path.Combine(m_dir, _name)));
+        }
+
+        public string BaseUrl
+        {
+            get { return "http://127.0.0.1:" + HttpPort; }
+        }
+
+        #region login
+
+        public JObject findUser(string _login_id)
+        {
+            foreach (JObject user in Users)
+            {
+                if ((string)user["login_id"] == _login_id)
+                    return user;
+            }
+            return null;
+        }
+
+        public string openSession(JObject _user)
+        {
+            string key = Guid.NewGuid().ToString("N");
+            lock (m_lock)
+            {
+                m_sessions[key] = _user;
+            }
+            return key;
+        }
+
+        public JObject getSession(string _login_key)
+        {
+            lock (m_lock)
+            {
+                JObject user;
+                return (_login_key != null && m_sessions.TryGetValue(_login_key, out user)) ? user : null;
+            }
+        }
+
+        public bool isCertifiedDevice(string _login_id, string _device_id)
+        {
+            lock (m_lock)
+            {
+                return m_certified_devices.Contains(_login_id + "|" + _device_id);
+            }
+        }
+
+        public void certifyDevice(string _login_id, string _device_id)
+        {
+            lock (m_lock)
+            {
+                m_certified_devices.Add(_login_id + "|" + _device_id);
+            }
+        }
+
+        #endregion
+
+        #region procedures
+
+        public bool isAction(string _proc)
+        {
+            return m_actions.Contains(_proc);
+        }
+
+        private JObject procFile(string _proc)
+        {
+            JObject spec;
+            if (!m_procs.TryGetValue(_proc, out spec))
+                return null;
+
+            string same_as = (string)spec["same_as"];
+            if (!string.IsNullOrEmpty(same_as))
+                return procFile(same_as);
+
+            return spec;
+        }
+
+        /// <summary>
+        /// The rows of a procedure's file, typed (for use by the sync and real servers too).
+        /// </summary>
+        public JArray rowsOf(string _proc)
+        {
+            JObject spec = procFile(_proc);
+            return spec == null ? new JArray() : (JArray)spec["rows"];
+        }
+
+        /// <summary>
+        /// Builds the table a procedure answers with the parameters it was sent.
+        /// </summary>
+        public DataTable answer(string _proc, List<ProcParam> _params)
+        {
+            JObject spec;
+            lock (m_lock)
+            {
+                spec = procFile(_proc);
+                if (spec == null && isAction(_proc))
+                {
+                    spec = new JObject();
+                    spec["columns"] = Result["columns"];
+                    spec["rows"] = new JArray(Result["row"]);
+                }
+                if (spec != null)
+                    spec = (JObject)spec.DeepClone();
+            }
+
+            DataTable table = new DataTable(_proc);
+            if (spec == null)
+                return table;   // unknown procedure: an empty table
+
+            JObject columns = (JObject)spec["columns"];
+            foreach (JProperty col in columns.Properties())
+            {
+                DataColumn dc = table.Columns.Add(col.Name, typeOf((string)col.Value));
+                if (dc.DataType == typeof(DateTime))
+                    dc.DateTimeMode = DataSetDateTime.Unspecified;
+            }
+
+            IEnumerable<JObject> rows = ((JArray)spec["rows"] ?? new JArray()).Cast<JObject>();
+
+            JArray filter = (JArray)spec["filter"];
+            if (filter != null)
+            {
+                foreach (string col in filter.Select(x => (string)x))
+                {
+                    ProcParam p = _params.FirstOrDefault(x => x.Name == "@_" + col);
+                    if (p == null)
+                        continue;
+                    string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
+                    rows = rows.Where(r => r[col] != null && Convert.ToString(((JValue)r[col]).Value, CultureInfo.InvariantCulture) == want).ToList();
+                }
+            }
+
+            List<JObject> list = rows.ToList();
+
+            // Paging: @_page_num (from 1) and @_limit_count; every row carries maoi_tot_count.
+            ProcParam page = _params.FirstOrDefault(x => x.Name == "@_page_num");
+            ProcParam limit = _params.FirstOrDefault(x => x.Name == "@_limit_count");
+            if (page != null)
+            {
+                int total = list.Count;
+                int page_num = Convert.ToInt32(page.Value);
+                int limit_count = limit == null ? 0 : Convert.ToInt32(limit.Value);
+                if (limit_count > 0)
+                    list = list.Skip((page_num - 1) * limit_count).Take(limit_count).ToList();
+                else if (page_num > 1)
+                    list = new List<JObject>();
+
+                if (!table.Columns.Contains("maoi_tot_count"))
+                    table.Columns.Add("maoi_tot_count", typeof(int));
+                foreach (JObject r in list)
+                    r["maoi_tot_count"] = total;
+            }
+
+            foreach (JObject r in list)
+            {
+                DataRow row = table.NewRow();
+                foreach (DataColumn col in table.Columns)
+                {
+                    JToken v = r[col.ColumnName];
+                    if (v == null)
+                        row[col] = defaultOf(col.DataType);   // not given: 0 or "" (dates and bytes: null)
+                    else
+                        row[col] = v.Type == JTokenType.Null ? DBNull.Value : valueOf(v, col.DataType);
+                }
+                table.Rows.Add(row);
+            }
+
+            return table;
+        }
+
+        /// <summary>
+        /// The result row of a save/action procedure with another code and message.
+        /// </summary>
+        public DataTable resultTable(string _proc, int _code, long _value, string _message)
+        {
+            DataTable table = answer(_proc, new List<ProcParam>());
+            if (table.Rows.Count == 0)
+                table.Rows.Add(table.NewRow());
+
+            DataRow row = table.Rows[0];
+            foreach (DataColumn col in table.Columns)
+            {
+                string name = col.ColumnName.ToLowerInvariant();
+                if (name.Contains("code")) row[col] = Convert.ChangeType(_code, col.DataType);
+                else if (name.Contains("value")) row[col] = Convert.ChangeType(_value, col.DataType);
+                else if (name.Contains("message") || name.Contains("msg")) row[col] = _message;
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// Changes one row of a procedure's data in memory (e.g. an order's state), so later
+        /// answers show it. Returns the changed row, or null.
+        /// </summary>
+        public JObject changeRow(string _proc, string _key_col, object _key, Dictionary<string, object> _values)
+        {
+            lock (m_lock)
+            {
+                JObject spec = procFile(_proc);
+                if (spec == null)
+                    return null;
+
+                string want = Convert.ToString(_key, CultureInfo.InvariantCulture);
+                foreach (JObject r in (JArray)spec["rows"])
+                {
+                    if (r[_key_col] != null && Convert.ToString(((JValue)r[_key_col]).Value, CultureInfo.InvariantCulture) == want)
+                    {
+                        foreach (KeyValuePair<string, object> kv in _values)
+                            r[kv.Key] = kv.Value == null ? JValue.CreateNull() : JToken.FromObject(kv.Value);
+                        return (JObject)r.DeepClone();
+                    }
+                }
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Adds a row to a procedure's data in memory (e.g. a new order pushed by a run).
+        /// </summary>
+        public void addRow(string _proc, JObject _row)
+        {
+            lock (m_lock)
+            {
+                JObject spec = procFile(_proc);
+                if (spec != null)
+                    ((JArray)spec["rows"]).Add(_row.DeepClone());
+            }
+        }
+
+        public static object defaultOf(Type _type)
+        {
+            if (_type == typeof(string)) return "";
+            if (_type == typeof(DateTime) || _type == typeof(byte[])) return DBNull.Value;
+            return Activator.CreateInstance(_type);
+        }
+
+        public static Type typeOf(string _type)
+        {
+            switch (_type)
+            {
+                case "int": return typeof(int);
+                case "long": return typeof(long);
+                case "short": return typeof(short);
+                case "byte": return typeof(byte);
+                case "string": return typeof(string);
+                case "double": return typeof(double);
+                case "float": return typeof(float);
+                case "decimal": return typeof(decimal);
+                case "datetime": return typeof(DateTime);
+                case "bool": return typeof(bool);
+                case "bytes": return typeof(byte[]);
+                default: throw new InvalidDataException("unknown column type " + _type);
+            }
+        }
+
+        /// <summary>
+        /// A JSON value as the column's type; "$today..." strings become today's date.
+        /// </summary>
+        public static object valueOf(JToken _v, Type _type)
+        {
+            if (_type == typeof(byte[]))
+            {
+                string s = (string)_v;
+                // "ff*40" = 40 bytes of 0xFF; anything else is base64.
+                int star = s.IndexOf('*');
+                if (star == 2)
+                {
+                    byte b = byte.Parse(s.Substring(0, 2), NumberStyles.HexNumber);
+                    return Enumerable.Repeat(b, int.Parse(s.Substring(3))).ToArray();
+                }
+                return Convert.FromBase64String(s);
+            }
+
+            if (_v.Type == JTokenType.String)
+            {
+                string s = (string)_v;
+                if (s.StartsWith("$"))
+                {
+                    DateTime dt = dateToken(s);
+                    if (_type == typeof(DateTime)) return dt;
+                    if (_type == typeof(int)) return int.Parse(dt.ToString("yyyyMMdd"));
+                    if (_type == typeof(long)) return dt.Ticks;
+                    if (_type == typeof(string)) return s.Contains(" ") || s == "$now" ? dt.ToString("yyyy-MM-dd HH:mm:ss") : dt.ToString("yyyy-MM-dd");
+                }
+                if (_type == typeof(DateTime))
+                    return DateTime.Parse(s, CultureInfo.InvariantCulture);
+            }
+
+            return Convert.ChangeType(((JValue)_v).Value, _type, CultureInfo.InvariantCulture);
+        }
+
+        public static DateTime dateToken(string _s)
+        {
+            if (_s == "$now")
+                return DateTime.Now;
+
+            // "$today", "$today_ymd", "$today 09:30:00"
+            DateTime today = DateTime.Today;
+            int space = _s.IndexOf(' ');
+            if (space > 0)
+                return today.Add(TimeSpan.Parse(_s.Substring(space + 1), CultureInfo.InvariantCulture));
+            return today;
+        }
+
+        #endregion
+    }
+}

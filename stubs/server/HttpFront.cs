@@ -1,0 +1,385 @@
+// Stand-in for the servers the client talks to: the HTTP side (brand lookup, version check, login,
+// the stored-procedure gateway, blank notice/map pages) and the control calls of the stand-in.
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace StandInServer
+{
+    public class HttpFront
+    {
+        private const string ORDER_TODAY_PROC = "ccp_Order_List_Today_Page";
+
+        private readonly DataStore m_store;
+        private readonly SyncServer m_sync;
+        private HttpListener m_listener;
+        private readonly List<JObject> m_recorded = new List<JObject>();
+
+        public int Port;
+
+        public HttpFront(DataStore _store, SyncServer _sync)
+        {
+            m_store = _store;
+            m_sync = _sync;
+        }
+
+        public void start(int _port)
+        {
+            if (_port == 0)
+            {
+                // HttpListener cannot take port 0: borrow a free port from the system first.
+                System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                _port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
+
+            Port = _port;
+            m_listener = new HttpListener();
+            m_listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", _port));
+            m_listener.Start();
+
+            Thread t = new Thread(acceptLoop);
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        private void acceptLoop()
+        {
+            while (m_listener.IsListening)
+            {
+                HttpListenerContext ctx;
+                try
+                {
+                    ctx = m_listener.GetContext();
+                }
+                catch (Exception)
+                {
+                    break;
+                }
+                ThreadPool.QueueUserWorkItem(_ => handle(ctx));
+            }
+        }
+
+        private void handle(HttpListenerContext _ctx)
+        {
+            HttpListenerRequest req = _ctx.Request;
+            string path = req.Url.AbsolutePath;
+            string lower = path.ToLowerInvariant();
+
+            try
+            {
+                if (lower.EndsWith("/rest/where"))
+                    brandWhere(_ctx);
+                else if (lower.EndsWith("/rest/brand"))
+                    brandByCode(_ctx);
+                else if (lower.EndsWith("/w_cp/getappversion.aspx"))
+                    versionCheck(_ctx);
+                else if (lower.EndsWith("/w_cp/reqlogin.aspx"))
+                    login(_ctx);
+                else if (lower.EndsWith("/w_cp/getdatatable"))
+                    dataTable(_ctx);
+                else if (lower.EndsWith("/map/webgeoapiv2_1.aspx"))
+                {
+                    Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
+                    sendJson(_ctx, new JObject(new JProperty("ResultList", new JArray())));
+                }
+                else if (lower.StartsWith("/_standin/push"))
+                    push(_ctx);
+                else if (lower.StartsWith("/_standin/recorded"))
+                {
+                    lock (m_recorded)
+                    {
+                        sendJson(_ctx, new JArray(m_recorded));
+                    }
+                }
+                else
+                {
+                    // notice, update, manual and map pages: a small blank page
+                    Log.write(string.Format("HTTP {0} {1} -> blank page", req.HttpMethod, req.Url.PathAndQuery));
+                    send(_ctx, 200, "text/html; charset=utf-8", Encoding.UTF8.GetBytes("<html><head><meta charset=\"utf-8\"></head><body></body></html>"));
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.write(string.Format("HTTP {0} {1} error: {2}", req.HttpMethod, path, ex));
+                try
+                {
+                    send(_ctx, 500, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes(ex.Message));
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        #region brand, version, login
+
+        /// <summary>
+        /// The brand answer with this server's own addresses as the REST, files and third-party bases.
+        /// </summary>
+        private JObject brandAnswer()
+        {
+            JObject o = (JObject)m_store.Brand["answer"].DeepClone();
+            o["b_rest"] = m_store.BaseUrl;
+            o["b_files"] = m_store.BaseUrl + "/files";
+            o["b_third"] = m_store.BaseUrl + "/third";
+            return o;
+        }
+
+        private void brandWhere(HttpListenerContext _ctx)
+        {
+            string uak = _ctx.Request.QueryString["uak"];
+            Log.write(string.Format("HTTP GET rest/where uak={0}", uak));
+
+            if (uak == (string)m_store.Brand["answer"]["a_key"])
+                sendJson(_ctx, brandAnswer());
+            else
+                sendJson(_ctx, new JObject(new JProperty("b_state", "0")));
+        }
+
+        private void brandByCode(HttpListenerContext _ctx)
+        {
+            string ubc = _ctx.Request.QueryString["ubc"];
+            string atc = _ctx.Request.QueryString["atc"];
+            Log.write(string.Format("HTTP GET rest/brand ubc={0} atc={1}", ubc, atc));
+
+            if (ubc == (string)m_store.Brand["brand_code"])
+                sendJson(_ctx, brandAnswer());
+            else if (((JArray)m_store.Brand["changed_codes"] ?? new JArray()).Any(x => (string)x == ubc))
+                sendJson(_ctx, new JObject(new JProperty("b_state", "9")));
+            else
+                sendJson(_ctx, new JObject(new JProperty("b_state", "0")));
+        }
+
+        private void versionCheck(HttpListenerContext _ctx)
+        {
+            NameValueCollection q = _ctx.Request.QueryString;
+            Log.write(string.Format("HTTP GET w_cp/getAppVersion.aspx ak={0} atc={1} ver={2}", q["ak"], q["atc"], q["ver"]));
+            sendJson(_ctx, (JObject)m_store.AppVersion.DeepClone());
+        }
+
+        private void login(HttpListenerContext _ctx)
+        {
+            NameValueCollection q = _ctx.Request.QueryString;
+            string login_id = q["lid"] ?? "";
+            string device_id = q["did"] ?? "";
+            Log.write(string.Format("HTTP GET w_cp/reqLogin.aspx ak={0} lid={1} did={2} dnm={3} ver={4}", q["ak"], login_id, device_id, q["dnm"], q["ver"]));
+
+            JObject user = m_store.findUser(login_id);
+            JObject ans = new JObject();
+
+            if (q["ak"] != (string)m_store.Brand["answer"]["a_key"])
+            {
+                ans["result"] = 0;
+                ans["message"] = "등록되지 않은 프로그램 입니다.";
+            }
+            else if (user == null || (string)user["login_pw"] != (q["lpw"] ?? ""))
+            {
+                ans["result"] = 0;
+                ans["message"] = "아이디 또는 비밀번호가 일치하지 않습니다.";
+            }
+            else
+            {
+                ans["result"] = 1;
+                ans["message"] = "";
+                foreach (JProperty p in ((JObject)user["answer"]).Properties())
+                    ans[p.Name] = p.Value.DeepClone();
+                ans["login_id"] = login_id;
+                ans["login_key"] = m_store.openSession(user);
+                ans["sync_server_ip"] = "127.0.0.1";
+                ans["sync_server_port"] = m_store.SyncPort;
+                ans["real_server_ip"] = m_store.RealPort > 0 ? "127.0.0.1" : "";
+                ans["real_server_port"] = m_store.RealPort;
+                ans["pc_certify"] = ((bool?)user["pc_certify"] ?? false) && !m_store.isCertifiedDevice(login_id, device_id) ? 1 : 0;
+            }
+
+            Log.write(string.Format("  login {0}: result={1} {2}", login_id, ans["result"], ans["message"]));
+            sendJson(_ctx, ans);
+        }
+
+        #endregion
+
+        #region getDataTable
+
+        private void dataTable(HttpListenerContext _ctx)
+        {
+            HttpListenerRequest req = _ctx.Request;
+            string proc = req.Headers["__pr"] ?? "";
+            string login_key = req.Headers["__lk"] ?? "";
+
+            byte[] body;
+            using (MemoryStream ms = new MemoryStream())
+            {
+                req.InputStream.CopyTo(ms);
+                body = ms.ToArray();
+            }
+
+            List<ProcParam> ps = Wire.parseParams(body);
+            Log.write(string.Format("PROC {0} ak={1} lk={2} {3}", proc, req.Headers["__ak"], login_key, string.Join(", ", ps.Select(p => p.ToString()))));
+
+            DataTable table;
+            if (proc == "ccp_Order_StateChange3")
+                table = orderStateChange(proc, ps, login_key);
+            else if (proc == "ccp_CompanyUser_ConfirmCertification")
+                table = confirmCertification(proc, ps, login_key);
+            else
+                table = m_store.answer(proc, ps);
+
+            if (m_store.isAction(proc))
+                record(proc, ps);
+
+            Log.write(string.Format("  -> {0} rows, {1} columns", table.Rows.Count, table.Columns.Count));
+            send(_ctx, 200, "application/octet-stream", Wire.makeTableAnswer(table));
+        }
+
+        private void record(string _proc, List<ProcParam> _params)
+        {
+            JObject rec = new JObject();
+            rec["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            rec["procedure"] = _proc;
+            JObject ps = new JObject();
+            foreach (ProcParam p in _params)
+                ps[p.Name] = p.Value is byte[] ? (JToken)Convert.ToBase64String((byte[])p.Value) : JToken.FromObject(p.Value);
+            rec["params"] = ps;
+
+            lock (m_recorded)
+            {
+                m_recorded.Add(rec);
+            }
+            Log.record(rec.ToString(Formatting.None));
+        }
+
+        private static object param(List<ProcParam> _params, string _name)
+        {
+            ProcParam p = _params.FirstOrDefault(x => x.Name == _name);
+            return p == null ? null : p.Value;
+        }
+
+        /// <summary>
+        /// Changes the order's state in the stand-in's today list and tells the sync clients.
+        /// </summary>
+        private DataTable orderStateChange(string _proc, List<ProcParam> _params, string _login_key)
+        {
+            long order_id = Convert.ToInt64(param(_params, "@_order_id") ?? 0L);
+            int new_state = Convert.ToInt32(param(_params, "@_req_new_state_cd") ?? 0);
+            int driver_id = Convert.ToInt32(param(_params, "@_extra_data_int") ?? 0);
+
+            JObject before = m_store.rowsOf(ORDER_TODAY_PROC).Cast<JObject>().FirstOrDefault(r => (long?)r["order_id"] == order_id);
+            if (before == null)
+                return m_store.resultTable(_proc, 0, 0, "오더 정보가 없습니다.");
+            before = (JObject)before.DeepClone();
+
+            Dictionary<string, object> values = new Dictionary<string, object>();
+            values["state_cd"] = new_state;
+            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int
+            if ((new_state == 3 || new_state == 4) && driver_id > 0)
+            {
+                JObject driver = m_store.rowsOf("ccp_Driver_List").Cast<JObject>().FirstOrDefault(r => (int?)r["driver_id"] == driver_id);
+                values["driver_id"] = driver_id;
+                values["driver_name"] = driver == null ? "" : (string)driver["driver_name"];
+                values["driver_company_id"] = driver == null ? 0 : (int?)driver["company_id"] ?? 0;
+            }
+
+            JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
+            JObject user = m_store.getSession(_login_key);
+            m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
+
+            return m_store.answer(_proc, _params);
+        }
+
+        /// <summary>
+        /// The PC certification code must equal the user's cert_code in users.json.
+        /// </summary>
+        private DataTable confirmCertification(string _proc, List<ProcParam> _params, string _login_key)
+        {
+            JObject user = m_store.getSession(_login_key);
+            string token = (string)param(_params, "@_cert_auth_token") ?? "";
+            string device_id = (string)param(_params, "@_device_unique_id") ?? "";
+
+            if (user != null && token == (string)user["cert_code"])
+            {
+                m_store.certifyDevice((string)user["login_id"], device_id);
+                return m_store.resultTable(_proc, 1, 0, "");
+            }
+            return m_store.resultTable(_proc, 0, 0, "인증번호가 일치하지 않습니다.");
+        }
+
+        #endregion
+
+        #region control calls
+
+        /// <summary>
+        /// /_standin/push?event=order_state&amp;order_id=N&amp;state_cd=S[&amp;driver_id=D]
+        /// /_standin/push?event=order_add  (POST body: one order row as JSON; added to today's list)
+        /// /_standin/push?event=shutdown&amp;head=..&amp;body=..
+        /// </summary>
+        private void push(HttpListenerContext _ctx)
+        {
+            NameValueCollection q = _ctx.Request.QueryString;
+            string ev = q["event"] ?? "";
+            Log.write(string.Format("HTTP {0} {1}", _ctx.Request.HttpMethod, _ctx.Request.Url.PathAndQuery));
+
+            int sent = 0;
+            switch (ev)
+            {
+                case "order_state":
+                    {
+                        long order_id = long.Parse(q["order_id"]);
+                        List<ProcParam> ps = new List<ProcParam>
+                        {
+                            new ProcParam { Type = 2, Name = "@_order_id", Value = order_id },
+                            new ProcParam { Type = 1, Name = "@_req_new_state_cd", Value = int.Parse(q["state_cd"]) },
+                            new ProcParam { Type = 1, Name = "@_extra_data_int", Value = int.Parse(q["driver_id"] ?? "0") },
+                        };
+                        orderStateChange("ccp_Order_StateChange3", ps, "");
+                        sent = m_sync.ClientCount;
+                        break;
+                    }
+                case "order_add":
+                    {
+                        string text;
+                        using (StreamReader sr = new StreamReader(_ctx.Request.InputStream, Encoding.UTF8))
+                            text = sr.ReadToEnd();
+                        JObject row = JObject.Parse(text);
+                        m_store.addRow(ORDER_TODAY_PROC, row);
+                        sent = m_sync.pushOrderAdd(row);
+                        break;
+                    }
+                case "shutdown":
+                    sent = m_sync.pushShutdown(q["head"] ?? "", q["body"] ?? "");
+                    break;
+                default:
+                    send(_ctx, 400, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes("event = order_state | order_add | shutdown"));
+                    return;
+            }
+
+            sendJson(_ctx, new JObject(new JProperty("sent_to", sent)));
+        }
+
+        #endregion
+
+        private void sendJson(HttpListenerContext _ctx, JToken _json)
+        {
+            send(_ctx, 200, "application/json; charset=utf-8", Encoding.UTF8.GetBytes(_json.ToString(Formatting.None)));
+        }
+
+        private static void send(HttpListenerContext _ctx, int _status, string _type, byte[] _body)
+        {
+            HttpListenerResponse res = _ctx.Response;
+            res.StatusCode = _status;
+            res.ContentType = _type;
+            res.ContentLength64 = _body.Length;
+            res.OutputStream.Write(_body, 0, _body.Length);
+            res.OutputStream.Close();
+        }
+    }
+}
