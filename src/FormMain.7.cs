@@ -186,7 +186,7 @@ namespace TelsaVan.CompanyUserPc
             }
         }
 
-        public void showDlgOrder(String _title, Int64 _obj_key)
+        public void showDlgOrder(String _title = "", Int64 _obj_key = 0)
         {
             // A key of zero or below means a new order. Only the ADD authority is checked for that
             // case; existing orders open without this check.
@@ -316,7 +316,7 @@ namespace TelsaVan.CompanyUserPc
             }
         }
 
-        public void showDlgDriver(Int32 _obj_key)
+        public void showDlgDriver(Int32 _obj_key = 0)
         {
             // Same rule as for orders: a key of zero or below means a new record and needs the ADD
             // authority; existing records open without a check.

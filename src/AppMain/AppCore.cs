@@ -147,14 +147,55 @@ namespace TelsaVan.CompanyUserPc.AppMain
             UFO,
             HANDAEATS,
             TBRKOREA,
-            VROONGNETWORKS
+            VROONGNETWORKS,
+            BELVETRO,
+            CALMEVEX,
+            DORMELIX,
+            ELRONOR,
+            GALTEMEX,
+            JALMETODELIVERY,
+            LANMELIN,
+            MELNEVIK,
+            NORMEVAN,
+            OBRANEX,
+            OBROVO,
+            OBVATRA,
+            PELREDOR,
+            VELRAREL,
+            VELVILOR,
+            ZALTEZO,
+            ZENMERIX,
+            PELNEFEN,
+            RENBEREL,
+            SYVATRO,
+            BRIRADOR,
+            CALBETIX,
+            DORVEVEL,
+            LANDELIA,
+            RALVATEC,
+            WELLEVO,
+            ZALNERIO,
+            ZENVALIN,
+            BELVITO,
+            MIVETEC,
+            SOLRINIX,
+            BRADAREX
         }
 
         // TYPE 개념 정리 - 업체+브랜드 별 사용
         public enum APP_SUB_BRAND_TYPE
         {
             NONE = 0,
-            DELIVERY_CHUNG
+            DELIVERY_CHUNG,
+            DELIVERY_JALRITO
+        }
+
+        // 주문 창 기본 탭 (FormDlgOrder.DLG_TAB_TYPE 값, 미지정 -1)
+        public enum TAB_TYPE
+        {
+            NORMAL_ORDER_UNKNOWN = -1,
+            DELIVERY_NORMAL_ORDER = 0,
+            QUICK_NORMAL_ORDER = 1,
         }
 
         public enum MAP_TYPE

@@ -138,7 +138,7 @@ namespace TelsaVan.CompanyUserPc.AppMain
     public class KnComboBoxItem
     {
         public String value { get; set; }
-        public Object key { get; set; }
+        public object key { get; set; }
 
         public override string ToString()
         {
@@ -151,7 +151,7 @@ namespace TelsaVan.CompanyUserPc.AppMain
             value = "";
         }
 
-        public KnComboBoxItem(Object _key, String _value)
+        public KnComboBoxItem(object _key, String _value)
         {
             key = _key;
             value = _value;

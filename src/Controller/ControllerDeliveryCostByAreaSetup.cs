@@ -7,7 +7,6 @@ using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;
 using System.Windows.Forms;
-using TelsaVan.CompanyUserPc.Util;
 
 namespace TelsaVan.CompanyUserPc.Controller
 {

@@ -1,4 +1,3 @@
-using CallalioPcLibrary;
 using System;
 using System.Linq;
 using System.Net;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using CallalioPcLibrary;
 using System;
 using System.Net;
 using System.Text;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using CallalioPcLibrary;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Model;
 

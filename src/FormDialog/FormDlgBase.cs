@@ -84,7 +84,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         /// Derived dialogs call this during setup. _is_sizable gives a sizable dialog that can be
         /// maximized (the list and excel dialogs); otherwise the dialog gets a fixed border.
         /// </summary>
-        protected void setBaseFormData(Form _parent, MyCallbackFunc _callback, DLG_TYPE _sub_class_type, bool _is_sizable = false)
+        protected void setBaseFormData(Form _parent, MyCallbackFunc _callback = null, DLG_TYPE _sub_class_type = DLG_TYPE.TYPE_NORMAL, bool _is_sizable = false)
         {
             m_parent_form  = _parent;
             m_dlg_callback = _callback;

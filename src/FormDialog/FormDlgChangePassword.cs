@@ -1,5 +1,6 @@
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.Model;
 using static TelsaVan.CompanyUserPc.Model.ModelDBServer;
 using TelsaVan.CompanyUserPc.Object;
 using System;

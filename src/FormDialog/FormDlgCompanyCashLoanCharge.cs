@@ -6,6 +6,7 @@ using TelsaVan.CompanyUserPc.Object;
 using System.Data;
 using System.Data.SqlClient;
 using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.Model;
 using static TelsaVan.CompanyUserPc.Model.ModelDBServer;
 using TelsaVan.CompanyUserPc.Properties;
 using Lanlabex.Utility;

@@ -785,7 +785,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         }
 
         /**************************************************************************/
-        public void setSelectedObject(SEARCH_TAB_INDEX_TYPE _sel_tab_type, int _company_id, int _object_id)
+        public void setSelectedObject(SEARCH_TAB_INDEX_TYPE _sel_tab_type, int _company_id, int _object_id = 0)
         {
             // The search page is switched first, because setDlgControlDataSelectedObjectInfo and
             // loadSelectedSettingData both read the selected search page to decide the scope.

@@ -176,5 +176,13 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             InitPopupMenu();
         }
         #endregion
+
+        /// <summary>
+        /// Map requests that take no parameter (show / hide names).
+        /// </summary>
+        private void DrawMapRequest(MapRequestName mapRequestName)
+        {
+            DrawMapRequest(mapRequestName, false);
+        }
     }
 }

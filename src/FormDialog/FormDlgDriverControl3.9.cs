@@ -52,23 +52,23 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         #endregion
 
         /// <summary>
-        /// Members take values 0 to 7 in declaration order, so inserting or reordering one shifts
-        /// the value of every later member.
+        /// Index of each value in the driver array sent to the map page. Members take values 0 to 7
+        /// in declaration order, so inserting or reordering one shifts every later member.
         /// </summary>
-        private enum DriverArray { DriverId, LocateX, LocateY, TopCaption, TopCaptionAdd, IsLogin, IsShowTopCaption, DriverState }
+        private enum DriverArray { driver_id, locate_crypt_x, locate_crypt_y, driver_name, baecha_count, is_login, is_show, locateflg }
         /// <summary>
-        /// The same rule applies here: values run 0 to 14 in declaration order, making SelectType
-        /// 14, so new members belong at the end.
+        /// The same rule applies here: values run 0 to 14 in declaration order (order_id 0 through
+        /// shop_style_name_class 14), so new members belong at the end.
         /// </summary>
-        private enum OrderLineArray { OrderId, DptX, DptY, ArvX, ArvY, StateCd, 
-            ArvMarkerCenterCaption, 
-            IsShowArvMarkerTopCaption, 
-            ArvMarkerTopCaption, 
-            ShopVisible,ShopId,
-            DptMarkerTopCaption, DptMarkerTopCaptionAdd,
-            IsShowDptMarkerTopCaption,
+        private enum OrderLineArray { order_id, dpt_locate_crypt_x, dpt_locate_crypt_y, arv_locate_crypt_x, arv_locate_crypt_y, state_cd,
+            odor_flg,
+            is_show,
+            arv_locate_address,
+            is_shop_show, shop_id,
+            shop_name, shop_order_same_count,
+            is_shop_name_show,
 
-            SelectType
+            shop_style_name_class
         }
         private enum MapRequestName { AddDriver, AddOrderLine, ClearDriver, ClearMap, ClearOrderLine, ClearOrderLines, HideArvName, HideDriverName, HideShopName, SetCenter, ShowArvName, ShowDriverName, ShowShopName, UpdateDriver, UpdateOrderLine }
         private enum SelectType {Driver, Shop }

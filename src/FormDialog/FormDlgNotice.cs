@@ -86,7 +86,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         {
             InitializeComponent();
             setBaseFormData(_parent: _parent, _sub_class_type: DLG_TYPE.NOTICE_ADD);
-            KnUtil.setDlgLocationParentCenter(_parent: _parent, _target: this);
+            KnUtil.setDlgLocationParentCenter(_parent, this);
 
             m_target_type = _target_type;
             m_onChangeObjectDelegate = _callback;
@@ -704,9 +704,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             ObjDriver.STATE_TYPE _state = ObjDriver.STATE_TYPE.All;
 
             this.Cursor = Cursors.WaitCursor;
-            FormPopupDriverSelect _dlg = new FormPopupDriverSelect(_parent: this, _company_id: m_obj_selected_company.company_id,
-                _driver_state: _state, _display_select_choice: false, _with_sub_company: this.ctr_check_include_sub_company.Checked,
-                _include_withdraw: false, _show_drvier_select_native: true);
+            FormPopupDriverSelect _dlg = new FormPopupDriverSelect(_owner: this, _company_id: m_obj_selected_company.company_id,
+                _state_type: _state, _is_include_sub: this.ctr_check_include_sub_company.Checked);
 
             Point _location = base.PointToScreen(ctr_tbx_target_driver_select.Location);
             _dlg.Location = _location;
@@ -837,9 +836,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         {
             string _search_key = "";
             
-            FormPopupCompanySelect _dlg = new FormPopupCompanySelect(_parent: this, _combo_type: FormPopupCompanySelect.COMBO_SHOW_TYPE.COMBO_VIEW_CHECK_NONE, 
-                _search_type: 0, _load_company_level: FormPopupCompanySelect.CompanySelectType.Default, _display_select_choice: false, 
-                _in_login: false, _default_claim_center: false, _show_company_select_native: true);
+            FormPopupCompanySelect _dlg = new FormPopupCompanySelect(_owner: this, _company_select_type: FormPopupCompanySelect.CompanySelectType.Default);
 
             Point _location = base.PointToScreen(ctr_tbx_target_company_select.Location);
             _dlg.Location = _location;

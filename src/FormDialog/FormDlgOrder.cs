@@ -29,6 +29,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             ///     지도창 확대(경유지 추가를위해)
             /// </summary>
             TOGGLE_ORDER_ADD_STOP,
+            /// <summary>
+            ///     주문 추가 완료 (data 는 추가된 order_id)
+            /// </summary>
+            ADD_FINISH,
         }
 
         public enum DLG_TAB_TYPE

@@ -97,10 +97,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             KnDevexpressFunc.ComboBoxSetSelectByKey(ctr_cbx_order_dlg_tab_type, ((int)AppCore.TAB_TYPE.NORMAL_ORDER_UNKNOWN).ToString(), true);
 
             // 지도 선택 범위
-            KnDevexpressFunc.ComboBoxAddItem(ctr_cbx_map_type, ((int)MapViewWindow.MAP_TYPE.KAKAO).ToString(), "카카오");
-            KnDevexpressFunc.ComboBoxAddItem(ctr_cbx_map_type, ((int)MapViewWindow.MAP_TYPE.NAVER).ToString(), "네이버");
+            KnDevexpressFunc.ComboBoxAddItem(ctr_cbx_map_type, ((int)AppCore.MAP_TYPE.KAKAO).ToString(), "카카오");
+            KnDevexpressFunc.ComboBoxAddItem(ctr_cbx_map_type, ((int)AppCore.MAP_TYPE.NAVER).ToString(), "네이버");
             // Kakao is selected first, and LoadMapType then replaces it with the stored choice.
-            KnDevexpressFunc.ComboBoxSetSelectByKey(ctr_cbx_map_type, ((int)MapViewWindow.MAP_TYPE.KAKAO).ToString(), true);
+            KnDevexpressFunc.ComboBoxSetSelectByKey(ctr_cbx_map_type, ((int)AppCore.MAP_TYPE.KAKAO).ToString(), true);
 
             // 원하는 정보로 스킨 갤러리를 초기화합니다.
             SkinHelper.InitSkinGallery(ctr_skin_select, true, true, true);

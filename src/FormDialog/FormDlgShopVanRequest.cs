@@ -29,7 +29,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         /// request is prepared for _shop_id. If both keys are zero or negative, the new-request
         /// path still runs, with shop id 0.
         /// </summary>
-        public FormDlgShopVanRequest(Form _parent, long _obj_key, int _shop_id, int _req_van_company_id)
+        public FormDlgShopVanRequest(Form _parent, long _obj_key, int _shop_id, int _req_van_company_id = 0)
         {
             InitializeComponent();
 

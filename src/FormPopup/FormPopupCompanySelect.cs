@@ -35,6 +35,14 @@ namespace TelsaVan.CompanyUserPc.FormPopup
             DriverControl3
         }
 
+        /// <summary>
+        /// 대리점명 검색 시 넘기는 값. 생성자의 _state_cd 자리에 들어가며, 1 은 운영 중인 대리점만 보인다.
+        /// </summary>
+        public enum LoadType_FindUsingUpperCompanyID
+        {
+            SEARCH_COMPANY_NAME = 1,
+        }
+
         private FormPopupCompanySelect()
         {
         }

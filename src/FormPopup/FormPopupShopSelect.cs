@@ -17,6 +17,20 @@ namespace TelsaVan.CompanyUserPc.FormPopup
 {
     public partial class FormPopupShopSelect : FormPopupBase
     {      
+        /// <summary>
+        /// loadObjList 의 검색 구분 (ccp_Shop_Search2 의 @_search_type: 0 전화번호, 1 가맹점명)
+        /// </summary>
+        public enum SearchType
+        {
+            TelNumber = 0,
+            Name = 1,
+        }
+        public enum LoadType_FindUsingCompanyID
+        {
+            SEARCH_PHONE_NUM = 0,
+            SEARCH_SHOP_NAME = 1,
+        }
+
         private bool m_is_include_sub;
         private bool m_is_multi_select;
         

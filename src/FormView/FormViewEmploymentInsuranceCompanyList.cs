@@ -186,7 +186,7 @@ namespace TelsaVan.CompanyUserPc.FormView
 
         private void ExportToExcel()
         {
-            ObjCompanyUserAuthority loginUserObj = AppCore.Instance.getLoginUserObj();
+            ObjLoginUser loginUserObj = AppCore.Instance.getLoginUserObj();
             // Without the export authority the method returns silently; no message is shown.
             if (!loginUserObj.isHaveAuthority(ObjCompanyUserAuthority.TYPE.COMPANY_EXCEL_EXPORT))
             {

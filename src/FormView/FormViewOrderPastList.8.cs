@@ -111,6 +111,20 @@ namespace TelsaVan.CompanyUserPc.FormView
 
         #region 검색 / 필터
 
+        /// <summary>
+        /// 조회 : the past orders of the chosen dates are loaded from the server; the filters are
+        /// applied to them as they arrive.
+        /// </summary>
+        private void ctr_btn_search_Click(object sender, EventArgs e)
+        {
+            loadReportControlData();
+        }
+
+        private void ctr_btn_export_excel_Click(object sender, EventArgs e)
+        {
+            ExportToExcel();
+        }
+
         private void searchViewData()
         {
             setFilterControl();

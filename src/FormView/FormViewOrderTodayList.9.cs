@@ -9,6 +9,7 @@ using Lanlabex.Utility;
 using System.Windows.Forms;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormPopup;
+using TelsaVan.CompanyUserPc.Model;
 using static TelsaVan.CompanyUserPc.Model.ModelDBServer;
 using TelsaVan.CompanyUserPc.Object;
 using System;

@@ -34,8 +34,10 @@ namespace TelsaVan.CompanyUserPc.Manager
                     if (true == conn.openDB())
                     {
                         conn.addParameter("@_login_key", _login_key);
+                        conn.addParameter("@_company_type", -1);
+                        conn.addParameter("@_state_cd", -1);
 
-                        DataTable dt = conn.execDatatableProcedure("ccp_Company_MgrList");
+                        DataTable dt = conn.execDatatableProcedure("ccp_Company_UCListSub");
                         if (null != dt)
                         {
                             foreach (DataRow dr in dt.Rows)

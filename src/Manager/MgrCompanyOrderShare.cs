@@ -34,7 +34,7 @@ namespace TelsaVan.CompanyUserPc.Manager
                         conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
                         conn.addParameter("@_company_id", _company_id);
 
-                        DataTable dt = conn.execDatatableProcedure("ccp_CompanyOrderShare_SimpleList");
+                        DataTable dt = conn.execDatatableProcedure("ccp_CompanyOrderShare_List");
                         if (null != dt)
                         {
                             foreach (DataRow dr in dt.Rows)

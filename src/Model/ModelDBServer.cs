@@ -1,4 +1,3 @@
-using Lanlabex.Model;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Object;

@@ -1,7 +1,7 @@
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Protocol.ProtocolBase;
-using TelsaVan.CompanyUserPc.Protocol.ProtocolTelServerUser;
+using TelsaVan.CompanyUserPc.Protocol;
+using static TelsaVan.CompanyUserPc.Protocol.ProtocolTelServerUser;
 using System;
 using System.Net;
 using System.Net.Sockets;

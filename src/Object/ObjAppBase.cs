@@ -1,5 +1,4 @@
 using System;
-using CallalioPcLibrary.TelsaVan.Dto;
 using System.IO;
 using System.Windows.Forms;
 namespace TelsaVan.CompanyUserPc.Object

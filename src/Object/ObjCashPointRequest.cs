@@ -43,8 +43,11 @@ namespace TelsaVan.CompanyUserPc.Object
         /// </summary>
         public enum PROC_STATE
         {
+            NONE = -1,          // 미지정 (검색 조건 없음)
             REQUEST = 0,
             SEND = 1,
+            READY = REQUEST,    // 요청 상태로
+            RUNNING = SEND,     // 전송 상태로
             HOLD = 2,
             WAIT_RESULT_NOTIFY = 3,
             EMPTY_RESULT = 4,
@@ -388,7 +391,7 @@ namespace TelsaVan.CompanyUserPc.Object
         /// proc_company_user_name and proc_datetime are not changed here.
         /// </summary>
         public ObjProcedureResult setProcState(int _proc_state, int _proc_company_id,
-                int _proc_company_user_id, string _proc_memo)
+                int _proc_company_user_id, string _proc_memo = "")
         {
             proc_state = _proc_state;
             proc_company_id = _proc_company_id;

@@ -311,7 +311,7 @@ namespace TelsaVan.CompanyUserPc.Object
         public int company_brand_point;
         public int company_cash_amount;
         public int company_cash_amount_withdraw_limit;
-        public int company_cash_deduct_group_id;
+        public long company_cash_deduct_group_id;
         public int company_cash_loan_possible_amount;
         public int company_cash_min_remain;
         public int company_cash_move_count_limit;
@@ -673,7 +673,7 @@ namespace TelsaVan.CompanyUserPc.Object
             KnUtil.insureTableColumn(ref _des_table, "company_brand_point", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "company_cash_amount", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "company_cash_amount_withdraw_limit", typeof(int));
-            KnUtil.insureTableColumn(ref _des_table, "company_cash_deduct_group_id", typeof(int));
+            KnUtil.insureTableColumn(ref _des_table, "company_cash_deduct_group_id", typeof(Int64));
             KnUtil.insureTableColumn(ref _des_table, "company_cash_loan_possible_amount", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "company_cash_min_remain", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "company_cash_move_count_limit", typeof(int));
@@ -1228,7 +1228,7 @@ namespace TelsaVan.CompanyUserPc.Object
                 company_brand_point = KnUtil.getDataRowInt32(_dr, "company_brand_point");
                 company_cash_amount = KnUtil.getDataRowInt32(_dr, "company_cash_amount");
                 company_cash_amount_withdraw_limit = KnUtil.getDataRowInt32(_dr, "company_cash_amount_withdraw_limit");
-                company_cash_deduct_group_id = KnUtil.getDataRowInt32(_dr, "company_cash_deduct_group_id");
+                company_cash_deduct_group_id = KnUtil.getDataRowInt64(_dr, "company_cash_deduct_group_id");
                 company_cash_loan_possible_amount = KnUtil.getDataRowInt32(_dr, "company_cash_loan_possible_amount");
                 company_cash_min_remain = KnUtil.getDataRowInt32(_dr, "company_cash_min_remain");
                 company_cash_move_count_limit = KnUtil.getDataRowInt32(_dr, "company_cash_move_count_limit");
@@ -1887,13 +1887,16 @@ namespace TelsaVan.CompanyUserPc.Object
         public void setCompanyOrderConfigFlag(COMPANY_ORDER_CONFIG_FLAG _flag, bool _is_set) { company_order_config_flag = setFlag(company_order_config_flag, (int)_flag, _is_set); }
 
         // 기타 플래그
+        public bool getLoginOptionFlag(LOGIN_OPTION_FLAG _flag) { return getFlag(login_option_flag, (int)_flag); }
         public void setLoginOptionFlag(LOGIN_OPTION_FLAG _flag, bool _is_set) { login_option_flag = setFlag(login_option_flag, (int)_flag, _is_set); }
         public bool getBindOrderFlag(BIND_ORDER_FLAG _flag) { return getFlag(bind_order_flag, (int)_flag); }
         public void setBindOrderFlag(BIND_ORDER_FLAG _flag, bool _is_set) { bind_order_flag = setFlag(bind_order_flag, (int)_flag, _is_set); }
         public void setRouteOrderFlag(ROUTE_ORDER_FLAG _flag, bool _is_set) { route_order_flag = setFlag(route_order_flag, (int)_flag, _is_set); }
         public bool getCompanyParentFeeConfigFlag(COMPANY_PARENT_FEE_CONFIG_FLAG _flag) { return getFlag(company_parent_fee_config_flag, (int)_flag); }
         public void setCompanyParentFeeConfigFlag(COMPANY_PARENT_FEE_CONFIG_FLAG _flag, bool _is_set) { company_parent_fee_config_flag = setFlag(company_parent_fee_config_flag, (int)_flag, _is_set); }
+        public bool getCompanyCashLoanAllowFlag(COMPANY_CASH_LOAN_ALLOW_FLAG _flag) { return getFlag(company_cash_loan_allow_flag, (int)_flag); }
         public void setCompanyCashLoanAllowFlag(COMPANY_CASH_LOAN_ALLOW_FLAG _flag, bool _is_set) { company_cash_loan_allow_flag = setFlag(company_cash_loan_allow_flag, (int)_flag, _is_set); }
+        public bool getCompanyTaxManagementFlag(COMPANY_TAX_MANAGEMENT_TYPE_FLAG _flag) { return getFlag(company_tax_management_flag, (int)_flag); }
         public void setCompanyTaxManagementFlag(COMPANY_TAX_MANAGEMENT_TYPE_FLAG _flag, bool _is_set) { company_tax_management_flag = setFlag(company_tax_management_flag, (int)_flag, _is_set); }
 
 

@@ -51,9 +51,9 @@ namespace TelsaVan.CompanyUserPc.Object
 
             try
             {
-                shop_id = getDataRowInt32(_dr, "shop_id");
-                obtain_company_id = getDataRowInt32(_dr, "obtain_company_id");
-                obtain_company_order_fee = getDataRowInt32(_dr, "obtain_company_order_fee");
+                shop_id = Lanlabex.Utility.KnUtil.getDataRowInt32(_dr, "shop_id");
+                obtain_company_id = Lanlabex.Utility.KnUtil.getDataRowInt32(_dr, "obtain_company_id");
+                obtain_company_order_fee = Lanlabex.Utility.KnUtil.getDataRowInt32(_dr, "obtain_company_order_fee");
             }
             catch (Exception ex)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Lanlabex.Utility;
-using Lanlabex.DbLoader;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

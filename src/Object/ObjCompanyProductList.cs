@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Lanlabex.DbLoader;
 using Lanlabex.Utility;
 
 namespace TelsaVan.CompanyUserPc.Object

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using Lanlabex.Utility;
-using Lanlabex.DbLoader;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

@@ -3,7 +3,6 @@ using System.Data;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.Util;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

@@ -14,6 +14,13 @@ namespace TelsaVan.CompanyUserPc.Object
     /// </summary>
     class ObjDeliveryCostBySpecificPlace
     {
+        // 요금 적용 구분 (delivery_cost_apply_type_cd)
+        public enum DELIVERY_COST_APPLY_TYPE_CD
+        {
+            BASIC = 0,      // 기본요금
+            ADD = 1,        // 추가요금
+        }
+
         public long nid;                    // nid
         public int locate_flag;             // 배송비 부과주소 플래그
         public string locate_name;          // 설정된 배달 거리별 배송비 부과할 주소

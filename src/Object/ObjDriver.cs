@@ -137,6 +137,38 @@ namespace TelsaVan.CompanyUserPc.Object
             RUNNING = 1,
             STOP = 2,
             OUT = 9,
+            CHECK = 3,      // 확인중 (신규 등록)
+            DENY = 4,       // 등록 거절
+        }
+
+
+        // 업로드 상태 코드 (STATE_TYPE 값)
+        public enum STATE_CODE
+        {
+            Holding = STATE_TYPE.READY,     // 대기
+            Normal = STATE_TYPE.RUNNING,    // 정상
+            Stop = STATE_TYPE.STOP,         // 정지
+        }
+
+
+        // 라이더 목록 컬럼 이름
+        public static class En
+        {
+            public const string driver_id = "driver_id";
+        }
+
+
+        // 라이더 위치 플래그 (locate_flag 비트, ProtocolRealServerBase.DRIVER_LOCATE_FLAG_IS_REST)
+        public static class LocateFlag
+        {
+            public const int 休憩 = 0x02;    // 휴식
+        }
+
+
+        // 라이더 로그인 상태 (is_login)
+        public static class LoginState
+        {
+            public const int イン = 1;       // 로그인
         }
 
 
@@ -1163,6 +1195,11 @@ namespace TelsaVan.CompanyUserPc.Object
         /// </summary>
         /// <param name="_state_type"></param>
         /// <returns></returns>
+        public static string getStateString(STATE_TYPE _state_type)
+        {
+            return getStateString((int)_state_type);
+        }
+
         public static string getStateString(int _state_type)
         {
             // Any number outside STATE_TYPE, for example 5, falls through and returns "".
@@ -1173,6 +1210,8 @@ namespace TelsaVan.CompanyUserPc.Object
                 case STATE_TYPE.RUNNING: return "근무";
                 case STATE_TYPE.STOP: return "정지";
                 case STATE_TYPE.OUT: return "해지";
+                case STATE_TYPE.CHECK: return "확인중";
+                case STATE_TYPE.DENY: return "거절";
             }
 
             return "";

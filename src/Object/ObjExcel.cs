@@ -161,6 +161,142 @@ namespace TelsaVan.CompanyUserPc.Object
         /// Each value selects one caption list below. Sheet1 and Sheet2 are two sheets of the same
         /// kind of workbook.
         /// </summary>
+        /// <summary>
+        /// Reads sheet _sheet_no (1-based) of an Excel file as a 1-based cell array from A1 to the
+        /// last used cell, or null when the file has no such sheet.
+        /// </summary>
+        private static object[,] ReadSheetData(string _file_name, int _sheet_no)
+        {
+            using (ClosedXML.Excel.XLWorkbook workbook = new ClosedXML.Excel.XLWorkbook(_file_name))
+            {
+                if (0 >= _sheet_no || workbook.Worksheets.Count < _sheet_no)
+                {
+                    return null;
+                }
+
+                ClosedXML.Excel.IXLWorksheet sheet = workbook.Worksheet(_sheet_no);
+                ClosedXML.Excel.IXLCell last = sheet.LastCellUsed();
+                if (null == last)
+                {
+                    return null;
+                }
+
+                int rows = last.Address.RowNumber;
+                int cols = sheet.LastColumnUsed().ColumnNumber();
+                object[,] data = (object[,])Array.CreateInstance(typeof(object), new int[] { rows, cols }, new int[] { 1, 1 });
+                foreach (ClosedXML.Excel.IXLCell cell in sheet.CellsUsed())
+                {
+                    int r = cell.Address.RowNumber, c = cell.Address.ColumnNumber;
+                    if (r <= rows && c <= cols)
+                    {
+                        data[r, c] = GetCellText(cell);
+                    }
+                }
+                return data;
+            }
+        }
+
+        private static string GetCellText(ClosedXML.Excel.IXLCell _cell)
+        {
+            ClosedXML.Excel.XLCellValue value = _cell.Value;
+            if (value.IsBlank) return "";
+            if (value.IsNumber) return value.GetNumber().ToString(System.Globalization.CultureInfo.InvariantCulture);
+            if (value.IsDateTime) return value.GetDateTime().ToString("yyyy-MM-dd HH:mm:ss");
+            if (value.IsBoolean) return value.GetBoolean() ? "1" : "0";
+            return value.ToString().Trim();
+        }
+
+        /// <summary>
+        /// Builds the table from the rows under the header row: one string column per ColumnInfo
+        /// (named by FieldName), each cell taken from the sheet column whose header is the
+        /// column's ExcelCaption. Empty rows are skipped.
+        /// </summary>
+        private static System.Data.DataTable MakeDataTable(object[,] _data, int _header_index, int _data_index, List<ColumnInfo> _columns)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            Dictionary<ColumnInfo, int> col_index = new Dictionary<ColumnInfo, int>();
+            foreach (ColumnInfo column in _columns)
+            {
+                if (false == dt.Columns.Contains(column.FieldName))
+                {
+                    dt.Columns.Add(column.FieldName, typeof(string));
+                }
+                for (int c = 1; c <= _data.GetLength(1); c++)
+                {
+                    string caption = ((object)_data[_header_index, c])?.ToString() ?? "";
+                    if (string.Equals(caption, column.ExcelCaption, StringComparison.OrdinalIgnoreCase))
+                    {
+                        col_index[column] = c;
+                        break;
+                    }
+                }
+            }
+
+            for (int r = _data_index; r <= _data.GetLength(0); r++)
+            {
+                System.Data.DataRow row = dt.NewRow();
+                bool is_empty = true;
+                foreach (KeyValuePair<ColumnInfo, int> item in col_index)
+                {
+                    string text = ((object)_data[r, item.Value])?.ToString() ?? "";
+                    row[item.Key.FieldName] = text;
+                    if (0 < text.Length) is_empty = false;
+                }
+                if (false == is_empty)
+                {
+                    dt.Rows.Add(row);
+                }
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 엑셀 파일의 _sheet_no 번째 시트를 읽는다
+        /// The header row is the first row that holds every column's caption; the rows under it
+        /// are returned. Null when the sheet is missing or has no such header row.
+        /// </summary>
+        public static System.Data.DataTable GetDataList(string _file_name, List<ColumnInfo> _columns, int _sheet_no)
+        {
+            object[,] data = ReadSheetData(_file_name, _sheet_no);
+            if (null == data || null == _columns || 0 == _columns.Count)
+            {
+                return null;
+            }
+
+            int data_index = 1;
+            if (false == CheckForm2(data, ref data_index, _columns))
+            {
+                return null;
+            }
+            return MakeDataTable(data, data_index - 1, data_index, _columns);
+        }
+
+        public static System.Data.DataTable GetDataList(string _file_name, ExcelFormType _excel_form_type, int _sheet_no)
+        {
+            return GetDataList(_file_name, GetExcelColumnList(_excel_form_type), _sheet_no);
+        }
+
+        /// <summary>
+        /// Coupang settlement sheets have a second header line under the captions; the data starts
+        /// two rows below the caption row.
+        /// </summary>
+        public static System.Data.DataTable GetDataListExternalCoupang(string _file_name, ExcelFormType _excel_form_type, int _sheet_no)
+        {
+            List<ColumnInfo> columns = GetExcelColumnList(_excel_form_type);
+            object[,] data = ReadSheetData(_file_name, _sheet_no);
+            if (null == data || 0 == columns.Count)
+            {
+                return null;
+            }
+
+            int data_index = 1;
+            if (false == CheckFormCoupang(data, ref data_index, columns))
+            {
+                return null;
+            }
+            return MakeDataTable(data, data_index - 2, data_index, columns);
+        }
+
         public enum ExcelFormType
         {
             LinkNoteBaeminSheet1,

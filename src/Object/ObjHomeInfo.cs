@@ -7,7 +7,6 @@ using TelsaVan.CompanyUserPc.AppMain;
 
 using Lanlabex;
 using Lanlabex.Utility;
-using TelsaVan.CompanyUserPc.AppUI.Dialog;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-using Lanlabex.Network;
 using Lanlabex.Utility;
-using CallalioPcLibrary.Object;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

@@ -3,9 +3,7 @@ using System.Net.Sockets;
 using System.Data;
 using System.Data.SqlClient;
 
-using Lanlabex.Network;
 using Lanlabex.Utility;
-using CallalioPcLibrary.Object;
 
 
 namespace TelsaVan.CompanyUserPc.Object

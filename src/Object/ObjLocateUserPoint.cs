@@ -13,6 +13,22 @@ namespace TelsaVan.CompanyUserPc.Object
     /// </summary>
     public class ObjLocateUserPoint
     {
+        // 그리드 컬럼 이름 (필드 이름과 같음)
+        public static class COL
+        {
+            public const string LOCATE_USER_POINT_ID = "locate_user_point_id";
+            public const string LOCATE_CRYPT_X = "locate_crypt_x";
+            public const string LOCATE_CRYPT_Y = "locate_crypt_y";
+            public const string LOCATE_LEVEL_0_CODE = "locate_level_0_code";
+            public const string LOCATE_LEVEL_0_NAME = "locate_level_0_name";
+            public const string LOCATE_LEVEL_1_CODE = "locate_level_1_code";
+            public const string LOCATE_LEVEL_1_NAME = "locate_level_1_name";
+            public const string LOCATE_LEVEL_2_CODE = "locate_level_2_code";
+            public const string LOCATE_LEVEL_2_NAME = "locate_level_2_name";
+            public const string LOCATE_LEVEL_2_ALTERNATIVE_NAME = "locate_level_2_alternative_name";
+            public const string LOCATE_NAME = "locate_name";
+        }
+
         public long     locate_user_point_id;
         public int      company_id;
         public int      locate_level_0_code;

@@ -19,6 +19,17 @@ namespace TelsaVan.CompanyUserPc.Object
             TO_TARGET = 0,      // 공지사항을 타겟에게 전달 예) 왕십리 센터장에게 공지사항을 전달
             IN_COMPANY = 1,      // 회사 내부적으로 공유하는 공지사항
             INCLUDE_SUB_COMPANY = 2,     // 하위 회사까지 포함해서 전달하는 공지사항
+            SINGLE_COMPANY = TO_TARGET,             // 단일 대상
+            FOR_ALL_DOMAIN = IN_COMPANY,            // 대상 지정 없이 회사 전체
+            FAMILY_COMPANY = INCLUDE_SUB_COMPANY,   // 하위 회사 포함
+        }
+
+        // 공지 상태 (STATE_TYPE 값)
+        public static class NOTICE_STATE
+        {
+            public const int ING = (int)STATE_TYPE.NORMAL;          // 게시중
+            public const int BEFORE_SAVE = (int)STATE_TYPE.TEMP;    // 임시 저장
+            public const int DEL = (int)STATE_TYPE.DELETE;          // 삭제
         }
 
         /// <summary>
@@ -34,6 +45,8 @@ namespace TelsaVan.CompanyUserPc.Object
             COMPANY = 10,   // 대리점
             SHOP = 20,      // 가맹점
             DRIVER = 30,    // 라이더
+            BRANCH = 40,    // 지사
+            ORIGIN = 50,    // 본사
         }
 
         /// <summary>
@@ -541,6 +554,11 @@ namespace TelsaVan.CompanyUserPc.Object
         /// </summary>
         /// <param name="_type"></param>
         /// <returns></returns>
+        public static string getNoticeTargetTypeString(TARGET_TYPE _type)
+        {
+            return getNoticeTargetTypeString((int)_type);
+        }
+
         public static string getNoticeTargetTypeString(int _type)
         {
             // NONE and any undefined code give an empty label.
@@ -549,6 +567,8 @@ namespace TelsaVan.CompanyUserPc.Object
                 case TARGET_TYPE.COMPANY: return "대리점";
                 case TARGET_TYPE.SHOP: return "가맹점";
                 case TARGET_TYPE.DRIVER: return "라이더";
+                case TARGET_TYPE.BRANCH: return "지사";
+                case TARGET_TYPE.ORIGIN: return "본사";
             }
             return "";
         }

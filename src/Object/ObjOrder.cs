@@ -155,11 +155,10 @@ namespace TelsaVan.CompanyUserPc.Object
         }
 
 
-        // 위치 정보 플래그
-        [Flags]
-        public enum LOCATE_INFO_FLAG
+        // 위치 정보 플래그 (locate_info_flag 비트)
+        public static class LOCATE_INFO_FLAG
         {
-            IS_ROUTE_DISTANCE_USE = 1,      // 경로 거리 사용
+            public const int IS_ROUTE_DISTANCE_USE = 1;     // 경로 거리 사용
         }
 
 
@@ -365,8 +364,9 @@ namespace TelsaVan.CompanyUserPc.Object
         public int shop_cost_fast_amount;
         public int shop_cost_fast_time;
         public string shop_cost_memo;
+        public string req_locate_memo;
         public int calculate_info_flag;
-        public LOCATE_INFO_FLAG locate_info_flag;
+        public int locate_info_flag;
         public int locate_ratio_distance;
         public int shop_cost_company_support_amount_in_add_amt;
         public int shop_cost_in_additional_amount;
@@ -557,6 +557,7 @@ namespace TelsaVan.CompanyUserPc.Object
             shop_cost_fast_amount = 0;
             shop_cost_fast_time = 0;
             shop_cost_memo = "";
+            req_locate_memo = "";
             calculate_info_flag = 0;
             locate_info_flag = 0;
             locate_ratio_distance = 0;
@@ -745,6 +746,7 @@ namespace TelsaVan.CompanyUserPc.Object
             KnUtil.insureTableColumn(ref _des_table, "shop_cost_fast_amount", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "shop_cost_fast_time", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "shop_cost_memo", typeof(string));
+            KnUtil.insureTableColumn(ref _des_table, "req_locate_memo", typeof(string));
             KnUtil.insureTableColumn(ref _des_table, "calculate_info_flag", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "locate_info_flag", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "locate_ratio_distance", typeof(int));
@@ -939,8 +941,9 @@ namespace TelsaVan.CompanyUserPc.Object
             KnUtil.setDataRowData(_des_row, "shop_cost_fast_amount", _src_obj.shop_cost_fast_amount);
             KnUtil.setDataRowData(_des_row, "shop_cost_fast_time", _src_obj.shop_cost_fast_time);
             KnUtil.setDataRowData(_des_row, "shop_cost_memo", _src_obj.shop_cost_memo);
+            KnUtil.setDataRowData(_des_row, "req_locate_memo", _src_obj.req_locate_memo);
             KnUtil.setDataRowData(_des_row, "calculate_info_flag", _src_obj.calculate_info_flag);
-            KnUtil.setDataRowData(_des_row, "locate_info_flag", (int)_src_obj.locate_info_flag);
+            KnUtil.setDataRowData(_des_row, "locate_info_flag", _src_obj.locate_info_flag);
             KnUtil.setDataRowData(_des_row, "locate_ratio_distance", _src_obj.locate_ratio_distance);
             KnUtil.setDataRowData(_des_row, "shop_cost_company_support_amount_in_add_amt", _src_obj.shop_cost_company_support_amount_in_add_amt);
             KnUtil.setDataRowData(_des_row, "shop_cost_in_additional_amount", _src_obj.shop_cost_in_additional_amount);
@@ -1132,6 +1135,7 @@ namespace TelsaVan.CompanyUserPc.Object
             shop_cost_fast_amount = _obj.shop_cost_fast_amount;
             shop_cost_fast_time = _obj.shop_cost_fast_time;
             shop_cost_memo = _obj.shop_cost_memo;
+            req_locate_memo = _obj.req_locate_memo;
             calculate_info_flag = _obj.calculate_info_flag;
             locate_info_flag = _obj.locate_info_flag;
             locate_ratio_distance = _obj.locate_ratio_distance;
@@ -1329,8 +1333,9 @@ namespace TelsaVan.CompanyUserPc.Object
                 shop_cost_fast_amount = KnUtil.getDataRowInt32(_dr, "shop_cost_fast_amount");
                 shop_cost_fast_time = KnUtil.getDataRowInt32(_dr, "shop_cost_fast_time");
                 shop_cost_memo = KnUtil.getDataRowString(_dr, "shop_cost_memo");
+                req_locate_memo = KnUtil.getDataRowString(_dr, "req_locate_memo");
                 calculate_info_flag = KnUtil.getDataRowInt32(_dr, "calculate_info_flag");
-                locate_info_flag = (LOCATE_INFO_FLAG)KnUtil.getDataRowInt32(_dr, "locate_info_flag");
+                locate_info_flag = KnUtil.getDataRowInt32(_dr, "locate_info_flag");
                 locate_ratio_distance = KnUtil.getDataRowInt32(_dr, "locate_ratio_distance");
                 shop_cost_company_support_amount_in_add_amt = KnUtil.getDataRowInt32(_dr, "shop_cost_company_support_amount_in_add_amt");
                 shop_cost_in_additional_amount = KnUtil.getDataRowInt32(_dr, "shop_cost_in_additional_amount");
@@ -1532,6 +1537,7 @@ namespace TelsaVan.CompanyUserPc.Object
                 && shop_cost_fast_amount == _obj.shop_cost_fast_amount
                 && shop_cost_fast_time == _obj.shop_cost_fast_time
                 && string.Equals(shop_cost_memo, _obj.shop_cost_memo)
+                && string.Equals(req_locate_memo, _obj.req_locate_memo)
                 && calculate_info_flag == _obj.calculate_info_flag
                 && locate_info_flag == _obj.locate_info_flag
                 && locate_ratio_distance == _obj.locate_ratio_distance
@@ -1692,13 +1698,13 @@ namespace TelsaVan.CompanyUserPc.Object
 
 
         /// <summary>
-        /// DB에서 상세 정보까지 로드 (요금 상세, 외부 연동 정보)
+        /// DB에서 로드 (주문 상세 화면): the order row carries every field the detail screen shows.
         /// </summary>
         /// <param name="_order_id"></param>
         /// <returns></returns>
         public bool loadDetailFromDB(long _order_id)
         {
-            return loadFromDB("ccp_Order_ObjLoadDetail", _order_id);
+            return loadFromDB("ccp_Order_ObjLoad", _order_id);
         }
 
 
@@ -1913,8 +1919,9 @@ namespace TelsaVan.CompanyUserPc.Object
                         conn.addParameter("@_shop_cost_fast_amount", shop_cost_fast_amount);
                         conn.addParameter("@_shop_cost_fast_time", shop_cost_fast_time);
                         conn.addParameter("@_shop_cost_memo", shop_cost_memo);
+                        conn.addParameter("@_req_locate_memo", req_locate_memo);
                         conn.addParameter("@_calculate_info_flag", calculate_info_flag);
-                        conn.addParameter("@_locate_info_flag", (int)locate_info_flag);
+                        conn.addParameter("@_locate_info_flag", locate_info_flag);
                         conn.addParameter("@_locate_ratio_distance", locate_ratio_distance);
                         conn.addParameter("@_shop_cost_company_support_amount_in_add_amt", shop_cost_company_support_amount_in_add_amt);
                         conn.addParameter("@_shop_cost_in_additional_amount", shop_cost_in_additional_amount);
@@ -2070,7 +2077,7 @@ namespace TelsaVan.CompanyUserPc.Object
 
         /// <summary>
         /// 사업자 번호로 가맹점 정보를 찾는다 (엑셀 업로드)
-        /// Sets shop_id (0 when not found) and the departure fields from the shop, and caches the
+        /// Takes the first shop with the business number; sets shop_id (0 when not found) and the departure fields from the shop, and caches the
         /// shop's values under the business number.
         /// </summary>
         /// <param name="_biz_num"></param>
@@ -2088,10 +2095,10 @@ namespace TelsaVan.CompanyUserPc.Object
                     {
                         conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
                         conn.addParameter("@_company_id", company_id);
-                        conn.addParameter("@_biz_num", _biz_num);
+                        conn.addParameter("@_pno", _biz_num);
                         conn.addParameter("@_is_include_sub", _is_include_sub ? 1 : 0);
 
-                        DataTable dt = conn.execDatatableProcedure("ccp_Shop_FindByBizNum");
+                        DataTable dt = conn.execDatatableProcedure("ccp_OrderDelivery_Excel_StoreFind2");
                         if (null != dt && 0 < dt.Rows.Count)
                         {
                             DataRow dr = dt.Rows[0];
@@ -2103,10 +2110,10 @@ namespace TelsaVan.CompanyUserPc.Object
                             dpt_locate_name = KnUtil.getDataRowString(dr, "locate_name");
                             dpt_locate_crypt_x = KnUtil.getDataRowDouble(dr, "locate_crypt_x");
                             dpt_locate_crypt_y = KnUtil.getDataRowDouble(dr, "locate_crypt_y");
-                            dpt_locate_level_0_code = KnUtil.getDataRowInt32(dr, "dpt_locate_level_0_code");
-                            dpt_locate_level_1_code = KnUtil.getDataRowInt32(dr, "dpt_locate_level_1_code");
-                            dpt_locate_level_2_code = KnUtil.getDataRowInt32(dr, "dpt_locate_level_2_code");
-                            dpt_locate_level_3_code = KnUtil.getDataRowInt32(dr, "dpt_locate_level_3_code");
+                            dpt_locate_level_0_code = KnUtil.getDataRowInt32(dr, "locate_level_0_code");
+                            dpt_locate_level_1_code = KnUtil.getDataRowInt32(dr, "locate_level_1_code");
+                            dpt_locate_level_2_code = KnUtil.getDataRowInt32(dr, "locate_level_2_code");
+                            dpt_locate_level_3_code = KnUtil.getDataRowInt32(dr, "locate_level_3_code");
                         }
                     }
                 }
@@ -2524,23 +2531,30 @@ namespace TelsaVan.CompanyUserPc.Object
 
 
         /// <summary>
-        /// 지도 표시용 남은(지난) 시간 문자열
-        /// States 1 to 5 count against the request time, state 6 shows the delivery time.
+        /// 지도 표시용 경과 시간 (분)
+        /// States 1 to 5 give the minutes left to the request time (negative when overdue), state
+        /// 6 the minutes from 접수 to 완료, other states 0.
         /// </summary>
-        public static string getOrderElapsedTimeValueForShow(int _state_cd, int _shop_request_time, DateTime _date_2, DateTime _date_6, DateTime _now)
+        public static int getOrderElapsedTimeValueForShow(int _state_cd, int _shop_request_time, DateTime _date_2, DateTime _date_6, DateTime _now)
         {
             if (1 <= _state_cd && 5 >= _state_cd)
             {
-                Color color = Color.Black;
-                int left_second = 0;
-                return getOrderElapsedString(_date_2, _shop_request_time, _now, ref color, ref left_second);
+                if (DateTime.MinValue == _date_2)
+                {
+                    return 0;
+                }
+                return getOrderElapsedTimeValue(_date_2, _shop_request_time, _now) / 60;
             }
             else if ((int)STATE_TYPE.ORDER_STATE_6 == _state_cd)
             {
-                return getOrderRunningTimeString(_date_2, _date_6);
+                if (DateTime.MinValue == _date_2 || DateTime.MinValue == _date_6 || _date_6 < _date_2)
+                {
+                    return 0;
+                }
+                return (int)(_date_6 - _date_2).TotalMinutes;
             }
 
-            return "";
+            return 0;
         }
 
 

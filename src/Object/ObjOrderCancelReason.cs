@@ -1,6 +1,5 @@
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.Misc;
 using TelsaVan.CompanyUserPc.Model;
 using System;
 using System.Data;

@@ -6,7 +6,6 @@ using DevExpress.XtraTreeList;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.Util;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

@@ -1,5 +1,4 @@
 using System;
-using TelsaVan.CompanyUserPc.Form;
 using TelsaVan.CompanyUserPc.AppMain;
 using Lanlabex.Utility;
 using System.Net.Json;

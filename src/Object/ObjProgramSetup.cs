@@ -1,7 +1,6 @@
 using System;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
-using TelsaVan.CompanyUserPc.Object.Define;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

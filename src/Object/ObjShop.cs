@@ -25,7 +25,22 @@ namespace TelsaVan.CompanyUserPc.Object
             ALL = -1,
             READY,
             RUNNING,
-            STOP
+            STOP,
+            APPLY = READY,      // 신청 (대기)
+            USING = RUNNING,    // 사용 (운영)
+        }
+
+        // 가맹점 운영 상태 (STATE_TYPE 값)
+        public enum SHOP_STATE
+        {
+            RUNNING = STATE_TYPE.RUNNING,
+            STOP = STATE_TYPE.STOP,
+        }
+
+        // 가맹점 검색 운영 상태 조건 (STATE_TYPE 값)
+        public enum RUNNING_STATE
+        {
+            RUNNING = STATE_TYPE.RUNNING,
         }
 
         /// <summary>

@@ -20,6 +20,13 @@ namespace TelsaVan.CompanyUserPc.Object
         {
             NEW = 0, RUNNING = 1, BLOCK = 2, DELETE = 9,
         }
+
+        // 고객 선택 가능 상태 (STATE_TYPE 값)
+        public enum STATE_CD
+        {
+            POSSIBLE = STATE_TYPE.RUNNING,      // 사용
+            IMPOSSIBLE = STATE_TYPE.BLOCK,      // 차단
+        }
         public int customer_id;
         public int shop_id;
         public int state_cd;

@@ -3,7 +3,6 @@ using System.Data;
 
 using Lanlabex.Utility;
 
-using CallalioPcLibrary.Define;
 
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;

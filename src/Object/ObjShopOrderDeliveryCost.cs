@@ -14,6 +14,13 @@ namespace TelsaVan.CompanyUserPc.Object
 	/// </summary>
 	public class ObjShopOrderDeliveryCost
 	{
+		// 요금 계산 정보 플래그 (calculate_info_flag)
+		public enum CALCULATE_INFO_FLAG
+		{
+			CALL_LOCATE = 1,                            // 고객 발신 위치로 계산
+			COMPANY_TAKE_CHANGED_ON_CALL_LOCATE = 2,    // 발신 위치 계산으로 수수료 변경됨
+		}
+
 		public int delivery_cost;
 		public int delivery_cost_tax_amount;
 		public int delivery_distance;

@@ -4,7 +4,6 @@ using System.Data;
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
-using CallalioPcLibrary.Define;
 
 namespace TelsaVan.CompanyUserPc.Object
 {

@@ -5,7 +5,6 @@ using System.Data;
 
 using Lanlabex.Utility;
 
-using CallalioPcLibrary.Define;
 
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
-using CallalioPcLibrary.Define;
 
 using Lanlabex.Utility;
 

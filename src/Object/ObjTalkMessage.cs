@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using Lanlabex.Utility;
-using CallalioPcLibrary;
 
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.AppMain;
@@ -43,6 +42,17 @@ namespace TelsaVan.CompanyUserPc.Object
             IN_COMPANY=1 , /// 대리점 내부 전용
             INCLUDE_SUB_COMPANY=2 , /// 산하 대리점 포함
         };
+
+        // 보내는 쪽지 구분 (MESSAGE_TYPE_CD 값)
+        public enum MESSAGE_TYPE
+        {
+            INDIVIDUAL = MESSAGE_TYPE_CD.TO_TARGET,                     // 라이더 개인
+            COMPANY_ALL = MESSAGE_TYPE_CD.IN_COMPANY,                   // 대리점 라이더 전체
+            ALL_SUBCOMPANY = MESSAGE_TYPE_CD.INCLUDE_SUB_COMPANY,       // 하위 대리점 라이더 포함
+            TO_SHOP = MESSAGE_TYPE_CD.TO_TARGET,                        // 가맹점 개별
+            TO_SHOP_ALL = MESSAGE_TYPE_CD.IN_COMPANY,                   // 대리점 가맹점 전체
+            TO_SHOP_ALL_INCLUDE_SUB = MESSAGE_TYPE_CD.INCLUDE_SUB_COMPANY, // 하위 대리점 가맹점 포함
+        }
 
         /// <summary>
         /// Private with no setter, so a message's direction is always the one passed to the

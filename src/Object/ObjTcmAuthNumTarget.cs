@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Lanlabex.Utility;
-using CallalioPcLibrary;
 
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.AppMain;

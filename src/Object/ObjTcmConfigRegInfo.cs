@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using Lanlabex.Utility;
-using CallalioPcLibrary;
 
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.AppMain;

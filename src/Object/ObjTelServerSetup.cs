@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lanlabex.Utility;
-using CallalioPcLibrary;
 
 using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.AppMain;

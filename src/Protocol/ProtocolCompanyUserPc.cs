@@ -30,6 +30,16 @@ namespace TelsaVan.CompanyUserPc.Protocol
 
         public const UInt16 NET_CMD_SHUTDOWN = 9001;
 
+        // 수신 이벤트 구분 (ObjPacketEvent.cmd 값)
+        public static class MSGID
+        {
+            public const UInt16 LOGIN_TO_CLIENT = NET_CMD_LOGIN_RES;                    // 로그인 결과
+            public const UInt16 JOBLOG_TO_COMPANY = NET_CMD_JOBLOG;                     // 작업 로그
+            public const UInt16 ORDER_ADD_TO_CLIENT = NET_CMD_ORDER_ADD;                // 오더 추가
+            public const UInt16 ORDER_STATE_CHANGE_TO_CLIENT = NET_CMD_ORDER_STATE_CHANGE; // 오더 상태 변경
+            public const UInt16 SHUTDOWN = NET_CMD_SHUTDOWN;                            // 종료 요청
+        }
+
         /// <summary>
         /// Keep-alive carrying two Int32 values, an 8-byte payload. Both sides must read and write
         /// them in the same order.

@@ -391,6 +391,14 @@ namespace TelsaVan.CompanyUserPc.Protocol {
         public const UInt16 DRIVER_LOCATE_TO_CLIENT = 1133;     // 기사 위치 정보
         public const UInt16 DRIVER_LOCATE_TO_CLIENT_SIMPLE = 1134;     // 기사 위치 정보
 
+        // 수신 이벤트 구분 (ObjPacketEvent.cmd 값)
+        public static class MSGID
+        {
+            public const UInt16 REAL_LOGIN_RESULT_TO_CLIENT = LOGIN_RESULT_TO_CLIENT;
+            public const UInt16 REAL_DRIVER_LOCATE_TO_CLIENT = DRIVER_LOCATE_TO_CLIENT;
+            public const UInt16 REAL_DRIVER_LOCATE_TO_CLIENT_SIMPLE = DRIVER_LOCATE_TO_CLIENT_SIMPLE;
+        }
+
         // 생사 확인 체크
         public class PK_ALIVE_CHECK_TO_SERVER : PK_BASE {
 

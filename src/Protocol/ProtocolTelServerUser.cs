@@ -20,6 +20,20 @@ namespace TelsaVan.CompanyUserPc.Protocol {
 
         public const UInt16 NET_CMD_ALIVE = 7001;       // 생사 확인 체크
 
+        // 수신 알림 구분 (ModelTelServer 가 보내는 알림 번호)
+        public enum TYPE : UInt16
+        {
+            PACKET_TYPE_LOGIN_ANSWER = NET_CMD_LOGIN_RES,   // 로그인 결과
+            PACKET_TYPE_CID = NET_CMD_CID,                  // cid 수신
+        }
+
+        // 로그인 결과 값 (PK_LOGIN_RES.m_result_value)
+        public enum LOGIN_RESULT_VALUE
+        {
+            FAIL = 0,
+            SUCCESS = 1,
+        }
+
         // 생사 확인 체크
         public class PK_ALIVE : PK_BASE {
 

@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 using ClosedXML.Excel;
 using Microsoft.Office.Interop.Excel;
+using Range = Microsoft.Office.Interop.Excel.Range;
 
 namespace ExcelStandIn
 {

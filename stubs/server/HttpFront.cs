@@ -200,6 +200,8 @@ namespace StandInServer
                 ans["real_server_ip"] = m_store.RealPort > 0 ? "127.0.0.1" : "";
                 ans["real_server_port"] = m_store.RealPort;
                 ans["pc_certify"] = ((bool?)user["pc_certify"] ?? false) && !m_store.isCertifiedDevice(login_id, device_id) ? 1 : 0;
+                if ((int)ans["pc_certify"] == 1)
+                    Log.write(string.Format("  PC certification asked: the SMS code for {0} is {1} (users.json cert_code)", login_id, user["cert_code"]));
             }
 
             Log.write(string.Format("  login {0}: result={1} {2}", login_id, ans["result"], ans["message"]));

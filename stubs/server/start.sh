@@ -37,6 +37,7 @@ mkdir -p "$log_dir"
 mono "$server_dir/StandInServer.exe" --log "$log_dir" > "$log_dir/stdout.txt" 2>&1 &
 server_pid=$!
 trap 'kill "$server_pid" 2>/dev/null || true' EXIT
+trap 'exit 130' INT TERM
 
 for _ in $(seq 1 50); do
     if grep -q '^[0-9:.]* READY' "$log_dir/stdout.txt" 2>/dev/null; then break; fi

@@ -63,10 +63,23 @@ namespace Lanlabex.Utility
 
         #region 메시지
 
+        /// <summary>
+        /// A message box; without a title it is captioned "알림".
+        /// </summary>
         public static DialogResult showMessage(string _message, string _title = "알림",
             MessageBoxButtons _buttons = MessageBoxButtons.OK, MessageBoxIcon _icon = MessageBoxIcon.None)
         {
             return XtraMessageBox.Show(_message, _title, _buttons, _icon);
+        }
+
+        public static DialogResult showMessage(string _message, MessageBoxIcon _icon)
+        {
+            return showMessage(_message, "알림", MessageBoxButtons.OK, _icon);
+        }
+
+        public static DialogResult showMessage(string _message, MessageBoxButtons _buttons, MessageBoxIcon _icon)
+        {
+            return showMessage(_message, "알림", _buttons, _icon);
         }
 
         /// <summary>
@@ -100,7 +113,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// Appends an entry showing _value with the code _key.
         /// </summary>
-        public static KnDevExpressComboItem ComboBoxAddItem(this ComboBoxEdit _combo, string _key, string _value)
+        public static KnDevExpressComboItem ComboBoxAddItem(ComboBoxEdit _combo, string _key, string _value)
         {
             KnDevExpressComboItem item = new KnDevExpressComboItem(_key, _value);
             _combo.Properties.Items.Add(item);
@@ -112,7 +125,7 @@ namespace Lanlabex.Utility
         /// When no entry matches, the selection is cleared if _is_clear_when_not_found, else left
         /// as it was. Returns whether an entry matched.
         /// </summary>
-        public static bool ComboBoxSetSelectByKey(this ComboBoxEdit _combo, object _key, bool _is_clear_when_not_found = false)
+        public static bool ComboBoxSetSelectByKey(ComboBoxEdit _combo, object _key, bool _is_clear_when_not_found = false)
         {
             string s_key = (null == _key) ? null : _key.ToString();
 
@@ -134,7 +147,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// The selected entry's key; "" when nothing (or a plain text entry) is selected.
         /// </summary>
-        public static string ComboBoxGetSelectedItemKey(this ComboBoxEdit _combo)
+        public static string ComboBoxGetSelectedItemKey(ComboBoxEdit _combo)
         {
             KnDevExpressComboItem item = _combo.SelectedItem as KnDevExpressComboItem;
             return (null == item) ? "" : item.m_key;
@@ -143,7 +156,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// The selected entry's shown text; "" when nothing is selected.
         /// </summary>
-        public static string ComboBoxGetSelectedItemValue(this ComboBoxEdit _combo)
+        public static string ComboBoxGetSelectedItemValue(ComboBoxEdit _combo)
         {
             object item = _combo.SelectedItem;
             return (null == item) ? "" : item.ToString();
@@ -154,14 +167,15 @@ namespace Lanlabex.Utility
         #region GridView
 
         /// <summary>
-        /// Grid look shared by the list screens: no group panel, striped rows, whole-row focus, and
-        /// the form's font for rows, headers and footers.
+        /// Grid look shared by the list screens: no group panel, striped rows, columns at their own
+        /// widths (screens that want them stretched set ColumnAutoWidth afterwards), and the form's
+        /// font for rows, headers and footers.
         /// </summary>
-        public static void gridviewSetCommonStyle(this GridView _view, Font _font)
+        public static void gridviewSetCommonStyle(GridView _view, Font _font)
         {
             _view.OptionsView.ShowGroupPanel = false;
             _view.OptionsView.EnableAppearanceOddRow = true;
-            _view.OptionsSelection.EnableAppearanceFocusedCell = false;
+            _view.OptionsView.ColumnAutoWidth = false;
 
             if (null != _font)
             {
@@ -171,7 +185,7 @@ namespace Lanlabex.Utility
             }
         }
 
-        public static void gridviewColumnClearAll(this GridView _view)
+        public static void gridviewColumnClearAll(GridView _view)
         {
             _view.Columns.Clear();
         }
@@ -181,7 +195,7 @@ namespace Lanlabex.Utility
         /// from a saved layout. Cells follow _alignment, headers are centred; the column is read-only
         /// unless _allow_edit.
         /// </summary>
-        public static GridColumn gridviewColumnAdd(this GridView _view, string _caption, string _field_name, int _width,
+        public static GridColumn gridviewColumnAdd(GridView _view, string _caption, string _field_name, int _width,
             bool _visible = true, HorzAlignment _alignment = HorzAlignment.Default, bool _allow_sort = true, bool _allow_edit = false)
         {
             GridColumn column = new GridColumn();
@@ -197,19 +211,20 @@ namespace Lanlabex.Utility
 
             _view.Columns.Add(column);
             column.Visible = _visible;
-            if (_visible)
-                column.VisibleIndex = _view.VisibleColumns.Count;
 
             return column;
         }
 
         /// <summary>
-        /// gridviewColumnAdd with a check box as the cell editor.
+        /// gridviewColumnAdd with a check box as the cell editor, for int flag columns: 1 shows
+        /// checked, 0 unchecked, and ticking writes 1 or 0.
         /// </summary>
-        public static GridColumn gridviewCheckColumnAdd(this GridView _view, string _caption, string _field_name, int _width,
+        public static GridColumn gridviewCheckColumnAdd(GridView _view, string _caption, string _field_name, int _width,
             bool _visible, HorzAlignment _alignment, bool _allow_sort, bool _allow_edit)
         {
             RepositoryItemCheckEdit check_edit = new RepositoryItemCheckEdit();
+            check_edit.ValueChecked = 1;
+            check_edit.ValueUnchecked = 0;
             if (null != _view.GridControl)
                 _view.GridControl.RepositoryItems.Add(check_edit);
 
@@ -222,7 +237,7 @@ namespace Lanlabex.Utility
         /// Adds a footer summary under the column of _field_name and shows the footer; nothing
         /// happens when the view has no such column.
         /// </summary>
-        public static GridColumnSummaryItem gridviewViewSummaryAdd(this GridView _view, string _field_name,
+        public static GridColumnSummaryItem gridviewViewSummaryAdd(GridView _view, string _field_name,
             DevExpress.Data.SummaryItemType _summary_type, string _display_format = "")
         {
             GridColumn column = _view.Columns.ColumnByFieldName(_field_name);
@@ -236,7 +251,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// Searches every column for _text as the find panel does; empty text shows all rows.
         /// </summary>
-        public static void setGridViewFilter(this GridView _view, string _text)
+        public static void setGridViewFilter(GridView _view, string _text)
         {
             _view.ApplyFindFilter(_text ?? "");
         }
@@ -249,7 +264,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// Saves the view's layout to _file_name in the layout folder, creating the folder.
         /// </summary>
-        public static void gridviewLayoutSaveToXml(this GridView _view, string _file_name)
+        public static void gridviewLayoutSaveToXml(GridView _view, string _file_name)
         {
             string file_path = getLayoutFilePath(_file_name);
             try
@@ -267,7 +282,7 @@ namespace Lanlabex.Utility
         /// Restores the layout saved under _file_name; false (the view unchanged) when there is none
         /// or it cannot be read.
         /// </summary>
-        public static bool gridviewLayoutRestoreFromXml(this GridView _view, string _file_name)
+        public static bool gridviewLayoutRestoreFromXml(GridView _view, string _file_name)
         {
             string file_path = getLayoutFilePath(_file_name);
             if (false == File.Exists(file_path))
@@ -290,12 +305,12 @@ namespace Lanlabex.Utility
         #region TreeList
 
         /// <summary>
-        /// Tree look shared by the screens: striped rows, the form's font, and multi-selection when
-        /// _is_multi_select.
+        /// Tree look shared by the screens: columns at their own widths, the form's font, and
+        /// multi-selection when _is_multi_select.
         /// </summary>
-        public static void treelistSetCommonStyle(this TreeList _tree_list, Font _font, bool _is_multi_select = false)
+        public static void treelistSetCommonStyle(TreeList _tree_list, Font _font, bool _is_multi_select = false)
         {
-            _tree_list.OptionsView.EnableAppearanceOddRow = true;
+            _tree_list.OptionsView.AutoWidth = false;
             _tree_list.OptionsSelection.MultiSelect = _is_multi_select;
 
             if (null != _font)
@@ -306,7 +321,7 @@ namespace Lanlabex.Utility
             }
         }
 
-        public static void treelistColumnClearAll(this TreeList _tree_list)
+        public static void treelistColumnClearAll(TreeList _tree_list)
         {
             _tree_list.Columns.Clear();
         }
@@ -314,7 +329,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// Adds a bound column to the tree, with the same options as gridviewColumnAdd.
         /// </summary>
-        public static TreeListColumn treelistColumnAdd(this TreeList _tree_list, string _caption, string _field_name, int _width,
+        public static TreeListColumn treelistColumnAdd(TreeList _tree_list, string _caption, string _field_name, int _width,
             bool _visible = true, HorzAlignment _alignment = HorzAlignment.Default, bool _allow_sort = true, bool _allow_edit = false)
         {
             TreeListColumn column = _tree_list.Columns.Add();
@@ -328,8 +343,6 @@ namespace Lanlabex.Utility
             column.OptionsColumn.AllowEdit = _allow_edit;
             column.OptionsColumn.ReadOnly = !_allow_edit;
             column.Visible = _visible;
-            if (_visible)
-                column.VisibleIndex = _tree_list.VisibleColumns.Count;
 
             return column;
         }
@@ -337,7 +350,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// Shows a footer summary over all nodes under the column of _field_name.
         /// </summary>
-        public static void treelistFooterColumnAdd(this TreeList _tree_list, string _field_name,
+        public static void treelistFooterColumnAdd(TreeList _tree_list, string _field_name,
             DevExpress.XtraTreeList.SummaryItemType _summary_type, string _display_format)
         {
             TreeListColumn column = _tree_list.Columns[_field_name];
@@ -445,5 +458,72 @@ namespace Lanlabex.Utility
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// The extension forms of KnDevexpressFunc (combo.ComboBoxAddItem(...), view.gridviewColumnAdd(...),
+    /// ...), plus the short names addItem/setSelectedByKey for the combo helpers. They live apart
+    /// from KnDevexpressFunc because files that import it with "using static" call the same
+    /// helpers by their bare names, which C# allows only for non-extension methods.
+    /// </summary>
+    public static class KnDevexpressFuncExtension
+    {
+        public static KnDevexpressFunc.KnDevExpressComboItem ComboBoxAddItem(this ComboBoxEdit _combo, string _key, string _value)
+        {
+            return KnDevexpressFunc.ComboBoxAddItem(_combo, _key, _value);
+        }
+
+        public static KnDevexpressFunc.KnDevExpressComboItem addItem(this ComboBoxEdit _combo, string _key, string _value)
+        {
+            return KnDevexpressFunc.ComboBoxAddItem(_combo, _key, _value);
+        }
+
+        public static bool ComboBoxSetSelectByKey(this ComboBoxEdit _combo, object _key, bool _is_clear_when_not_found = false)
+        {
+            return KnDevexpressFunc.ComboBoxSetSelectByKey(_combo, _key, _is_clear_when_not_found);
+        }
+
+        public static bool setSelectedByKey(this ComboBoxEdit _combo, object _key, bool _is_clear_when_not_found = false)
+        {
+            return KnDevexpressFunc.ComboBoxSetSelectByKey(_combo, _key, _is_clear_when_not_found);
+        }
+
+        public static string ComboBoxGetSelectedItemKey(this ComboBoxEdit _combo)
+        {
+            return KnDevexpressFunc.ComboBoxGetSelectedItemKey(_combo);
+        }
+
+        public static void gridviewSetCommonStyle(this GridView _view, Font _font)
+        {
+            KnDevexpressFunc.gridviewSetCommonStyle(_view, _font);
+        }
+
+        public static void gridviewColumnClearAll(this GridView _view)
+        {
+            KnDevexpressFunc.gridviewColumnClearAll(_view);
+        }
+
+        public static GridColumn gridviewColumnAdd(this GridView _view, string _caption, string _field_name, int _width,
+            bool _visible = true, HorzAlignment _alignment = HorzAlignment.Default, bool _allow_sort = true, bool _allow_edit = false)
+        {
+            return KnDevexpressFunc.gridviewColumnAdd(_view, _caption, _field_name, _width, _visible, _alignment, _allow_sort, _allow_edit);
+        }
+
+        public static void treelistColumnClearAll(this TreeList _tree_list)
+        {
+            KnDevexpressFunc.treelistColumnClearAll(_tree_list);
+        }
+
+        public static TreeListColumn treelistColumnAdd(this TreeList _tree_list, string _caption, string _field_name, int _width,
+            bool _visible = true, HorzAlignment _alignment = HorzAlignment.Default, bool _allow_sort = true, bool _allow_edit = false)
+        {
+            return KnDevexpressFunc.treelistColumnAdd(_tree_list, _caption, _field_name, _width, _visible, _alignment, _allow_sort, _allow_edit);
+        }
+
+        public static void treelistFooterColumnAdd(this TreeList _tree_list, string _field_name,
+            DevExpress.XtraTreeList.SummaryItemType _summary_type, string _display_format)
+        {
+            KnDevexpressFunc.treelistFooterColumnAdd(_tree_list, _field_name, _summary_type, _display_format);
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace Lanlabex.Utility
         /// integer part; money text with thousands separators ("1,234") and empty or null text
         /// give 0 (use formatInt32FromMoneyFormat for money text).
         /// </summary>
-        public static int parseInt32(this string _str)
+        public static int parseInt32(string _str)
         {
             if (string.IsNullOrEmpty(_str))
                 return 0;
@@ -84,7 +84,7 @@ namespace Lanlabex.Utility
         /// Money text as typed or shown, e.g. "1,234", "1,234원", " -5,000 ", back to a number. Empty
         /// or unparsable text gives 0.
         /// </summary>
-        public static int formatInt32FromMoneyFormat(this string _str)
+        public static int formatInt32FromMoneyFormat(string _str)
         {
             return parseInt32(removeMoneyFormat(_str));
         }
@@ -225,12 +225,12 @@ namespace Lanlabex.Utility
         /// <summary>
         /// Thousands separators, e.g. 1234567 gives "1,234,567" and -5000 gives "-5,000".
         /// </summary>
-        public static string formatMoney(this int _value)
+        public static string formatMoney(int _value)
         {
             return _value.ToString("#,##0", CultureInfo.InvariantCulture);
         }
 
-        public static string formatMoney(this long _value)
+        public static string formatMoney(long _value)
         {
             return _value.ToString("#,##0", CultureInfo.InvariantCulture);
         }
@@ -255,7 +255,7 @@ namespace Lanlabex.Utility
         /// dropped first. Text holding other characters, and digit counts that fit no pattern, come
         /// back unchanged; null gives "".
         /// </summary>
-        public static string formatTelNumber(this string _tel_num)
+        public static string formatTelNumber(string _tel_num)
         {
             if (string.IsNullOrEmpty(_tel_num))
                 return "";
@@ -331,7 +331,7 @@ namespace Lanlabex.Utility
         /// Keeps only letters and digits, so "010-1234 5678" gives "01012345678" and
         /// "900101-1234567" gives "9001011234567". Null gives "".
         /// </summary>
-        public static string parseNormalString(this string _str)
+        public static string parseNormalString(string _str)
         {
             if (string.IsNullOrEmpty(_str))
                 return "";
@@ -348,7 +348,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// True when the text is not empty and holds only the digits 0-9.
         /// </summary>
-        public static bool isDigit(this string _str)
+        public static bool isDigit(string _str)
         {
             if (string.IsNullOrEmpty(_str))
                 return false;
@@ -403,14 +403,6 @@ namespace Lanlabex.Utility
             if (null == _des_table)
                 _des_table = new DataTable();
 
-            insureTableColumn(_des_table, _column_name, _type);
-        }
-
-        public static void insureTableColumn(this DataTable _des_table, string _column_name, Type _type)
-        {
-            if (null == _des_table)
-                return;
-
             if (false == _des_table.Columns.Contains(_column_name))
                 _des_table.Columns.Add(_column_name, _type);
         }
@@ -419,7 +411,7 @@ namespace Lanlabex.Utility
         /// Writes one value; null becomes DBNull. A null row or a column the table lacks is skipped,
         /// and so is a value that the column's type cannot hold.
         /// </summary>
-        public static void setDataRowData(this DataRow _des_row, string _column_name, object _value)
+        public static void setDataRowData(DataRow _des_row, string _column_name, object _value)
         {
             if (null == _des_row || null == _des_row.Table || false == _des_row.Table.Columns.Contains(_column_name))
                 return;
@@ -458,7 +450,7 @@ namespace Lanlabex.Utility
         /// A number column, or number text, as an int; a null row, a missing column, DBNull, text
         /// that does not parse and values out of the int range give 0.
         /// </summary>
-        public static int getDataRowInt32(this DataRow _row, string _column_name)
+        public static int getDataRowInt32(DataRow _row, string _column_name)
         {
             object value = getDataRowValue(_row, _column_name);
             if (value is int)
@@ -476,7 +468,7 @@ namespace Lanlabex.Utility
             }
         }
 
-        public static long getDataRowInt64(this DataRow _row, string _column_name)
+        public static long getDataRowInt64(DataRow _row, string _column_name)
         {
             object value = getDataRowValue(_row, _column_name);
             if (value is long)
@@ -494,7 +486,7 @@ namespace Lanlabex.Utility
             }
         }
 
-        public static double getDataRowDouble(this DataRow _row, string _column_name)
+        public static double getDataRowDouble(DataRow _row, string _column_name)
         {
             object value = getDataRowValue(_row, _column_name);
             if (value is double)
@@ -505,7 +497,7 @@ namespace Lanlabex.Utility
             return (value is IConvertible && !(value is DateTime)) ? Convert.ToDouble(value, CultureInfo.InvariantCulture) : 0;
         }
 
-        public static float getDataRowFloat(this DataRow _row, string _column_name)
+        public static float getDataRowFloat(DataRow _row, string _column_name)
         {
             return (float)getDataRowDouble(_row, _column_name);
         }
@@ -513,7 +505,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// The value's text; a null row, a missing column and DBNull give "".
         /// </summary>
-        public static string getDataRowString(this DataRow _row, string _column_name)
+        public static string getDataRowString(DataRow _row, string _column_name)
         {
             object value = getDataRowValue(_row, _column_name);
             return (null == value) ? "" : value.ToString();
@@ -523,7 +515,7 @@ namespace Lanlabex.Utility
         /// A DateTime column, or date text as parseDateTime reads it; anything else gives
         /// DateTime.MinValue.
         /// </summary>
-        public static DateTime getDataRowDateTime(this DataRow _row, string _column_name)
+        public static DateTime getDataRowDateTime(DataRow _row, string _column_name)
         {
             object value = getDataRowValue(_row, _column_name);
             if (value is DateTime)
@@ -537,7 +529,7 @@ namespace Lanlabex.Utility
         /// <summary>
         /// A binary column's bytes, or null when there are none.
         /// </summary>
-        public static byte[] getDataRowByteArray(this DataRow _row, string _column_name)
+        public static byte[] getDataRowByteArray(DataRow _row, string _column_name)
         {
             return parseSqlBinary(getDataRowValue(_row, _column_name));
         }
@@ -579,15 +571,15 @@ namespace Lanlabex.Utility
         #region 다이얼로그 위치
 
         /// <summary>
-        /// Centres _dlg over _parent, kept inside the working area of _parent's screen. With no
+        /// Centres _target over _parent, kept inside the working area of _parent's screen. With no
         /// parent, or a minimised one, it centres on the primary screen.
         /// </summary>
-        public static void setDlgLocationParentCenter(Form _parent, Form _dlg)
+        public static void setDlgLocationParentCenter(Form _parent, Form _target)
         {
-            if (null == _dlg)
+            if (null == _target)
                 return;
 
-            _dlg.StartPosition = FormStartPosition.Manual;
+            _target.StartPosition = FormStartPosition.Manual;
 
             Rectangle rc_parent;
             Rectangle rc_area;
@@ -602,13 +594,13 @@ namespace Lanlabex.Utility
                 rc_area = Screen.FromControl(_parent).WorkingArea;
             }
 
-            int n_x = rc_parent.X + (rc_parent.Width - _dlg.Width) / 2;
-            int n_y = rc_parent.Y + (rc_parent.Height - _dlg.Height) / 2;
-            _dlg.Location = fitInArea(n_x, n_y, _dlg.Size, rc_area);
+            int n_x = rc_parent.X + (rc_parent.Width - _target.Width) / 2;
+            int n_y = rc_parent.Y + (rc_parent.Height - _target.Height) / 2;
+            _target.Location = fitInArea(n_x, n_y, _target.Size, rc_area);
         }
 
         /// <summary>
-        /// Puts _dlg's top-left corner at the mouse position, moved back inside the working area of
+        /// Puts _target's top-left corner at the mouse position, moved back inside the working area of
         /// that screen when it would stick out.
         /// </summary>
         public static void setDlgLocationMousePosition(Point _mouse_position, Form _dlg)
@@ -635,5 +627,79 @@ namespace Lanlabex.Utility
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// The extension forms of KnUtil (row.getDataRowInt32("col"), text.formatTelNumber(), ...).
+    /// They live apart from KnUtil because files that import KnUtil with "using static" call the
+    /// same helpers by their bare names, which C# allows only for non-extension methods.
+    /// </summary>
+    public static class KnUtilExtension
+    {
+        public static void insureTableColumn(this DataTable _des_table, string _column_name, Type _type)
+        {
+            if (null != _des_table)
+                KnUtil.insureTableColumn(ref _des_table, _column_name, _type);
+        }
+
+        public static void setDataRowData(this DataRow _des_row, string _column_name, object _value)
+        {
+            KnUtil.setDataRowData(_des_row, _column_name, _value);
+        }
+
+        public static int getDataRowInt32(this DataRow _row, string _column_name)
+        {
+            return KnUtil.getDataRowInt32(_row, _column_name);
+        }
+
+        public static long getDataRowInt64(this DataRow _row, string _column_name)
+        {
+            return KnUtil.getDataRowInt64(_row, _column_name);
+        }
+
+        public static double getDataRowDouble(this DataRow _row, string _column_name)
+        {
+            return KnUtil.getDataRowDouble(_row, _column_name);
+        }
+
+        public static string getDataRowString(this DataRow _row, string _column_name)
+        {
+            return KnUtil.getDataRowString(_row, _column_name);
+        }
+
+        public static DateTime getDataRowDateTime(this DataRow _row, string _column_name)
+        {
+            return KnUtil.getDataRowDateTime(_row, _column_name);
+        }
+
+        public static int parseInt32(this string _str)
+        {
+            return KnUtil.parseInt32(_str);
+        }
+
+        public static int formatInt32FromMoneyFormat(this string _str)
+        {
+            return KnUtil.formatInt32FromMoneyFormat(_str);
+        }
+
+        public static string formatMoney(this int _value)
+        {
+            return KnUtil.formatMoney(_value);
+        }
+
+        public static string formatTelNumber(this string _tel_num)
+        {
+            return KnUtil.formatTelNumber(_tel_num);
+        }
+
+        public static string parseNormalString(this string _str)
+        {
+            return KnUtil.parseNormalString(_str);
+        }
+
+        public static bool isDigit(this string _str)
+        {
+            return KnUtil.isDigit(_str);
+        }
     }
 }

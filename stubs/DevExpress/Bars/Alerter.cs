@@ -54,16 +54,14 @@ namespace DevExpress.XtraBars.Alerter
             TopMost = true;
             StartPosition = FormStartPosition.Manual;
             Size = new Size(300, 120);
-            Text = info.Caption ?? "";
+            Text = info.Caption ?? "";   // the caption shows in the title bar, whose × dismisses the alert
             BackColor = SystemColors.Info;
 
             var picture = new PictureBox { Image = info.Image, SizeMode = PictureBoxSizeMode.CenterImage, Dock = DockStyle.Left, Width = info.Image != null ? Math.Max(40, info.Image.Width + 8) : 0 };
-            var caption = new Label { Text = info.Caption ?? "", Dock = DockStyle.Top, Height = 22, Font = new Font(Font, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
-            var body = new Label { Text = info.Text ?? "", Dock = DockStyle.Fill, AutoEllipsis = true };
+            var body = new Label { Text = info.Text ?? "", Dock = DockStyle.Fill, AutoEllipsis = true, Padding = new Padding(4) };
             Controls.Add(body);
-            Controls.Add(caption);
             Controls.Add(picture);
-            foreach (Control c in new Control[] { picture, caption, body })
+            foreach (Control c in new Control[] { picture, body })
             {
                 c.Cursor = Cursors.Hand;
                 c.Click += (s, e) => owner.RaiseAlertClick(this);

@@ -70,7 +70,7 @@ namespace DevExpress.XtraBars
             if (OptionsBar.MinHeight > 0) strip.MinimumSize = new Size(0, OptionsBar.MinHeight);
             strip.Visible = m_visible;
             m_strip = strip;
-            BarStripBuilder.Fill(strip.Items, ItemLinks, false);
+            BarStripBuilder.Fill(strip.Items, ItemLinks, IsMainMenu);
             return strip;
         }
 
@@ -78,7 +78,7 @@ namespace DevExpress.XtraBars
         {
             if (m_strip == null) return;
             BarStripBuilder.Clear(m_strip.Items);
-            BarStripBuilder.Fill(m_strip.Items, ItemLinks, false);
+            BarStripBuilder.Fill(m_strip.Items, ItemLinks, IsMainMenu);
         }
     }
 
@@ -246,6 +246,8 @@ namespace DevExpress.XtraBars
                 dock.ResumeLayout(true);
                 dock.FitToStrips();
             }
+            // dock controls without bars take no room
+            foreach (BarDockControl dock in DockControls) dock.FitToStrips();
         }
     }
 

@@ -55,6 +55,8 @@ namespace DevExpress.XtraBars.Docking
         {
             base.SetVisibleCore(value);
             m_visibility = value ? DockVisibility.Visible : DockVisibility.Hidden;
+            // a panel that comes into view repaints (and raises Invalidated) at once
+            if (value) Invalidate(true);
         }
 
         public void Close()
@@ -188,6 +190,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             m_parent.Controls.SetChildIndex(m_client, 0);
             m_client.ControlAdded += (s, e) => { var f = e.Control as Form; if (f != null) { f.TextChanged += (s2, e2) => Sync(); } Sync(); };
             m_client.ControlRemoved += (s, e) => Sync();
+            m_client.Resize += (s, e) => FitDocuments();
         }
 
         private void Sync()
@@ -202,17 +205,26 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             {
                 if (child.IsDisposed) continue;
                 Form target = child;
-                var tab = new ToolStripButton(child.Text) { Checked = child == active, Image = child.Icon != null && child.ShowIcon ? child.Icon.ToBitmap() : null };
+                var tab = new ToolStripButton(child.Text) { Checked = child == active };
                 tab.Click += (s, e) => target.Activate();
                 tab.MouseUp += (s, e) => { if (e.Button == MouseButtons.Middle) target.Close(); };
                 m_tabs.Items.Insert(m_tabs.Items.Count - 1, tab);
             }
             m_tabs.Visible = m_parent.MdiChildren.Length > 0;
-            // documents fill the tabbed area
-            if (active != null && active.WindowState != FormWindowState.Maximized)
+            FitDocuments();
+        }
+
+        /// <summary>Documents fill the area under the tabs, without frames.</summary>
+        private void FitDocuments()
+        {
+            if (m_client == null) return;
+            foreach (Form child in m_parent.MdiChildren)
             {
-                active.FormBorderStyle = FormBorderStyle.None;
-                active.WindowState = FormWindowState.Maximized;
+                if (child.IsDisposed) continue;
+                if (child.FormBorderStyle != FormBorderStyle.None) child.FormBorderStyle = FormBorderStyle.None;
+                if (child.WindowState != FormWindowState.Normal) child.WindowState = FormWindowState.Normal;
+                Rectangle r = m_client.ClientRectangle;
+                if (child.Bounds != r) child.Bounds = r;
             }
         }
     }

@@ -152,9 +152,13 @@ namespace DevExpress.XtraTab
             }
         }
 
+        private XtraTabPage m_pending;
+
         private void Select(XtraTabPage page)
         {
-            if (page != null && (!TabPages.Contains(page) || !page.PageVisible)) return;
+            // the designer may select a page before it adds the pages
+            if (page != null && !TabPages.Contains(page)) { m_pending = page; return; }
+            if (page != null && !page.PageVisible) return;
             if (page == m_selected) return;
             XtraTabPage prev = m_selected;
             var changing = new TabPageChangingEventArgs(prev, page);
@@ -173,7 +177,8 @@ namespace DevExpress.XtraTab
             try { if (!Controls.Contains(page)) Controls.Add(page); }
             finally { m_adding = false; }
             page.Visible = false;
-            if (m_selected == null && page.PageVisible) Select(page);
+            if (page == m_pending) { m_pending = null; Select(page); }
+            else if (m_selected == null && page.PageVisible) Select(page);
             LayoutPages();
             Invalidate();
         }

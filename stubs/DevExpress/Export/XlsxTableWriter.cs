@@ -159,7 +159,12 @@ namespace DevExpress.XtraPrinting
                 string dec = digits > 0 ? "." + new string('0', digits) : "";
                 switch (char.ToLowerInvariant(format[0]))
                 {
-                    case 'c': return "\"" + CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol + "\"#,##0" + dec;
+                    case 'c':
+                        {
+                            // the invariant culture's generic sign (¤) is left out
+                            string symbol = CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
+                            return (symbol == "\u00a4" || symbol == "" ? "" : "\"" + symbol + "\"") + "#,##0" + dec;
+                        }
                     case 'n': return "#,##0" + dec;
                     case 'f': return "0" + (format.Length > 1 ? dec : ".00");
                     case 'd': return digits > 0 ? new string('0', digits) : "0";

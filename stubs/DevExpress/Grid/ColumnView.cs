@@ -213,15 +213,39 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 m_props = ListBindingHelper.GetListItemProperties(m_list);
             }
-            m_dirty = true;
-            m_filter_func_valid = false;
+            if (e.ListChangedType == ListChangedType.ItemChanged && !m_dirty && !ordersOrFilters())
+            {
+                // A changed value moves no row when nothing sorts, groups or filters: only the
+                // summaries and the picture change.
+                m_summary_dirty = true;
+            }
+            else
+            {
+                m_dirty = true;
+                m_filter_func_valid = false;
+            }
             if (m_data_update_lock > 0) return;
             if (m_grid_control != null) m_grid_control.scheduleRefresh();
+        }
+
+        private bool m_summary_dirty;
+
+        private bool ordersOrFilters()
+        {
+            if (!string.IsNullOrWhiteSpace(m_active_filter) || !string.IsNullOrWhiteSpace(m_find_text)) return true;
+            foreach (GridColumn c in Columns)
+                if (c.m_sort_order != ColumnSortOrder.None || c.m_group_index >= 0 || !c.FilterInfo.IsEmpty) return true;
+            return false;
         }
 
         /// <summary>Brings the row list up to date with the data source (if it changed).</summary>
         internal void ensureRows()
         {
+            if (!m_dirty && m_summary_dirty && !m_rebuilding)
+            {
+                m_summary_dirty = false;
+                computeSummaries();
+            }
             if (!m_dirty || m_rebuilding || m_data_update_lock > 0) return;
             rebuild(m_focused, m_focused_key);
         }
@@ -271,6 +295,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 else if (old_focused == GridControl.AutoFilterRowHandle) new_focused = old_focused;
                 else new_focused = 0;
 
+                m_summary_dirty = false;
                 computeSummaries();
                 m_rebuilding = false;
 
@@ -378,9 +403,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal static string defaultDisplayText(GridColumn column, object value)
         {
-            if (value == null || value == DBNull.Value) return "";
+            if (value == null || value == DBNull.Value)
+                return column != null && column.ColumnEdit != null && !(column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit) ? column.ColumnEdit.GetDisplayText(value) : "";
             if (column != null && column.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(column.DisplayFormat.FormatString))
                 return column.DisplayFormat.GetDisplayText(value);
+            if (column != null && column.ColumnEdit != null && !(column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit))
+                return column.ColumnEdit.GetDisplayText(value);
             if (value is DateTime) return ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
@@ -445,9 +473,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetRowHandle(int dataSourceRowIndex) { ensureRows(); int h = m_rows.IndexOf(dataSourceRowIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
 
-        public int GetVisibleRowHandle(int rowVisibleIndex) { ensureRows(); return validHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { ensureRows(); return validHandle(rowHandle) ? rowHandle : -1; }
-        public bool IsGroupRow(int rowHandle) { return rowHandle < 0 && rowHandle > GridControl.AutoFilterRowHandle; }
+        public int GetVisibleRowHandle(int rowVisibleIndex) { ensureRows(); return handleAtDisplay(rowVisibleIndex); }
+        public int GetVisibleIndex(int rowHandle) { ensureRows(); return displayIndexOfHandle(rowHandle); }
+        public bool IsGroupRow(int rowHandle) { ensureRows(); return rowHandle < 0 && groupAt(-rowHandle - 1) != null; }
         public bool IsDataRow(int rowHandle) { ensureRows(); return validHandle(rowHandle); }
         public bool IsValidRowHandle(int rowHandle) { ensureRows(); return validHandle(rowHandle); }
 
@@ -662,6 +690,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // ------------------------------------------------------------------ selection
 
         internal abstract bool isMultiSelect { get; }
+        internal virtual bool autoFilterRowShown { get { return false; } }
 
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
@@ -903,6 +932,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ClearColumnsFilter()
         {
             m_active_filter = "";
+            if (autoFilterRowShown && m_find_text.Length > 0)
+            {
+                // The auto-filter row is shown as the find box: its text is a column filter too.
+                m_find_text = "";
+                if (m_grid_control != null) m_grid_control.clearFindBox(this);
+            }
             foreach (GridColumn c in Columns) c.clearFilterSilently();
             onFilterChanged();
         }
@@ -989,10 +1024,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             foreach (GridColumn c in Columns)
                 foreach (GridColumnSummaryItem item in c.Summary)
-                    item.SummaryValue = computeSummary(item, item.FieldName, true);
+                    item.SummaryValue = computeSummary(item, item.FieldName, true, 0, m_rows.Count, GridControl.InvalidRowHandle);
+            buildGroups();
         }
 
-        private object computeSummary(GridSummaryItem item, string field, bool total)
+        private object computeSummary(GridSummaryItem item, string field, bool total, int first, int end, int group_row_handle)
         {
             var column = Columns.ColumnByFieldName(field);
             switch (item.SummaryType)
@@ -1000,12 +1036,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 case SummaryItemType.None:
                     return null;
                 case SummaryItemType.Count:
-                    return m_rows.Count;
+                    return end - first;
                 case SummaryItemType.Custom:
                     {
                         var e = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, total, CustomSummaryProcess.Start, null);
+                        e.GroupRowHandle = group_row_handle;
                         CustomSummaryCalculate?.Invoke(this, e);
-                        for (int h = 0; h < m_rows.Count; h++)
+                        for (int h = first; h < end; h++)
                         {
                             int li = m_rows[h];
                             e.RowHandle = h;
@@ -1023,7 +1060,7 @@ namespace DevExpress.XtraGrid.Views.Base
             decimal sum = 0, min = 0, max = 0;
             int count = 0;
             object min_o = null, max_o = null;
-            for (int h = 0; h < m_rows.Count; h++)
+            for (int h = first; h < end; h++)
             {
                 int li = m_rows[h];
                 object v = fieldValue(li, m_list[li], field, column);

@@ -87,6 +87,7 @@ namespace DevExpress.XtraGrid
         private bool m_refresh_pending;
         private bool m_columns_dirty = true;
         internal bool m_syncing;
+        internal bool m_in_paint;
         private int m_paint_lock;
         private int m_pending_top_row = -1;
         private int m_anchor_row = -1;
@@ -112,6 +113,7 @@ namespace DevExpress.XtraGrid
                 if (v != null) v.ApplyFindFilter(m_find_box.Text);
             };
             m_find_box.TextChanged += (s, e) => { if (!m_syncing) { m_find_timer.Stop(); m_find_timer.Start(); } };
+            m_find_box.KeyDown += findBox_KeyDown;
 
             Controls.Add(m_grid);
             Controls.Add(m_find_panel);
@@ -237,7 +239,7 @@ namespace DevExpress.XtraGrid
         {
             var v = mainGridView;
             if (v == null) return;
-            if (v.isDirty) v.ensureRows();
+            v.ensureRows();
             syncFromView(v);
         }
 
@@ -270,12 +272,12 @@ namespace DevExpress.XtraGrid
         {
             var view = cview as GridView;
             if (view == null || view != m_main_view || m_init_count > 0) return;
-            if (m_syncing) { scheduleRefresh(); return; }
+            if (m_syncing || m_in_paint) { scheduleRefresh(); return; }
             m_syncing = true;
             try
             {
                 if (m_columns_dirty) rebuildColumns(view);
-                int n = view.rowsCountNoRebuild;
+                int n = view.displayCountNoRebuild;
                 if (m_grid.RowCount != n)
                 {
                     if (m_grid.IsCurrentCellInEditMode) m_grid.CancelEdit();
@@ -357,7 +359,8 @@ namespace DevExpress.XtraGrid
                 else frozen_ok = false;
             }
             if (!frozen_ok && m_check_column && m_grid.Columns.Count > 0) m_grid.Columns[0].Frozen = true;
-            showFindPanelCore(view.OptionsFind.AlwaysVisible || m_find_visible);
+            // The auto-filter row is shown as the find box (a filter over the shown columns).
+            showFindPanelCore(view.OptionsFind.AlwaysVisible || m_find_visible || view.OptionsView.ShowAutoFilterRow);
             m_footer.Height = m_grid.RowTemplate.Height + 4;
         }
 
@@ -389,10 +392,11 @@ namespace DevExpress.XtraGrid
             var view = cview as GridView;
             if (view == null || view != m_main_view) return;
             if (m_syncing) return;
+            if (m_in_paint) { scheduleRefresh(); return; }
             m_syncing = true;
             try
             {
-                if (m_grid.RowCount != view.rowsCountNoRebuild) m_grid.RowCount = view.rowsCountNoRebuild;
+                if (m_grid.RowCount != view.displayCountNoRebuild) m_grid.RowCount = view.displayCountNoRebuild;
                 syncFocusCore(view);
             }
             finally { m_syncing = false; }
@@ -401,7 +405,7 @@ namespace DevExpress.XtraGrid
 
         private void syncFocusCore(GridView view)
         {
-            int h = view.focusedNoRebuild;
+            int h = view.displayIndexOfHandle(view.focusedNoRebuild);
             if (h >= 0 && h < m_grid.RowCount && m_grid.Columns.Count > 0)
             {
                 int col = m_grid.CurrentCell != null ? m_grid.CurrentCell.ColumnIndex : firstDataColumn();
@@ -535,14 +539,21 @@ namespace DevExpress.XtraGrid
             if (!m_grid.Bounds.Contains(pt)) return new GridHitInfo(pt, GridHitTest.None, InvalidRowHandle, null);
             var hit = m_grid.HitTest(pt.X - m_grid.Left, pt.Y - m_grid.Top);
             GridColumn col = hit.ColumnIndex >= 0 && hit.ColumnIndex < m_dgv_columns.Count ? m_dgv_columns[hit.ColumnIndex] : null;
+            if ((hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader) && hit.RowIndex >= 0)
+            {
+                var d = view.displayRowAt(hit.RowIndex);
+                if (d.Kind == ColumnView.DisplayKind.Group) return new GridHitInfo(pt, GridHitTest.GroupRow, -(d.Index + 1), col);
+                if (d.Kind == ColumnView.DisplayKind.GroupFooter) return new GridHitInfo(pt, GridHitTest.RowGroupFooter, InvalidRowHandle, col);
+            }
+            int hh = hit.RowIndex >= 0 ? view.handleAtDisplay(hit.RowIndex) : InvalidRowHandle;
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.Cell:
                     if (col == null && m_check_column && hit.ColumnIndex == 0)
-                        return new GridHitInfo(pt, GridHitTest.CheckBoxSelector, hit.RowIndex, null);
-                    return new GridHitInfo(pt, GridHitTest.RowCell, hit.RowIndex, col);
+                        return new GridHitInfo(pt, GridHitTest.CheckBoxSelector, hh, null);
+                    return new GridHitInfo(pt, GridHitTest.RowCell, hh, col);
                 case DataGridViewHitTestType.RowHeader:
-                    return new GridHitInfo(pt, GridHitTest.RowIndicator, hit.RowIndex, null);
+                    return new GridHitInfo(pt, GridHitTest.RowIndicator, hh, null);
                 case DataGridViewHitTestType.ColumnHeader:
                     return new GridHitInfo(pt, GridHitTest.Column, InvalidRowHandle, col);
             }
@@ -576,14 +587,42 @@ namespace DevExpress.XtraGrid
         internal void raiseControlClick(EventArgs e) { OnClick(e); }
         internal void raiseControlDoubleClick(EventArgs e) { OnDoubleClick(e); }
 
+        private void findBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            var view = MainView as ColumnView;
+            if (view == null) return;
+            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Down)
+            {
+                m_find_timer.Stop();
+                view.ApplyFindFilter(m_find_box.Text);
+                if (view.FocusedRowHandle < 0 && view.RowCount > 0) view.FocusedRowHandle = 0;
+                if (m_grid.CanFocus) m_grid.Focus();
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+            }
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            if (m_grid.CanFocus) m_grid.Focus();
+            var view = MainView as ColumnView;
+            if (view != null && view.focusedNoRebuild == AutoFilterRowHandle && m_find_panel.Visible && m_find_box.CanFocus) m_find_box.Focus();
+            else if (m_grid.CanFocus) m_grid.Focus();
+        }
+
+        internal void clearFindBox(ColumnView view)
+        {
+            if (view != m_main_view) return;
+            bool was = m_syncing;
+            m_syncing = true;
+            try { m_find_box.Text = ""; }
+            finally { m_syncing = was; }
         }
 
         public new bool Focus()
         {
+            var view = MainView as ColumnView;
+            if (view != null && view.focusedNoRebuild == AutoFilterRowHandle && m_find_panel.Visible && m_find_box.CanFocus) return m_find_box.Focus();
             return m_grid.CanFocus ? m_grid.Focus() : base.Focus();
         }
 
@@ -617,7 +656,15 @@ namespace DevExpress.XtraGrid
             default_processing();   // the DataGridView moves the current cell (focus follows)
 
             if (hit.Type != DataGridViewHitTestType.Cell && hit.Type != DataGridViewHitTestType.RowHeader) return;
-            int h = hit.RowIndex;
+            if (hit.RowIndex < 0) return;
+            var drow = view.displayRowAt(hit.RowIndex);
+            if (drow.Kind == ColumnView.DisplayKind.Group)
+            {
+                view.raiseRowClick(new RowClickEventArgs(new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta), -(drow.Index + 1)));
+                return;
+            }
+            if (drow.Kind != ColumnView.DisplayKind.Data) return;
+            int h = drow.Index;
             if (h < 0 || h >= view.rowsCountNoRebuild) return;
             if (view.focusedNoRebuild != h) view.FocusedRowHandle = h;
 
@@ -752,13 +799,22 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The DataGridView moved its current cell (keys or mouse): focus the row.</summary>
-        internal void onInnerCurrentCellChanged(bool by_keyboard)
+        internal void onInnerCurrentCellChanged(bool by_keyboard, bool by_user)
         {
             if (m_syncing) return;
             var view = mainGridView;
             if (view == null || m_grid.CurrentCell == null) return;
-            int h = m_grid.CurrentCell.RowIndex;
-            if (h == view.focusedNoRebuild) return;
+            if (!by_user)
+            {
+                // The DataGridView moved on its own (focus, layout): put it back on the focused row.
+                if (IsHandleCreated && view.displayIndexOfHandle(view.focusedNoRebuild) != m_grid.CurrentCell.RowIndex)
+                {
+                    try { BeginInvoke(new MethodInvoker(() => syncFocus(view))); } catch (InvalidOperationException) { }
+                }
+                return;
+            }
+            int h = view.handleAtDisplay(m_grid.CurrentCell.RowIndex);
+            if (h < 0 || h == view.focusedNoRebuild) return;
             m_syncing = true;
             try { view.FocusedRowHandle = h; }
             finally { m_syncing = false; }
@@ -808,6 +864,9 @@ namespace DevExpress.XtraGrid
         internal void onInnerCellValuePushed(int row, int dgv_column, object value)
         {
             var view = mainGridView;
+            if (view == null) return;
+            row = view.handleAtDisplay(row);
+            if (row < 0) return;
             GridColumn col = gridColumnAt(dgv_column);
             if (view == null || col == null) return;
             object old = view.GetRowCellValue(row, col);
@@ -823,10 +882,12 @@ namespace DevExpress.XtraGrid
             var view = mainGridView;
             GridColumn col = gridColumnAt(dgv_column);
             if (view == null || col == null) return null;
+            // Only the current cell needs a value (to start editing); painting is done by paintCell.
+            if (m_grid.CurrentCell == null || m_grid.CurrentCell.RowIndex != row || m_grid.CurrentCell.ColumnIndex != dgv_column) return null;
+            row = view.handleAtDisplay(row);
             object v; string t;
             if (!view.tryGetCell(row, col, out v, out t)) return null;
-            return m_grid.IsCurrentCellInEditMode && m_grid.CurrentCell != null && m_grid.CurrentCell.RowIndex == row && m_grid.CurrentCell.ColumnIndex == dgv_column
-                ? (object)(v == null || v == DBNull.Value ? "" : Convert.ToString(v)) : t;
+            return v == null || v == DBNull.Value ? "" : Convert.ToString(v);
         }
 
         internal bool canEditCell(int row, int dgv_column)
@@ -834,7 +895,8 @@ namespace DevExpress.XtraGrid
             var view = mainGridView;
             GridColumn col = gridColumnAt(dgv_column);
             if (view == null || col == null) return false;
-            if (isCheckCell(view, row, col)) return false;
+            row = view.handleAtDisplay(row);
+            if (row < 0 || isCheckCell(view, row, col)) return false;
             return view.raiseShowingEditor();
         }
 
@@ -860,13 +922,42 @@ namespace DevExpress.XtraGrid
                 return;
             }
 
+            var drow = view.displayRowAt(e.RowIndex);
+            if (drow.Kind == ColumnView.DisplayKind.Group)
+            {
+                // The text is drawn over the whole row in paintGroupRow.
+                using (var br = new SolidBrush(view.Appearance.GroupRow.BackColor.IsEmpty ? Color.FromArgb(235, 236, 239) : view.Appearance.GroupRow.BackColor)) g.FillRectangle(br, b);
+                using (var pen = new Pen(Color.FromArgb(200, 200, 200))) g.DrawLine(pen, b.Left, b.Bottom - 1, b.Right, b.Bottom - 1);
+                return;
+            }
+            if (drow.Kind == ColumnView.DisplayKind.GroupFooter)
+            {
+                g.FillRectangle(SystemBrushes.Control, b);
+                GridColumn fcol = e.ColumnIndex >= 0 ? gridColumnAt(e.ColumnIndex) : null;
+                string ft = view.groupFooterText(drow.Index, fcol);
+                if (fcol != null && ft.Length > 0)
+                {
+                    var fa = new AppearanceObject();
+                    fa.Font = m_grid.Font;
+                    fa.TextOptions.HAlignment = fcol.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Default ? HorzAlignment.Far : fcol.AppearanceCell.TextOptions.HAlignment;
+                    using (var cache = new GraphicsCache(g))
+                    {
+                        var args = new FooterCellCustomDrawEventArgs(cache, -(drow.Index + 1), fcol, b, fa, ft);
+                        view.raiseCustomDrawRowFooterCell(args);
+                        if (!args.Handled) fa.DrawString(cache, args.DisplayText ?? "", Rectangle.Inflate(b, -4, 0));
+                    }
+                }
+                drawGridLines(g, b);
+                return;
+            }
+
             if (e.ColumnIndex < 0)
             {
                 paintIndicator(view, e, b, g);
                 return;
             }
 
-            int h = e.RowIndex;
+            int h = drow.Index;
             if (isCheckColumn(e.ColumnIndex))
             {
                 var sa = view.cellAppearance(h, null, null, m_grid.Font, control_focused);
@@ -913,9 +1004,27 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>Draws a group row's caption, value and summaries across the row.</summary>
+        internal void paintGroupRow(DataGridViewRowPostPaintEventArgs e)
+        {
+            var view = mainGridView;
+            if (view == null || m_paint_lock > 0) return;
+            var d = view.displayRowAt(e.RowIndex);
+            if (d.Kind != ColumnView.DisplayKind.Group) return;
+            var gi = view.groupAt(d.Index);
+            if (gi == null) return;
+            int left = (m_grid.RowHeadersVisible ? m_grid.RowHeadersWidth : 0) + 4 + gi.Level * 16;
+            var r = new Rectangle(e.RowBounds.Left + left, e.RowBounds.Top, Math.Max(10, m_grid.ClientSize.Width - left), e.RowBounds.Height);
+            var a = new AppearanceObject();
+            a.Font = view.Appearance.GroupRow.HasFont ? view.Appearance.GroupRow.Font : new Font(m_grid.Font, FontStyle.Bold);
+            a.ForeColor = view.Appearance.GroupRow.ForeColor.IsEmpty ? SystemColors.ControlText : view.Appearance.GroupRow.ForeColor;
+            a.TextOptions.HAlignment = HorzAlignment.Near;
+            using (var cache = new GraphicsCache(e.Graphics)) a.DrawString(cache, gi.Text, r);
+        }
+
         private void paintIndicator(GridView view, DataGridViewCellPaintingEventArgs e, Rectangle b, Graphics g)
         {
-            int h = e.RowIndex;
+            int h = view.handleAtDisplay(e.RowIndex);
             var ia = new AppearanceObject();
             ia.Font = m_grid.Font;
             var info = new IndicatorObjectInfoArgs(IndicatorKind.Row, ia, b);
@@ -1022,6 +1131,7 @@ namespace DevExpress.XtraGrid
         {
             private readonly GridControl m_owner;
             private bool m_key_nav;
+            private int m_input;
 
             public InnerGrid(GridControl owner)
             {
@@ -1067,17 +1177,38 @@ namespace DevExpress.XtraGrid
                 if (!e.Handled) m_owner.paintCell(e);
             }
 
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                var v = m_owner.mainGridView;
+                if (v != null && v.isDirty && !m_owner.m_syncing) m_owner.syncNow();
+                m_owner.m_in_paint = true;
+                try { base.OnPaint(e); }
+                finally { m_owner.m_in_paint = false; }
+            }
+
+            protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+            {
+                base.OnRowPostPaint(e);
+                m_owner.paintGroupRow(e);
+            }
+
             protected override void OnCurrentCellChanged(EventArgs e)
             {
                 base.OnCurrentCellChanged(e);
-                m_owner.onInnerCurrentCellChanged(m_key_nav);
+                m_owner.onInnerCurrentCellChanged(m_key_nav, m_input > 0);
             }
 
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 m_key_nav = false;
                 if (!Focused && CanFocus) Focus();
-                m_owner.onInnerMouseDown(e, () => { base.OnMouseDown(e); return true; });
+                m_owner.onInnerMouseDown(e, () =>
+                {
+                    m_input++;
+                    try { base.OnMouseDown(e); }
+                    finally { m_input--; }
+                    return true;
+                });
             }
 
             protected override void OnMouseUp(MouseEventArgs e)
@@ -1126,7 +1257,10 @@ namespace DevExpress.XtraGrid
             {
                 m_key_nav = true;
                 m_owner.onInnerKeyDown(e);
-                if (!e.Handled) base.OnKeyDown(e);
+                if (e.Handled) return;
+                m_input++;
+                try { base.OnKeyDown(e); }
+                finally { m_input--; }
             }
 
             protected override void OnKeyUp(KeyEventArgs e)
@@ -1151,7 +1285,10 @@ namespace DevExpress.XtraGrid
                     m_owner.onInnerKeyDown(e);
                     return true;
                 }
-                return base.ProcessDialogKey(keyData);
+                m_key_nav = true;
+                m_input++;
+                try { return base.ProcessDialogKey(keyData); }
+                finally { m_input--; }
             }
 
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)

@@ -141,7 +141,30 @@ namespace DevExpress.XtraEditors.Repository
                     if (pd != null) return Convert.ToString(pd.GetValue(row));
                 }
             }
-            return base.FormatDisplayText(value);
+            return base.FormatEditText(value);
+        }
+
+        /// <summary>Typed text picks the row whose DisplayMember shows that text; else the value stays.</summary>
+        protected internal override object ParseEditText(string text, object oldValue)
+        {
+            if (string.IsNullOrEmpty(text)) return null;
+            if (DataSource == null) return oldValue;
+            var list = ListBindingHelper.GetList(DataSource) as System.Collections.IList;
+            if (list == null) return oldValue;
+            PropertyDescriptorCollection props = ListBindingHelper.GetListItemProperties(list);
+            PropertyDescriptor dp = string.IsNullOrEmpty(DisplayMember) ? null : props.Find(DisplayMember, true);
+            PropertyDescriptor vp = string.IsNullOrEmpty(ValueMember) ? null : props.Find(ValueMember, true);
+            foreach (object item in list)
+            {
+                string t = dp == null ? Convert.ToString(item) : Convert.ToString(dp.GetValue(item));
+                if (string.Equals(t, text, StringComparison.CurrentCultureIgnoreCase)) return vp == null ? item : vp.GetValue(item);
+            }
+            return oldValue;
+        }
+
+        protected internal override string FormatEditText(object value)
+        {
+            return FormatDisplayText(value);
         }
 
         protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }

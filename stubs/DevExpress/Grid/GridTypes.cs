@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, Footer, EmptyRow, GroupPanel, CheckBoxSelector }
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, Footer, EmptyRow, GroupPanel, CheckBoxSelector, GroupRow, RowGroupFooter }
 
     /// <summary>What lies under a point of the grid (from CalcHitInfo).</summary>
     public class GridHitInfo
@@ -264,7 +264,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; private set; }
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
-        public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.CheckBoxSelector; } }
+        public bool InGroupRow { get { return HitTest == GridHitTest.GroupRow; } }
+        public bool InRow { get { return HitTest == GridHitTest.GroupRow || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.CheckBoxSelector; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.CheckBoxSelector; } }
         public bool InDataRow { get { return InRow && RowHandle >= 0; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnButton; } }

@@ -48,6 +48,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override ColumnViewOptionsBehavior OptionsBehaviorBase { get { return OptionsBehavior; } }
         internal override bool isMultiSelect { get { return OptionsSelection.MultiSelect; } }
+        internal override bool autoFilterRowShown { get { return OptionsView.ShowAutoFilterRow; } }
         internal bool isCheckBoxSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
 
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
@@ -86,6 +87,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal bool hasCustomDrawRowIndicator { get { return CustomDrawRowIndicator != null; } }
         internal void raiseCustomDrawRowIndicator(RowIndicatorCustomDrawEventArgs e) { CustomDrawRowIndicator?.Invoke(this, e); }
         internal void raiseCustomDrawFooterCell(FooterCellCustomDrawEventArgs e) { CustomDrawFooterCell?.Invoke(this, e); }
+        internal void raiseCustomDrawRowFooterCell(FooterCellCustomDrawEventArgs e) { CustomDrawRowFooterCell?.Invoke(this, e); }
 
         internal bool raiseShowingEditor()
         {
@@ -234,8 +236,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     object v = fieldValue(kv.Key, kv.Value, cols[c].FieldName, cols[c]);
                     string text = displayText(kv.Key, h, kv.Value, cols[c], v);
-                    if (data_aware && text == defaultDisplayText(cols[c], v) && cols[c].DisplayFormat.FormatType == FormatType.None) row[c] = v ?? DBNull.Value;
-                    else row[c] = text;
+                    // Typed values where the grid shows them plainly (numbers, dates); the shown text
+                    // where a format or CustomColumnDisplayText made it.
+                    bool plain = v != null && v != DBNull.Value && !(v is string) && text == defaultDisplayText(cols[c], v)
+                        && (data_aware || cols[c].DisplayFormat.FormatType == FormatType.None) && (isNumeric(v) || v is DateTime || v is bool);
+                    row[c] = plain ? v : (object)text;
                 }
                 rows.Add(row);
                 handles.Add(h);

@@ -57,6 +57,7 @@ namespace DevExpress.XtraTreeList
             OptionsCustomization = new TreeListOptionsCustomization();
             Appearance = new TreeListAppearanceCollection();
             Appearance.Row.Changed += (s, e) => ApplyAppearance();
+            Appearance.HeaderPanel.Changed += (s, e) => ApplyAppearance();
 
             m_grid = new TreeGrid(this) { Dock = DockStyle.Fill };
             m_footer = new FooterPanel(this) { Dock = DockStyle.Bottom, Visible = false };
@@ -197,7 +198,9 @@ namespace DevExpress.XtraTreeList
         /// <summary>The data row of the node with this Id (bound trees only).</summary>
         public DataRow GetDataRow(int nodeId)
         {
-            return nodeId >= 0 && nodeId < m_source_rows.Count ? m_source_rows[nodeId] : null;
+            if (nodeId < 0 || nodeId >= m_source_rows.Count) return null;
+            DataRow r = m_source_rows[nodeId];
+            return r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Detached ? null : r;
         }
 
         public DataRow GetDataRow(TreeListNode node) { return node == null ? null : node.m_row; }
@@ -474,11 +477,16 @@ namespace DevExpress.XtraTreeList
         }
 
         private bool m_rebuild_posted;
+        private bool m_invalidate_posted;
 
         private void Table_RowChanged(object sender, DataRowChangeEventArgs e)
         {
             if (e.Action == DataRowAction.Add) PostRebuild();
-            else if (IsHandleCreated) BeginInvoke(new MethodInvoker(() => { m_grid.Invalidate(); m_footer.Invalidate(); }));
+            else if (IsHandleCreated && !m_invalidate_posted)
+            {
+                m_invalidate_posted = true;
+                BeginInvoke(new MethodInvoker(() => { m_invalidate_posted = false; m_grid.Invalidate(); m_footer.Invalidate(); }));
+            }
         }
 
         private void Table_RowsChanged(object sender, EventArgs e) { PostRebuild(); }
@@ -523,7 +531,7 @@ namespace DevExpress.XtraTreeList
             }
 
             if (m_data_source is DataView) foreach (DataRowView rv in (DataView)m_data_source) m_source_rows.Add(rv.Row);
-            else foreach (DataRow r in m_table.Rows) if (r.RowState != DataRowState.Deleted) m_source_rows.Add(r);
+            else foreach (DataRow r in m_table.Rows) m_source_rows.Add(r);   // by index: node Id = index in Rows
 
             if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) { m_syncing = true; try { PopulateColumns(); } finally { m_syncing = false; } }
 
@@ -531,9 +539,11 @@ namespace DevExpress.XtraTreeList
             bool has_parent = m_table.Columns.Contains(m_parent_field);
             var nodes = new TreeListNode[m_source_rows.Count];
             var by_key = new Dictionary<string, int>();
+            var live = new bool[m_source_rows.Count];
+            for (int i = 0; i < m_source_rows.Count; i++) live[i] = m_source_rows[i].RowState != DataRowState.Deleted && m_source_rows[i].RowState != DataRowState.Detached;
             for (int i = 0; i < m_source_rows.Count; i++)
             {
-                if (!has_key) continue;
+                if (!has_key || !live[i]) continue;
                 string key = KeyText(m_source_rows[i][m_key_field]);
                 if (key != null && !by_key.ContainsKey(key)) by_key[key] = i;
             }
@@ -541,7 +551,7 @@ namespace DevExpress.XtraTreeList
             for (int i = 0; i < m_source_rows.Count; i++)
             {
                 parent_of[i] = -1;
-                if (!has_key || !has_parent) continue;
+                if (!has_key || !has_parent || !live[i]) continue;
                 string pkey = KeyText(m_source_rows[i][m_parent_field]);
                 int p;
                 if (pkey != null && by_key.TryGetValue(pkey, out p) && p != i) parent_of[i] = p;
@@ -561,10 +571,11 @@ namespace DevExpress.XtraTreeList
                 nodes[i] = n;
                 return n;
             };
-            for (int i = 0; i < m_source_rows.Count; i++) make(i);
+            for (int i = 0; i < m_source_rows.Count; i++) if (live[i]) make(i);
             for (int i = 0; i < m_source_rows.Count; i++)
             {
                 TreeListNode n = nodes[i];
+                if (n == null) continue;
                 (n.ParentNode == null ? Nodes : n.ParentNode.Nodes).AddInternal(n);
                 if (has_key && expanded_keys.Contains(Convert.ToString(n.GetValue(m_key_field)))) n.ExpandedRaw = true;
             }
@@ -674,9 +685,10 @@ namespace DevExpress.XtraTreeList
                 m_grid.ColumnHeadersVisible = OptionsView.ShowColumns;
                 if (m_focused != null && !m_rows.Contains(m_focused))
                 {
-                    // the focused node went out of view: keep it if only collapsed away, else drop the focus
-                    if (!IsShownByParents(m_focused) || !IsInTree(m_focused)) SetFocusedNode(null, false);
+                    // the focused node went out of view: keep it if only collapsed away, else focus the first shown node
+                    if (!IsShownByParents(m_focused) || !IsInTree(m_focused)) SetFocusedNode(m_rows.Count > 0 ? m_rows[0] : null, false);
                 }
+                else if (m_focused == null && m_rows.Count > 0) SetFocusedNode(m_rows[0], false);
                 SelectFocusedRow();
                 m_grid.Invalidate();
                 m_footer.Invalidate();
@@ -726,7 +738,7 @@ namespace DevExpress.XtraTreeList
                 m_grid_columns.Add(c);
             }
             for (int i = 0; i < cols.Count; i++) m_grid.Columns[i].Frozen = cols[i].Fixed == FixedStyle.Left && AllFixedBefore(cols, i);
-            Font row_font = Appearance.Row.Font ?? Font;
+            Font row_font = Appearance.Row.HasFont ? Appearance.Row.Font : Font;
             m_grid.RowTemplate.Height = m_row_height > 0 ? m_row_height : Math.Max(20, row_font.Height + 6);
         }
 
@@ -793,9 +805,10 @@ namespace DevExpress.XtraTreeList
 
         private void ApplyAppearance()
         {
-            if (Appearance.Row.Font != null) m_grid.DefaultCellStyle.Font = Appearance.Row.Font;
+            if (Appearance.Row.HasFont) m_grid.DefaultCellStyle.Font = Appearance.Row.Font;
             if (!Appearance.Row.ForeColor.IsEmpty) m_grid.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
             if (!Appearance.Row.BackColor.IsEmpty) m_grid.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
+            if (Appearance.HeaderPanel.HasFont) m_grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             OnColumnChanged(true);
         }
 
@@ -894,7 +907,10 @@ namespace DevExpress.XtraTreeList
             TreeListNode node = m_rows[e.RowIndex];
             TreeListColumn column = m_grid_columns[e.ColumnIndex];
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            e.PaintBackground(e.ClipBounds, selected);
+            Color back = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
+            if (back.IsEmpty) back = selected ? SystemColors.Highlight : SystemColors.Window;
+            using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, e.CellBounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
 
             Rectangle bounds = e.CellBounds;
             Graphics g = e.Graphics;
@@ -924,7 +940,7 @@ namespace DevExpress.XtraTreeList
             string text = GetDisplayText(node, column);
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
-            if (appearance.Font == null) appearance.Font = e.CellStyle.Font;
+            if (!column.AppearanceCell.HasFont) appearance.Font = e.CellStyle.Font;
             appearance.ForeColor = selected ? e.CellStyle.SelectionForeColor : (column.AppearanceCell.ForeColor.IsEmpty ? e.CellStyle.ForeColor : column.AppearanceCell.ForeColor);
             if (appearance.TextOptions.VAlignment == VertAlignment.Default) appearance.TextOptions.VAlignment = VertAlignment.Center;
 
@@ -944,7 +960,6 @@ namespace DevExpress.XtraTreeList
                 }
                 finally { g.Clip = clip; }
             }
-            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border | DataGridViewPaintParts.Focus);
             e.Handled = true;
         }
 
@@ -1038,6 +1053,24 @@ namespace DevExpress.XtraTreeList
                 KeyUp += (s, e) => m_owner.OnKeyUp(e);
                 KeyPress += (s, e) => m_owner.OnKeyPress(e);
                 DataError += (s, e) => { e.ThrowException = false; };
+            }
+
+            /// <summary>The grid would take Enter to move down a row before KeyDown is raised: the tree list
+            /// has no row editing, so Enter goes to its KeyDown handlers like any other key.</summary>
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if ((keyData & Keys.KeyCode) == Keys.Enter)
+                {
+                    m_owner.OnGridKeyDown(new KeyEventArgs(keyData));
+                    return true;
+                }
+                return base.ProcessDialogKey(keyData);
+            }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Enter) return false;
+                return base.ProcessDataGridViewKey(e);
             }
         }
 

@@ -43,7 +43,6 @@ namespace DevExpress.XtraEditors.Controls
         public Image Image { get { return m_image; } set { m_image = value; changed(); } }
         public object Tag { get; set; }
         public int Width { get; set; } = -1;
-        public bool IsLeft { get; set; }
 
         public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
 
@@ -125,7 +124,7 @@ namespace DevExpress.XtraEditors.Controls
             {
                 foreach (var b in source.m_list)
                 {
-                    var c = new EditorButton(b.Kind, b.Caption) { Visible = b.Visible, Enabled = b.Enabled, Image = b.Image, Tag = b.Tag, Width = b.Width, IsLeft = b.IsLeft };
+                    var c = new EditorButton(b.Kind, b.Caption) { Visible = b.Visible, Enabled = b.Enabled, Image = b.Image, Tag = b.Tag, Width = b.Width };
                     c.Collection = this;
                     m_list.Add(c);
                 }

@@ -22,8 +22,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get { return m_mask_type; } set { m_mask_type = value; m_regex = null; Changed?.Invoke(this, EventArgs.Empty); } }
         public string EditMask { get { return m_edit_mask; } set { m_edit_mask = value ?? ""; m_regex = null; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool UseMaskAsDisplayFormat { get { return m_use_mask_as_display_format; } set { m_use_mask_as_display_format = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
 
         public void Assign(MaskProperties source)
         {

@@ -166,13 +166,6 @@ namespace DevExpress.XtraEditors.Repository
             m_changed_in_init = true;
             EndInit();
         }
-
-        public RepositoryItem Clone()
-        {
-            var c = (RepositoryItem)Activator.CreateInstance(GetType());
-            c.Assign(this);
-            return c;
-        }
     }
 
     /// <summary>Repository items held by a grid, tree list or bar manager.</summary>
@@ -262,12 +255,29 @@ namespace DevExpress.XtraEditors.Repository
             if (Mask.IsNumeric)
             {
                 decimal d;
-                // a numeric mask holds a number: cleared text is 0
-                if (string.IsNullOrEmpty(text) || text.Trim().Length == 0) return 0m;
-                if (MaskProperties.TryParseNumber(text, out d)) return d;
-                return oldValue;
+                // a numeric mask holds a number (cleared text is 0) of the type the value had (int stays int)
+                if (string.IsNullOrEmpty(text) || text.Trim().Length == 0) d = 0m;
+                else if (!MaskProperties.TryParseNumber(text, out d)) return oldValue;
+                return toTypeOf(oldValue, d);
             }
             return text;
+        }
+
+        /// <summary>The number as the type of the old value when that was a number; else decimal.</summary>
+        internal static object toTypeOf(object oldValue, decimal d)
+        {
+            if (oldValue == null || oldValue is decimal || oldValue is string || oldValue is DBNull || oldValue is bool || oldValue is DateTime || !(oldValue is IConvertible))
+                return d;
+            try
+            {
+                var tc = ((IConvertible)oldValue).GetTypeCode();
+                if (tc == TypeCode.Double || tc == TypeCode.Single) return Convert.ChangeType(d, tc, CultureInfo.InvariantCulture);
+                return Convert.ChangeType(decimal.Round(d, 0, MidpointRounding.AwayFromZero), tc, CultureInfo.InvariantCulture);
+            }
+            catch (OverflowException)
+            {
+                return d;
+            }
         }
 
         internal static bool toDecimal(object value, out decimal d)
@@ -312,7 +322,6 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollBars ScrollBars { get { return m_scroll_bars; } set { m_scroll_bars = value; OnPropertiesChanged(); } }
         public bool WordWrap { get { return m_word_wrap; } set { m_word_wrap = value; OnPropertiesChanged(); } }
         public bool AcceptsReturn { get { return m_accepts_return; } set { m_accepts_return = value; OnPropertiesChanged(); } }
-        public bool AcceptsTab { get; set; }
 
         public override void Assign(RepositoryItem item)
         {
@@ -374,10 +383,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public DefaultBoolean AllowNullInput { get { return m_allow_null_input; } set { m_allow_null_input = value; } }
         public Size PopupFormSize { get; set; } = Size.Empty;
-        public Size PopupFormMinSize { get; set; } = Size.Empty;
-        public bool ShowPopupShadow { get; set; } = true;
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public bool ImmediatePopup { get; set; }
 
         public event CancelEventHandler QueryPopUp;
         public event EventHandler BeforePopup;
@@ -422,9 +427,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public ComboBoxItemCollection Items { get; private set; }
         public int DropDownRows { get { return m_drop_down_rows; } set { m_drop_down_rows = value; } }
-        public bool Sorted { get; set; }
         public bool CaseSensitiveSearch { get; set; }
-        public bool CycleOnDblClick { get; set; } = true;
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
@@ -450,7 +453,7 @@ namespace DevExpress.XtraEditors.Repository
         public override void Assign(RepositoryItem item)
         {
             var src = item as RepositoryItemComboBox;
-            if (src != null) { Items.Assign(src.Items); m_drop_down_rows = src.m_drop_down_rows; Sorted = src.Sorted; }
+            if (src != null) { Items.Assign(src.Items); m_drop_down_rows = src.m_drop_down_rows; }
             base.Assign(item);
         }
 
@@ -558,10 +561,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; private set; }
         public bool ShowToday { get { return m_show_today; } set { m_show_today = value; } }
         public bool ShowClear { get { return m_show_clear; } set { m_show_clear = value; } }
-        public bool ShowWeekNumbers { get; set; }
         public VistaCalendarViewStyle VistaCalendarViewStyle { get { return m_view_style; } set { m_view_style = value; } }
-        public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MinValue;
 
         /// <summary>The format the editor writes its date with.</summary>
         internal string EditDateFormat

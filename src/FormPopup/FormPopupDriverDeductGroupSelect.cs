@@ -1,0 +1,144 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Grid;
+
+using Lanlabex.Utility;
+
+using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.Model;
+using TelsaVan.CompanyUserPc.Object;
+
+namespace TelsaVan.CompanyUserPc.FormPopup
+{
+    /// <summary>
+    /// 라이더 공제그룹 선택 : the rider deduct groups a company may use (its own and its parents'); the chosen row goes to the callback.
+    /// </summary>
+    public partial class FormPopupDriverDeductGroupSelect : FormPopupBase
+    {
+        public delegate void MyCallbackFunc(object _obj);
+        private MyCallbackFunc m_my_callback;
+
+        /// <summary>
+        /// The chosen row, null until one is chosen (the caller reads it after OK).
+        /// </summary>
+        public DataRow m_selected_row;
+
+        private FormPopupDriverDeductGroupSelect()
+            : base()
+        {
+            InitializeComponent();
+        }
+
+        public FormPopupDriverDeductGroupSelect(Form _owner, MyCallbackFunc _callback = null)
+            : base()
+        {
+            InitializeComponent();
+            setBaseFormData(_owner);
+
+            m_my_callback = _callback;
+
+            initView();
+        }
+
+        public void initView()
+        {
+            GridView gv = (GridView)gridControl.MainView;
+            KnDevexpressFunc.gridviewSetCommonStyle(gv, Font);
+            gv.OptionsView.ColumnAutoWidth = true;
+
+            KnDevexpressFunc.gridviewColumnClearAll(gv);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "그룹명", "group_name", 160, true, HorzAlignment.Default);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "대리점", "company_name", 140, true, HorzAlignment.Default);
+        }
+
+        public DataTable getGridViewDataSource()
+        {
+            DataTable dt = (DataTable)gridControl.DataSource;
+            if (null == dt)
+            {
+                dt = new DataTable();
+                ObjDriverDeductGroup.makeTableSchema(ref dt);
+                gridControl.DataSource = dt;
+            }
+            return dt;
+        }
+
+        public DataTable getLoadDataTable()
+        {
+            return getGridViewDataSource();
+        }
+
+        /// <summary>
+        /// The groups of _company_id (ccp_DriverDeductGroup_ListWithParent).
+        /// </summary>
+        public void loadObjList(int _company_id)
+        {
+            DataTable dest = getGridViewDataSource();
+            dest.Clear();
+
+            using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
+            {
+                if (conn.openDB())
+                {
+                    conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                    conn.addParameter("@_company_id", _company_id);
+
+                    DataTable dt = conn.execDatatableProcedure("ccp_DriverDeductGroup_ListWithParent");
+                    if (null != dt)
+                    {
+                        foreach (DataRow row in dt.Rows)
+                        {
+                            DataRow des = dest.NewRow();
+                            foreach (DataColumn col in dt.Columns)
+                            {
+                                if (dest.Columns.Contains(col.ColumnName))
+                                    des[col.ColumnName] = row[col];
+                            }
+                            dest.Rows.Add(des);
+                        }
+                    }
+                }
+            }
+
+            gridView.MoveFirst();
+        }
+
+        private void setSelectedData()
+        {
+            m_selected_row = gridView.GetFocusedDataRow();
+            if (null != m_selected_row && null != m_my_callback)
+            {
+                m_my_callback(m_selected_row);
+            }
+
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void ctr_btn_select_Click(object sender, EventArgs e)
+        {
+            setSelectedData();
+        }
+
+        private void ctr_btn_cancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private void gridView_DoubleClick(object sender, EventArgs e)
+        {
+            if (0 <= gridView.FocusedRowHandle)
+                setSelectedData();
+        }
+
+        private void gridControl_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (Keys.Return == e.KeyCode)
+                setSelectedData();
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Grid;
+
+using Lanlabex.Utility;
+
+using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.Model;
+using TelsaVan.CompanyUserPc.Object;
+
+namespace TelsaVan.CompanyUserPc.FormView
+{
+    /// <summary>
+    /// 설명 : 가상계좌 입금내역 화면. 로그인 대리점 가상계좌에 들어온 입금을 기간별로 보여준다.
+    /// </summary>
+    public partial class FormViewVirtualAccountList : FormViewBase
+    {
+        public FormViewVirtualAccountList()
+        {
+            InitializeComponent();
+
+            this.setBaseFormData(null, VIEW_TYPE.VIRTUAL_ACCOUNT_LIST);
+
+            initView();
+        }
+
+        #region 초기화
+        private void initView()
+        {
+            ctr_dte_from.DateTime = DateTime.Today.AddDays(-7);
+            ctr_dte_to.DateTime = DateTime.Today;
+            GridView gv = this.gridControl.MainView as GridView;
+            KnDevexpressFunc.gridviewSetCommonStyle(gv, this.Font);
+            gv.OptionsView.ColumnAutoWidth = false;
+
+            KnDevexpressFunc.gridviewColumnClearAll(gv);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "입금일시", "reg_datetime", 130, true, HorzAlignment.Center, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "은행", "bank_nm", 90, true, HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "계좌번호", "account_no", 140, true, HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "예금주", "user_nm", 100, true, HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "입금자", "deposit_nm", 100, true, HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "입금은행", "depo_bknm", 90, true, HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "금액", "amount", 90, true, HorzAlignment.Far, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "거래번호", "tlf_sno", 120, true, HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "결과", "res_msg", 200, true, HorzAlignment.Default, true, false);
+        }
+        #endregion
+
+        #region 데이터 조회
+
+        /// <summary>
+        /// Never null: an empty table with the list's columns is bound on first use.
+        /// </summary>
+        public DataTable getGridViewDataSource()
+        {
+            DataTable dt = (DataTable)gridControl.DataSource;
+            if (null == dt)
+            {
+                dt = new DataTable();
+                ObjVAccountDeposit.makeTableSchema(ref dt);
+                gridControl.DataSource = dt;
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// ccp_VAccount_List for the login company and the chosen dates.
+        /// </summary>
+        private void loadViewData()
+        {
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                DataTable dest = getGridViewDataSource();
+                dest.Clear();
+
+                using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
+                {
+                    if (conn.openDB())
+                    {
+                        conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                        conn.addParameter("@_company_id", AppCore.Instance.getLoginUserCompanyID());
+                        conn.addParameter("@_from_date", KnUtil.formatDateTimeYMD(ctr_dte_from.DateTime, false));
+                        conn.addParameter("@_to_date", KnUtil.formatDateTimeYMD(ctr_dte_to.DateTime, false));
+
+                        DataTable dt = conn.execDatatableProcedure("ccp_VAccount_List");
+                        if (null != dt)
+                        {
+                            foreach (DataColumn col in dt.Columns)
+                            {
+                                if (!dest.Columns.Contains(col.ColumnName))
+                                    dest.Columns.Add(col.ColumnName, col.DataType);
+                            }
+                            foreach (DataRow row in dt.Rows)
+                            {
+                                DataRow des = dest.NewRow();
+                                foreach (DataColumn col in dt.Columns)
+                                    des[col.ColumnName] = row[col];
+                                dest.Rows.Add(des);
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                AppCore.detectException(ex.Message, false, false);
+            }
+            this.Cursor = Cursors.Default;
+        }
+
+        private void ctr_btn_search_Click(object sender, EventArgs e)
+        {
+            loadViewData();
+        }
+
+        private void ctr_btn_close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,276 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+
+using Newtonsoft.Json.Linq;
+using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.FormDialog;
+using TelsaVan.CompanyUserPc.Object;
+using TelsaVan.CompanyUserPc.Protocol;
+
+using Xunit;
+
+namespace TelsaVan.CompanyUserPc.Tests
+{
+    /// <summary>
+    /// The data classes the screens rest on: the result of save/action procedures, the order's
+    /// state/type/flag helpers and its table rows, the company's level and flag checks.
+    /// </summary>
+    public class ObjectTests
+    {
+        private static DataTable resultTable(object _code, object _value, object _message)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("result_code", typeof(int));
+            dt.Columns.Add("result_value", typeof(long));
+            dt.Columns.Add("result_message", typeof(string));
+            dt.Rows.Add(_code, _value, _message);
+            return dt;
+        }
+
+        [Fact]
+        public void ProcedureResult_ReadsSuccessAndFailureRows()
+        {
+            ObjProcedureResult ok = new ObjProcedureResult();
+            Assert.True(ok.setResult(resultTable(1, 4242L, "저장 하였습니다.")));
+            Assert.Equal(1, ok.ResultCode);
+            Assert.Equal(4242L, ok.ResultValue);
+            Assert.Equal("저장 하였습니다.", ok.ResultMessage);
+
+            ObjProcedureResult fail = new ObjProcedureResult();
+            Assert.True(fail.setResult(resultTable(0, DBNull.Value, "권한이 없습니다.")));
+            Assert.Equal(0, fail.ResultCode);
+            Assert.Equal(0L, fail.ResultValue);
+            Assert.Equal("권한이 없습니다.", fail.ResultMessage);
+        }
+
+        [Fact]
+        public void ProcedureResult_EmptyOrMissingTable_KeepsTheDefault()
+        {
+            ObjProcedureResult result = new ObjProcedureResult(ProcessResult.NoResult);
+            Assert.False(result.setResult(null));
+            Assert.False(result.setResult(new DataTable()));
+
+            DataTable no_rows = resultTable(1, 1L, "");
+            no_rows.Rows.Clear();
+            Assert.False(result.setResult(no_rows));
+
+            Assert.Equal(0, result.ResultCode);
+            Assert.Equal(0L, result.ResultValue);
+            Assert.Equal("", result.ResultMessage);
+        }
+
+        [Fact]
+        public void Order_StateTypeAndPayHelpers()
+        {
+            Assert.Equal("접수", ObjOrder.getStateString((int)ObjOrder.STATE_TYPE.ORDER_STATE_2));
+            Assert.Equal("완료", ObjOrder.getStateString(ObjOrder.ORDER_STATE_TYPE.DONE));
+            Assert.Equal("", ObjOrder.getStateString(42));
+            Assert.NotEqual(ObjOrder.getStateColor(0, true), ObjOrder.getStateColor(2, true));
+            Assert.Equal(Color.Gray, ObjOrder.getStateColor(7, false));
+
+            Assert.Equal("퀵", ObjOrder.getOrderTypeString((int)ObjOrder.ORDER_TYPE.QUICK));
+            Assert.Equal("회수", ObjOrder.getOrderTypeString(11));
+            Assert.Equal("공유", ObjOrder.getOrderCompanyTypeString(ObjOrder.ORDER_COMPNAY_TYPE.BEACH));
+
+            Assert.Equal("카드", ObjOrder.getCustPayTypeString((int)ObjOrder.CUSTOMER_PAY_TYPE.Card));
+            Assert.Equal("현금", ObjOrder.getCustPayTypeStringWithOriginal(0, 0));
+            Assert.Equal("카드(현금)", ObjOrder.getCustPayTypeStringWithOriginal(0, 1));
+        }
+
+        [Fact]
+        public void Order_ElapsedTime_CountsDownToTheRequestTime()
+        {
+            DateTime now = new DateTime(2026, 12, 14, 12, 0, 0);
+            Color color = Color.Empty;
+            int left = 0;
+
+            Assert.Equal("15분", ObjOrder.getOrderElapsedString(now.AddMinutes(-5), 20, now, ref color, ref left));
+            Assert.Equal(900, left);
+            Assert.Equal(Color.Black, color);
+
+            Assert.Equal("-10분", ObjOrder.getOrderElapsedString(now.AddMinutes(-30), 20, now, ref color, ref left));
+            Assert.Equal(Color.Red, color);
+
+            // done orders show the running time from 접수 to 완료
+            Assert.Equal(25, ObjOrder.getOrderElapsedTimeValueForShow(6, 20, now, now.AddMinutes(25), now));
+            Assert.Equal("25분", ObjOrder.getOrderRunningTimeString(now, now.AddMinutes(25)));
+        }
+
+        [Fact]
+        public void Order_ExtraAndDriverFlags()
+        {
+            ObjOrder order = new ObjOrder();
+            order.setOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_ORDER_BAECHA_STANDBY, true);
+            order.setOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_DELIVERY_PACKEAGE_READY, true);
+            order.setOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_DELIVERY_PACKEAGE_READY, false);
+
+            // the lists test the baecha-standby bit as 16384 (0x4000)
+            Assert.Equal(16384, order.extra_flag);
+            Assert.True(order.getOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_ORDER_BAECHA_STANDBY));
+            Assert.False(order.getOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_DELIVERY_PACKEAGE_READY));
+            Assert.Equal("배차대기", ObjOrder.getOrderExtraFlagString(order.extra_flag));
+
+            // the lists test the include-point bit as 4096
+            order.driver_order_flag = 4096 | (int)ObjOrder.DRIVER_ORDER_FLAG.IS_FORCED;
+            Assert.True(order.getDriverOrderFlag(ObjOrder.DRIVER_ORDER_FLAG.DRIVER_ORDER_FLAG_INCLUDE_POINT));
+            Assert.True(order.getDriverOrderFlag(ObjOrder.DRIVER_ORDER_FLAG.IS_FORCED));
+            Assert.False(order.getDriverOrderFlag(ObjOrder.DRIVER_ORDER_FLAG.IS_FORCED_DRIVER_CONFIRM));
+        }
+
+        [Fact]
+        public void Order_RowFromTable_AndStateChangePacket()
+        {
+            // a row as the order list procedure sends it: only some columns, typed as on the wire
+            DataTable list = new DataTable();
+            list.Columns.Add("order_id", typeof(long));
+            list.Columns.Add("order_biz_date", typeof(int));
+            list.Columns.Add("state_cd", typeof(int));
+            list.Columns.Add("shop_id", typeof(int));
+            list.Columns.Add("shop_name", typeof(string));
+            list.Columns.Add("arv_locate_crypt_x", typeof(double));
+            list.Columns.Add("date_2", typeof(DateTime));
+            DateTime received = new DateTime(2026, 12, 14, 9, 30, 0);
+            list.Rows.Add(1003L, 20261214, 2, 101, "행복치킨 강남점", 127.0326, received);
+
+            ObjOrder order = new ObjOrder();
+            Assert.True(order.setObj(list.Rows[0]));
+            Assert.Equal(1003L, order.order_id);
+            Assert.Equal(2, order.state_cd);
+            Assert.Equal("행복치킨 강남점", order.shop_name);
+            Assert.Equal(127.0326, order.arv_locate_crypt_x);
+            Assert.Equal(received, order.date_2);
+            Assert.Equal(0, order.driver_id);
+            Assert.Equal("", order.memo);
+
+            // into the grid's table and back
+            DataTable grid = new DataTable();
+            ObjOrder.makeTableSchema(ref grid);
+            DataRow row = grid.NewRow();
+            ObjOrder.setTableData(ref row, order);
+            grid.Rows.Add(row);
+
+            ProtocolCompanyUserPc.PK_ORDER_STATE_CHANGE packet = new ProtocolCompanyUserPc.PK_ORDER_STATE_CHANGE();
+            packet.m_order_id = 1003;
+            packet.m_old_state_cd = 2;
+            packet.m_new_state_cd = 3;
+            packet.m_new_driver_id = 7;
+            packet.m_new_driver_name = "김기사";
+            packet.m_change_datetime_ticks = received.AddMinutes(4).Ticks;
+            ObjOrder.setOrderChangePacketData(ref row, packet);
+
+            ObjOrder changed = new ObjOrder();
+            Assert.True(changed.setObj(row));
+            Assert.Equal(3, changed.state_cd);
+            Assert.Equal(7, changed.driver_id);
+            Assert.Equal("김기사", changed.driver_name);
+            Assert.Equal(received.AddMinutes(4), changed.date_3);
+            Assert.Equal(received, changed.date_2);
+            Assert.Equal("행복치킨 강남점", changed.shop_name);
+            Assert.False(order.compareOrderInfo(changed));
+        }
+
+        [Fact]
+        public void Company_LevelChecks()
+        {
+            ObjCompany branch = new ObjCompany();
+            branch.company_id = 30;
+            branch.company_level_cd = (int)ObjCompany.COMPANY_LEVEL.Level2;
+            branch.company_level_0_id = 1;
+            branch.company_level_1_id = 10;
+            branch.company_parent_id = 10;
+
+            Assert.True(branch.isLevel_2_Company());
+            Assert.False(branch.isLevel_0_Company());
+            Assert.False(branch.isLevel_1_Company());
+            Assert.Equal("지점", ObjCompany.getCompanyLevelString(branch.company_level_cd));
+
+            // a company is a child of itself and of every company above it, not of others
+            Assert.True(branch.isChildCompany(30));
+            Assert.True(branch.isChildCompany(10));
+            Assert.True(branch.isChildCompany(1));
+            Assert.False(branch.isChildCompany(20));
+            Assert.False(branch.isChildCompany(0));
+        }
+
+        [Fact]
+        public void Company_FlagsAreSeparateBits()
+        {
+            ObjCompany company = new ObjCompany();
+            company.setCompanyConfigFlag(ObjCompany.COMPANY_CONFIG_FLAG.WITHDRAW_ABLE, true);
+            company.setCompanyConfigFlag(ObjCompany.COMPANY_CONFIG_FLAG.USE_SMS_AUTHORITY_INFO_CHANGE, true);
+            company.setCompanyConfigFlag(ObjCompany.COMPANY_CONFIG_FLAG.WITHDRAW_ABLE, false);
+
+            Assert.False(company.getCompanyConfigFlag(ObjCompany.COMPANY_CONFIG_FLAG.WITHDRAW_ABLE));
+            Assert.True(company.getCompanyConfigFlag(ObjCompany.COMPANY_CONFIG_FLAG.USE_SMS_AUTHORITY_INFO_CHANGE));
+            // the company dialog tests the same option through its mask constant
+            Assert.Equal(ObjCompany.MASK_COMPANY_CONFIG_FLAG_4194304, company.company_config_flag);
+
+            // each option enum is its own set of single bits
+            foreach (Type flag_type in new[] { typeof(ObjCompany.COMPANY_CONFIG_FLAG), typeof(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG),
+                typeof(ObjCompany.DRIVER_CONFIG_FLAG), typeof(ObjCompany.DRIVER_APP_CONFIG_FLAG), typeof(ObjCompany.SHOP_CONFIG_FLAG) })
+            {
+                int[] bits = Enum.GetValues(flag_type).Cast<int>().ToArray();
+                Assert.All(bits, b => Assert.True(0 < b && 0 == (b & (b - 1)), flag_type.Name + " " + b));
+                Assert.Equal(bits.Length, bits.Distinct().Count());
+            }
+
+            // the extend flags of level 1 are read from the level-1 field, not the company's own
+            company.my_level_1_company_config_extend_flag = ObjCompany.MASK_COMPANY_CONFIG_EXTEND_FLAG_1_67108864;
+            Assert.True(company.getCompanyConfigExtendFlag1(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG.DISABLE_COMPANY_LEVEL_1_DRIVER_VACCOUNT_ISSUE));
+            Assert.False(company.getCompanyConfigExtendFlag(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG.DISABLE_COMPANY_LEVEL_1_DRIVER_VACCOUNT_ISSUE));
+        }
+    }
+
+
+    /// <summary>
+    /// An order loaded through the stand-in server and saved back: the save sends the order's
+    /// own fields.
+    /// </summary>
+    public class OrderSaveTests : IClassFixture<StandInServerFixture>
+    {
+        private readonly StandInServerFixture m_server;
+
+        public OrderSaveTests(StandInServerFixture _server)
+        {
+            m_server = _server;
+        }
+
+        [Fact]
+        public void Order_LoadedAndSavedBack_SendsItsFields()
+        {
+            ObjAppBrandInfo brand_info = new ObjAppBrandInfo();
+            Assert.True(brand_info.requestAppBrand(m_server.BaseUrl + "/v1", "demo", AppCore.APP_TYPE_CD), brand_info.getLastErrorMessage());
+            AppCore.Instance.setAppKey(brand_info.app_key);
+            AppCore.Instance.setWebRestBaseUri(brand_info.brand_rest_base_url);
+            using (FormDlgLogin dlg = new FormDlgLogin(null))
+            {
+                Assert.True(dlg.requestLogin("admin", "1234"), dlg.getLastErrorMessage());
+            }
+
+            ObjOrder order = new ObjOrder();
+            Assert.True(order.loadFromDB(1003));
+            Assert.Equal(101, order.shop_id);
+
+            order.memo = "문 앞에 놓아주세요";
+            ObjProcedureResult result = order.saveToDB(0, 0);
+            Assert.Equal(1, result.ResultCode);
+
+            string text;
+            using (WebClient client = new WebClient())
+            {
+                client.Encoding = System.Text.Encoding.UTF8;
+                text = client.DownloadString(m_server.BaseUrl + "/_standin/recorded");
+            }
+            JObject save = JArray.Parse(text).Cast<JObject>().Last(r => (string)r["procedure"] == "ccp_Order_ObjSave");
+            Assert.Equal(1003L, (long)save["params"]["@_order_id"]);
+            Assert.Equal(101, (int)save["params"]["@_shop_id"]);
+            Assert.Equal(order.state_cd, (int)save["params"]["@_state_cd"]);
+            Assert.Equal("문 앞에 놓아주세요", (string)save["params"]["@_memo"]);
+            Assert.Equal(AppCore.Instance.getLoginUserLoginKey(), (string)save["params"]["@_login_key"]);
+        }
+    }
+}
