@@ -357,7 +357,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             {
                 // Only SqlException is caught. Execution then falls through to the result message
                 // and the refresh.
-                AppCore.detectException(ex.Message, isConnTimeout: false);
+                AppCore.detectException(ex.Message);
             }
 
             // On a SqlException, or if the connection fails to open, _rslt keeps its initial

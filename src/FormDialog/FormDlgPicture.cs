@@ -395,7 +395,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // 
             // btnPictureSave
             // 
-            this.btnPictureSave.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnPictureSave.ImageOptions.Image")));
+            this.btnPictureSave.ImageOptions.Image = global::TelsaVan.CompanyUserPc.Properties.Resources.save_16x16;
             this.btnPictureSave.Location = new System.Drawing.Point(230, 12);
             this.btnPictureSave.Name = "btnPictureSave";
             this.btnPictureSave.Size = new System.Drawing.Size(115, 31);

@@ -64,6 +64,10 @@ namespace TelsaVan.CompanyUserPc.Properties {
             internal BlankResourceManager(string baseName, global::System.Reflection.Assembly assembly) : base(baseName, assembly) {
             }
             
+            public override object GetObject(string name) {
+                return GetObject(name, null);
+            }
+            
             public override object GetObject(string name, global::System.Globalization.CultureInfo culture) {
                 object obj = base.GetObject(name, culture);
                 byte[] data = obj as byte[];

@@ -298,6 +298,12 @@ namespace DevExpress.XtraEditors
             applyAppearance();
         }
 
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            applyImage();
+        }
+
         private void applyAppearance()
         {
             AppearanceObject a = m_appearance;
@@ -328,7 +334,8 @@ namespace DevExpress.XtraEditors
                 case ImageAlignToText.LeftTop: case ImageAlignToText.LeftCenter: case ImageAlignToText.LeftBottom:
                     TextImageRelation = TextImageRelation.ImageBeforeText; break;
                 default:
-                    TextImageRelation = o.Location == ImageLocation.Default ? TextImageRelation.ImageBeforeText : TextImageRelation.Overlay;
+                    TextImageRelation = o.Location == ImageLocation.Default && !string.IsNullOrEmpty(Text)
+                        ? TextImageRelation.ImageBeforeText : TextImageRelation.Overlay;
                     break;
             }
             switch (o.Location)

@@ -153,6 +153,13 @@ namespace DevExpress.XtraEditors
 
         protected override bool ParsesWhileTyping { get { return false; } }
 
+        /// <summary>Text set by code: empty text clears the value whatever AllowNullInput says.</summary>
+        protected override void SetText(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) EditValue = null;
+            else base.SetText(text);
+        }
+
         /// <summary>The date; DateTime.MinValue when EditValue holds none.</summary>
         [Browsable(false)]
         public DateTime DateTime
@@ -208,6 +215,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
 
         protected override bool ParsesWhileTyping { get { return false; } }
+
+        /// <summary>Text set by code: empty text clears the value whatever AllowNullInput says.</summary>
+        protected override void SetText(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) EditValue = null;
+            else base.SetText(text);
+        }
 
         /// <summary>The time; DateTime.MinValue when EditValue holds none.</summary>
         [Browsable(false)]

@@ -165,7 +165,7 @@ namespace DevExpress.XtraGrid.Views.Base
             m_dirty = true;
             bindList();
             if (m_list != null && Columns.Count == 0 && OptionsBehaviorBase.AutoPopulateColumns) populateColumns();
-            rebuild(old_focused, old_key);
+            rebuild(old_focused, old_key, true);
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rebuild(m_focused, m_focused_key);
         }
 
-        private void rebuild(int old_focused, object old_key)
+        private void rebuild(int old_focused, object old_key, bool reset_focus = false)
         {
             if (m_rebuilding) return;
             m_rebuilding = true;
@@ -289,7 +289,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
                 int new_focused;
                 int found;
-                if (old_key != null && handle_of.TryGetValue(old_key, out found)) new_focused = found;
+                if (reset_focus) new_focused = m_rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+                else if (old_key != null && handle_of.TryGetValue(old_key, out found)) new_focused = found;
                 else if (m_rows.Count == 0) new_focused = GridControl.InvalidRowHandle;
                 else if (old_focused >= 0) new_focused = Math.Min(old_focused, m_rows.Count - 1);
                 else if (old_focused == GridControl.AutoFilterRowHandle) new_focused = old_focused;
@@ -299,7 +300,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 computeSummaries();
                 m_rebuilding = false;
 
-                setFocusedCore(new_focused, old_focused, old_key);
+                setFocusedCore(new_focused, old_focused, old_key, false);
                 if (m_selection_changed_pending) raiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
                 if (m_last_row_count != m_rows.Count)
                 {
@@ -434,7 +435,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal int rowsCountNoRebuild { get { return m_rows.Count; } }
-        internal bool isDirty { get { return m_dirty; } }
+        internal bool isDirty { get { return m_dirty || m_summary_dirty; } }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { ensureRows(); return cellValue(rowHandle, column); }
         public object GetRowCellValue(int rowHandle, string fieldName) { ensureRows(); return cellValue(rowHandle, fieldName); }
@@ -641,12 +642,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 int v = value;
                 if (v >= m_rows.Count) v = m_rows.Count - 1;
                 if (v < 0 && v != GridControl.AutoFilterRowHandle && v != GridControl.NewItemRowHandle) v = m_rows.Count > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
-                setFocusedCore(v, m_focused, m_focused_key);
+                setFocusedCore(v, m_focused, m_focused_key, true);
                 if (m_grid_control != null) m_grid_control.syncFocus(this);
             }
         }
 
-        private void setFocusedCore(int new_focused, int old_focused, object old_key)
+        /// <summary>Moves focus; the focus events fire when the focused row object changes (or, when
+        /// set by code or the user, when the handle changes).</summary>
+        private void setFocusedCore(int new_focused, int old_focused, object old_key, bool explicit_set)
         {
             m_focused = new_focused;
             object new_key = validHandle(new_focused) ? keyOf(m_list[m_rows[new_focused]]) : null;
@@ -655,11 +658,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 m_selection_changed_pending = true;
             }
-            if (new_focused != old_focused || !ReferenceEquals(new_key, old_key))
+            bool object_changed = !ReferenceEquals(new_key, old_key);
+            if (object_changed || (explicit_set && new_focused != old_focused))
             {
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old_focused, new_focused));
-                if (!ReferenceEquals(new_key, old_key) || new_focused != old_focused)
-                    FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(new_focused, validHandle(new_focused) ? m_list[m_rows[new_focused]] : null));
+                FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(new_focused, validHandle(new_focused) ? m_list[m_rows[new_focused]] : null));
             }
             if (!isMultiSelect && m_selection_changed_pending) raiseSelectionChanged(CollectionChangeAction.Refresh, new_focused);
         }
@@ -810,14 +813,14 @@ namespace DevExpress.XtraGrid.Views.Base
             ensureRows();
         }
 
-        /// <summary>Removes every sort (and grouping).</summary>
+        /// <summary>Removes the sort of every column that is not grouped (group columns stay sorted).</summary>
         public void ClearSorting()
         {
             bool any = false;
             foreach (GridColumn c in Columns)
             {
-                if (c.SortOrder != ColumnSortOrder.None || c.m_group_index >= 0) any = true;
-                c.m_group_index = -1;
+                if (c.m_group_index >= 0) continue;
+                if (c.SortOrder != ColumnSortOrder.None) any = true;
                 c.m_sort_order = ColumnSortOrder.None;
                 c.m_sort_index = -1;
             }
@@ -1010,7 +1013,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ------------------------------------------------------------------ summaries
 
-        internal void onSummaryChanged() { }
+        internal void onSummaryChanged()
+        {
+            m_summary_dirty = true;
+            if (m_grid_control != null) m_grid_control.scheduleRefresh();
+        }
 
         /// <summary>Recomputes the footer summaries over the rows shown.</summary>
         public void UpdateSummary()

@@ -455,6 +455,7 @@ namespace DevExpress.XtraGrid
             item.m_column = m_column;
             if (string.IsNullOrEmpty(item.FieldName)) item.FieldName = m_column.FieldName;
             m_column.changed(false);
+            if (m_column.View != null) m_column.View.onSummaryChanged();
         }
 
         protected override void OnRemoveComplete(int index, object value) { m_column.changed(false); }

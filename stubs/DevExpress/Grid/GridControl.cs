@@ -87,7 +87,7 @@ namespace DevExpress.XtraGrid
         private bool m_refresh_pending;
         private bool m_columns_dirty = true;
         internal bool m_syncing;
-        internal bool m_in_paint;
+        internal int m_in_paint;   // >0 while the DataGridView paints or runs a cell event: no row-count changes then
         private int m_paint_lock;
         private int m_pending_top_row = -1;
         private int m_anchor_row = -1;
@@ -272,12 +272,19 @@ namespace DevExpress.XtraGrid
         {
             var view = cview as GridView;
             if (view == null || view != m_main_view || m_init_count > 0) return;
-            if (m_syncing || m_in_paint) { scheduleRefresh(); return; }
+            if (m_syncing || m_in_paint > 0) { scheduleRefresh(); return; }
             m_syncing = true;
             try
             {
-                if (m_columns_dirty) rebuildColumns(view);
-                int n = view.displayCountNoRebuild;
+                if (m_columns_dirty)
+                {
+                    // Rebuilding the columns empties the rows: keep the scroll position.
+                    if (m_pending_top_row < 0 && m_grid.RowCount > 0 && m_grid.FirstDisplayedScrollingRowIndex > 0)
+                        m_pending_top_row = m_grid.FirstDisplayedScrollingRowIndex;
+                    rebuildColumns(view);
+                }
+                // A DataGridView takes no rows without columns.
+                int n = m_grid.Columns.Count == 0 ? 0 : view.displayCountNoRebuild;
                 if (m_grid.RowCount != n)
                 {
                     if (m_grid.IsCurrentCellInEditMode) m_grid.CancelEdit();
@@ -335,6 +342,10 @@ namespace DevExpress.XtraGrid
             bool auto_width = view.OptionsView.ColumnAutoWidth;
             var vis = view.Columns.visibleColumns();
             bool frozen_ok = true;
+            // DataGridView limits the sum of fill weights to 65535.
+            double fill_sum = 0;
+            foreach (var c in vis) if (!c.OptionsColumn.FixedWidth) fill_sum += Math.Max(1, c.Width);
+            double fill_scale = fill_sum > 60000 ? 60000 / fill_sum : 1;
             foreach (var c in vis)
             {
                 DataGridViewColumn dc = new DataGridViewTextBoxColumn();
@@ -346,7 +357,7 @@ namespace DevExpress.XtraGrid
                 if (auto_width && !c.OptionsColumn.FixedWidth)
                 {
                     dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                    dc.FillWeight = Math.Max(1, c.Width);
+                    dc.FillWeight = (float)Math.Max(1, c.Width * fill_scale);
                 }
                 else dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
@@ -392,11 +403,12 @@ namespace DevExpress.XtraGrid
             var view = cview as GridView;
             if (view == null || view != m_main_view) return;
             if (m_syncing) return;
-            if (m_in_paint) { scheduleRefresh(); return; }
+            if (m_in_paint > 0) { scheduleRefresh(); return; }
             m_syncing = true;
             try
             {
-                if (m_grid.RowCount != view.displayCountNoRebuild) m_grid.RowCount = view.displayCountNoRebuild;
+                int n = m_grid.Columns.Count == 0 ? 0 : view.displayCountNoRebuild;
+                if (m_grid.RowCount != n) m_grid.RowCount = n;
                 syncFocusCore(view);
             }
             finally { m_syncing = false; }
@@ -1162,7 +1174,9 @@ namespace DevExpress.XtraGrid
             protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
             {
                 base.OnCellValuePushed(e);
-                m_owner.onInnerCellValuePushed(e.RowIndex, e.ColumnIndex, e.Value);
+                m_owner.m_in_paint++;
+                try { m_owner.onInnerCellValuePushed(e.RowIndex, e.ColumnIndex, e.Value); }
+                finally { m_owner.m_in_paint--; }
             }
 
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -1181,9 +1195,9 @@ namespace DevExpress.XtraGrid
             {
                 var v = m_owner.mainGridView;
                 if (v != null && v.isDirty && !m_owner.m_syncing) m_owner.syncNow();
-                m_owner.m_in_paint = true;
+                m_owner.m_in_paint++;
                 try { base.OnPaint(e); }
-                finally { m_owner.m_in_paint = false; }
+                finally { m_owner.m_in_paint--; }
             }
 
             protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
@@ -1195,7 +1209,9 @@ namespace DevExpress.XtraGrid
             protected override void OnCurrentCellChanged(EventArgs e)
             {
                 base.OnCurrentCellChanged(e);
-                m_owner.onInnerCurrentCellChanged(m_key_nav, m_input > 0);
+                m_owner.m_in_paint++;
+                try { m_owner.onInnerCurrentCellChanged(m_key_nav, m_input > 0); }
+                finally { m_owner.m_in_paint--; }
             }
 
             protected override void OnMouseDown(MouseEventArgs e)

@@ -112,7 +112,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             a.BackColor = Appearance.Row.BackColor.IsEmpty ? SystemColors.Window : Appearance.Row.BackColor;
             a.ForeColor = Appearance.Row.ForeColor.IsEmpty ? SystemColors.WindowText : Appearance.Row.ForeColor;
             if (Appearance.Row.Options.UseTextOptions) copyText(Appearance.Row, a);
-            if (OptionsView.EnableAppearanceOddRow && h % 2 == 1) mergeColors(Appearance.OddRow, a);
+            if (OptionsView.EnableAppearanceOddRow && h % 2 == 1)
+            {
+                if (Appearance.OddRow.BackColor.IsEmpty) a.BackColor = Color.FromArgb(246, 247, 250);
+                mergeColors(Appearance.OddRow, a);
+            }
             if (OptionsView.EnableAppearanceEvenRow && h % 2 == 0) mergeColors(Appearance.EvenRow, a);
             if (column != null)
             {
