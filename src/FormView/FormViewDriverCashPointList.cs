@@ -293,7 +293,7 @@ namespace TelsaVan.CompanyUserPc.FormView
         {
             if (e.RowHandle >= 0)
             {
-                Object obj_point_type = gridView.GetDataRow(e.RowHandle)["deposit_amount"];
+                object obj_point_type = gridView.GetDataRow(e.RowHandle)["deposit_amount"];
                 if (null != obj_point_type && DBNull.Value != obj_point_type)
                 {
                     // The direct cast requires deposit_amount to be stored as Int32. Any other

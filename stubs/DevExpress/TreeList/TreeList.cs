@@ -348,9 +348,8 @@ namespace DevExpress.XtraTreeList
             bool data_aware = opt.ExportType != DevExpress.Export.ExportType.WYSIWYG;
             var rows = new List<object[]>();
             var handles = new List<int>();
-            foreach (TreeListNode n in NodesIterator.All)
+            foreach (TreeListNode n in ShownDepthFirst(Nodes))
             {
-                if (!IsShownByParents(n)) continue;
                 var row = new object[cols.Count];
                 for (int i = 0; i < cols.Count; i++) row[i] = data_aware ? n.GetValue(cols[i]) : GetDisplayText(n, cols[i]);
                 rows.Add(row);
@@ -704,12 +703,65 @@ namespace DevExpress.XtraTreeList
 
         private void AddRows(TreeListNodes nodes)
         {
-            foreach (TreeListNode n in nodes)
+            foreach (TreeListNode n in Ordered(nodes))
             {
                 if (!n.Visible) continue;
                 m_rows.Add(n);
                 if (n.Expanded) AddRows(n.Nodes);
             }
+        }
+
+        /// <summary>Shown nodes (hidden ones and their subtrees left out), collapsed ones included, in display order.</summary>
+        private IEnumerable<TreeListNode> ShownDepthFirst(TreeListNodes nodes)
+        {
+            foreach (TreeListNode n in Ordered(nodes))
+            {
+                if (!n.Visible) continue;
+                yield return n;
+                foreach (TreeListNode c in ShownDepthFirst(n.Nodes)) yield return c;
+            }
+        }
+
+        /// <summary>Siblings in data order, or by the sorted column's values (each level sorted on its own).</summary>
+        private IEnumerable<TreeListNode> Ordered(TreeListNodes nodes)
+        {
+            TreeListColumn sort = null;
+            foreach (TreeListColumn c in Columns) if (c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending || c.SortOrder == DevExpress.Data.ColumnSortOrder.Descending) { sort = c; break; }
+            if (sort == null || nodes.Count < 2) return nodes;
+            var list = new List<TreeListNode>(nodes);
+            int sign = sort.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? -1 : 1;
+            var index = new Dictionary<TreeListNode, int>();
+            for (int i = 0; i < list.Count; i++) index[list[i]] = i;
+            list.Sort((a, b) =>
+            {
+                int c = CompareValues(a.GetValue(sort), b.GetValue(sort)) * sign;
+                return c != 0 ? c : index[a].CompareTo(index[b]);
+            });
+            return list;
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            bool na = a == null || a is DBNull, nb = b == null || b is DBNull;
+            if (na || nb) return na == nb ? 0 : (na ? -1 : 1);
+            if (a.GetType() == b.GetType() && a is IComparable) return ((IComparable)a).CompareTo(b);
+            double da, db;
+            if (double.TryParse(Convert.ToString(a, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out da)
+                && double.TryParse(Convert.ToString(b, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out db)) return da.CompareTo(db);
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+
+        /// <summary>A click on a sortable header sorts by that column (ascending, then toggling).</summary>
+        internal void OnGridHeaderClick(int index)
+        {
+            if (index < 0 || index >= m_grid_columns.Count) return;
+            TreeListColumn column = m_grid_columns[index];
+            if (!column.OptionsColumn.AllowSort || !OptionsCustomization.AllowSort) return;
+            DevExpress.Data.ColumnSortOrder next = column.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending;
+            foreach (TreeListColumn c in Columns) if (c != column) c.SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            column.SortOrder = next;
+            m_columns_dirty = true;
+            RefreshLayout();
         }
 
         private void SyncColumns()
@@ -726,7 +778,7 @@ namespace DevExpress.XtraTreeList
                 {
                     HeaderText = c.GetCaption(),
                     Name = string.IsNullOrEmpty(c.FieldName) ? c.Name : c.FieldName,
-                    SortMode = DataGridViewColumnSortMode.NotSortable,
+                    SortMode = c.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable,
                     MinimumWidth = Math.Max(2, c.MinWidth),
                     Width = Math.Max(Math.Max(2, c.MinWidth), c.Width),
                     ReadOnly = true,
@@ -737,7 +789,13 @@ namespace DevExpress.XtraTreeList
                 m_grid.Columns.Add(gc);
                 m_grid_columns.Add(c);
             }
-            for (int i = 0; i < cols.Count; i++) m_grid.Columns[i].Frozen = cols[i].Fixed == FixedStyle.Left && AllFixedBefore(cols, i);
+            for (int i = 0; i < cols.Count; i++)
+            {
+                m_grid.Columns[i].Frozen = cols[i].Fixed == FixedStyle.Left && AllFixedBefore(cols, i);
+                if (m_grid.Columns[i].SortMode != DataGridViewColumnSortMode.NotSortable)
+                    m_grid.Columns[i].HeaderCell.SortGlyphDirection = cols[i].SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending
+                        : cols[i].SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+            }
             Font row_font = Appearance.Row.HasFont ? Appearance.Row.Font : Font;
             m_grid.RowTemplate.Height = m_row_height > 0 ? m_row_height : Math.Max(20, row_font.Height + 6);
         }
@@ -1041,6 +1099,7 @@ namespace DevExpress.XtraTreeList
                 CurrentCellChanged += (s, e) => m_owner.OnGridCurrentCellChanged();
                 ColumnWidthChanged += (s, e) => m_owner.OnGridColumnWidthChanged(e.Column.Index);
                 Scroll += (s, e) => m_owner.m_footer.Invalidate();
+                ColumnHeaderMouseClick += (s, e) => { if (e.Button == MouseButtons.Left) m_owner.OnGridHeaderClick(e.ColumnIndex); };
                 MouseDown += (s, e) => m_owner.OnGridMouseDown(e);
                 MouseUp += (s, e) => m_owner.OnMouseUp(e);
                 MouseMove += (s, e) => m_owner.OnMouseMove(e);

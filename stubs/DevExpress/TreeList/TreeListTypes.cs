@@ -436,7 +436,9 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllNodesSummary { get; set; }
         public SummaryItemType SummaryFooter { get; set; } = SummaryItemType.None;
         public string SummaryFooterStrFormat { get; set; } = "";
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        private DevExpress.Data.ColumnSortOrder m_sort_order = DevExpress.Data.ColumnSortOrder.None;
+        /// <summary>Sorts the nodes of every level by this column (one sorted column at a time).</summary>
+        public DevExpress.Data.ColumnSortOrder SortOrder { get { return m_sort_order; } set { m_sort_order = value; changed(true); } }
 
         public int AbsoluteIndex { get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); } }
 
