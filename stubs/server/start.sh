@@ -10,8 +10,11 @@ set -eu
 root=$(cd "$(dirname "$0")/../.." && pwd)
 cd "$root"
 
-prog_dir=src/bin/Release/net48
-server_dir=stubs/server/bin/Release/net48
+# output folders as the build puts them
+prog_dir=$(dotnet msbuild src/CompanyUserPc.csproj -getProperty:TargetDir -p:Configuration=Release -nologo)
+server_dir=$(dotnet msbuild stubs/server/StandInServer.csproj -getProperty:TargetDir -p:Configuration=Release -nologo)
+prog_dir=${prog_dir%/}
+server_dir=${server_dir%/}
 log_dir=stubs/server/bin/log
 
 # build when an output is missing or older than a source file

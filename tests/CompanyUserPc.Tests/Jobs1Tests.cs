@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json.Linq;
+
+using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.FormDialog;
+using TelsaVan.CompanyUserPc.FormPopup;
+using TelsaVan.CompanyUserPc.FormView;
+using TelsaVan.CompanyUserPc.Model;
+
+using Xunit;
+
+namespace TelsaVan.CompanyUserPc.Tests
+{
+    /// <summary>
+    /// Jobs 1-34 and 71-74 of the job table, through the program as it joins them (menus of the
+    /// main window, the views' and dialogs' own handlers) against the stand-in server.
+    /// </summary>
+    [Collection("jobs")]
+    public class Jobs1Tests
+    {
+        private readonly JobFixture m_fx;
+
+        public Jobs1Tests(JobFixture _fx)
+        {
+            m_fx = _fx;
+            m_fx.AnswerYes = true;
+        }
+
+        private GridView grid(object _owner, string _name = "gridView")
+        {
+            return JobFixture.get<GridView>(_owner, _name);
+        }
+
+        private List<long> ids(GridView _view, string _field)
+        {
+            return m_fx.column(_view, _field).Select(Convert.ToInt64).ToList();
+        }
+
+        /// <summary>The today board (오더▸당일 오더현황), once it shows the first load.</summary>
+        private FormViewOrderTodayList todayBoard()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_order_today_list");
+            FormViewOrderTodayList view = m_fx.waitView<FormViewOrderTodayList>();
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 5), "the today board shows no orders");
+            return view;
+        }
+
+        // ---- A. start-up & session
+
+        [Fact]
+        public void Job04_MainWindowStart_CachesBaseDataAndOpensHome()
+        {
+            Assert.NotNull(AppCore.Instance.getManagerProduct().getProduct("P02"));
+            Assert.NotNull(m_fx.waitView<FormViewHome>());
+        }
+
+        // ---- B. program menu & workspace
+
+        [Fact]
+        public void Job06_Home_ShowsTheBrandNoticePage()
+        {
+            int mark = m_fx.Server.logMark();
+            m_fx.ui(() => { foreach (FormViewHome home in m_fx.Main.MdiChildren.OfType<FormViewHome>()) home.Close(); });
+            m_fx.click(m_fx.Main, "bar_submenu_program_home");
+            m_fx.waitView<FormViewHome>();
+            Assert.True(m_fx.Server.waitForLog("/notice/common", mark, 15000), "the notice page was not asked for");
+        }
+
+        [Fact]
+        public void Job10_SaveOpenWindows_RemembersTheTabs()
+        {
+            todayBoard();
+            ModelDevice device = new ModelDevice();
+            try
+            {
+                m_fx.click(m_fx.Main, "bar_submenu_program_save_windows");
+                string names = device.readConfigString("OPEN_VIEWS", "admin", "VIEW_NAMES", "");
+                Assert.Contains(FormViewBase.VIEW_TYPE.ORDER_TODAY_LIST.ToString(), names.Split('|'));
+            }
+            finally
+            {
+                device.writeConfigString("OPEN_VIEWS", "admin", "VIEW_NAMES", "");
+            }
+        }
+
+        // ---- C. orders
+
+        [Fact]
+        public void Job11_TodayBoard_ShowsTodaysOrders()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            Assert.Subset(new HashSet<long>(ids(grid(view), "order_id")), new HashSet<long> { 1001, 1002, 1003, 1004, 1005 });
+        }
+
+        [Fact]
+        public void Job12_ChangeState_ToDispatch_AsksForRiderAndSendsIt()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            int before = m_fx.recorded("ccp_Order_StateChange3").Count;
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1001));
+
+            m_fx.popupClickBegin(view, "popupMenu", "popup_btn_state_4");
+            FormPopupDriverSelect popup = m_fx.waitForm<FormPopupDriverSelect>();
+            Assert.True(m_fx.waitFor(() => grid(popup).RowCount > 0), "no riders to choose from");
+            Assert.True(m_fx.focusRow(grid(popup), "driver_id", 201));
+            m_fx.click(popup, "ctr_btn_select");
+
+            JObject sent = m_fx.lastRecorded("ccp_Order_StateChange3", before);
+            Assert.Equal(1001, (long)sent["@_order_id"]);
+            Assert.Equal(4, (int)sent["@_req_new_state_cd"]);
+            Assert.Equal(201, (int)sent["@_extra_data_int"]);
+        }
+
+        // ---- K. background jobs
+
+        [Fact]
+        public void Job71_SyncStateChange_ReachesTheOpenBoard()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            m_fx.push("event=order_state&order_id=1003&state_cd=5");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "order_id", 1003) && Convert.ToInt32(grid(view).GetFocusedRowCellValue("state_cd")) == 5),
+                "the board did not show the new state");
+        }
+
+        [Fact]
+        public void Job73_SyncOrderAdd_IsPumpedIntoTheBoard()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            JObject row = (JObject)JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(JobFixture).Assembly.Location), "data", "procs", "ccp_Order_List_Today_Page.json")))["rows"][0];
+            row["order_id"] = 1006;
+            row["order_num"] = "1006";
+            m_fx.push("event=order_add", row.ToString());
+            Assert.True(m_fx.waitFor(() => ids(grid(view), "order_id").Contains(1006)), "the new order did not reach the board");
+        }
+
+        [Fact]
+        public void Job74_StatusBar_ShowsOrderCountsAndBalance()
+        {
+            todayBoard();
+            Assert.True(m_fx.waitFor(() => JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "status_login_company_cash_amount").Caption == "적립금:1,500,000원"), "no balance on the status bar");
+            Assert.True(m_fx.waitFor(() =>
+            {
+                int total = Enumerable.Range(0, 10).Sum(i => AppCore.Instance.getManagerOrder().getOrderCount(i));
+                return JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "status_order_total").Caption == "전체:" + total;
+            }), "the order counts on the status bar do not match");
+        }
+    }
+}
