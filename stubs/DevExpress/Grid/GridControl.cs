@@ -87,6 +87,7 @@ namespace DevExpress.XtraGrid
         private bool m_refresh_pending;
         private bool m_columns_dirty = true;
         internal bool m_syncing;
+        private Font m_group_font, m_group_font_base;
         internal int m_in_paint;   // >0 while the DataGridView paints or runs a cell event: no row-count changes then
         private int m_paint_lock;
         private int m_pending_top_row = -1;
@@ -1028,7 +1029,8 @@ namespace DevExpress.XtraGrid
             int left = (m_grid.RowHeadersVisible ? m_grid.RowHeadersWidth : 0) + 4 + gi.Level * 16;
             var r = new Rectangle(e.RowBounds.Left + left, e.RowBounds.Top, Math.Max(10, m_grid.ClientSize.Width - left), e.RowBounds.Height);
             var a = new AppearanceObject();
-            a.Font = view.Appearance.GroupRow.HasFont ? view.Appearance.GroupRow.Font : new Font(m_grid.Font, FontStyle.Bold);
+            if (m_group_font == null || m_group_font_base != m_grid.Font) { m_group_font_base = m_grid.Font; m_group_font = new Font(m_grid.Font, FontStyle.Bold); }
+            a.Font = view.Appearance.GroupRow.HasFont ? view.Appearance.GroupRow.Font : m_group_font;
             a.ForeColor = view.Appearance.GroupRow.ForeColor.IsEmpty ? SystemColors.ControlText : view.Appearance.GroupRow.ForeColor;
             a.TextOptions.HAlignment = HorzAlignment.Near;
             using (var cache = new GraphicsCache(e.Graphics)) a.DrawString(cache, gi.Text, r);
