@@ -17,11 +17,15 @@ namespace TelsaVan.CompanyUserPc
     public partial class FormMain : XtraForm
     {
         /// <summary>
-        /// This handler for the driver cash point report item has an empty body. Clicking the item
-        /// therefore opens nothing, whatever rights the user holds.
+        /// Opens the driver cash point report view for users with DRIVER_CASH_TONGJANG, the right
+        /// that also gates the item and the view itself.
         /// </summary>
         private void btn_driver_cash_point_report_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.DRIVER_CASH_TONGJANG))
+            {
+                showFormView(FormViewBase.VIEW_TYPE.DRIVER_CASH_POINT_REPORT, false);
+            }
         }
     }
 }

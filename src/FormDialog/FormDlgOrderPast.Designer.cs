@@ -28,7 +28,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // FormDlgOrderPast
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1200, 700);
+            this.ClientSize = new System.Drawing.Size(1584, 700);
             this.Name = "FormDlgOrderPast";
             this.Text = "과거 주문내역";
             this.ResumeLayout(false);

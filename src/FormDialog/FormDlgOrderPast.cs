@@ -24,6 +24,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             m_view_order_past_list = new FormViewOrderPastList() { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill };
             this.Controls.Add(m_view_order_past_list);
             m_view_order_past_list.Show();
+            // The list's own "창 닫기" button closes the list; the dialog goes with it.
+            m_view_order_past_list.FormClosed += (s, e) => this.Close();
         }
 
         public FormViewOrderPastList getOrderPastList()
