@@ -2,7 +2,10 @@
 // sync server, rider-position server). Listens on 127.0.0.1 only and answers from the files in the
 // data folder. Usage:
 //   mono StandInServer.exe [--data DIR] [--http-port N] [--sync-port N] [--real-port N] [--log DIR]
+//                          [--stop-on-stdin-eof yes]
 // A port of 0 takes a free port; the ports in use are printed on the line starting with "READY".
+// With --stop-on-stdin-eof yes the server ends when its standard input closes (the test that
+// started it has ended).
 using System;
 using System.IO;
 using System.Threading;
@@ -18,6 +21,7 @@ namespace StandInServer
             int http_port = 18080;
             int sync_port = 18081;
             int real_port = 18082;
+            bool stop_on_stdin_eof = false;
 
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
@@ -28,6 +32,7 @@ namespace StandInServer
                     case "--http-port": http_port = int.Parse(args[i + 1]); break;
                     case "--sync-port": sync_port = int.Parse(args[i + 1]); break;
                     case "--real-port": real_port = int.Parse(args[i + 1]); break;
+                    case "--stop-on-stdin-eof": stop_on_stdin_eof = args[i + 1] == "yes"; break;
                     default:
                         Console.Error.WriteLine("unknown option " + args[i]);
                         return 2;
@@ -52,8 +57,16 @@ namespace StandInServer
             Log.write(string.Format("READY http={0} sync={1} real={2} data={3}", http.Port, sync.Port, real.Port, data_dir));
             Console.Out.Flush();
 
-            // Runs until killed, or until stdin closes when --stop-on-eof style use is wanted by
-            // the caller (a test closes the process itself).
+            if (stop_on_stdin_eof)
+            {
+                while (Console.In.ReadLine() != null)
+                {
+                }
+                Log.write("stdin closed, stopping");
+                return 0;
+            }
+
+            // Runs until killed.
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }

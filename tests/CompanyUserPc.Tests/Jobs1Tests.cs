@@ -65,11 +65,13 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job06_Home_ShowsTheBrandNoticePage()
         {
-            int mark = m_fx.Server.logMark();
-            m_fx.ui(() => { foreach (FormViewHome home in m_fx.Main.MdiChildren.OfType<FormViewHome>()) home.Close(); });
             m_fx.click(m_fx.Main, "bar_submenu_program_home");
-            m_fx.waitView<FormViewHome>();
-            Assert.True(m_fx.Server.waitForLog("/notice/common", mark, 15000), "the notice page was not asked for");
+            FormViewHome home = m_fx.waitView<FormViewHome>();
+            Uri notice = m_fx.ui(() => JobFixture.get<WebBrowser>(home, "webNotice").Url);
+            Uri update = m_fx.ui(() => JobFixture.get<WebBrowser>(home, "webUpdate").Url);
+            Assert.Equal(new Uri(AppCore.Instance.getAppNoticeUrl()), notice);
+            // the head office also gets the download page
+            Assert.Equal(new Uri(AppCore.Instance.getAppUpdateUrl()), update);
         }
 
         [Fact]
@@ -87,6 +89,27 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 device.writeConfigString("OPEN_VIEWS", "admin", "VIEW_NAMES", "");
             }
+        }
+
+        [Fact]
+        public void Job08_ChangePassword_SendsOldAndNewPassword()
+        {
+            int before = m_fx.recorded("ccp_CompanyUser_PW_Set2").Count;
+            m_fx.clickBegin(m_fx.Main, "bar_submenu_program_change_pwd");
+            FormDlgChangePassword dlg = m_fx.waitForm<FormDlgChangePassword>();
+            m_fx.ui(() =>
+            {
+                JobFixture.get<Control>(dlg, "ctr_tbx_cur_pw").Text = "1234";
+                JobFixture.get<Control>(dlg, "ctr_tbx_new_pw").Text = "5678";
+                JobFixture.get<Control>(dlg, "ctr_tbx_re_pw").Text = "5678";
+            });
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject sent = m_fx.lastRecorded("ccp_CompanyUser_PW_Set2", before);
+            Assert.Equal("admin", (string)sent["@_sel_login_id"]);
+            Assert.Equal("1234", (string)sent["@_old_pw"]);
+            Assert.Equal("5678", (string)sent["@_new_pw"]);
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
         }
 
         // ---- C. orders
@@ -115,6 +138,59 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1001, (long)sent["@_order_id"]);
             Assert.Equal(4, (int)sent["@_req_new_state_cd"]);
             Assert.Equal(201, (int)sent["@_extra_data_int"]);
+        }
+
+        [Fact]
+        public void Job16_PastOrders_SearchShowsTheServersRows()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_order_past_list");
+            FormViewOrderPastList view = m_fx.waitView<FormViewOrderPastList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 2), "the past orders did not show");
+            Assert.Equal(new long[] { 901, 902 }, ids(grid(view), "order_id").OrderBy(x => x));
+        }
+
+        [Fact]
+        public void Job17_OrderLog_ShowsTheOrdersHistory()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1003));
+            m_fx.popupClickBegin(view, "popupMenu", "order_log");
+            FormDlgOrderLog dlg = m_fx.waitForm<FormDlgOrderLog>();
+            GridView log = (GridView)m_fx.ui(() => JobFixture.get<DevExpress.XtraGrid.GridControl>(dlg, "gridControl").MainView);
+            Assert.True(m_fx.waitFor(() => log.RowCount == 2), "the log rows did not show");
+            // newest first
+            Assert.Equal(new object[] { "배차 (김민수)", "접수 처리" }, m_fx.column(log, "log_body"));
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job18_SurchargeAdd_SendsTheSubOrder()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            int before = m_fx.recorded("ccp_Order_SubObjSave2").Count;
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1002));
+            int shop_cost = m_fx.ui(() => Convert.ToInt32(grid(view).GetFocusedRowCellValue("shop_cost")));
+            m_fx.popupClickBegin(view, "popupMenu", "operation_extra_cost_add");
+            FormDlgOperationExtraCostAdd dlg = m_fx.waitForm<FormDlgOperationExtraCostAdd>();
+            m_fx.click(dlg, "btnSend");
+
+            JObject sent = m_fx.lastRecorded("ccp_Order_SubObjSave2", before);
+            Assert.Equal(1002, (long)sent["@_src_order_id"]);
+            Assert.Equal(0, (int)sent["@_sub_order_type"]);
+            Assert.Equal(shop_cost, (int)sent["@_shop_cost"]);
+        }
+
+        // ---- E. riders
+
+        [Fact]
+        public void Job24_RiderList_ShowsTheRiders()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_driver_list");
+            FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 3), "the riders did not show");
+            Assert.Equal(new long[] { 201, 202, 203 }, ids(grid(view), "driver_id").OrderBy(x => x));
         }
 
         // ---- K. background jobs

@@ -7,7 +7,6 @@ using System.Net;
 
 using Newtonsoft.Json.Linq;
 using TelsaVan.CompanyUserPc.AppMain;
-using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Protocol;
 
@@ -228,29 +227,21 @@ namespace TelsaVan.CompanyUserPc.Tests
 
     /// <summary>
     /// An order loaded through the stand-in server and saved back: the save sends the order's
-    /// own fields.
+    /// own fields. Runs with the job tests' stand-in and login.
     /// </summary>
-    public class OrderSaveTests : IClassFixture<StandInServerFixture>
+    [Collection("jobs")]
+    public class OrderSaveTests
     {
-        private readonly StandInServerFixture m_server;
+        private readonly JobFixture m_fx;
 
-        public OrderSaveTests(StandInServerFixture _server)
+        public OrderSaveTests(JobFixture _fx)
         {
-            m_server = _server;
+            m_fx = _fx;
         }
 
         [Fact]
         public void Order_LoadedAndSavedBack_SendsItsFields()
         {
-            ObjAppBrandInfo brand_info = new ObjAppBrandInfo();
-            Assert.True(brand_info.requestAppBrand(m_server.BaseUrl + "/v1", "demo", AppCore.APP_TYPE_CD), brand_info.getLastErrorMessage());
-            AppCore.Instance.setAppKey(brand_info.app_key);
-            AppCore.Instance.setWebRestBaseUri(brand_info.brand_rest_base_url);
-            using (FormDlgLogin dlg = new FormDlgLogin(null))
-            {
-                Assert.True(dlg.requestLogin("admin", "1234"), dlg.getLastErrorMessage());
-            }
-
             ObjOrder order = new ObjOrder();
             Assert.True(order.loadFromDB(1003));
             Assert.Equal(101, order.shop_id);
@@ -263,7 +254,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             using (WebClient client = new WebClient())
             {
                 client.Encoding = System.Text.Encoding.UTF8;
-                text = client.DownloadString(m_server.BaseUrl + "/_standin/recorded");
+                text = client.DownloadString(m_fx.Server.BaseUrl + "/_standin/recorded");
             }
             JObject save = JArray.Parse(text).Cast<JObject>().Last(r => (string)r["procedure"] == "ccp_Order_ObjSave");
             Assert.Equal(1003L, (long)save["params"]["@_order_id"]);

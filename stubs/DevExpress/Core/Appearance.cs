@@ -119,27 +119,6 @@ namespace DevExpress.Utils
             }
             return sf;
         }
-
-        /// <summary>ContentAlignment for a WinForms control (TextAlign).</summary>
-        public ContentAlignment ToContentAlignment(ContentAlignment fallback)
-        {
-            int col = m_h == HorzAlignment.Center ? 1 : m_h == HorzAlignment.Far ? 2 : m_h == HorzAlignment.Near ? 0 : -1;
-            int row = m_v == VertAlignment.Top ? 0 : m_v == VertAlignment.Bottom ? 2 : m_v == VertAlignment.Center ? 1 : -1;
-            int fcol, frow;
-            split(fallback, out frow, out fcol);
-            if (col < 0) col = fcol;
-            if (row < 0) row = frow;
-            return (ContentAlignment)(1 << (row * 4 + col));
-        }
-
-        private static void split(ContentAlignment a, out int row, out int col)
-        {
-            int bit = 0;
-            int v = (int)a;
-            while (v > 1) { v >>= 1; bit++; }
-            row = bit / 4; col = bit % 4;
-            if (col > 2) col = 0;
-        }
     }
 
     /// <summary>Colours, font and text options of a control or a drawn element.</summary>

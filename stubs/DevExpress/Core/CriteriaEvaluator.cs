@@ -20,16 +20,6 @@ namespace DevExpress.Data.Filtering
             return get => Truth(root.Eval(get));
         }
 
-        /// <summary>The column names a criteria string refers to.</summary>
-        public static IList<string> GetColumnNames(string criteria)
-        {
-            var names = new List<string>();
-            if (string.IsNullOrWhiteSpace(criteria)) return names;
-            foreach (var t in new Lexer(criteria).All())
-                if (t.Kind == TokenKind.Column && !names.Contains((string)t.Value)) names.Add((string)t.Value);
-            return names;
-        }
-
         internal static bool Truth(object v)
         {
             if (v == null || v == DBNull.Value) return false;

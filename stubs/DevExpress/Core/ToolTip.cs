@@ -144,20 +144,11 @@ namespace DevExpress.Utils
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
 
         public bool Handled { get; set; }
-        public bool IsHMouseWheel { get; set; }
 
         public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e)
         {
             var dx = e as DXMouseEventArgs;
             return dx ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-        }
-
-        public static DXMouseEventArgs GetMouseArgs(Control control, EventArgs e)
-        {
-            var me = e as MouseEventArgs;
-            if (me != null) return GetMouseArgs(me);
-            Point p = control != null ? control.PointToClient(Control.MousePosition) : Control.MousePosition;
-            return new DXMouseEventArgs(Control.MouseButtons, 0, p.X, p.Y, 0);
         }
     }
 }

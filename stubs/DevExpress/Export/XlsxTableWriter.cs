@@ -50,9 +50,16 @@ namespace DevExpress.XtraPrinting
                     }
                 }
 
-                if (!options.RawDataMode && headers.Length > 0)
+                if (!options.RawDataMode)
                 {
-                    ws.Columns(1, headers.Length).AdjustToContents(1, Math.Min(rows.Count + 1, 500));
+                    int last_row = Math.Min(rows.Count + 1, 500);
+                    int last_col = ws.LastColumnUsed() != null ? ws.LastColumnUsed().ColumnNumber() : 0;
+                    for (int c = 1; c <= last_col; c++)
+                    {
+                        int width = 6;
+                        for (int r = 1; r <= last_row; r++) width = Math.Max(width, TextWidth(ws.Cell(r, c).GetFormattedString()) + 2);
+                        ws.Column(c).Width = Math.Min(width, 60);
+                    }
                 }
                 wb.SaveAs(path);
             }
@@ -138,6 +145,18 @@ namespace DevExpress.XtraPrinting
                     else cell.Value = TextOf(value, format);
                     break;
             }
+        }
+
+        /// <summary>Width in Excel character units: wide (Hangul, CJK, full-width) characters count two.</summary>
+        private static int TextWidth(string text)
+        {
+            int w = 0;
+            foreach (char ch in text ?? "")
+            {
+                bool wide = (ch >= 0x1100 && ch <= 0x115F) || (ch >= 0x2E80 && ch <= 0xA4CF) || (ch >= 0xAC00 && ch <= 0xD7A3) || (ch >= 0xF900 && ch <= 0xFAFF) || (ch >= 0xFF00 && ch <= 0xFF60) || (ch >= 0xFFE0 && ch <= 0xFFE6);
+                w += wide ? 2 : 1;
+            }
+            return w;
         }
 
         private static string TextOf(object value, string format)

@@ -354,7 +354,7 @@ namespace DevExpress.XtraGrid
                 dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
                 dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                 dc.MinimumWidth = Math.Max(2, Math.Min(c.MinWidth, c.Width));
-                dc.Width = c.Width;
+                dc.Width = Math.Max(dc.MinimumWidth, c.Width);
                 if (auto_width && !c.OptionsColumn.FixedWidth)
                 {
                     dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
