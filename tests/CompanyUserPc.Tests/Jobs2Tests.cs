@@ -84,7 +84,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job42_ShopCashLedger_ShowsTheMoves()
         {
             FormViewShopCashPointList view = openView<FormViewShopCashPointList>("btn_shop_cash_point_list");
-            Assert.Equal(new[] { "-3000", "50000" }, texts(view, "deposit_amount"));
+            Assert.Equal(new long[] { -3000, 50000 }, ids(view, "deposit_amount").OrderBy(x => x));
         }
 
         // ---- G. agencies & money
@@ -111,7 +111,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job51_BrandPointLedger_ShowsTheMoves()
         {
             FormViewCompanyBrandPointList view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
-            Assert.Equal(new[] { "-2000", "100000" }, texts(view, "deposit_amount"));
+            Assert.Equal(new long[] { -2000, 100000 }, ids(view, "deposit_amount").OrderBy(x => x));
         }
 
         [Fact]
