@@ -13,8 +13,16 @@ out=tests/CompanyUserPc.Tests/bin/Release/net48
 xml=$(mktemp)
 run=(mono "$runner" "$out/CompanyUserPc.Tests.dll" -noappdomain -noshadow -parallel none -xml "$xml")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1600x1000x24" "${run[@]}"); fi
-"${run[@]}"
-rc=$?
+# The program under test leaves foreground threads behind (timers, sockets), so the runner may not
+# exit by itself: once its report is written it gets a few seconds, then it is stopped.
+"${run[@]}" &
+pid=$!
+deadline=$(( SECONDS + 2400 ))
+while kill -0 "$pid" 2>/dev/null && ! grep -q "</assemblies>" "$xml" 2>/dev/null && [ "$SECONDS" -lt "$deadline" ]; do sleep 2; done
+for _ in 1 2 3 4 5; do kill -0 "$pid" 2>/dev/null && sleep 1; done
+pkill -f "xunit.console.exe .*$xml" 2>/dev/null
+pkill -f "$PWD/$out/StandInServer.exe" 2>/dev/null
+wait "$pid"
 total=$(grep -o 'total="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
 failed=$(grep -o 'failed="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
 errors=$(grep -o 'errors="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
@@ -22,4 +30,4 @@ passed=$(grep -o 'passed="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
 failed=$(( ${failed:-1} + ${errors:-0} ))
 if [ -z "$total" ] || [ "$total" = 0 ]; then failed=$(( failed > 0 ? failed : 1 )); fi
 echo "${passed:-0} passed, ${failed} failed"
-[ "$rc" = 0 ] && [ "$failed" = 0 ]
+[ "$failed" = 0 ]
