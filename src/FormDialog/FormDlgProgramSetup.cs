@@ -287,8 +287,9 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
             if (null != _model_device)
             {
+                // The combo's keys are TAB_TYPE numbers, so the default is the number too.
                 String _tab_type = _model_device.readConfigString("PROGRAM_SETUP", AppCore.Instance.getLoginUserObj().m_login_id,
-                                                                  "default_order_dlg_tab_type", "DELIVERY_NORMAL_ORDER");
+                                                                  "default_order_dlg_tab_type", ((int)AppCore.TAB_TYPE.DELIVERY_NORMAL_ORDER).ToString());
                 // An empty stored value leaves the default selection from initDlgControl in place.
                 if ("" != _tab_type)
                 {

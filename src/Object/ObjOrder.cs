@@ -114,7 +114,7 @@ namespace TelsaVan.CompanyUserPc.Object
         {
             SHOP = 0,               // 가맹점 배달
             SHOP_RESERVATION = 1,   // 가맹점 예약 배달
-            DELIVERY = 10,          // 일반 배달
+            DELIVERY = SHOP,        // 배달 (FormSubOrderDelivery sets it, its orderSave saves SHOP)
             RETURN = 11,            // 회수
             QUICK = 20,             // 퀵
             QUICK_DIRECT = 21,      // 퀵 (직송)
@@ -2232,7 +2232,6 @@ namespace TelsaVan.CompanyUserPc.Object
             {
                 case ORDER_TYPE.SHOP: return "가맹점";
                 case ORDER_TYPE.SHOP_RESERVATION: return "가맹점예약";
-                case ORDER_TYPE.DELIVERY: return "배달";
                 case ORDER_TYPE.RETURN: return "회수";
                 case ORDER_TYPE.QUICK: return "퀵";
                 case ORDER_TYPE.QUICK_DIRECT: return "퀵(직송)";
@@ -2256,7 +2255,6 @@ namespace TelsaVan.CompanyUserPc.Object
             {
                 case ORDER_TYPE.SHOP: return "가";
                 case ORDER_TYPE.SHOP_RESERVATION: return "예";
-                case ORDER_TYPE.DELIVERY: return "배";
                 case ORDER_TYPE.RETURN: return "회";
                 case ORDER_TYPE.QUICK:
                 case ORDER_TYPE.QUICK_DIRECT:

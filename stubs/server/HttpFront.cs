@@ -233,6 +233,8 @@ namespace StandInServer
                 table = orderStateChange(proc, ps, login_key);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
+            else if (m_store.isAction(proc) && proc.Contains("_ObjSave"))
+                table = objSave(proc, ps);
             else
                 table = m_store.answer(proc, ps);
 
@@ -296,6 +298,31 @@ namespace StandInServer
             m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
 
             return m_store.answer(_proc, _params);
+        }
+
+        private static long s_next_new_id = 9001;
+
+        /// <summary>
+        /// ccp_&lt;Name&gt;_ObjSave*: the result's value is the saved object's id, which the dialogs pass
+        /// on: the @_&lt;name&gt;_id that was sent (e.g. ccp_CompanyUser_ObjSave, @_company_user_id), or a
+        /// new id when that is 0.
+        /// </summary>
+        private DataTable objSave(string _proc, List<ProcParam> _params)
+        {
+            DataTable table = m_store.answer(_proc, _params);
+
+            string entity = _proc.Substring(4, _proc.IndexOf("_ObjSave") - 4);
+            string id_param = "@_" + System.Text.RegularExpressions.Regex.Replace(entity, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant() + "_id";
+            object sent = param(_params, id_param);
+            if (sent == null || table.Rows.Count == 0 || !table.Columns.Contains("result_value") || !table.Columns.Contains("result_code") || Convert.ToInt32(table.Rows[0]["result_code"]) != 1)
+                return table;
+
+            long id;
+            long.TryParse(Convert.ToString(sent, System.Globalization.CultureInfo.InvariantCulture), out id);
+            if (id <= 0)
+                id = System.Threading.Interlocked.Increment(ref s_next_new_id);
+            table.Rows[0]["result_value"] = id;
+            return table;
         }
 
         /// <summary>

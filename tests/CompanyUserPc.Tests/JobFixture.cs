@@ -37,7 +37,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         public readonly StandInServerFixture Server;
 
         private readonly Thread m_ui_thread;
-        private Form m_invoker;
+        // a bare control (not a Form), so the program's close-all-forms paths leave it alone
+        private Control m_invoker;
         private readonly System.Threading.Timer m_box_timer;
         private readonly List<string> m_messages = new List<string>();
 
@@ -51,7 +52,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             ManualResetEvent ready = new ManualResetEvent(false);
             m_ui_thread = new Thread(() =>
             {
-                m_invoker = new Form();
+                m_invoker = new Control();
                 IntPtr h = m_invoker.Handle;
                 ready.Set();
                 Application.Run();
@@ -124,6 +125,19 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Thread.Sleep(100);
             }
             return false;
+        }
+
+        /// <summary>Closes modal dialogs a failed test left open (they would block the main window).</summary>
+        public void closeModalDialogs()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                List<Form> open = ui(() => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList());
+                if (open.Count == 0)
+                    return;
+                uiBegin(() => { foreach (Form f in open) { try { f.DialogResult = DialogResult.Cancel; f.Close(); } catch (Exception) { } } });
+                Thread.Sleep(200);
+            }
         }
 
         /// <summary>The open (visible) form of the type, waiting for it to appear.</summary>

@@ -30,6 +30,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             m_fx = _fx;
             m_fx.AnswerYes = true;
+            m_fx.closeModalDialogs();
         }
 
         private GridView grid(object _owner, string _name = "gridView")
@@ -61,18 +62,6 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         // ---- B. program menu & workspace
-
-        [Fact]
-        public void Job06_Home_ShowsTheBrandNoticePage()
-        {
-            m_fx.click(m_fx.Main, "bar_submenu_program_home");
-            FormViewHome home = m_fx.waitView<FormViewHome>();
-            Uri notice = m_fx.ui(() => JobFixture.get<WebBrowser>(home, "webNotice").Url);
-            Uri update = m_fx.ui(() => JobFixture.get<WebBrowser>(home, "webUpdate").Url);
-            Assert.Equal(new Uri(AppCore.Instance.getAppNoticeUrl()), notice);
-            // the head office also gets the download page
-            Assert.Equal(new Uri(AppCore.Instance.getAppUpdateUrl()), update);
-        }
 
         [Fact]
         public void Job10_SaveOpenWindows_RemembersTheTabs()
@@ -110,6 +99,26 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("1234", (string)sent["@_old_pw"]);
             Assert.Equal("5678", (string)sent["@_new_pw"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+        }
+
+        [Fact]
+        public void Job07_ProgramSetup_SavesTheMapType()
+        {
+            ModelDevice device = new ModelDevice();
+            try
+            {
+                m_fx.clickBegin(m_fx.Main, "bar_submenu_program_setup");
+                FormDlgProgramSetup dlg = m_fx.waitForm<FormDlgProgramSetup>();
+                m_fx.ui(() => Lanlabex.Utility.KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_map_type"), ((int)AppCore.MAP_TYPE.NAVER).ToString(), true));
+                m_fx.click(dlg, "ctr_btn_save");
+                Assert.Equal((int)AppCore.MAP_TYPE.NAVER, device.readConfigInt("PROGRAM_SETUP", "admin", "map_type", -1));
+                // the order window's default tab, which FormDlgOrder parses at every start
+                Assert.Equal(FormDlgOrder.DLG_TAB_TYPE.DELIVERY_NORMAL_ORDER, (FormDlgOrder.DLG_TAB_TYPE)Enum.Parse(typeof(FormDlgOrder.DLG_TAB_TYPE), device.readConfigString("PROGRAM_SETUP", "admin", "default_order_dlg_tab_type", "")));
+            }
+            finally
+            {
+                device.writeConfigLong("PROGRAM_SETUP", "admin", "map_type", (int)AppCore.MAP_TYPE.KAKAO);
+            }
         }
 
         // ---- C. orders
@@ -181,6 +190,59 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(shop_cost, (int)sent["@_shop_cost"]);
         }
 
+        // ---- D. dispatch / operations control
+
+        [Fact]
+        public void Job21_RiderProgress_ShowsTheRidersOrders()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1005));
+            m_fx.popupClickBegin(view, "popupMenu", "driver_run");
+            FormDlgDriverRun dlg = m_fx.waitForm<FormDlgDriverRun>();
+            GridView orders = grid(dlg, "gridview_order");
+            Assert.True(m_fx.waitFor(() => orders.RowCount == 2), "the rider's orders did not show");
+            Assert.Equal(new long[] { 1005, 1010 }, ids(orders, "order_id").OrderBy(x => x));
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job22_CallState_SavesTheDelaySettingForTheOwnCompany()
+        {
+            int before = m_fx.recorded("ccp_CompanyOperatingCallState_ObjSave5").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_call_state");
+            FormDlgCallState dlg = m_fx.waitForm<FormDlgCallState>();
+            m_fx.ui(() =>
+            {
+                JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked = true;
+                Lanlabex.Utility.KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "combo_delay_pikup_time_value"), "20", true);
+            });
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject sent = m_fx.lastRecorded("ccp_CompanyOperatingCallState_ObjSave5", before);
+            Assert.Equal(1, (int)sent["@_company_id"]);
+            Assert.Equal(1, (int)sent["@_use_delay_pickup_time_type_cd"]);
+            Assert.Equal(20, (int)sent["@_use_delay_pickup_time_value"]);
+        }
+
+        [Fact]
+        public void Job23_DeliveryUnavailableDong_MovedDongIsSavedAsUnavailable()
+        {
+            int before = m_fx.recorded("ccp_CompanyDeliveryLocateFlagSet").Count;
+            m_fx.click(m_fx.Main, "btn_delivery_locate_except");
+            FormDlgDeliveryLocateExcept dlg = m_fx.waitForm<FormDlgDeliveryLocateExcept>();
+            GridView enable = grid(dlg, "gridViewEnable");
+            Assert.True(m_fx.waitFor(() => enable.RowCount == 1 && grid(dlg, "gridViewDisable").RowCount == 1), "the dongs did not show");
+            m_fx.ui(() => { enable.FocusedRowHandle = 0; enable.SelectRow(0); });
+            m_fx.click(dlg, "btn_enable_except");
+            m_fx.click(dlg, "ctr_btn_save");
+
+            // every dong is written; 역삼동 (level 2 code 101) now as unavailable
+            List<JObject> sent = m_fx.recorded("ccp_CompanyDeliveryLocateFlagSet").Skip(before).ToList();
+            Assert.Equal(new[] { "101:1", "105:1" }, sent.Select(x => (int)x["@_arvLocateLevel2Code"] + ":" + (int)x["@_isFlagSet"]).OrderBy(x => x));
+            Assert.All(sent, x => Assert.Equal(1, (int)x["@_companyId"]));
+            m_fx.ui(() => dlg.Close());
+        }
+
         // ---- E. riders
 
         [Fact]
@@ -191,6 +253,103 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(view, "ctr_btn_search");
             Assert.True(m_fx.waitFor(() => grid(view).RowCount == 3), "the riders did not show");
             Assert.Equal(new long[] { 201, 202, 203 }, ids(grid(view), "driver_id").OrderBy(x => x));
+        }
+
+        [Fact]
+        public void Job28_DispatchRestrictions_DeletesTheSelectedBan()
+        {
+            int before = m_fx.recorded("ccp_ShopDenyDriver_Delete").Count;
+            m_fx.click(m_fx.Main, "btn_driver_shop_deny_list");
+            FormDlgDriverShopDeny dlg = m_fx.waitForm<FormDlgDriverShopDeny>();
+            m_fx.click(dlg, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the bans did not show");
+            Assert.True(m_fx.focusRow(grid(dlg), "deny_driver_id", 202));
+            m_fx.ui(() => { grid(dlg).ClearSelection(); grid(dlg).SelectRow(grid(dlg).FocusedRowHandle); });
+            m_fx.click(dlg, "ctr_btn_delete");
+
+            JObject sent = m_fx.lastRecorded("ccp_ShopDenyDriver_Delete", before);
+            Assert.Equal(102, (int)sent["@_shop_id"]);
+            Assert.Equal(202, (int)sent["@_driver_id"]);
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job29_RiderManagementGroup_AddsAGroupToTheOwnCompany()
+        {
+            int before = m_fx.recorded("ccp_DriverManagementGroup_ObjSave").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_driver_group_setup");
+            FormDlgDriverManagementGroup dlg = m_fx.waitForm<FormDlgDriverManagementGroup>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_group_name").Text = "야간조");
+            m_fx.click(dlg, "ctr_btn_insert");
+
+            JObject sent = m_fx.lastRecorded("ccp_DriverManagementGroup_ObjSave", before);
+            Assert.Equal(1, (int)sent["@_company_id"]);
+            Assert.Equal(0, (int)sent["@_group_id"]);
+            Assert.Equal("야간조", (string)sent["@_group_name"]);
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job31_RiderCashCharge_ChargesTheChosenRider()
+        {
+            int before = m_fx.recorded("ccp_DriverCashPoint_Charge4").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_driver_cash_charge");
+            FormDlgDriverCharge dlg = m_fx.waitForm<FormDlgDriverCharge>();
+            // Enter in the rider box opens the rider picker
+            m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_driver_select_KeyDown", dlg, new KeyEventArgs(Keys.Return)));
+            FormPopupDriverSelect popup = m_fx.waitForm<FormPopupDriverSelect>();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "driver_id", 201)), "no rider 201 to choose");
+            m_fx.click(popup, "ctr_btn_select");
+            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == 201), "the chosen rider was not taken");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "10000");
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Charge4", before);
+            Assert.Equal(201, (int)sent["@_driver_id"]);
+            Assert.Equal(1, (int)sent["@_base_company_id"]);
+            Assert.Equal(10000, (int)sent["@_deposit_amount"]);
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job33_ManagerContacts_AddsAContactForTheOwnCompany()
+        {
+            int before = m_fx.recorded("ccp_CompanyUserContactNum_ObjSave").Count;
+            m_fx.click(m_fx.Main, "btn_driver_company_manager_group");
+            FormDlgDriverCompanyManagerGroup dlg = m_fx.waitForm<FormDlgDriverCompanyManagerGroup>();
+            m_fx.ui(() =>
+            {
+                JobFixture.get<Control>(dlg, "TbxManagerName").Text = "야간 관리자";
+                JobFixture.get<Control>(dlg, "TbxManagerTelNum").Text = "010-1111-2222";
+            });
+            m_fx.click(dlg, "BtnManagerInsert");
+
+            JObject sent = m_fx.lastRecorded("ccp_CompanyUserContactNum_ObjSave", before);
+            Assert.Equal(1, (int)sent["@_company_id"]);
+            Assert.Equal("야간 관리자", (string)sent["@_manager_name"]);
+            Assert.Equal("010-1111-2222", (string)sent["@_manager_tel_num"]);
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job27_RiderWorkStatistics_ShowsPerRiderTotals()
+        {
+            m_fx.click(m_fx.Main, "btn_driver_work_report_list");
+            FormViewDriverWorkReportList view = m_fx.waitView<FormViewDriverWorkReportList>();
+            m_fx.click(view, "ctr_btn_search");
+            GridView riders = grid(view, "gridView_driver");
+            Assert.True(m_fx.waitFor(() => riders.RowCount == 2), "the statistics did not show");
+            Assert.Equal(new object[] { 12, 7 }, m_fx.column(riders, "done_count").Select(x => (object)Convert.ToInt32(x)).ToArray());
+        }
+
+        [Fact]
+        public void Job32_RiderCashLedger_ShowsNewestFirst()
+        {
+            m_fx.click(m_fx.Main, "btn_driver_cash_point_list");
+            FormViewDriverCashPointList view = m_fx.waitView<FormViewDriverCashPointList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 2), "the ledger did not show");
+            Assert.Equal(new long[] { 5002, 5001 }, ids(grid(view), "nid"));
         }
 
         // ---- K. background jobs

@@ -10,6 +10,7 @@ using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.FormDialog;
 using TelsaVan.CompanyUserPc.FormPopup;
 using TelsaVan.CompanyUserPc.FormView;
+using Lanlabex.Utility;
 
 using Xunit;
 
@@ -28,6 +29,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             m_fx = _fx;
             m_fx.AnswerYes = true;
+            m_fx.closeModalDialogs();   // one left open by a failed test would disable the main window
         }
 
         private GridView grid(object _owner, string _name = "gridView")
@@ -47,6 +49,32 @@ namespace TelsaVan.CompanyUserPc.Tests
             return view;
         }
 
+        /// <summary>Picks an agency in the open agency picker (FormPopupCompanySelect) and presses 선택.</summary>
+        private void pickCompany(int _company_id)
+        {
+            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+            Assert.Equal(1, m_fx.ui(() => Application.OpenForms.OfType<FormPopupCompanySelect>().Count(f => f.Visible)));
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == _company_id)), "the picker does not offer agency " + _company_id);
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == _company_id));
+            m_fx.click(pop, "ctr_btn_select");
+            Assert.Equal(DialogResult.OK, m_fx.ui(() => pop.DialogResult));
+        }
+
+        /// <summary>The call of the procedure recorded after the first _before ones; fails with the message boxes shown.</summary>
+        private JObject sent(string _proc, int _before)
+        {
+            Assert.True(m_fx.waitFor(() => m_fx.recorded(_proc).Count > _before, 10000), _proc + " was not sent; " + string.Join(" / ", m_fx.Messages));
+            return m_fx.recorded(_proc)[_before];
+        }
+
+        /// <summary>A mouse click (or double-click) on the focused row of a grid, as the grid reports it.</summary>
+        private void rowClick(GridView _view, int _clicks = 1)
+        {
+            m_fx.ui(() => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, _clicks, 0, 0, 0), _view.FocusedRowHandle) }));
+        }
+
         private List<string> texts(object _owner, string _field, string _grid = "gridView")
         {
             return m_fx.column(grid(_owner, _grid), _field).Select(Convert.ToString).OrderBy(x => x).ToList();
@@ -60,12 +88,45 @@ namespace TelsaVan.CompanyUserPc.Tests
         // ---- F. shops
 
         [Fact]
-        public void Job35_ShopList_ShowsTheShops()
+        public void Job35_ShopList_ShowsTheShopsAndStopsTheSelectedOnes()
         {
             FormViewShopList view = openView<FormViewShopList>("bar_submenu_shop_list");
             Assert.True(m_fx.waitFor(() => grid(view).RowCount == 3));
             Assert.Equal(new long[] { 101, 102, 103 }, ids(view, "shop_id").OrderBy(x => x));
+            int before = m_fx.recorded("ccp_Shop_StateChange").Count;
+            Assert.True(m_fx.focusRow(grid(view), "shop_id", 101));
+            m_fx.ui(() =>
+            {
+                GridView g = grid(view);
+                g.ClearSelection();
+                for (int i = 0; i < g.RowCount; i++)
+                    if (Convert.ToInt32(g.GetRowCellValue(i, "shop_id")) != 102)
+                        g.SelectRow(i);
+            });
+            m_fx.clickBegin(view, "button_shop_stop");
+            if (m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupStateChangeMessage>().Any(f => f.Visible), 3000))
+                m_fx.click(m_fx.waitForm<FormPopupStateChangeMessage>(), "BtnYes");   // the warning about stopping a shop
+
+            Assert.True(m_fx.waitFor(() => m_fx.recorded("ccp_Shop_StateChange").Count >= before + 2, 10000), string.Join(" / ", m_fx.Messages));
+            List<JObject> calls = m_fx.recorded("ccp_Shop_StateChange").Skip(before).ToList();
+            Assert.Equal(new[] { 101, 103 }, calls.Select(c => (int)c["@_shop_id"]).OrderBy(x => x));
+            Assert.All(calls, c => Assert.Equal(2, (int)c["@_state_cd"]));
         }
+
+        [Fact]
+        public void Job36_ShopEdit_SavesTheChangedName()
+        {
+            int before = m_fx.recorded("ccp_Shop_ObjSave9").Count;
+            m_fx.call(m_fx.Main, "showDlgShop", 101);
+            FormDlgShop dlg = m_fx.waitForm<FormDlgShop>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_shop_name").Text = "행복치킨 본점");
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject call = sent("ccp_Shop_ObjSave9", before);
+            Assert.Equal(101, (int)call["@_shop_id"]);
+            Assert.Equal("행복치킨 본점", (string)call["@_shop_name"]);
+        }
+
         [Fact]
         public void Job38_ShopWorkReport_ShowsPerShopTotals()
         {
@@ -81,16 +142,117 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
-        public void Job42_ShopCashLedger_ShowsTheMoves()
+        public void Job41_ShopGroup_AddsAGroupToTheChosenAgency()
         {
-            FormViewShopCashPointList view = openView<FormViewShopCashPointList>("btn_shop_cash_point_list");
-            Assert.Equal(new long[] { -3000, 50000 }, ids(view, "deposit_amount").OrderBy(x => x));
+            int before = m_fx.recorded("ccp_ShopManagementGroup_ObjSave").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_shop_group_setup");
+            FormDlgShopManagementGroup dlg = m_fx.waitForm<FormDlgShopManagementGroup>();
+            try
+            {
+                m_fx.call(dlg, "SelectCompany", 2);   // what the agency picker hands back
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "야간 그룹");
+                m_fx.click(dlg, "BtnInsert");
+
+                JObject call = sent("ccp_ShopManagementGroup_ObjSave", before);
+                Assert.Equal(2, (int)call["@_company_id"]);
+                Assert.Equal(0, (int)call["@_group_id"]);
+                Assert.Equal("야간 그룹", (string)call["@_group_name"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job42_ShopCharge_ChargesThePickedShop()
+        {
+            int before = m_fx.recorded("ccp_ShopCashPoint_Charge4").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_shop_cash_charge");
+            FormDlgShopCharge dlg = m_fx.waitForm<FormDlgShopCharge>();
+            try
+            {
+                m_fx.uiBegin(() => m_fx.call(dlg, "searchShop", true));   // Enter in the shop box
+                FormPopupShopSelect pop = m_fx.waitForm<FormPopupShopSelect>();
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "the picker does not offer shop 102");
+                m_fx.click(pop, "ctr_btn_select");
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "30,000");
+                m_fx.click(dlg, "ctr_btn_save");   // the shop's agency differs from the base agency: confirmed with Yes
+
+                JObject call = sent("ccp_ShopCashPoint_Charge4", before);
+                Assert.Equal(1, (int)call["@_base_company_id"]);
+                Assert.Equal(102, (int)call["@_shop_id"]);
+                Assert.Equal(30000, (int)call["@_deposit_amount"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job43_LocationPoints_ShowsTheAgencysPoints()
+        {
+            m_fx.click(m_fx.Main, "btn_shop_delivery_position_management");
+            FormDlgLocateUserPointManagement dlg = m_fx.waitForm<FormDlgLocateUserPointManagement>();
+            try
+            {
+                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the points of the login agency are not listed");
+                Assert.Equal(new[] { "강남역 1번출구", "선릉역" }, texts(dlg, "locate_name"));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job44_DeliverySetup_FromTheShopListLoadsThatShopsSettings()
+        {
+            FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+            Assert.True(m_fx.focusRow(grid(list), "shop_id", 101));
+            int mark = m_fx.Server.logMark();
+            m_fx.popupClickBegin(list, "popupMenu", "delivery_combination_setup");
+            FormDlgCompanyDeliveryCombinationSetup dlg = m_fx.waitForm<FormDlgCompanyDeliveryCombinationSetup>();
+            try
+            {
+                Assert.Contains("행복치킨", m_fx.ui(() => JobFixture.get<Control>(dlg, "tbxSelectedObjectInfo").Text));
+                Assert.True(m_fx.Server.waitForLog("PROC ccp_ShopDeliveryLocate_List", mark, 10000), "the shop's deliverable dongs (first tab) were not loaded");
+                Assert.True(m_fx.Server.waitForLog("@_company_id=2, @_shop_id=101", mark, 1000), "not the focused shop's settings");
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job45_ShopCallSetup_SavesForTheFocusedShop()
+        {
+            FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+            Assert.True(m_fx.focusRow(grid(list), "shop_id", 102));
+            int before = m_fx.recorded("ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_shop_order_registration_setup");
+            FormDlgShopOrderRegistartionSetup dlg = m_fx.waitForm<FormDlgShopOrderRegistartionSetup>();
+            try
+            {
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_order_daily_max_count").Text = "1,200");
+                m_fx.click(dlg, "ctr_btn_save");
+
+                JObject call = sent("ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10", before);
+                Assert.Equal(102, (int)call["@_shop_id"]);
+                Assert.Equal(1200, (int)call["@_order_daily_max_count"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         // ---- G. agencies & money
 
         [Fact]
-        public void Job48_AgencyList_ShowsTheAgencyTree()
+        public void Job48_AgencyList_ShowsBranchesUnderTheHeadOffice()
         {
             m_fx.ui(() => { foreach (FormViewCompanyList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyList>()) old.Close(); });
             m_fx.click(m_fx.Main, "bar_submenu_company_list");
@@ -98,6 +260,23 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(view, "ctr_btn_search");
             DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
             Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 3), "the agency tree does not show the 3 agencies");
+            // the head office at the root, its two branches under it (company_parent_id)
+            Assert.Equal(new[] { 1 }, m_fx.ui(() => tree.Nodes.Select(n => Convert.ToInt32(n["company_id"])).ToArray()));
+            Assert.Equal(new[] { 2, 3 }, m_fx.ui(() => tree.Nodes.First().Nodes.Select(n => Convert.ToInt32(n["company_id"])).OrderBy(x => x).ToArray()));
+        }
+
+        [Fact]
+        public void Job49_AgencyEdit_SavesTheChangedName()
+        {
+            int before = m_fx.recorded("ccp_Company_ObjSave").Count;
+            m_fx.call(m_fx.Main, "showDlgCompany", 2);
+            FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "강남지사2");
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject call = sent("ccp_Company_ObjSave", before);
+            Assert.Equal(2, (int)call["@_company_id"]);
+            Assert.Equal("강남지사2", (string)call["@_company_name"]);
         }
 
         [Fact]
@@ -115,6 +294,31 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job52_CashMove_ToTheBaseAgencyIsSentNegative()
+        {
+            int before = m_fx.recorded("ccp_CompanyCashPoint_Move4").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_company_cash_move");
+            FormDlgCompanyCashMove dlg = m_fx.waitForm<FormDlgCompanyCashMove>();
+            try
+            {
+                m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany", false));   // the target agency's search button
+                pickCompany(3);
+                m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_deposit_amount_type"), "1"));
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "5,000");
+                m_fx.click(dlg, "ctr_btn_save");
+
+                JObject call = sent("ccp_CompanyCashPoint_Move4", before);
+                Assert.Equal(1, (int)call["@_base_company_id"]);
+                Assert.Equal(3, (int)call["@_company_id"]);
+                Assert.Equal(-5000, (int)call["@_deposit_amount"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
         public void Job53_AgencyCashLedger_ShowsTheMoves()
         {
             FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list");
@@ -122,10 +326,50 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
-        public void Job56_PayoutRequestList_ShowsTheRequests()
+        public void Job54_AgencyDeductGroup_AddsAGroupToTheChosenAgency()
+        {
+            int before = m_fx.recorded("ccp_CompanyDeductGroup_ObjSave").Count;
+            m_fx.click(m_fx.Main, "btn_company_deduct_group");
+            FormDlgCompanyDeductGroup dlg = m_fx.waitForm<FormDlgCompanyDeductGroup>();
+            try
+            {
+                m_fx.call(dlg, "SelectCompany", 3);   // what the agency picker hands back
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "기본 차감");
+                m_fx.click(dlg, "BtnGroupInsert");
+
+                JObject call = sent("ccp_CompanyDeductGroup_ObjSave", before);
+                Assert.Equal(3, (int)call["@_company_id"]);
+                Assert.Equal("기본 차감", (string)call["@_group_name"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job56_PayoutRequest_SendIsRecordedForTheRequest()
         {
             FormViewCashPointRequestList view = openView<FormViewCashPointRequestList>("btn_company_cash_point_request_list");
             Assert.Equal(new long[] { 501, 502 }, ids(view, "req_id").OrderBy(x => x));
+            int before = m_fx.recorded("ccp_CashPointRequest_SetProcState").Count;
+            Assert.True(m_fx.focusRow(grid(view), "req_id", 501));
+            rowClick(grid(view), 2);
+            FormDlgCashPointRequestProc dlg = m_fx.waitForm<FormDlgCashPointRequestProc>();
+            try
+            {
+                m_fx.click(dlg, "ctr_btn_send");   // confirmed with Yes
+
+                JObject call = sent("ccp_CashPointRequest_SetProcState", before);
+                Assert.Equal(501, (int)call["@_req_id"]);
+                Assert.Equal(1, (int)call["@_proc_state"]);   // SEND
+                Assert.Equal(1, (int)call["@_proc_company_id"]);
+                Assert.Equal(1, (int)call["@_proc_company_user_id"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -143,35 +387,233 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job59_OrderShare_EditSavesTheAgencysShare()
+        {
+            int before = m_fx.recorded("ccp_CompanyOrderShare_ObjSave9").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_company_share_setup");
+            FormDlgCompanyOrderShareSetup dlg = m_fx.waitForm<FormDlgCompanyOrderShareSetup>();
+            try
+            {
+                m_fx.call(dlg, "selectCompany", 2);   // what the agency picker hands back
+                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1), "the share of 강남지사 is not listed");
+                Assert.True(m_fx.focusRow(grid(dlg), "share_company_id", 3));
+                m_fx.clickBegin(dlg, "ctr_btn_order_share_company_edit");
+                FormDlgCompanyOrderShareAdd edit = m_fx.waitForm<FormDlgCompanyOrderShareAdd>();
+                m_fx.click(edit, "ctr_btn_save");
+
+                JObject call = sent("ccp_CompanyOrderShare_ObjSave9", before);
+                Assert.Equal(2, (int)call["@_company_id"]);
+                Assert.Equal(3, (int)call["@_share_company_id"]);
+                Assert.Equal(60, (int)call["@_share_delay_sec"]);
+            }
+            finally
+            {
+                m_fx.ui(() => { foreach (Form f in Application.OpenForms.OfType<FormDlgCompanyOrderShareAdd>().ToList()) f.Close(); dlg.Close(); });
+            }
+        }
+
+        [Fact]
         public void Job60_LinkNoteSummary_ShowsThePartnerRows()
         {
             FormViewLinkNoteOrderList view = openView<FormViewLinkNoteOrderList>("BtnPartnerOrderList", "GvList", "BtnSearch");
             Assert.Equal(new[] { "김라이더", "이라이더" }, texts(view, "partner_driver_name", "GvList"));
         }
 
+        [Fact]
+        public void Job61_MappingCancel_ClearsTheShopsPlatformCode()
+        {
+            m_fx.ui(() => { foreach (FormViewCompanyList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyList>()) old.Close(); });
+            m_fx.click(m_fx.Main, "bar_submenu_company_list");
+            FormViewCompanyList view = m_fx.waitView<FormViewCompanyList>();
+            m_fx.click(view, "ctr_btn_search");
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)));
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+            int before = m_fx.recorded("ccp_ExternApiShopMcdonaldsNnboxMapping_ObjSave").Count;
+
+            m_fx.popupClickBegin(view, "popupMenu", "company_shop_mapping_cancel");
+            FormDlgCompanyShopMappingCancel dlg = m_fx.waitForm<FormDlgCompanyShopMappingCancel>();
+            try
+            {
+                m_fx.click(dlg, "ctr_btn_mapping_cancel");   // confirmed with OK; runs in the background
+
+                JObject call = sent("ccp_ExternApiShopMcdonaldsNnboxMapping_ObjSave", before);
+                Assert.Equal(101, (int)call["@_shop_id"]);
+                Assert.Equal("", (string)call["@_shop_code"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
         // ---- H. staff & security
 
         [Fact]
-        public void Job62_StaffList_ShowsTheStaff()
+        public void Job62_StaffEdit_SavesTheNewAuthorityLevel()
         {
-            FormViewCompanyUserList view = openView<FormViewCompanyUserList>("bar_submenu_company_user_list");
-            Assert.Contains("admin", texts(view, "login_id"));
+            int before = m_fx.recorded("ccp_CompanyUser_ObjSave5").Count;
+            m_fx.call(m_fx.Main, "showDlgCompanyUser", 1);   // what a double-click in the staff list does
+            FormDlgCompanyUser dlg = m_fx.waitForm<FormDlgCompanyUser>();
+            DevExpress.XtraEditors.ComboBoxEdit level = JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_authority_level");
+            m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(level, "2"));
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject call = sent("ccp_CompanyUser_ObjSave5", before);
+            Assert.Equal(1, (int)call["@_company_user_id"]);
+            Assert.Equal(1, (int)call["@_company_id"]);
+            Assert.Equal(2, (int)call["@_authority_level_id"]);
+            Assert.Equal("admin", (string)call["@_login_id"]);
         }
 
         [Fact]
-        public void Job64_PcCertifyList_ShowsTheDevices()
+        public void Job63_AuthorityLevel_SavesTheTickedBits()
+        {
+            int before = m_fx.recorded("ccp_CompanyUserAuthorityLevel_ObjSave").Count;
+            m_fx.ui(() => { foreach (FormViewCompanyUserAuthorityLevelSetup old in m_fx.Main.MdiChildren.OfType<FormViewCompanyUserAuthorityLevelSetup>()) old.Close(); });
+            m_fx.click(m_fx.Main, "bar_submenu_company_user_authority_level_setup");
+            FormViewCompanyUserAuthorityLevelSetup view = m_fx.waitView<FormViewCompanyUserAuthorityLevelSetup>();
+            Assert.True(m_fx.waitFor(() => grid(view, "gridViewRight").RowCount == 3), "the authority items are not shown");
+            Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "authority_level_id", 2));
+            Assert.Equal(new object[] { 0, 0, 0 }, m_fx.column(grid(view, "gridViewRight"), "is_have").Select(x => (object)Convert.ToInt32(x)));
+
+            m_fx.call(view, "toggleAllAuthorityElement");   // the click on the tick column's header
+            m_fx.click(view, "ctr_btn_save");
+
+            JObject call = sent("ccp_CompanyUserAuthorityLevel_ObjSave", before);
+            Assert.Equal(2, (int)call["@_authority_level_id"]);
+            byte[] data = Convert.FromBase64String((string)call["@_authority_data"]);
+            Assert.Equal(0xC0, data[30 / 8]);   // bits 30 and 31
+            Assert.Equal(0x04, data[90 / 8]);   // bit 90
+            Assert.Equal(2, data.Count(b => b != 0));
+        }
+
+        [Fact]
+        public void Job63_UserAuthority_ShowsOnlyMaskBitsAndSavesTheTicks()
+        {
+            int before = m_fx.recorded("ccp_CompanyUser_AuthorityDataSet").Count;
+            FormViewCompanyUserAuthoritySetup view = openView<FormViewCompanyUserAuthoritySetup>("btn_company_user_authority_setup", "gridViewLeft");
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treeList_element");
+            Func<Dictionary<int, bool>> ticks = () => m_fx.ui(() => tree.NodesIterator.All.ToDictionary(n => Convert.ToInt32(n["bit_num"]), n => n.Checked));
+
+            Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 1));
+            rowClick(grid(view, "gridViewLeft"));
+            Assert.False(m_fx.ui(() => JobFixture.get<Control>(view, "ctr_btn_save_user_autority").Enabled), "the login user may edit his own rights");
+
+            Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 2));
+            rowClick(grid(view, "gridViewLeft"));
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 2), "not only the company's (mask) bits are offered");
+            Assert.Equal(new Dictionary<int, bool> { { 30, false }, { 31, true } }, ticks());
+
+            m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["bit_num"]) == 30).Checked = true);
+            m_fx.click(view, "ctr_btn_save_user_autority");
+
+            JObject call = sent("ccp_CompanyUser_AuthorityDataSet", before);
+            Assert.Equal(2, (int)call["@_company_user_id"]);
+            byte[] data = Convert.FromBase64String((string)call["@_authority_data"]);
+            Assert.Equal(0xC0, data[3]);
+            Assert.Equal(1, data.Count(b => b != 0));
+        }
+
+        [Fact]
+        public void Job64_PcCertify_ApprovesTheFocusedPc()
         {
             FormViewCompanyUserPcCertifyList view = openView<FormViewCompanyUserPcCertifyList>("btn_company_user_pc_certify");
             Assert.Equal(new[] { "PC-BACK", "PC-FRONT" }, texts(view, "device_name"));
+            int before = m_fx.recorded("ccp_CompanyUserPcCertify_StateChange").Count;
+            Assert.True(m_fx.focusRow(grid(view), "device_name", "PC-FRONT"));
+            m_fx.popupClickBegin(view, "popupMenu", "popup_btn_approve");
+
+            JObject call = sent("ccp_CompanyUserPcCertify_StateChange", before);
+            Assert.Equal(601, (int)call["@_nid"]);
+            Assert.Equal(1, (int)call["@_state_cd"]);
         }
 
         // ---- I. notices & messages
 
         [Fact]
-        public void Job65_AgencyNoticeList_ShowsTheNotices()
+        public void Job65_NewNotice_ToTheAgencyAndItsSubAgencies()
         {
-            FormViewNoticeBoard view = openView<FormViewNoticeBoard>("btn_notice_company");
-            Assert.Equal(new long[] { 701, 702 }, ids(view, "nid").OrderBy(x => x));
+            int before = m_fx.recorded("ccp_NoticeBoard_ObjSave2").Count;
+            m_fx.click(m_fx.Main, "btn_notice_add");
+            FormDlgNotice dlg = m_fx.waitForm<FormDlgNotice>();
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_target_type_cd"), "10");
+                JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ctr_check_include_sub_company").Checked = true;
+                JobFixture.get<Control>(dlg, "ctr_tbx_notice_head").Text = "연말 정산 안내";
+                JobFixture.get<Control>(dlg, "ctr_tbx_notice_body").Text = "12월 31일까지 제출해 주세요.";
+            });
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject call = sent("ccp_NoticeBoard_ObjSave2", before);
+            Assert.Equal(10, (int)call["@_target_type_cd"]);
+            Assert.Equal(1, (int)call["@_target_id"]);
+            Assert.Equal(2, (int)call["@_notice_type_cd"]);   // FAMILY_COMPANY
+            Assert.Equal("연말 정산 안내", (string)call["@_notice_head"]);
+        }
+
+        [Fact]
+        public void Job66_LoginNotices_ShownOneByOneAndMarkedRead()
+        {
+            m_fx.ui(() => { foreach (FormDlgLoadNotice old in Application.OpenForms.OfType<FormDlgLoadNotice>().ToList()) old.Close(); });
+            int before = m_fx.recorded("ccp_NoticeBoard_ObjRead").Count;
+            m_fx.call(m_fx.Main, "loadNoticeBoardPopup");   // the start-up step (first watchdog tick)
+            FormDlgLoadNotice dlg = m_fx.waitForm<FormDlgLoadNotice>();
+            Assert.Equal("설 연휴 운영 안내", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_notice_head").Text));
+
+            m_fx.click(dlg, "ctr_btn_close");
+            Assert.Equal(711, (int)sent("ccp_NoticeBoard_ObjRead", before)["@_notice_nid"]);
+            Assert.Equal("요금 개정 안내", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_notice_head").Text));
+
+            m_fx.click(dlg, "ctr_btn_close");
+            Assert.Equal(712, (int)sent("ccp_NoticeBoard_ObjRead", before + 1)["@_notice_nid"]);
+            Assert.False(m_fx.ui(() => dlg.Visible));
+        }
+
+        [Fact]
+        public void Job67_MessageToRiders_SendsToTheWholeCompany()
+        {
+            int before = m_fx.recorded("ccp_TalkMessageCompanyToDriver_ObjSave2").Count;
+            m_fx.click(m_fx.Main, "btn_message_driver");
+            FormDlgTalkMessageToDriver dlg = m_fx.waitForm<FormDlgTalkMessageToDriver>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_message").Text = "내일 휴무입니다");
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject call = sent("ccp_TalkMessageCompanyToDriver_ObjSave2", before);
+            Assert.Equal(1, (int)call["@_to_company_id"]);
+            Assert.Equal(0, (int)call["@_to_id"]);
+            Assert.Equal((int)TelsaVan.CompanyUserPc.Object.ObjTalkMessage.MESSAGE_TYPE.COMPANY_ALL, (int)call["@_message_type_cd"]);
+            Assert.Equal("내일 휴무입니다", (string)call["@_message_body"]);
+        }
+
+        [Fact]
+        public void Job68_SystemMessage_PopsUpOnlyForThisCompanysPc()
+        {
+            // what the sync link hands over for a SYSTEM_MSG_TO_CLIENT job log: the message id;
+            // 2 is for another company and 3 for the mobile app only, so only 1 may pop up
+            foreach (long nid in new long[] { 2, 3, 1 })
+                m_fx.call(m_fx.Main, "onRecvSystemMessage", nid);
+
+            FormPopupSystemMessage popup = m_fx.waitForm<FormPopupSystemMessage>();
+            Assert.Equal("서버 점검 안내", m_fx.ui(() => JobFixture.get<Control>(popup, "textedit_message_head").Text));
+            m_fx.click(popup, "ctr_btn_close");
+            Assert.False(m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupSystemMessage>().Any(f => f.Visible), 3000), "a message for another company or the app popped up");
+        }
+        // ---- J. group admin
+
+        [Fact]
+        public void Job69_VirtualAccountDeposits_ShowsTheDeposits()
+        {
+            FormViewVirtualAccountList view = openView<FormViewVirtualAccountList>("bar_submenu_company_vitual_account_deposit_list");
+            Assert.Equal(new long[] { 40000, 100000 }, ids(view, "amount").OrderBy(x => x));
+        }
+
+        [Fact]
+        public void Job70_PgCardChargeList_ShowsTheCardCharges()
+        {
+            FormViewPgCardPayRequestList view = openView<FormViewPgCardPayRequestList>("bar_submenu_shop_card_pg_charge_list");
+            Assert.Equal(new long[] { 22000, 55000 }, ids(view, "req_card_amt").OrderBy(x => x));
         }
     }
 }

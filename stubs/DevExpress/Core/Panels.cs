@@ -153,7 +153,7 @@ namespace DevExpress.XtraEditors
         public int MinSize
         {
             get { return m_min_size; }
-            set { m_min_size = Math.Max(0, value); Parent?.PerformLayout(); }
+            set { m_min_size = Math.Max(0, value); (Parent as SplitContainerControl)?.relayout(); }
         }
 
         /// <summary>Whether the panel itself was shown (Show/Hide), regardless of its parent.</summary>
@@ -163,7 +163,7 @@ namespace DevExpress.XtraEditors
         {
             m_own_visible = value;
             base.SetVisibleCore(value);
-            Parent?.PerformLayout();
+            (Parent as SplitContainerControl)?.relayout();
         }
     }
 
@@ -218,7 +218,7 @@ namespace DevExpress.XtraEditors
         public bool Horizontal
         {
             get { return m_horizontal; }
-            set { m_horizontal = value; m_ratio = -1; PerformLayout(); Invalidate(); }
+            set { m_horizontal = value; m_ratio = -1; relayout(); }
         }
 
         public int SplitterPosition
@@ -229,8 +229,7 @@ namespace DevExpress.XtraEditors
                 m_splitter_position = Math.Max(0, value);
                 int total = totalLength;
                 m_ratio = total > 0 ? (double)m_splitter_position / total : -1;
-                PerformLayout();
-                Invalidate();
+                relayout();
                 SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -246,7 +245,7 @@ namespace DevExpress.XtraEditors
         public SplitCollapsePanel CollapsePanel
         {
             get { return m_collapse_panel; }
-            set { m_collapse_panel = value; PerformLayout(); Invalidate(); }
+            set { m_collapse_panel = value; relayout(); }
         }
 
         /// <summary>Hides the CollapsePanel (when one is set) and gives the whole area to the other panel.</summary>
@@ -257,8 +256,7 @@ namespace DevExpress.XtraEditors
             {
                 if (m_collapsed == value) return;
                 m_collapsed = value;
-                PerformLayout();
-                Invalidate();
+                relayout();
                 SplitGroupPanelCollapsed?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -268,7 +266,7 @@ namespace DevExpress.XtraEditors
         public BorderStyles BorderStyle
         {
             get { return m_border_style; }
-            set { m_border_style = value; PerformLayout(); Invalidate(); }
+            set { m_border_style = value; relayout(); }
         }
 
         private int borderWidth { get { return m_border_style == BorderStyles.NoBorder || m_border_style == BorderStyles.Default ? 0 : 1; } }
@@ -320,6 +318,30 @@ namespace DevExpress.XtraEditors
         protected override void OnLayout(LayoutEventArgs levent)
         {
             if (m_init_count > 0) return;
+            layoutPanels();
+            base.OnLayout(levent);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            layoutPanels();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (m_init_count == 0) layoutPanels();
+        }
+
+        internal void relayout()
+        {
+            if (m_init_count == 0) layoutPanels();
+        }
+
+        /// <summary>Sets the panels' bounds now (also while layout is suspended by the designer code).</summary>
+        private void layoutPanels()
+        {
             Rectangle r = inner;
             if (!splitterShown)
             {
@@ -345,7 +367,7 @@ namespace DevExpress.XtraEditors
                     m_panel2.Bounds = new Rectangle(r.X, r.Y + p1 + SPLITTER, r.Width, Math.Max(0, r.Height - p1 - SPLITTER));
                 }
             }
-            base.OnLayout(levent);
+            Invalidate();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -414,6 +436,7 @@ namespace DevExpress.XtraEditors
             {
                 int t = totalLength;
                 if (m_fixed_panel == SplitFixedPanel.None) m_ratio = t > 0 ? (double)m_splitter_position / t : -1;
+                layoutPanels();
                 PerformLayout();
             }
         }

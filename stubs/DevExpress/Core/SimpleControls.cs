@@ -159,7 +159,16 @@ namespace DevExpress.XtraEditors
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            Size text = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : Text, Font, new Size(int.MaxValue, int.MaxValue), TextFormatFlags.NoPrefix);
+            if (IsDisposed || Disposing) return Size;
+            Size text;
+            try
+            {
+                text = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : Text, Font, new Size(int.MaxValue, int.MaxValue), TextFormatFlags.NoPrefix);
+            }
+            catch (ArgumentException)
+            {
+                return Size; // the font was disposed (the form is closing)
+            }
             Image img = m_image_options.Image;
             int w = text.Width + Padding.Horizontal + (hasBorder ? 4 : 0);
             int h = text.Height + Padding.Vertical + (hasBorder ? 4 : 0);
@@ -169,7 +178,7 @@ namespace DevExpress.XtraEditors
 
         private void updateHeight()
         {
-            if (m_auto_size_mode != LabelAutoSizeMode.Vertical || m_sizing || Width <= 0) return;
+            if (m_auto_size_mode != LabelAutoSizeMode.Vertical || m_sizing || Width <= 0 || IsDisposed || Disposing) return;
             m_sizing = true;
             try
             {
@@ -178,6 +187,10 @@ namespace DevExpress.XtraEditors
                 Size s = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : Text, Font, new Size(inner, int.MaxValue),
                     TextFormatFlags.NoPrefix | TextFormatFlags.WordBreak);
                 Height = s.Height + extra;
+            }
+            catch (ArgumentException)
+            {
+                // the font was disposed (the form is closing): keep the height
             }
             finally { m_sizing = false; }
         }
