@@ -193,6 +193,17 @@ namespace TelsaVan.CompanyUserPc.Tests
         // ---- D. dispatch / operations control
 
         [Fact]
+        public void Job20_RiderControl_ListsTheRiders()
+        {
+            m_fx.click(m_fx.Main, "btn_driver_control_pos_2");
+            FormDlgDriverControl2 dlg = m_fx.waitForm<FormDlgDriverControl2>();
+            GridView riders = grid(dlg, "GvDriver");
+            Assert.True(m_fx.waitFor(() => riders.RowCount >= 2), "the riders did not show");
+            Assert.Subset(new HashSet<long> { 201, 202, 203 }, new HashSet<long>(ids(riders, "driver_id")));
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
         public void Job21_RiderProgress_ShowsTheRidersOrders()
         {
             FormViewOrderTodayList view = todayBoard();
@@ -361,6 +372,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.push("event=order_state&order_id=1003&state_cd=5");
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "order_id", 1003) && Convert.ToInt32(grid(view).GetFocusedRowCellValue("state_cd")) == 5),
                 "the board did not show the new state");
+        }
+
+        [Fact]
+        public void Job72_RiderPositions_StreamWhileRiderControlIsOpen()
+        {
+            int mark = m_fx.Server.logMark();
+            m_fx.click(m_fx.Main, "btn_driver_control_pos_2");
+            FormDlgDriverControl2 dlg = m_fx.waitForm<FormDlgDriverControl2>();
+            Assert.True(m_fx.Server.waitForLog("REAL 1141", mark, 15000), "the position stream was not asked for");
+            Assert.True(m_fx.waitFor(() =>
+            {
+                var locate = AppCore.Instance.getManagerDriverLocate().getDriverLocate(201);
+                return locate != null && Math.Abs(locate.locate_x - 127.0301) < 1e-6;
+            }), "rider 201's position did not arrive");
+            m_fx.ui(() => dlg.Close());
         }
 
         [Fact]
