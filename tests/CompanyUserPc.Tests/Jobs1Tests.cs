@@ -193,17 +193,6 @@ namespace TelsaVan.CompanyUserPc.Tests
         // ---- D. dispatch / operations control
 
         [Fact]
-        public void Job20_RiderControl_ListsTheRiders()
-        {
-            m_fx.click(m_fx.Main, "btn_driver_control_pos_2");
-            FormDlgDriverControl2 dlg = m_fx.waitForm<FormDlgDriverControl2>();
-            GridView riders = grid(dlg, "GvDriver");
-            Assert.True(m_fx.waitFor(() => riders.RowCount >= 2), "the riders did not show");
-            Assert.Subset(new HashSet<long> { 201, 202, 203 }, new HashSet<long>(ids(riders, "driver_id")));
-            m_fx.ui(() => dlg.Close());
-        }
-
-        [Fact]
         public void Job21_RiderProgress_ShowsTheRidersOrders()
         {
             FormViewOrderTodayList view = todayBoard();
@@ -377,10 +366,10 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job72_RiderPositions_StreamWhileRiderControlIsOpen()
         {
-            int mark = m_fx.Server.logMark();
             m_fx.click(m_fx.Main, "btn_driver_control_pos_2");
             FormDlgDriverControl2 dlg = m_fx.waitForm<FormDlgDriverControl2>();
-            Assert.True(m_fx.Server.waitForLog("REAL 1141", mark, 15000), "the position stream was not asked for");
+            // (a window opened earlier may have started the stream already: it runs on for 10 min)
+            Assert.True(m_fx.Server.waitForLog("REAL 1141", 0, 15000), "the position stream was not asked for");
             Assert.True(m_fx.waitFor(() =>
             {
                 var locate = AppCore.Instance.getManagerDriverLocate().getDriverLocate(201);

@@ -572,6 +572,20 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job66_RiderMessage_ToastClickOpensTheThread()
+        {
+            m_fx.call(m_fx.Main, "onRecvDriverMessage", 5001L);   // what the sync link hands over for SEND_MSG_DRIVER_TO_COMPANY
+            Form toast = m_fx.waitForm<DevExpress.XtraBars.Alerter.AlertForm>();
+            Label body = m_fx.ui(() => toast.Controls.OfType<Label>().First());
+            Assert.Contains("배달지 주소가 틀립니다.", m_fx.ui(() => body.Text));
+
+            m_fx.ui(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(body, new object[] { EventArgs.Empty }));
+            FormDlgTalkMessageFromDriver dlg = m_fx.waitForm<FormDlgTalkMessageFromDriver>();
+            Assert.Equal(5001, m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjTalkMessage>(dlg, "m_recv_message").nid));
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
         public void Job67_MessageToRiders_SendsToTheWholeCompany()
         {
             int before = m_fx.recorded("ccp_TalkMessageCompanyToDriver_ObjSave2").Count;
@@ -600,6 +614,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(popup, "ctr_btn_close");
             Assert.False(m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupSystemMessage>().Any(f => f.Visible), 3000), "a message for another company or the app popped up");
         }
+
         // ---- J. group admin
 
         [Fact]

@@ -163,6 +163,7 @@ namespace DevExpress.XtraTreeList
 
         public void ExpandAll()
         {
+            FlushRebuild();
             BeginNodesUpdate();
             try { foreach (TreeListNode n in Nodes) TreeListNode.SetExpandedDeep(n, true); m_nodes_dirty = true; }
             finally { EndNodesUpdate(); }
@@ -495,7 +496,16 @@ namespace DevExpress.XtraTreeList
             if (m_rebuild_posted) return;
             if (!IsHandleCreated) { RebuildFromSource(); return; }
             m_rebuild_posted = true;
-            BeginInvoke(new MethodInvoker(() => { m_rebuild_posted = false; RebuildFromSource(); }));
+            BeginInvoke(new MethodInvoker(() => { if (!m_rebuild_posted) return; m_rebuild_posted = false; RebuildFromSource(); }));
+        }
+
+        /// <summary>Runs a posted rebuild now: code that walks the nodes right after changing the data
+        /// must see the new nodes, as the real TreeList updates them at once.</summary>
+        internal void FlushRebuild()
+        {
+            if (!m_rebuild_posted) return;
+            m_rebuild_posted = false;
+            RebuildFromSource();
         }
 
         /// <summary>Builds the node tree from the bound rows: a row whose parent key matches no other

@@ -196,7 +196,7 @@ namespace DevExpress.XtraTreeList
 
         internal TreeListNodesIterator(TreeList tree) { m_tree = tree; }
 
-        public IEnumerable<TreeListNode> All { get { return Walk(m_tree.Nodes); } }
+        public IEnumerable<TreeListNode> All { get { m_tree.FlushRebuild(); return Walk(m_tree.Nodes); } }
 
         private static IEnumerable<TreeListNode> Walk(TreeListNodes nodes)
         {
