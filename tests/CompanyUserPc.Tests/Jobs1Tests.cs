@@ -190,6 +190,40 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(shop_cost, (int)sent["@_shop_cost"]);
         }
 
+        [Fact]
+        public void Job13_NewOrder_ShopSearchAndSaveAsReceived()
+        {
+            int before = m_fx.recorded("ccp_Order_ObjSave").Count;
+            m_fx.click(m_fx.Main, "btn_order_add");
+            FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
+            object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
+            Assert.IsType<TelsaVan.CompanyUserPc.FormSub.FormSubOrderDelivery>(sub);
+
+            // Enter in the shop-name box searches the shops and offers them in the picker
+            m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_shop_name").Text = "명동");
+            m_fx.uiBegin(() => m_fx.call(sub, "ctr_tbx_shop_name_KeyDown", sub, new KeyEventArgs(Keys.Return)));
+            FormPopupShopSelect popup = m_fx.waitForm<FormPopupShopSelect>();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "shop_id", 102)), "no shop 102 to choose");
+            m_fx.click(popup, "ctr_btn_select");
+            Assert.True(m_fx.waitFor(() => !popup.Visible), "the shop picker stayed open");
+
+            m_fx.ui(() =>
+            {
+                JobFixture.get<Control>(sub, "ctr_tbx_arv_locate_name").Text = "역삼 래미안 101동";
+                JobFixture.get<Control>(sub, "ctr_tbx_arv_person_tel_num").Text = "010-2222-3333";
+            });
+            m_fx.click(sub, "ctr_btn_add_state_0");
+
+            JObject sent = m_fx.lastRecorded("ccp_Order_ObjSave", before);
+            Assert.Equal(0, (long)sent["@_order_id"]);
+            Assert.Equal(0, (int)sent["@_state_cd"]);
+            Assert.Equal(102, (int)sent["@_shop_id"]);
+            Assert.Equal(2, (int)sent["@_company_id"]);
+            Assert.Equal("역삼 래미안 101동", (string)sent["@_arv_locate_name"]);
+            Assert.Equal("01022223333", (string)sent["@_arv_person_tel_num"]);
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
+        }
+
         // ---- D. dispatch / operations control
 
         [Fact]
