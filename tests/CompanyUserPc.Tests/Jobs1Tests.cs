@@ -227,6 +227,25 @@ namespace TelsaVan.CompanyUserPc.Tests
         // ---- D. dispatch / operations control
 
         [Fact]
+        public void Job20_RiderControl_ListsThePickedAgencysRiders()
+        {
+            m_fx.click(m_fx.Main, "btn_driver_control_pos_2");
+            FormDlgDriverControl2 dlg = m_fx.waitForm<FormDlgDriverControl2>();
+            // the rider list follows the agency picked in the window's own picker
+            m_fx.clickBegin(dlg, "BtnSelectCompany");
+            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+            m_fx.click(pop, "ctr_btn_select");
+
+            GridView riders = grid(dlg, "GvDriver");
+            Assert.True(m_fx.waitFor(() => riders.RowCount > 0), "the rider list stayed empty");
+            Assert.Equal(new long[] { 201, 202 }, ids(riders, "driver_id").OrderBy(x => x));
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
         public void Job21_RiderProgress_ShowsTheRidersOrders()
         {
             FormViewOrderTodayList view = todayBoard();
@@ -290,6 +309,29 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job25_RiderEdit_SavesTheChangedField()
+        {
+            int before = m_fx.recorded("ccp_Driver_ObjSave10").Count;
+            m_fx.click(m_fx.Main, "bar_submenu_driver_list");
+            FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_id", 202)), "no rider 202 in the list");
+            m_fx.popupClickBegin(view, "popupMenu", "driver_info");
+            FormDlgDriver dlg = m_fx.waitForm<FormDlgDriver>();
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_driver_name").Text == "이영호"), "the rider was not loaded");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_memo").Text = "야간 전담");
+            m_fx.click(dlg, "ctr_btn_save");
+
+            JObject sent = m_fx.lastRecorded("ccp_Driver_ObjSave10", before);
+            Assert.Equal(202, (int)sent["@_driver_id"]);
+            Assert.Equal(2, (int)sent["@_company_id"]);
+            Assert.Equal("이영호", (string)sent["@_driver_name"]);
+            Assert.Equal("R202", (string)sent["@_driver_num"]);
+            Assert.Equal("야간 전담", (string)sent["@_memo"]);
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+        }
+
+        [Fact]
         public void Job28_DispatchRestrictions_DeletesTheSelectedBan()
         {
             int before = m_fx.recorded("ccp_ShopDenyDriver_Delete").Count;
@@ -320,6 +362,22 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)sent["@_company_id"]);
             Assert.Equal(0, (int)sent["@_group_id"]);
             Assert.Equal("야간조", (string)sent["@_group_name"]);
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job30_RiderDeductionGroup_AddsAGroupToTheOwnCompany()
+        {
+            int before = m_fx.recorded("ccp_DriverDeductGroup_ObjSave").Count;
+            m_fx.click(m_fx.Main, "btn_driver_deduct_group");
+            FormDlgDriverDeductGroupSetup dlg = m_fx.waitForm<FormDlgDriverDeductGroupSetup>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_group_name").Text = " 보험료 차감 ");
+            m_fx.click(dlg, "ctr_btn_group_insert");
+
+            JObject sent = m_fx.lastRecorded("ccp_DriverDeductGroup_ObjSave", before);
+            Assert.Equal(1, (int)sent["@_company_id"]);
+            Assert.Equal(0, (int)sent["@_group_id"]);
+            Assert.Equal("보험료 차감", (string)sent["@_group_name"]);
             m_fx.ui(() => dlg.Close());
         }
 
