@@ -43,6 +43,39 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.column(_view, _field).Select(Convert.ToInt64).ToList();
         }
 
+        /// <summary>Answers the open-file dialog the program shows with the file (Mono's dialog: its name box and Open button).</summary>
+        private void openFile(FileDialog _dialog, string _path)
+        {
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Form>(_dialog, "form") != null && JobFixture.get<Form>(_dialog, "form").Visible), "the file dialog did not open");
+            m_fx.ui(() =>
+            {
+                JobFixture.get<ComboBox>(_dialog, "fileNameComboBox").Text = _path;
+                JobFixture.get<Button>(_dialog, "openSaveButton").PerformClick();
+            });
+        }
+
+        /// <summary>Writes a one-sheet .xlsx in the temp folder: the captions in row 1, the rows under them.</summary>
+        private static string writeXlsx(IList<string> _captions, params Dictionary<string, string>[] _rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tests3_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
+            {
+                ClosedXML.Excel.IXLWorksheet sheet = book.Worksheets.Add("Sheet1");
+                for (int c = 0; c < _captions.Count; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = _captions[c];
+                    for (int r = 0; r < _rows.Length; r++)
+                    {
+                        string v;
+                        if (_rows[r].TryGetValue(_captions[c], out v))
+                            sheet.Cell(r + 2, c + 1).Value = v;
+                    }
+                }
+                book.SaveAs(path);
+            }
+            return path;
+        }
+
         /// <summary>The today board (오더▸당일 오더현황), once it shows the first load.</summary>
         private FormViewOrderTodayList todayBoard()
         {
@@ -329,6 +362,48 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("R202", (string)sent["@_driver_num"]);
             Assert.Equal("야간 전담", (string)sent["@_memo"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+        }
+
+        [Fact]
+        public void Job26_RiderBulkRegistration_SavesTheSheetsRiders()
+        {
+            int before = m_fx.recorded("ccp_Driver_ObjSave10").Count;
+            m_fx.click(m_fx.Main, "btn_driver_excel_upload_level_0");
+            FormDlgDriverExcelUpload dlg = m_fx.waitForm<FormDlgDriverExcelUpload>();
+            // the sheet has the captions of the dialog's grid (its template) and one rider
+            List<string> captions = m_fx.ui(() => grid(dlg).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.Caption).ToList());
+            string path = writeXlsx(captions, new Dictionary<string, string>
+            {
+                { "소속대리점", "서초지사" }, { "상태", "운영" }, { "라이더 닉네임", "최현우" }, { "라이더 사번", "R204" },
+                { "휴대폰번호", "010-2000-0204" }, { "단말기번호", "010-2000-0204" },
+            });
+            try
+            {
+                m_fx.clickBegin(dlg, "btnExcelImport");
+                openFile(JobFixture.get<OpenFileDialog>(dlg, "openFileDialog"), path);
+                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1), "the sheet's rider did not show; " + string.Join(" / ", m_fx.Messages));
+
+                // the agency the riders are registered under, from the agency picker
+                m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_company_select_KeyDown", dlg, new KeyEventArgs(Keys.Return)));
+                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 1)), "the picker does not offer agency 1");
+                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 1));
+                m_fx.click(pop, "ctr_btn_select");
+                m_fx.click(dlg, "btnDriverSave");
+
+                JObject sent = m_fx.lastRecorded("ccp_Driver_ObjSave10", before);
+                Assert.Equal(0, (int)sent["@_driver_id"]);
+                Assert.Equal(3, (int)sent["@_company_id"]);
+                Assert.Equal("최현우", (string)sent["@_driver_name"]);
+                Assert.Equal("R204", (string)sent["@_driver_num"]);
+                Assert.Equal(1, (int)sent["@_state_cd"]);
+                m_fx.ui(() => dlg.Close());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         [Fact]
