@@ -311,7 +311,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         // proc_result_code is added after loading, so it must not be one of the
                         // expected Excel columns. Its -1 value means not yet processed, which
                         // shows as blank text and no colour.
-                        dt.Columns.Add("proc_result_code");
+                        if (false == dt.Columns.Contains("proc_result_code")) dt.Columns.Add("proc_result_code");
                         foreach (DataRow row in dt.Rows)
                         {
                             row["proc_result_code"] = -1;

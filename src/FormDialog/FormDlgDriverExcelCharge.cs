@@ -316,7 +316,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         // A result column is added with -1 on every row, meaning not yet
                         // processed. The colouring and display-text handlers read -1 as neither
                         // success nor failure.
-                        dt.Columns.Add("proc_result_code");
+                        if (false == dt.Columns.Contains("proc_result_code")) dt.Columns.Add("proc_result_code");
                         foreach (DataRow row in dt.Rows)
                         {
                             row["proc_result_code"] = -1;

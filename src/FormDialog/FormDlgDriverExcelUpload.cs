@@ -303,7 +303,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     {
                         // The result column is added after reading and every row starts at -1,
                         // meaning not yet saved, which renders as an empty cell.
-                        dt3.Columns.Add("proc_result_code");
+                        if (false == dt3.Columns.Contains("proc_result_code")) dt3.Columns.Add("proc_result_code");
                         foreach (DataRow row in dt3.Rows)
                         {
                             // 초기화

@@ -473,7 +473,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         // proc_result_code holds the save result for each row: -1 not yet
                         // processed, 0 failed (shown yellow, and used by the fail export), 1 saved
                         // (shown green).
-                        dt.Columns.Add("proc_result_code");
+                        if (false == dt.Columns.Contains("proc_result_code")) dt.Columns.Add("proc_result_code");
                         foreach (DataRow r in dt.Rows)
                         {
                             // Every loaded row starts as unprocessed, so no colour is shown until

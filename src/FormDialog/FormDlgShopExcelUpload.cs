@@ -287,7 +287,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     {
                         // Adds the result column to the loaded table. Every row starts at -1,
                         // meaning not yet processed, so no status colour is drawn.
-                        dt.Columns.Add("proc_result_code");
+                        if (false == dt.Columns.Contains("proc_result_code")) dt.Columns.Add("proc_result_code");
 
                         foreach (DataRow row in dt.Rows)
                         {

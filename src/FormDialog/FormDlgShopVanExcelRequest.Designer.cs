@@ -354,7 +354,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     }
                     else
                     {
-                        excelTable.Columns.Add("proc_result_code");
+                        if (false == excelTable.Columns.Contains("proc_result_code")) excelTable.Columns.Add("proc_result_code");
 
                         foreach (DataRow dr in excelTable.Rows)
                         {

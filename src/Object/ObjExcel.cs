@@ -207,8 +207,8 @@ namespace TelsaVan.CompanyUserPc.Object
         }
 
         /// <summary>
-        /// Builds the table from the rows under the header row: one string column per essential or
-        /// found ColumnInfo (named by FieldName), each cell taken from the sheet column whose header is the
+        /// Builds the table from the rows under the header row: one string column per ColumnInfo
+        /// (named by FieldName), each cell taken from the sheet column whose header is the
         /// column's ExcelCaption. Empty rows are skipped.
         /// </summary>
         private static System.Data.DataTable MakeDataTable(object[,] _data, int _header_index, int _data_index, List<ColumnInfo> _columns)
@@ -217,6 +217,10 @@ namespace TelsaVan.CompanyUserPc.Object
             Dictionary<ColumnInfo, int> col_index = new Dictionary<ColumnInfo, int>();
             foreach (ColumnInfo column in _columns)
             {
+                if (false == dt.Columns.Contains(column.FieldName))
+                {
+                    dt.Columns.Add(column.FieldName, typeof(string));
+                }
                 for (int c = 1; c <= _data.GetLength(1); c++)
                 {
                     string caption = ((object)_data[_header_index, c])?.ToString() ?? "";
@@ -225,12 +229,6 @@ namespace TelsaVan.CompanyUserPc.Object
                         col_index[column] = c;
                         break;
                     }
-                }
-                // a column that is not essential and not in the sheet (e.g. the dialogs' own
-                // result columns, which they add after loading) is left out
-                if ((column.IsEssential || col_index.ContainsKey(column)) && false == dt.Columns.Contains(column.FieldName))
-                {
-                    dt.Columns.Add(column.FieldName, typeof(string));
                 }
             }
 
