@@ -38,6 +38,7 @@ namespace StandInServer
         public JObject AppVersion;
         public JArray Users;
         public JObject Result;
+        public JArray Geo;
         public List<KeyValuePair<string, string>> OrderAddFields = new List<KeyValuePair<string, string>>();
 
         public int HttpPort;
@@ -52,6 +53,7 @@ namespace StandInServer
             AppVersion = readJson("app_version.json");
             Users = (JArray)readJson("users.json")["users"];
             Result = readJson("result.json");
+            Geo = (JArray)readJson("geo.json")["places"];
 
             foreach (string file in Directory.GetFiles(Path.Combine(_dir, "procs"), "*.json"))
             {

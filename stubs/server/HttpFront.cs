@@ -90,7 +90,7 @@ namespace StandInServer
                 else if (lower.EndsWith("/map/webgeoapiv2_1.aspx"))
                 {
                     Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
-                    sendJson(_ctx, new JObject(new JProperty("ResultList", new JArray())));
+                    geoSearch(_ctx);
                 }
                 else if (lower.StartsWith("/_standin/push"))
                     push(_ctx);
@@ -345,6 +345,26 @@ namespace StandInServer
         #endregion
 
         #region control calls
+
+        /// <summary>
+        /// The geocoding service: the places of data/geo.json whose address, road address or name holds
+        /// the searched text (the Keyword, or else the Address and RoadAddress that the client sent).
+        /// </summary>
+        private void geoSearch(HttpListenerContext _ctx)
+        {
+            JObject body;
+            using (StreamReader sr = new StreamReader(_ctx.Request.InputStream, Encoding.UTF8))
+                body = JObject.Parse(sr.ReadToEnd());
+            string[] texts = { (string)body["Keyword"], (string)body["Address"], (string)body["RoadAddress"] };
+            JArray found = new JArray();
+            foreach (JObject place in m_store.Geo)
+            {
+                string where = place["Address"] + " " + place["RoadAddress"] + " " + place["Name"];
+                if (texts.Any(text => !string.IsNullOrWhiteSpace(text) && (where.Contains(text.Trim()) || text.Contains((string)place["Address"]) || text.Contains((string)place["RoadAddress"]))))
+                    found.Add(place);
+            }
+            sendJson(_ctx, new JObject(new JProperty("ResultList", found)));
+        }
 
         /// <summary>
         /// /_standin/push?event=order_state&amp;order_id=N&amp;state_cd=S[&amp;driver_id=D]

@@ -390,8 +390,10 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 1)), "the picker does not offer agency 1");
                 m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 1));
                 m_fx.click(pop, "ctr_btn_select");
+                m_fx.clearMessages();
                 m_fx.click(dlg, "btnDriverSave");
 
+                Assert.True(m_fx.waitFor(() => m_fx.recorded("ccp_Driver_ObjSave10").Count > before), "the rider was not saved; " + string.Join(" / ", m_fx.Messages));
                 JObject sent = m_fx.lastRecorded("ccp_Driver_ObjSave10", before);
                 Assert.Equal(0, (int)sent["@_driver_id"]);
                 Assert.Equal(3, (int)sent["@_company_id"]);
