@@ -390,6 +390,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 1)), "the picker does not offer agency 1");
                 m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 1));
                 m_fx.click(pop, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_select").Text == "스탠드인 본사"), "the agency was not taken");
                 m_fx.clearMessages();
                 m_fx.click(dlg, "btnDriverSave");
 

@@ -303,6 +303,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany", false));   // the target agency's search button
                 pickCompany(3);
+                // the dialog loads the picked agency once the picker's modal loop has ended
+                Assert.True(m_fx.waitFor(() => m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(dlg, "m_obj_select_company").company_id) == 3), "the picked agency was not taken");
                 m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_deposit_amount_type"), "1"));
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "5,000");
                 m_fx.click(dlg, "ctr_btn_save");
