@@ -401,10 +401,12 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal("최현우", (string)sent["@_driver_name"]);
                 Assert.Equal("R204", (string)sent["@_driver_num"]);
                 Assert.Equal(1, (int)sent["@_state_cd"]);
-                m_fx.ui(() => dlg.Close());
             }
             finally
             {
+                // the save thread reports back to the dialog when it ends: close only after that
+                m_fx.waitFor(() => !m_fx.ui(() => JobFixture.get<Control>(dlg, "btnSaveStop").Enabled));
+                m_fx.ui(() => dlg.Close());
                 File.Delete(path);
             }
         }
