@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -266,6 +267,67 @@ namespace TelsaVan.CompanyUserPc.Tests
         public ObjLoginUser LoginUser
         {
             get { return AppCore.Instance.getLoginUserObj(); }
+        }
+
+        #endregion
+
+        #region files
+
+        /// <summary>Answers the open-file dialog the program shows with the file (Mono's dialog: its name box and Open button).</summary>
+        public void openFile(FileDialog _dialog, string _path)
+        {
+            Assert.True(waitFor(() => get<Form>(_dialog, "form") != null && get<Form>(_dialog, "form").Visible), "the file dialog did not open");
+            ui(() =>
+            {
+                get<ComboBox>(_dialog, "fileNameComboBox").Text = _path;
+                get<Button>(_dialog, "openSaveButton").PerformClick();
+            });
+        }
+
+        /// <summary>Writes a one-sheet .xlsx in the temp folder: the captions in row 1, the rows under them.</summary>
+        public static string writeXlsx(IList<string> _captions, params Dictionary<string, string>[] _rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tests3_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
+            {
+                ClosedXML.Excel.IXLWorksheet sheet = book.Worksheets.Add("Sheet1");
+                for (int c = 0; c < _captions.Count; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = _captions[c];
+                    for (int r = 0; r < _rows.Length; r++)
+                    {
+                        string v;
+                        if (_rows[r].TryGetValue(_captions[c], out v))
+                            sheet.Cell(r + 2, c + 1).Value = v;
+                    }
+                }
+                book.SaveAs(path);
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// An Excel upload dialog: its import button, the file dialog answered with a one-row sheet
+        /// written under the captions of the dialog's grid (its template), until the row shows.
+        /// </summary>
+        public string importSheet(Form _dlg, Dictionary<string, string> _row)
+        {
+            GridView grid = get<GridView>(_dlg, "gridView");
+            List<string> captions = ui(() => grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.Caption).ToList());
+            string path = writeXlsx(captions, _row);
+            clickBegin(_dlg, "btnExcelImport");
+            openFile(get<OpenFileDialog>(_dlg, "openFileDialog"), path);
+            Assert.True(waitFor(() => grid.RowCount == 1), "the sheet's row did not show; " + string.Join(" / ", Messages));
+            return path;
+        }
+
+        /// <summary>Closes an upload dialog once its save thread has reported back, and deletes the sheet.</summary>
+        public void closeUpload(Form _dlg, string _path)
+        {
+            waitFor(() => !get<Control>(_dlg, "btnSaveStop").Enabled);
+            ui(() => _dlg.Close());
+            if (_path != null)
+                File.Delete(_path);
         }
 
         #endregion

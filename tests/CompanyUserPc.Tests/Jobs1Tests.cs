@@ -43,39 +43,6 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.column(_view, _field).Select(Convert.ToInt64).ToList();
         }
 
-        /// <summary>Answers the open-file dialog the program shows with the file (Mono's dialog: its name box and Open button).</summary>
-        private void openFile(FileDialog _dialog, string _path)
-        {
-            Assert.True(m_fx.waitFor(() => JobFixture.get<Form>(_dialog, "form") != null && JobFixture.get<Form>(_dialog, "form").Visible), "the file dialog did not open");
-            m_fx.ui(() =>
-            {
-                JobFixture.get<ComboBox>(_dialog, "fileNameComboBox").Text = _path;
-                JobFixture.get<Button>(_dialog, "openSaveButton").PerformClick();
-            });
-        }
-
-        /// <summary>Writes a one-sheet .xlsx in the temp folder: the captions in row 1, the rows under them.</summary>
-        private static string writeXlsx(IList<string> _captions, params Dictionary<string, string>[] _rows)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "tests3_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
-            {
-                ClosedXML.Excel.IXLWorksheet sheet = book.Worksheets.Add("Sheet1");
-                for (int c = 0; c < _captions.Count; c++)
-                {
-                    sheet.Cell(1, c + 1).Value = _captions[c];
-                    for (int r = 0; r < _rows.Length; r++)
-                    {
-                        string v;
-                        if (_rows[r].TryGetValue(_captions[c], out v))
-                            sheet.Cell(r + 2, c + 1).Value = v;
-                    }
-                }
-                book.SaveAs(path);
-            }
-            return path;
-        }
-
         /// <summary>The today board (오더▸당일 오더현황), once it shows the first load.</summary>
         private FormViewOrderTodayList todayBoard()
         {
@@ -85,13 +52,114 @@ namespace TelsaVan.CompanyUserPc.Tests
             return view;
         }
 
+        /// <summary>
+        /// Gives the workspace back to the shared main window after a test had AppCore open another
+        /// one (closing that one with 예 ran its release step, which sets MODE_EXIT).
+        /// </summary>
+        private void restoreMainWindow(FormMain _shared)
+        {
+            m_fx.ui(() =>
+            {
+                AppCore.Instance.setMainForm(_shared);
+                JobFixture.get<ApplicationContext>(AppCore.Instance, "m_context").MainForm = _shared;
+                JobFixture.set(AppCore.Instance, "m_cur_app_mode", AppCore.APP_MODE.MODE_MAIN);
+            });
+        }
+
+        /// <summary>Closes a main window that a test opened, with its release step, once its start-up has run.</summary>
+        private void closeOtherMainWindow(FormMain _main)
+        {
+            m_fx.waitFor(() => JobFixture.get<FormMain.FORM_MODE>(_main, "m_curr_mode") == FormMain.FORM_MODE.MODE_RUNNING);
+            m_fx.AnswerYes = true;
+            m_fx.ui(() =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Owner == _main).ToList())
+                    f.Close();
+                if (!_main.IsDisposed)
+                    _main.Close();
+            });
+        }
+
         // ---- A. start-up & session
+
+        [Fact]
+        public void Job03_UpdateWindow_LaterGoesOnToTheMainWindow()
+        {
+            FormMain shared = m_fx.Main;
+            FormMain opened = null;
+            string url = AppCore.Instance.UPDATE_URL;
+            bool skip = AppCore.Instance.UPDATE_SKIP_POSSIBLE;
+            try
+            {
+                // what the login step leaves when the version check offers a version that may be skipped
+                m_fx.ui(() =>
+                {
+                    AppCore.Instance.UPDATE_URL = m_fx.Server.BaseUrl + "/update/CompanyUserPc.zip";
+                    AppCore.Instance.UPDATE_SKIP_POSSIBLE = true;
+                    JobFixture.get<ApplicationContext>(AppCore.Instance, "m_context").MainForm = null;   // the login window is gone
+                    AppCore.Instance.setAppMode(AppCore.APP_MODE.MODE_UPDATE);
+                });
+                FormDlgUpdate dlg = m_fx.waitForm<FormDlgUpdate>();
+                m_fx.click(dlg, "btn_cancel");   // 나중에...
+
+                Assert.True(m_fx.waitFor(() => (opened = AppCore.Instance.Mainform) != shared && opened.Visible), "no main window after 나중에");
+                Assert.False(m_fx.ui(() => dlg.Visible));
+                Assert.Equal(AppCore.APP_MODE.MODE_MAIN, AppCore.Instance.getCurrentAppMode());
+            }
+            finally
+            {
+                m_fx.ui(() => { foreach (FormDlgUpdate f in Application.OpenForms.OfType<FormDlgUpdate>().ToList()) f.Close(); });
+                if (opened != null && opened != shared)
+                    closeOtherMainWindow(opened);
+                AppCore.Instance.UPDATE_URL = url;
+                AppCore.Instance.UPDATE_SKIP_POSSIBLE = skip;
+                restoreMainWindow(shared);
+            }
+        }
 
         [Fact]
         public void Job04_MainWindowStart_CachesBaseDataAndOpensHome()
         {
             Assert.NotNull(AppCore.Instance.getManagerProduct().getProduct("P02"));
             Assert.NotNull(m_fx.waitView<FormViewHome>());
+        }
+
+        [Fact]
+        public void Job05_Exit_NoKeepsTheProgram_YesReleasesIt()
+        {
+            FormMain shared = m_fx.Main;
+            FormMain main = null;
+            try
+            {
+                // a main window of its own, opened as AppCore opens it after the login window
+                m_fx.ui(() =>
+                {
+                    JobFixture.get<ApplicationContext>(AppCore.Instance, "m_context").MainForm = null;
+                    AppCore.Instance.setAppMode(AppCore.APP_MODE.MODE_MAIN);
+                    main = AppCore.Instance.Mainform;
+                });
+                Assert.True(m_fx.waitFor(() => JobFixture.get<FormMain.FORM_MODE>(main, "m_curr_mode") == FormMain.FORM_MODE.MODE_RUNNING), "the main window did not start");
+
+                m_fx.AnswerYes = false;
+                m_fx.clearMessages();
+                m_fx.click(main, "bar_submenu_program_exit");
+                Assert.Contains("프로그램을 종료 하시겠습니까?", m_fx.Messages);
+                Assert.True(m_fx.ui(() => main.Visible && JobFixture.get<Timer>(main, "timer_watch_dog").Enabled), "아니오 did not keep the program");
+
+                m_fx.AnswerYes = true;
+                m_fx.click(main, "bar_submenu_program_exit");
+                Assert.False(m_fx.ui(() => main.Visible));
+                Assert.Equal(AppCore.APP_MODE.MODE_EXIT, AppCore.Instance.getCurrentAppMode());
+                Assert.Null(JobFixture.get<object>(main, "m_sync_server"));   // its link to the sync server is closed
+                // the release step leaves the process and its UI thread alone
+                Assert.True(m_fx.ui(() => shared.Visible));
+            }
+            finally
+            {
+                if (main != null && main != shared)
+                    closeOtherMainWindow(main);
+                restoreMainWindow(shared);
+            }
         }
 
         // ---- B. program menu & workspace
@@ -152,6 +220,29 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 device.writeConfigLong("PROGRAM_SETUP", "admin", "map_type", (int)AppCore.MAP_TYPE.KAKAO);
             }
+        }
+
+        [Fact]
+        public void Job06_Home_GivesItsBrowsersTheNoticeAndUpdatePages()
+        {
+            m_fx.ui(() => { foreach (FormViewHome old in m_fx.Main.MdiChildren.OfType<FormViewHome>()) old.Close(); });
+            m_fx.click(m_fx.Main, "bar_submenu_program_home");
+            Assert.NotNull(m_fx.waitView<FormViewHome>());
+            // Mono's WebBrowser (no engine) drops the address it is given, so the addresses are read
+            // where the view takes them from (built once, when the first view asked for them): the
+            // brand's app key and the user's skin (VOLT: The Bezier); the update page goes to a head office
+            string query = "?ak=<APP_KEY_VOLT>&sn=The+Bezier";
+            Assert.Equal(AppCore.Instance.getAppBaseUrl() + "/notice/common/" + query, AppCore.Instance.getAppNoticeUrl());
+            Assert.Equal(AppCore.Instance.getAppBaseUrl() + "/notice/update/" + query, AppCore.Instance.getAppUpdateUrl());
+        }
+
+        [Fact]
+        public void Job09_RemoteSupport_WithoutAnAddressSaysSo()
+        {
+            // the stand-in's brand has no remote-support address (b_remote)
+            m_fx.clearMessages();
+            m_fx.click(m_fx.Main, "bar_submenu_program_remote_connect");
+            Assert.Contains("원격지원 주소를 찾지 못하였습니다.", m_fx.Messages);
         }
 
         // ---- C. orders
@@ -255,6 +346,46 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("역삼 래미안 101동", (string)sent["@_arv_locate_name"]);
             Assert.Equal("01022223333", (string)sent["@_arv_person_tel_num"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
+        }
+
+        [Fact]
+        public void Job15_BulkOrderUpload_GeocodesAndSavesTheSheetsOrder()
+        {
+            int before = m_fx.recorded("ccp_Order_ObjSave").Count;
+            m_fx.click(m_fx.Main, "btnOrderExcelUpload");
+            FormDlgOrderExcelUpload dlg = m_fx.waitForm<FormDlgOrderExcelUpload>();
+            string path = null;
+            try
+            {
+                path = m_fx.importSheet(dlg, new Dictionary<string, string>
+                {
+                    { "가맹점 사업자번호", "1208800102" }, { "도착지 주소", "테헤란로 152" }, { "도착지 상세주소", "3층" },
+                    { "방문지명", "역삼 오피스" }, { "고객 전화번호", "010-2222-3333" },
+                });
+                m_fx.click(dlg, "btnOrderState2Save");   // 접수 등록
+
+                JObject sent = m_fx.lastRecorded("ccp_Order_ObjSave", before);
+                Assert.Equal(102, (int)sent["@_shop_id"]);
+                Assert.Equal(2, (int)sent["@_state_cd"]);
+                // the address as the geocoder (data/geo.json) found it
+                Assert.Equal("서울 강남구 역삼동 736", (string)sent["@_arv_locate_address"]);
+                Assert.Equal(127.0366, (double)sent["@_arv_locate_crypt_x"], 6);
+                Assert.Equal("3층", (string)sent["@_arv_locate_memo"]);
+            }
+            finally
+            {
+                m_fx.closeUpload(dlg, path);
+            }
+        }
+
+        [Fact]
+        public void Job19_SupportAmountList_ShowsTheSupportedOrders()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_order_support_amout_list");
+            FormViewOrderSupportAmoutList view = m_fx.waitView<FormViewOrderSupportAmoutList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 2), "the support amounts did not show");
+            Assert.Equal(new long[] { 500, 1000 }, ids(grid(view), "shop_cost_company_support_amount").OrderBy(x => x));
         }
 
         // ---- D. dispatch / operations control
@@ -372,7 +503,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgDriverExcelUpload dlg = m_fx.waitForm<FormDlgDriverExcelUpload>();
             // the sheet has the captions of the dialog's grid (its template) and one rider
             List<string> captions = m_fx.ui(() => grid(dlg).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.Caption).ToList());
-            string path = writeXlsx(captions, new Dictionary<string, string>
+            string path = JobFixture.writeXlsx(captions, new Dictionary<string, string>
             {
                 { "소속대리점", "서초지사" }, { "상태", "운영" }, { "라이더 닉네임", "최현우" }, { "라이더 사번", "R204" },
                 { "휴대폰번호", "010-2000-0204" }, { "단말기번호", "010-2000-0204" },
@@ -380,7 +511,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             try
             {
                 m_fx.clickBegin(dlg, "btnExcelImport");
-                openFile(JobFixture.get<OpenFileDialog>(dlg, "openFileDialog"), path);
+                m_fx.openFile(JobFixture.get<OpenFileDialog>(dlg, "openFileDialog"), path);
                 Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1), "the sheet's rider did not show; " + string.Join(" / ", m_fx.Messages));
 
                 // the agency the riders are registered under, from the agency picker
@@ -501,6 +632,36 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("야간 관리자", (string)sent["@_manager_name"]);
             Assert.Equal("010-1111-2222", (string)sent["@_manager_tel_num"]);
             m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job34_RiderDeliveryArea_DrawnAreaIsSavedForTheRider()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_driver_list");
+            FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_id", 202)), "no rider 202 in the list");
+            m_fx.popupClickBegin(view, "popupMenu", "driver_delivery_locate_area");
+            FormDlgDriverDeliveryLocateArea dlg = m_fx.waitForm<FormDlgDriverDeliveryLocateArea>();
+            int before = m_fx.recorded("ccp_DriverDeliveryLocateArea_ObjAdd").Count;
+            try
+            {
+                // what the map page hands over when the drawing of an area ends
+                m_fx.call(dlg, "OnCallbackWebSelectArea", "[{\"lat\":37.501,\"lng\":127.031},{\"lat\":37.501,\"lng\":127.041},{\"lat\":37.491,\"lng\":127.041}]");
+                m_fx.popupClickBegin(dlg, "PmMenu", "popup_btn_area_add");
+                FormDlgDeliveryLocateAreaAdd add = m_fx.waitForm<FormDlgDeliveryLocateAreaAdd>();
+                m_fx.ui(() => JobFixture.get<Control>(add, "ctr_tbx_arv_area_name").Text = "역삼 1구역");
+                m_fx.click(add, "ctr_btn_save");
+
+                JObject sent = m_fx.lastRecorded("ccp_DriverDeliveryLocateArea_ObjAdd", before);
+                Assert.Equal(202, (int)sent["@_driver_id"]);
+                Assert.Equal("역삼 1구역", (string)sent["@_arv_area_name"]);
+                Assert.Equal("POLYGON((127.031 37.501, 127.041 37.501, 127.041 37.491, 127.031 37.501))", (string)sent["@_arv_area_polygon_string"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]

@@ -128,6 +128,35 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job37_ShopBulkRegistration_SavesTheSheetsShop()
+        {
+            int before = m_fx.recorded("ccp_Shop_ObjSave9").Count;
+            m_fx.click(m_fx.Main, "btn_shop_excel_upload_level_0");
+            FormDlgShopExcelUpload dlg = m_fx.waitForm<FormDlgShopExcelUpload>();
+            string path = null;
+            try
+            {
+                path = m_fx.importSheet(dlg, new Dictionary<string, string>
+                {
+                    { "소속대리점", "강남지사" }, { "가맹점명", "역삼분식" }, { "전화번호", "02-555-0104" },
+                    { "가맹점 주소", "서울 강남구 역삼동 858" }, { "아이디", "shop0104" }, { "비밀번호", "pw0104" },
+                });
+                m_fx.call(dlg, "SelectCompanyㄴ", 1);   // what the agency picker hands back
+                m_fx.click(dlg, "btnShopSave");
+
+                JObject call = sent("ccp_Shop_ObjSave9", before);
+                Assert.Equal(0, (int)call["@_shop_id"]);
+                Assert.Equal(2, (int)call["@_company_id"]);   // 강남지사 under the picked head office
+                Assert.Equal("역삼분식", (string)call["@_shop_name"]);
+                Assert.Equal("shop0104", (string)call["@_login_id"]);
+            }
+            finally
+            {
+                m_fx.closeUpload(dlg, path);
+            }
+        }
+
+        [Fact]
         public void Job38_ShopWorkReport_ShowsPerShopTotals()
         {
             FormViewShopWorkReportList view = openView<FormViewShopWorkReportList>("btn_shop_work_report_list", "gridView_shop");
@@ -139,6 +168,34 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewShopVanRequestList view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
             Assert.Equal(new long[] { 801, 802 }, ids(view, "req_id").OrderBy(x => x));
+        }
+
+        [Fact]
+        public void Job40_VanExcelRequest_SavesTheTerminalForTheShop()
+        {
+            int before = m_fx.recorded("ccp_ShopPaymentVanSetting_ObjSave2").Count;
+            m_fx.click(m_fx.Main, "btn_van_excel_request");
+            FormDlgShopVanExcelRequest dlg = m_fx.waitForm<FormDlgShopVanExcelRequest>();
+            string path = null;
+            try
+            {
+                path = m_fx.importSheet(dlg, new Dictionary<string, string>
+                {
+                    { "*가맹점 사업자번호", "1208800101" }, { "*요청 VAN", "KICC" }, { "*터미널 ID", "T0101" }, { "대표자명", "홍길동" },
+                });
+                m_fx.call(dlg, "SelectCompany", 1);   // what the agency picker hands back
+                m_fx.click(dlg, "btnVanSave");
+
+                JObject call = sent("ccp_ShopPaymentVanSetting_ObjSave2", before);
+                Assert.Equal(101, (int)call["@_shop_id"]);
+                Assert.Equal(3, (int)call["@_van_company_id"]);   // KICC by its name
+                Assert.Equal("T0101", (string)call["@_login_id"]);
+                Assert.Equal("홍길동", (string)call["@_biz_ceo_name"]);
+            }
+            finally
+            {
+                m_fx.closeUpload(dlg, path);
+            }
         }
 
         [Fact]
@@ -249,6 +306,34 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
+        [Fact]
+        public void Job47_PlatformLink_Emart24SavesTheMerchantCode()
+        {
+            int before = m_fx.recorded("ccp_ExternApiShopEmart24Mapping_ObjSave").Count;
+            m_fx.call(m_fx.Main, "showDlgShop", 101);
+            FormDlgShop dlg = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                DevExpress.XtraTab.XtraTabControl tabs = JobFixture.get<DevExpress.XtraTab.XtraTabControl>(dlg, "xtraTabControl");
+                m_fx.ui(() => tabs.SelectedTabPageIndex = 3);   // 외부연동 설정
+                Form tab = m_fx.ui(() => tabs.TabPages[3].Controls.OfType<TelsaVan.CompanyUserPc.FormSub.FormShopSubTabShopLinkSetup>().First());
+                Assert.True(m_fx.focusRow(grid(tab), "link_name", "이마트24"));
+                m_fx.clickBegin(tab, "ctr_btn_setup");
+                FormDlgExternApiShopEmart24Setup setup = m_fx.waitForm<FormDlgExternApiShopEmart24Setup>();
+                m_fx.ui(() => JobFixture.get<Control>(setup, "ctr_tbx_mapping_state_info").Text = " E24-0101 ");
+                m_fx.click(setup, "ctr_btn_mapping_reg_req");
+
+                JObject call = sent("ccp_ExternApiShopEmart24Mapping_ObjSave", before);
+                Assert.Equal(101, (int)call["@_shop_id"]);
+                Assert.Equal("E24-0101", (string)call["@_merchant_id"]);
+                Assert.True(m_fx.waitFor(() => !setup.Visible), "the link dialog stayed open");
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
         // ---- G. agencies & money
 
         [Fact]
@@ -346,6 +431,35 @@ namespace TelsaVan.CompanyUserPc.Tests
             finally
             {
                 m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job55_BulkRiderRemittance_ChargesTheSheetsRider()
+        {
+            int before = m_fx.recorded("ccp_DriverCashPoint_Charge4").Count;
+            m_fx.click(m_fx.Main, "btn_driver_excel_charge");
+            FormDlgDriverExcelCharge dlg = m_fx.waitForm<FormDlgDriverExcelCharge>();
+            string path = null;
+            try
+            {
+                path = m_fx.importSheet(dlg, new Dictionary<string, string>
+                {
+                    { "소속대리점", "강남지사" }, { "라이더 닉네임", "이영호" }, { "단말기번호", "010-2000-0202" }, { "금액", "7000" }, { "메모", "3월 정산" },
+                });
+                m_fx.call(dlg, "SelectCompany", 1, true);    // the agency that pays
+                m_fx.call(dlg, "SelectCompany", 1, false);   // the agency the riders are looked up under
+                m_fx.click(dlg, "btnChargeSave");
+
+                JObject call = sent("ccp_DriverCashPoint_Charge4", before);
+                Assert.Equal(1, (int)call["@_base_company_id"]);
+                Assert.Equal(202, (int)call["@_driver_id"]);
+                Assert.Equal(7000, (int)call["@_deposit_amount"]);
+                Assert.Equal(1, (int)call["@_bulk_registration"]);
+            }
+            finally
+            {
+                m_fx.closeUpload(dlg, path);
             }
         }
 
