@@ -195,8 +195,8 @@ namespace TelsaVan.CompanyUserPc.FormView
 					sb_filter.Append( " AND " );
 				}
 				sb_filter.Append( "(" );
-				sb_filter.Append( "[company_nm] Like '%" + search_all + "%'" );
-				sb_filter.Append( " OR [pc_login_id] Like '%" + search_all + "%'" );
+				sb_filter.Append( "[company_name] Like '%" + search_all + "%'" );
+				sb_filter.Append( " OR [login_id] Like '%" + search_all + "%'" );
 				sb_filter.Append( ")" );
 			}		
 

@@ -6,6 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 
 namespace StandInServer
@@ -22,7 +23,8 @@ namespace StandInServer
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
-    ///                         (unless they have their own file) and what they are sent is recorded.
+    ///                         (unless they have their own file) and what they are sent is recorded;
+    ///                         ccp_X_ObjSave* / ccp_X_ObjDel* also change ccp_X_ObjLoad* / ccp_X_List* in memory.
     /// A procedure with neither a file nor a line in actions.txt answers an empty table.
     /// </summary>
     public class DataStore
@@ -303,6 +305,72 @@ namespace StandInServer
                 JObject spec = procFile(_proc);
                 if (spec != null)
                     ((JArray)spec["rows"]).Add(_row.DeepClone());
+            }
+        }
+
+        /// <summary>
+        /// ccp_&lt;Object&gt;_ObjSave* kept in memory: the @_&lt;column&gt; values it was sent go into the rows
+        /// of its siblings ccp_&lt;Object&gt;_ObjLoad* and ccp_&lt;Object&gt;_List*, in the row whose key (the
+        /// column the ObjLoad filters on) is the id sent, or in a new row with the next id when that
+        /// is 0. ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or -1 when the object
+        /// has no ObjLoad file to name its key.
+        /// </summary>
+        public long saveObject(string _proc, List<ProcParam> _params)
+        {
+            bool is_delete = _proc.Contains("_ObjDel");
+            string entity = _proc.Substring(0, _proc.IndexOf(is_delete ? "_ObjDel" : "_ObjSave"));
+            lock (m_lock)
+            {
+                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_ObjLoad[0-9]*$"));
+                JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
+                ProcParam sent = filter == null ? null : _params.FirstOrDefault(x => x.Name == "@_" + (string)filter[0]);
+                if (sent == null)
+                    return -1;
+
+                string key = (string)filter[0];
+                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|List)[0-9]*$")).Select(procFile)
+                    .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
+                long id = Convert.ToInt64(sent.Value);
+                if (id <= 0)
+                    id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
+
+                foreach (JObject spec in specs)
+                {
+                    JArray rows = (JArray)spec["rows"];
+                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => r[key] != null && (long)r[key] == id);
+                    if (is_delete)
+                    {
+                        if (row != null)
+                            row.Remove();
+                        continue;
+                    }
+                    if (row == null)
+                        rows.Add(row = new JObject(new JProperty(key, id)));
+                    foreach (JProperty col in ((JObject)spec["columns"]).Properties().Where(c => c.Name != key))
+                    {
+                        ProcParam p = _params.FirstOrDefault(x => x.Name == "@_" + col.Name);
+                        if (p != null)
+                            row[col.Name] = storable(p.Value, typeOf((string)col.Value));
+                    }
+                }
+                return id;
+            }
+        }
+
+        /// <summary>
+        /// A sent value as it is kept in a row; null when it does not fit the column's type.
+        /// </summary>
+        private static JToken storable(object _value, Type _type)
+        {
+            JToken v = new JValue(_value is byte[] ? Convert.ToBase64String((byte[])_value) : _value);
+            try
+            {
+                valueOf(v, _type);
+                return v;
+            }
+            catch (Exception)
+            {
+                return JValue.CreateNull();
             }
         }
 

@@ -233,7 +233,7 @@ namespace StandInServer
                 table = orderStateChange(proc, ps, login_key);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
-            else if (m_store.isAction(proc) && proc.Contains("_ObjSave"))
+            else if (m_store.isAction(proc) && (proc.Contains("_ObjSave") || proc.Contains("_ObjDel")))
                 table = objSave(proc, ps);
             else
                 table = m_store.answer(proc, ps);
@@ -303,24 +303,30 @@ namespace StandInServer
         private static long s_next_new_id = 9001;
 
         /// <summary>
-        /// ccp_&lt;Name&gt;_ObjSave*: the result's value is the saved object's id, which the dialogs pass
-        /// on: the @_&lt;name&gt;_id that was sent (e.g. ccp_CompanyUser_ObjSave, @_company_user_id), or a
+        /// ccp_&lt;Name&gt;_ObjSave* / _ObjDel*: the record is kept in (or taken out of) the stand-in's data
+        /// (DataStore.saveObject), and the result's value is the saved object's id, which the dialogs
+        /// pass on. A save whose name has no ObjLoad file answers the @_&lt;name&gt;_id that was sent, or a
         /// new id when that is 0.
         /// </summary>
         private DataTable objSave(string _proc, List<ProcParam> _params)
         {
             DataTable table = m_store.answer(_proc, _params);
-
-            string entity = _proc.Substring(4, _proc.IndexOf("_ObjSave") - 4);
-            string id_param = "@_" + System.Text.RegularExpressions.Regex.Replace(entity, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant() + "_id";
-            object sent = param(_params, id_param);
-            if (sent == null || table.Rows.Count == 0 || !table.Columns.Contains("result_value") || !table.Columns.Contains("result_code") || Convert.ToInt32(table.Rows[0]["result_code"]) != 1)
+            if (table.Rows.Count == 0 || !table.Columns.Contains("result_value") || !table.Columns.Contains("result_code") || Convert.ToInt32(table.Rows[0]["result_code"]) != 1)
                 return table;
 
-            long id;
-            long.TryParse(Convert.ToString(sent, System.Globalization.CultureInfo.InvariantCulture), out id);
-            if (id <= 0)
-                id = System.Threading.Interlocked.Increment(ref s_next_new_id);
+            long id = m_store.saveObject(_proc, _params);
+            if (id < 0)
+            {
+                string entity = _proc.Substring(4, _proc.IndexOf("_Obj") - 4);
+                string id_param = "@_" + System.Text.RegularExpressions.Regex.Replace(entity, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant() + "_id";
+                object sent = param(_params, id_param);
+                if (sent == null || _proc.Contains("_ObjDel"))
+                    return table;
+
+                long.TryParse(Convert.ToString(sent, System.Globalization.CultureInfo.InvariantCulture), out id);
+                if (id <= 0)
+                    id = System.Threading.Interlocked.Increment(ref s_next_new_id);
+            }
             table.Rows[0]["result_value"] = id;
             return table;
         }
@@ -370,6 +376,9 @@ namespace StandInServer
         /// /_standin/push?event=order_state&amp;order_id=N&amp;state_cd=S[&amp;driver_id=D]
         /// /_standin/push?event=order_add  (POST body: one order row as JSON; added to today's list)
         /// /_standin/push?event=shutdown&amp;head=..&amp;body=..
+        /// /_standin/push?event=notice|rider_message|shop_message|system_message&amp;id=N  (the job log the
+        ///                  program loads the notice or message N on)
+        /// /_standin/push?event=object_change&amp;id=N&amp;object_type=1 (agency) | 2 (rider)
         /// </summary>
         private void push(HttpListenerContext _ctx)
         {
@@ -407,7 +416,12 @@ namespace StandInServer
                     sent = m_sync.pushShutdown(q["head"] ?? "", q["body"] ?? "");
                     break;
                 default:
-                    send(_ctx, 400, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes("event = order_state | order_add | shutdown"));
+                    if (SyncServer.JobLogEvents.ContainsKey(ev))
+                    {
+                        sent = m_sync.pushJobLog(SyncServer.JobLogEvents[ev], long.Parse(q["id"]), int.Parse(q["object_type"] ?? "0"));
+                        break;
+                    }
+                    send(_ctx, 400, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes("event = order_state | order_add | shutdown | " + string.Join(" | ", SyncServer.JobLogEvents.Keys)));
                     return;
             }
 

@@ -18,10 +18,23 @@ namespace StandInServer
 
         private const ushort LOGIN_REQ = 1001;
         private const ushort LOGIN_RES = 1002;
+        private const ushort JOBLOG = 1101;
         private const ushort ORDER_ADD = 1201;
         private const ushort ORDER_STATE_CHANGE = 1203;
         private const ushort ALIVE = 7001;
         private const ushort SHUTDOWN = 9001;
+
+        /// <summary>
+        /// The job logs /_standin/push sends, by event name: their job type (the client's ObjJobLog.TYPE).
+        /// </summary>
+        public static readonly Dictionary<string, int> JobLogEvents = new Dictionary<string, int>
+        {
+            { "object_change", 201 },       // OBJECT_CHANGE: data_key = the object's id, data[0] = its type
+            { "notice", 211 },              // BOARD_NOTICE_INSERT: data_key = the notice's nid
+            { "rider_message", 301 },       // SEND_MSG_DRIVER_TO_COMPANY: data_key = the message's nid
+            { "shop_message", 306 },        // SEND_MSG_SHOP_TO_COMPANY
+            { "system_message", 801 },      // SYSTEM_MSG_TO_CLIENT
+        };
 
         private readonly DataStore m_store;
         private TcpListener m_listener;
@@ -285,6 +298,27 @@ namespace StandInServer
             bw.Flush();
 
             return broadcast(ORDER_ADD, ms.ToArray());
+        }
+
+        /// <summary>
+        /// 1101: a job log: job id, target (0 = all), type, company level 0-4, parent, company and shop
+        /// ids (0), data_key, data[10] (data[0] given).
+        /// </summary>
+        public int pushJobLog(int _job_type, long _data_key, int _data_0)
+        {
+            MemoryStream ms = new MemoryStream();
+            BinaryWriter bw = new BinaryWriter(ms);
+            bw.Write(DateTime.Now.Ticks);
+            bw.Write(0);
+            bw.Write(_job_type);
+            for (int i = 0; i < 8; i++)
+                bw.Write(0);
+            bw.Write(_data_key);
+            bw.Write(_data_0);
+            for (int i = 1; i < 10; i++)
+                bw.Write(0);
+            bw.Flush();
+            return broadcast(JOBLOG, ms.ToArray());
         }
 
         /// <summary>

@@ -61,6 +61,6 @@ if [ ! -s "$prog_dir/DevExtraEnviroment.XData.bin" ]; then
 fi
 
 run=(mono CompanyUserPc.exe)
-if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1600x1000x24" "${run[@]}"); fi
+if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1920x1080x24" "${run[@]}"); fi
 cd "$prog_dir"
 "${run[@]}"

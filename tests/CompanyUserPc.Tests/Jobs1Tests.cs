@@ -224,6 +224,25 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job18_SurchargeLink_SendsTheChosenOrderAndItsCaller()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            int before = m_fx.recorded("ccp_Order_SubObjLink").Count;
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1003));
+            m_fx.popupClickBegin(view, "popupMenu", "operation_extra_cost_link");
+            FormDlgOperationExtraCostLink dlg = m_fx.waitForm<FormDlgOperationExtraCostLink>();
+            m_fx.click(dlg, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "order_id", 1001)), "the shop's order 1001 is not offered");
+            m_fx.click(dlg, "btnSend");
+
+            JObject sent = m_fx.lastRecorded("ccp_Order_SubObjLink", before);
+            Assert.Equal(1003, (long)sent["@_sub_order_id"]);
+            Assert.Equal(1001, (long)sent["@_base_order_id"]);
+            Assert.Equal("010-3000-1001", (string)sent["@_caller"]);
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+        }
+
+        [Fact]
         public void Job13_NewOrder_ShopSearchAndSaveAsReceived()
         {
             int before = m_fx.recorded("ccp_Order_ObjSave").Count;
@@ -337,8 +356,9 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(m_fx.Main, "bar_submenu_driver_list");
             FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
             m_fx.click(view, "ctr_btn_search");
-            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 3), "the riders did not show");
-            Assert.Equal(new long[] { 201, 202, 203 }, ids(grid(view), "driver_id").OrderBy(x => x));
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 3), "the riders did not show");
+            // (riders that other tests save are listed too)
+            Assert.Subset(new HashSet<long>(ids(grid(view), "driver_id")), new HashSet<long> { 201, 202, 203 });
         }
 
         [Fact]
@@ -362,6 +382,35 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("R202", (string)sent["@_driver_num"]);
             Assert.Equal("야간 전담", (string)sent["@_memo"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+        }
+
+        [Fact]
+        public void Job25_NewRider_IsListedWithItsData()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_driver_list");
+            FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 3), "the riders did not show");
+            m_fx.click(m_fx.Main, "btn_driver_add");
+            FormDlgDriver dlg = m_fx.waitForm<FormDlgDriver>();
+            m_fx.ui(() =>
+            {
+                JobFixture.get<Control>(dlg, "ctr_tbx_driver_name").Text = "정하늘";
+                JobFixture.get<Control>(dlg, "ctr_tbx_driver_num").Text = "R210";
+                JobFixture.get<Control>(dlg, "ctr_tbx_driver_contact_num").Text = "010-2000-0210";
+                JobFixture.get<Control>(dlg, "ctr_tbx_driver_device_num").Text = "010-2000-0210";
+            });
+            m_fx.clearMessages();
+            m_fx.clickBegin(dlg, "ctr_btn_save");
+            if (m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupStateChangeMessage>().Any(f => f.Visible), 3000))
+                m_fx.click(m_fx.waitForm<FormPopupStateChangeMessage>(), "BtnYes");   // the notice about the rider's state
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open; " + string.Join(" / ", m_fx.Messages));
+
+            // the open list loads the saved rider by the id the save answered, and a new search lists it
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_name", "정하늘")), "the open list does not show the new rider");
+            Assert.DoesNotContain(0L, ids(grid(view), "driver_id"));
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_num", "R210")), "the search does not list the new rider");
         }
 
         [Fact]
@@ -442,6 +491,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)sent["@_company_id"]);
             Assert.Equal(0, (int)sent["@_group_id"]);
             Assert.Equal("야간조", (string)sent["@_group_name"]);
+            // the dialog lists the company's groups again: the saved one is among them
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "group_name", "야간조")), "the saved group is not listed");
             m_fx.ui(() => dlg.Close());
         }
 
@@ -533,6 +584,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.push("event=order_state&order_id=1003&state_cd=5");
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "order_id", 1003) && Convert.ToInt32(grid(view).GetFocusedRowCellValue("state_cd")) == 5),
                 "the board did not show the new state");
+        }
+
+        [Fact]
+        public void Job71_SyncObjectChange_ReloadsTheAgency()
+        {
+            // the program's cached agency, made stale here, is loaded again from the server
+            TelsaVan.CompanyUserPc.Object.ObjCompany cached = AppCore.Instance.getManagerCompany().getCompany(3);
+            m_fx.ui(() => cached.company_name = "");
+            m_fx.push("event=object_change&id=3&object_type=1");
+            Assert.True(m_fx.waitFor(() => cached.company_name == "서초지사"), "the changed agency was not loaded again");
         }
 
         [Fact]

@@ -68,11 +68,24 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.recorded(_proc)[_before];
         }
 
-        /// <summary>A mouse click (or double-click) on the focused row of a grid, as the grid reports it.</summary>
-        private void rowClick(GridView _view, int _clicks = 1)
+        /// <summary>A mouse click (or double-click) on the focused row of a grid, as the grid reports it (without waiting: it opens a modal dialog).</summary>
+        private void rowClick(GridView _view, int _clicks = 1, bool _wait = true)
         {
-            m_fx.ui(() => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, _clicks, 0, 0, 0), _view.FocusedRowHandle) }));
+            Action click = () => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, _clicks, 0, 0, 0), _view.FocusedRowHandle) });
+            if (_wait)
+                m_fx.ui(click);
+            else
+                m_fx.uiBegin(click);
+        }
+
+        /// <summary>The shown toast (alert) whose text holds the text, waiting for it.</summary>
+        private Form toast(string _text)
+        {
+            Form found = null;
+            m_fx.waitFor(() => (found = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().FirstOrDefault(f => f.Visible && f.Controls.OfType<Label>().Any(l => l.Text.Contains(_text)))) != null);
+            Assert.True(found != null, "no toast shows " + _text);
+            return found;
         }
 
         private List<string> texts(object _owner, string _field, string _grid = "gridView")
@@ -142,6 +155,31 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job39_VanRequest_OpensWithItsDataAndSavesTheProcessing()
+        {
+            FormViewShopVanRequestList view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
+            int before = m_fx.recorded("ccp_ShopPaymentVanRequest_ObjSave3").Count;
+            Assert.True(m_fx.focusRow(grid(view), "req_id", 801));
+            rowClick(grid(view), 2, false);
+            FormDlgShopVanRequest dlg = m_fx.waitForm<FormDlgShopVanRequest>();
+            try
+            {
+                Assert.Equal("1208800101", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_biz_num").Text));
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_proc_memo").Text = "단말기 발송");
+                m_fx.click(dlg, "ctr_btn_save");
+
+                JObject call = sent("ccp_ShopPaymentVanRequest_ObjSave3", before);
+                Assert.Equal(801, (long)call["@_req_id"]);
+                Assert.Equal("단말기 발송", (string)call["@_memo"]);
+                Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open; " + string.Join(" / ", m_fx.Messages));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
         public void Job41_ShopGroup_AddsAGroupToTheChosenAgency()
         {
             int before = m_fx.recorded("ccp_ShopManagementGroup_ObjSave").Count;
@@ -157,6 +195,13 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(2, (int)call["@_company_id"]);
                 Assert.Equal(0, (int)call["@_group_id"]);
                 Assert.Equal("야간 그룹", (string)call["@_group_name"]);
+
+                // the saved group is listed, and its surcharge settings are saved for it
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "group_name", "야간 그룹")), "the saved group is not listed");
+                int group_id = m_fx.ui(() => Convert.ToInt32(grid(dlg).GetFocusedRowCellValue("group_id")));
+                int saves = m_fx.recorded("ccp_ShopManagementGroupOrderSetup_ObjSave2").Count;
+                m_fx.click(dlg, "BtnSave");
+                Assert.Equal(group_id, (int)sent("ccp_ShopManagementGroupOrderSetup_ObjSave2", saves)["@_group_id"]);
             }
             finally
             {
@@ -266,17 +311,35 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
-        public void Job49_AgencyEdit_SavesTheChangedName()
+        public void Job49_AgencyEdit_SavesTheChangedNameAndTheListShowsIt()
         {
+            m_fx.ui(() => { foreach (FormViewCompanyList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyList>()) old.Close(); });
+            m_fx.click(m_fx.Main, "bar_submenu_company_list");
+            FormViewCompanyList view = m_fx.waitView<FormViewCompanyList>();
+            m_fx.click(view, "ctr_btn_search");
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
+            Func<string, object> listed = col => m_fx.ui(() => tree.NodesIterator.All.Where(n => Convert.ToInt32(n["company_id"]) == 2).Select(n => n[col]).FirstOrDefault());
+            Assert.True(m_fx.waitFor(() => listed("company_name") != null), "the agency list does not show 강남지사");
+
             int before = m_fx.recorded("ccp_Company_ObjSave").Count;
             m_fx.call(m_fx.Main, "showDlgCompany", 2);
             FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
+            // the dialog (ccp_Company_ObjLoad) shows the state the list (ccp_Company_List4) shows
+            Assert.Equal(Convert.ToString(listed("state_cd")), m_fx.ui(() => KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_state_cd"))));
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "강남지사2");
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject call = sent("ccp_Company_ObjSave", before);
             Assert.Equal(2, (int)call["@_company_id"]);
             Assert.Equal("강남지사2", (string)call["@_company_name"]);
+            Assert.True(m_fx.waitFor(() => (string)listed("company_name") == "강남지사2"), "the open list does not show the saved name");
+
+            // the old name back
+            m_fx.call(m_fx.Main, "showDlgCompany", 2);
+            dlg = m_fx.waitForm<FormDlgCompany>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "강남지사");
+            m_fx.click(dlg, "ctr_btn_save");
+            Assert.True(m_fx.waitFor(() => (string)listed("company_name") == "강남지사"), "the old name did not come back");
         }
 
         [Fact]
@@ -415,10 +478,43 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job59_OrderShare_AddOffersTheReceivingAgencies()
+        {
+            int before = m_fx.recorded("ccp_CompanyOrderShare_ObjSave9").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_company_share_setup");
+            FormDlgCompanyOrderShareSetup dlg = m_fx.waitForm<FormDlgCompanyOrderShareSetup>();
+            try
+            {
+                m_fx.call(dlg, "selectCompany", 2);   // what the agency picker hands back
+                m_fx.clickBegin(dlg, "ctr_btn_order_share_company_add");
+                FormDlgCompanyOrderShareAdd add = m_fx.waitForm<FormDlgCompanyOrderShareAdd>();
+                m_fx.uiBegin(() => m_fx.call(add, "searchCompany"));   // the receiving agency's search button
+                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 3)), "the picker does not offer 서초지사");
+                Assert.DoesNotContain(2, m_fx.ui(() => tree.NodesIterator.All.Select(n => Convert.ToInt32(n["company_id"])).ToList()));   // not the sharing agency itself
+                m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 3).Checked = true);
+                m_fx.click(pop, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(add, "ctr_tbx_company_select").Text == "서초지사"), "the picked agency was not taken");
+                m_fx.click(add, "ctr_btn_save");   // confirmed with Yes
+
+                JObject call = sent("ccp_CompanyOrderShare_ObjSave9", before);
+                Assert.Equal(2, (int)call["@_company_id"]);
+                Assert.Equal(3, (int)call["@_share_company_id"]);
+            }
+            finally
+            {
+                m_fx.ui(() => { foreach (Form f in Application.OpenForms.OfType<FormDlgCompanyOrderShareAdd>().ToList()) f.Close(); dlg.Close(); });
+            }
+        }
+
+        [Fact]
         public void Job60_LinkNoteSummary_ShowsThePartnerRows()
         {
             FormViewLinkNoteOrderList view = openView<FormViewLinkNoteOrderList>("BtnPartnerOrderList", "GvList", "BtnSearch");
             Assert.Equal(new[] { "김라이더", "이라이더" }, texts(view, "partner_driver_name", "GvList"));
+            // the partner types (ccp_ExternalPartnerType_List) after 전체
+            Assert.Equal(new[] { "", "BAEMIN", "COUPANG" }, m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "CbPartnerType").Properties.Items.Cast<KnDevexpressFunc.KnDevExpressComboItem>().Select(i => i.m_key).ToArray()));
         }
 
         [Fact]
@@ -531,11 +627,24 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)call["@_state_cd"]);
         }
 
+        [Fact]
+        public void Job64_PcCertify_SearchFindsByAgencyOrLoginId()
+        {
+            FormViewCompanyUserPcCertifyList view = openView<FormViewCompanyUserPcCertifyList>("btn_company_user_pc_certify");
+            foreach (string text in new[] { "강남", "admin" })
+            {
+                m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_search_all").Text = text);
+                m_fx.call(view, "ctr_tbx_search_all_KeyDown", view, new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { text == "강남" ? "PC-BACK" : "PC-FRONT" }, texts(view, "device_name"));
+            }
+        }
+
         // ---- I. notices & messages
 
         [Fact]
         public void Job65_NewNotice_ToTheAgencyAndItsSubAgencies()
         {
+            FormViewNoticeBoard list = openView<FormViewNoticeBoard>("btn_notice_company");
             int before = m_fx.recorded("ccp_NoticeBoard_ObjSave2").Count;
             m_fx.click(m_fx.Main, "btn_notice_add");
             FormDlgNotice dlg = m_fx.waitForm<FormDlgNotice>();
@@ -553,6 +662,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)call["@_target_id"]);
             Assert.Equal(2, (int)call["@_notice_type_cd"]);   // FAMILY_COMPANY
             Assert.Equal("연말 정산 안내", (string)call["@_notice_head"]);
+            // the open agency notice list searches again and shows it
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(list), "notice_head", "연말 정산 안내")), "the open notice list does not show the new notice");
         }
 
         [Fact]
@@ -576,15 +687,25 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job66_RiderMessage_ToastClickOpensTheThread()
         {
-            m_fx.call(m_fx.Main, "onRecvDriverMessage", 5001L);   // what the sync link hands over for SEND_MSG_DRIVER_TO_COMPANY
-            Form toast = m_fx.waitForm<DevExpress.XtraBars.Alerter.AlertForm>();
-            Label body = m_fx.ui(() => toast.Controls.OfType<Label>().First());
-            Assert.Contains("배달지 주소가 틀립니다.", m_fx.ui(() => body.Text));
+            m_fx.push("event=rider_message&id=5001");   // the sync link's SEND_MSG_DRIVER_TO_COMPANY job log
+            Form alert = toast("배달지 주소가 틀립니다.");
+            Label body = m_fx.ui(() => alert.Controls.OfType<Label>().First());
 
             m_fx.ui(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(body, new object[] { EventArgs.Empty }));
             FormDlgTalkMessageFromDriver dlg = m_fx.waitForm<FormDlgTalkMessageFromDriver>();
             Assert.Equal(5001, m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjTalkMessage>(dlg, "m_recv_message").nid));
             m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job66_NoticeAndShopMessage_ShowTheirToasts()
+        {
+            // the sync link's BOARD_NOTICE_INSERT and SEND_MSG_SHOP_TO_COMPANY job logs
+            m_fx.push("event=notice&id=711");
+            Form notice = toast("설 연휴 운영 안내");
+            m_fx.push("event=shop_message&id=6001");
+            Form message = toast("오늘 20시에 영업을 마감합니다.");
+            m_fx.ui(() => { notice.Close(); message.Close(); });
         }
 
         [Fact]
@@ -606,10 +727,10 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job68_SystemMessage_PopsUpOnlyForThisCompanysPc()
         {
-            // what the sync link hands over for a SYSTEM_MSG_TO_CLIENT job log: the message id;
-            // 2 is for another company and 3 for the mobile app only, so only 1 may pop up
+            // SYSTEM_MSG_TO_CLIENT job logs on the sync link: 2 is for another company and 3 for the
+            // mobile app only, so only 1 may pop up
             foreach (long nid in new long[] { 2, 3, 1 })
-                m_fx.call(m_fx.Main, "onRecvSystemMessage", nid);
+                m_fx.push("event=system_message&id=" + nid);
 
             FormPopupSystemMessage popup = m_fx.waitForm<FormPopupSystemMessage>();
             Assert.Equal("서버 점검 안내", m_fx.ui(() => JobFixture.get<Control>(popup, "textedit_message_head").Text));
