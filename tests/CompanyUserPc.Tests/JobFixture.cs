@@ -81,6 +81,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             });
 
             Assert.True(waitFor(() => Main != null && Main.Visible), "the main window did not open");
+            // its first watchdog tick runs the start-up (base data, links, the first view)
+            Assert.True(waitFor(() => get<FormMain.FORM_MODE>(Main, "m_curr_mode") == FormMain.FORM_MODE.MODE_RUNNING, 60000), "the main window's start-up did not run");
         }
 
         public FormMain Main
@@ -324,7 +326,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         /// <summary>Closes an upload dialog once its save thread has reported back, and deletes the sheet.</summary>
         public void closeUpload(Form _dlg, string _path)
         {
-            waitFor(() => !get<Control>(_dlg, "btnSaveStop").Enabled);
+            Assert.True(waitFor(() => !get<Control>(_dlg, "btnSaveStop").Enabled, 60000), "the save thread did not report back");
             ui(() => _dlg.Close());
             if (_path != null)
                 File.Delete(_path);
