@@ -211,6 +211,9 @@ public partial class FormMain : XtraForm
         // running, for example from a modal dialog that pumps messages, skips the drain instead of
         // nesting it.
         if (!m_is_wait_parsing_event) procPacketEvent();
+        // A SHUTDOWN in the drain above stops the order pump and ends the mode: the pump is not
+        // restarted, or its foreground thread would keep the process alive.
+        if (FORM_MODE.MODE_RUNNING != m_curr_mode) return;
 
         if (null != m_mgr_order) {
             if (m_mgr_order.isRunning() == false)
@@ -311,7 +314,7 @@ public partial class FormMain : XtraForm
             m_main_window_order_report.initObj();
             MgrOrder mgr = AppCore.Instance.getManagerOrder();
             // The counts are read only after the order manager has finished its first load. Until
-            // then the report keeps the zeroed values from initObj.
+            // then the report keeps the zeroed values from initObj, and is taken again next tick.
             if (null != mgr && false == mgr.isWaitFirstLoad()) {
                 int ttl_count = 0;
                 for (int i = 0; i < MAX_ORDER_ADD_WND_COUNT; i++) {
@@ -320,6 +323,9 @@ public partial class FormMain : XtraForm
                     ttl_count += cnt;
                 }
                 m_main_window_order_report.m_order_total_count = ttl_count;
+            }
+            else {
+                m_tick_main_winodw_report = 0;
             }
             setControlMainWndOrderCount(m_main_window_order_report);
         }

@@ -276,7 +276,7 @@ namespace TelsaVan.CompanyUserPc
 
         private void onCallbackOrder(FormDlgOrder.DLG_ORDER_CALLBACK_TYPE _type, Int64 _data, object _obj)
         {
-            if (FormDlgOrder.DLG_ORDER_CALLBACK_TYPE.ADD_FINISH == _type)
+            if (FormDlgOrder.DLG_ORDER_CALLBACK_TYPE.ADD_FINISH == _type || FormDlgOrder.DLG_ORDER_CALLBACK_TYPE.CHANGE_OBJ == _type)
             {
                 if (null != m_list_order_today)
                 {
@@ -310,8 +310,8 @@ namespace TelsaVan.CompanyUserPc
             }
             else
             {
-                // Every callback type other than ADD_FINISH is treated as a request to open a
-                // previous customer order whose key is in _data.
+                // Every callback type other than a save (ADD_FINISH, CHANGE_OBJ) is treated as a
+                // request to open a previous customer order whose key is in _data.
                 showDlgOrder("고객 이전주문", _data);
             }
         }

@@ -409,6 +409,9 @@ namespace TelsaVan.CompanyUserPc.AppMain
             // 오더 매니저 객체
             m_mgr_order = new MgrOrder();
 
+            // 로그인 업체의 영업상태 (가맹점공지)
+            m_company_operating_state.loadFromDB(getLoginUserCompanyID());
+
             // 미니 업체 매니저
             m_mgr_company = new MgrCompany();
             if (m_mgr_company != null)

@@ -49,13 +49,14 @@ namespace TelsaVan.CompanyUserPc.AppMain
 
         /// <summary>
         /// An invalid culture name makes CultureInfo throw, and the thread falls back to "en".
-        /// m_culture still records the requested name.
+        /// m_culture still records the requested name. A neutral name such as "ko" formats as its
+        /// specific culture (ko-KR): Mono's region info (PageSetupDialog) refuses a neutral one.
         /// </summary>
         public void setCulture(string _culture)
         {
             try
             {
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(_culture);
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(_culture);
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(_culture);
             }
             catch

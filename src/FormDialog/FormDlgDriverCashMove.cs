@@ -12,103 +12,99 @@ using TelsaVan.CompanyUserPc.Object;
 namespace TelsaVan.CompanyUserPc.FormDialog
 {
     /// <summary>
-    /// 라이더 적립금 이관 : moves an amount of cash point from one rider to another
-    /// (ccp_DriverCashPoint_Move). Either rider may be given by id; 0 leaves it to be chosen.
+    /// 라이더 적립금 이동 (라이더↔가맹점) : moves an amount of cash point between a rider and a shop,
+    /// either way (ccp_DriverCashPoint_Move), as FormDlgCompanyCashMove moves it between two
+    /// agencies: the amount is entered positive and sent as entered toward the shop, negated toward
+    /// the rider. Either side may be given by id; 0 leaves it to be chosen.
     /// </summary>
     public partial class FormDlgDriverCashMove : FormDlgBase
     {
-        private ObjDriver m_obj_from_driver = new ObjDriver();
-        private ObjDriver m_obj_to_driver = new ObjDriver();
+        private ObjDriver m_obj_driver = new ObjDriver();
+        private ObjShop m_obj_shop = new ObjShop();
 
-        public FormDlgDriverCashMove(Form _parent, int _from_driver_id, int _to_driver_id)
+        public FormDlgDriverCashMove(Form _parent, int _driver_id, int _shop_id)
         {
             InitializeComponent();
 
             setBaseFormData(_parent, null, DLG_TYPE.TYPE_NORMAL, false);
             KnUtil.setDlgLocationParentCenter(_parent, this);
 
-            if (0 < _from_driver_id)
-                m_obj_from_driver.loadFromDB(_from_driver_id);
-            if (0 < _to_driver_id)
-                m_obj_to_driver.loadFromDB(_to_driver_id);
+            if (0 < _driver_id)
+                m_obj_driver.loadFromDB(_driver_id);
+            if (0 < _shop_id)
+                m_obj_shop.loadFromDB(_shop_id);
+
+            KnDevexpressFunc.ComboBoxAddItem(ctr_cbx_deposit_amount_type, "0", "가맹점으로 이동");
+            KnDevexpressFunc.ComboBoxAddItem(ctr_cbx_deposit_amount_type, "1", "라이더로 이동");
+            KnDevexpressFunc.ComboBoxSetSelectByKey(ctr_cbx_deposit_amount_type, "0", true);
 
             ctr_tbx_deposit_amount.EditValue = 0;
-            setDriverInfoToControl();
+            setInfoToControl();
         }
 
-        private void setDriverInfoToControl()
+        private void setInfoToControl()
         {
-            ctr_tbx_from_driver_select.EditValue = (0 < m_obj_from_driver.driver_id) ? m_obj_from_driver.driver_name : "";
-            ctr_tbx_from_driver_cash.EditValue = (0 < m_obj_from_driver.driver_id) ? KnUtil.formatMoney(m_obj_from_driver.driver_cash_amount) : "";
-            ctr_tbx_to_driver_select.EditValue = (0 < m_obj_to_driver.driver_id) ? m_obj_to_driver.driver_name : "";
-            ctr_tbx_to_driver_cash.EditValue = (0 < m_obj_to_driver.driver_id) ? KnUtil.formatMoney(m_obj_to_driver.driver_cash_amount) : "";
+            ctr_tbx_driver_select.EditValue = (0 < m_obj_driver.driver_id) ? m_obj_driver.driver_name : "";
+            ctr_tbx_driver_cash.EditValue = (0 < m_obj_driver.driver_id) ? KnUtil.formatMoney(m_obj_driver.driver_cash_amount) : "";
+            ctr_tbx_shop_select.EditValue = (0 < m_obj_shop.shop_id) ? m_obj_shop.shop_name : "";
+            ctr_tbx_shop_cash.EditValue = (0 < m_obj_shop.shop_id) ? KnUtil.formatMoney(m_obj_shop.shop_cash_amount) : "";
         }
 
-        /// <summary>
-        /// A rider of the login company (sub agencies included), chosen in the rider popup; null
-        /// when nothing was chosen.
-        /// </summary>
-        private ObjDriver selectDriver(Control _at)
+        private void ctr_tbx_driver_select_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            // A rider of the login company (sub agencies included), chosen in the rider popup.
             FormPopupDriverSelect dlg = new FormPopupDriverSelect(this, AppCore.Instance.getLoginUserCompanyID(), ObjDriver.STATE_TYPE.RUNNING, false, true);
             dlg.StartPosition = FormStartPosition.Manual;
-            dlg.Location = PointToScreen(_at.Location);
+            dlg.Location = PointToScreen(ctr_tbx_driver_select.Location);
             if (DialogResult.OK == dlg.ShowDialog() && null != dlg.SelectedDriver && 0 < dlg.SelectedDriver.driver_id)
             {
-                ObjDriver obj = new ObjDriver();
-                obj.loadFromDB(dlg.SelectedDriver.driver_id);
-                return obj;
-            }
-            return null;
-        }
-
-        private void ctr_tbx_from_driver_select_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            ObjDriver obj = selectDriver(ctr_tbx_from_driver_select);
-            if (null != obj)
-            {
-                m_obj_from_driver = obj;
-                setDriverInfoToControl();
+                m_obj_driver.loadFromDB(dlg.SelectedDriver.driver_id);
+                setInfoToControl();
             }
         }
 
-        private void ctr_tbx_to_driver_select_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        private void ctr_tbx_shop_select_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            ObjDriver obj = selectDriver(ctr_tbx_to_driver_select);
-            if (null != obj)
+            // A shop of the login company (sub agencies included), chosen in the shop popup.
+            FormPopupShopSelect dlg = new FormPopupShopSelect(this, null, true, false);
+            dlg.StartPosition = FormStartPosition.Manual;
+            dlg.Location = PointToScreen(ctr_tbx_shop_select.Location);
+            dlg.loadObjList(AppCore.Instance.getLoginUserCompanyID(), (int)FormPopupShopSelect.SearchType.Name, "");
+            if (DialogResult.OK == dlg.ShowDialog() && null != dlg.m_selected_row)
             {
-                m_obj_to_driver = obj;
-                setDriverInfoToControl();
+                m_obj_shop.loadFromDB(KnUtil.getDataRowInt32(dlg.m_selected_row, "shop_id"));
+                setInfoToControl();
             }
         }
 
         /// <summary>
         /// The message the save is refused with, or "" when it may go ahead.
         /// </summary>
-        public static string getMoveValidCheckMessage(int _from_driver_id, int _to_driver_id, int _amount)
+        public static string getMoveValidCheckMessage(int _driver_id, int _shop_id, int _amount)
         {
-            if (0 >= _from_driver_id)
-                return "보내는 라이더를 선택 해 주세요.";
-            if (0 >= _to_driver_id)
-                return "받는 라이더를 선택 해 주세요.";
-            if (_from_driver_id == _to_driver_id)
-                return "보내는 라이더와 받는 라이더가 같습니다.";
+            if (0 >= _driver_id)
+                return "라이더를 선택 해 주세요.";
+            if (0 >= _shop_id)
+                return "가맹점을 선택 해 주세요.";
             if (0 >= _amount)
-                return "이관 금액을 입력 해 주세요.";
+                return "이동 할 적립금을 바르게 입력 해 주세요!\n적립금은 양수로만 입력 가능합니다.";
             return "";
         }
 
         private void ctr_btn_save_Click(object sender, EventArgs e)
         {
             int amount = KnUtil.formatInt32FromMoneyFormat(ctr_tbx_deposit_amount.Text);
-            string message = getMoveValidCheckMessage(m_obj_from_driver.driver_id, m_obj_to_driver.driver_id, amount);
+            string message = getMoveValidCheckMessage(m_obj_driver.driver_id, m_obj_shop.shop_id, amount);
             if (0 < message.Length)
             {
                 KnDevexpressFunc.showMessage(message, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (DialogResult.Yes != KnDevexpressFunc.showMessage(string.Format("{0} 에서 {1} 로 {2}원을 이관 하시겠습니까?", m_obj_from_driver.driver_name, m_obj_to_driver.driver_name, KnUtil.formatMoney(amount)), "적립금 이관", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            bool is_to_driver = "1" == KnDevexpressFunc.ComboBoxGetSelectedItemKey(ctr_cbx_deposit_amount_type);
+            string from_name = is_to_driver ? m_obj_shop.shop_name : m_obj_driver.driver_name;
+            string to_name = is_to_driver ? m_obj_driver.driver_name : m_obj_shop.shop_name;
+            if (DialogResult.Yes != KnDevexpressFunc.showMessage(string.Format("{0} 에서 {1} 로 {2}원을 이동 하시겠습니까?", from_name, to_name, KnUtil.formatMoney(amount)), "적립금 이동", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 return;
 
             ObjProcedureResult pr = new ObjProcedureResult();
@@ -119,9 +115,9 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     if (conn.openDB())
                     {
                         conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
-                        conn.addParameter("@_from_driver_id", m_obj_from_driver.driver_id);
-                        conn.addParameter("@_to_driver_id", m_obj_to_driver.driver_id);
-                        conn.addParameter("@_deposit_amount", amount);
+                        conn.addParameter("@_driver_id", m_obj_driver.driver_id);
+                        conn.addParameter("@_shop_id", m_obj_shop.shop_id);
+                        conn.addParameter("@_deposit_amount", is_to_driver ? -amount : amount);
                         conn.addParameter("@_memo", ctr_tbx_memo.Text);
 
                         DataTable dt = conn.execDatatableProcedure("ccp_DriverCashPoint_Move");
@@ -132,10 +128,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
             KnDevexpressFunc.showMessage(pr.ResultMessage, 0 < pr.ResultCode ? MessageBoxIcon.Asterisk : MessageBoxIcon.Error);
 
-            // Both riders are reloaded so the balances shown match the server after each attempt.
-            m_obj_from_driver.loadFromDB(m_obj_from_driver.driver_id);
-            m_obj_to_driver.loadFromDB(m_obj_to_driver.driver_id);
-            setDriverInfoToControl();
+            // Both sides are reloaded so the balances shown match the server after each attempt.
+            m_obj_driver.loadFromDB(m_obj_driver.driver_id);
+            m_obj_shop.loadFromDB(m_obj_shop.shop_id);
+            setInfoToControl();
 
             if (0 < pr.ResultCode)
             {

@@ -119,6 +119,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             req.mobile_num = _shop.mobile_num;
             req.email = _shop.email;
             req.reg_company_id = _reg_company_id;
+            req.reg_company_user_id = AppCore.Instance.getLoginUserObj().m_company_user_id;
             req.reg_memo = "신규승인서비스 일괄 신청";
             return req;
         }

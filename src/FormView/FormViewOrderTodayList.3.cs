@@ -79,12 +79,13 @@ namespace TelsaVan.CompanyUserPc.FormView
                 // already held by matching rows.
                 dt_org.Merge(_result_dt, false);
             }
-            // These steps run even when nothing was merged. The load panel is always hidden and
-            // the first-load wait flag always cleared once a batch result arrives, even a null
-            // one.
+            // These steps run even when nothing was merged. The load panel is always hidden, the
+            // first-load wait flag always cleared and the status bar given the loaded counts once
+            // a batch result arrives, even a null one.
             this.Cursor = Cursors.Default;
             hidePanelControl_load();
             m_flag_need_first_list_load_wait = false;
+            updateMainWndOrderCount();
         }
         public void redrawReportControlData()
         {

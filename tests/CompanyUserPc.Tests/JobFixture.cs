@@ -70,6 +70,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(brand_info.requestAppBrand(Server.BaseUrl + "/v1", "demo", AppCore.APP_TYPE_CD), brand_info.getLastErrorMessage());
                 AppCore.Instance.setAppKey(brand_info.app_key);
                 AppCore.Instance.setWebRestBaseUri(brand_info.brand_rest_base_url);
+                AppCore.Instance.setWebThirdpartyUri(brand_info.brand_thirdparty_base_url);
 
                 using (FormDlgLogin dlg = new FormDlgLogin(null))
                 {

@@ -215,6 +215,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             int shop_cost = m_fx.ui(() => Convert.ToInt32(grid(view).GetFocusedRowCellValue("shop_cost")));
             m_fx.popupClickBegin(view, "popupMenu", "operation_extra_cost_add");
             FormDlgOperationExtraCostAdd dlg = m_fx.waitForm<FormDlgOperationExtraCostAdd>();
+            Button send = JobFixture.get<Button>(dlg, "btnSend");   // (23 px: a button's usual height)
+            Assert.True(m_fx.ui(() => send.Height >= 23 && send.Bottom <= dlg.ClientSize.Height), "the 할증 추가 button is squeezed to " + m_fx.ui(() => send.Bounds));
             m_fx.click(dlg, "btnSend");
 
             JObject sent = m_fx.lastRecorded("ccp_Order_SubObjSave2", before);
@@ -255,6 +257,24 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("역삼 래미안 101동", (string)sent["@_arv_locate_name"]);
             Assert.Equal("01022223333", (string)sent["@_arv_person_tel_num"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
+        }
+
+        [Fact]
+        public void Job13_OrderEdit_SaveReachesTheBoardAndOpensNoOtherWindow()
+        {
+            FormViewOrderTodayList view = todayBoard();
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1001));
+            int before = m_fx.recorded("ccp_Order_ObjSave").Count;
+            m_fx.call(view, "showDlgModifyObj", 1002L);   // what a double-click on the row does
+            FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
+            object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
+            m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_order_memo").Text = "문 앞에 놓아 주세요");
+            m_fx.click(sub, "ctr_btn_add_state_2");
+
+            Assert.Equal(1002, (long)m_fx.lastRecorded("ccp_Order_ObjSave", before)["@_order_id"]);
+            // the saved order goes to the open board, which moves to it; no other window opens
+            Assert.True(m_fx.waitFor(() => Convert.ToInt64(grid(view).GetFocusedRowCellValue("order_id")) == 1002), "the board did not get the saved order");
+            Assert.False(m_fx.ui(() => Application.OpenForms.OfType<FormDlgOrder>().Any(f => f.Visible)), "another order window opened");
         }
 
         // ---- D. dispatch / operations control
@@ -308,6 +328,27 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)sent["@_company_id"]);
             Assert.Equal(1, (int)sent["@_use_delay_pickup_time_type_cd"]);
             Assert.Equal(20, (int)sent["@_use_delay_pickup_time_value"]);
+        }
+
+        [Fact]
+        public void Job22_ShopNotice_AppliesForTheLoginCompany()
+        {
+            int before = m_fx.recorded("ccp_CompanyOperatingState_ObjSave").Count;
+            DevExpress.XtraEditors.BaseEdit box = JobFixture.get<DevExpress.XtraEditors.BaseEdit>(m_fx.Main, "tbx_notice_shop");
+            object stored = m_fx.ui(() => box.EditValue);   // the login company's stored notice
+            try
+            {
+                m_fx.ui(() => box.EditValue = "오늘은 우천으로 배달이 늦습니다");
+                m_fx.click(m_fx.Main, "btn_notify_shop");
+
+                JObject sent = m_fx.lastRecorded("ccp_CompanyOperatingState_ObjSave", before);
+                Assert.Equal(1, (int)sent["@_company_id"]);
+                Assert.Equal("오늘은 우천으로 배달이 늦습니다", (string)sent["@_shop_notify_text"]);
+            }
+            finally
+            {
+                m_fx.ui(() => box.EditValue = stored);
+            }
         }
 
         [Fact]
@@ -484,6 +525,41 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job31_RiderShopCashMove_ToTheRiderIsSentNegative()
+        {
+            int before = m_fx.recorded("ccp_DriverCashPoint_Move").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_driver_cash_move");
+            FormDlgDriverCashMove dlg = m_fx.waitForm<FormDlgDriverCashMove>();
+            try
+            {
+                m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_driver_select_ButtonClick", dlg, null));   // the rider box's search button
+                FormPopupDriverSelect riders = m_fx.waitForm<FormPopupDriverSelect>();
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(riders), "driver_id", 201)), "no rider 201 to choose");
+                m_fx.click(riders, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == 201), "the rider was not taken");
+
+                m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_shop_select_ButtonClick", dlg, null));   // the shop box's search button
+                FormPopupShopSelect shops = m_fx.waitForm<FormPopupShopSelect>();
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(shops), "shop_id", 102)), "no shop 102 to choose");
+                m_fx.click(shops, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjShop>(dlg, "m_obj_shop").shop_id == 102), "the shop was not taken");
+
+                m_fx.ui(() => Lanlabex.Utility.KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_deposit_amount_type"), "1"));   // 라이더로 이동
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "7,000");
+                m_fx.click(dlg, "ctr_btn_save");   // confirmed with Yes
+
+                JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Move", before);
+                Assert.Equal(201, (int)sent["@_driver_id"]);
+                Assert.Equal(102, (int)sent["@_shop_id"]);
+                Assert.Equal(-7000, (int)sent["@_deposit_amount"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
         public void Job33_ManagerContacts_AddsAContactForTheOwnCompany()
         {
             int before = m_fx.recorded("ccp_CompanyUserContactNum_ObjSave").Count;
@@ -536,6 +612,36 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job71_SyncShutdown_TheWatchdogLeavesTheOrderPumpStopped()
+        {
+            FormMain main = m_fx.Main;
+            TelsaVan.CompanyUserPc.Manager.MgrOrder mgr = AppCore.Instance.getManagerOrder();
+            try
+            {
+                // A watchdog tick waits in its event drain (the test holds the drain's lock) while
+                // what SHUTDOWN does there happens: the order pump is stopped and the mode ends.
+                // (SHUTDOWN itself would end the shared test process.)
+                lock (JobFixture.get<object>(main, "m_lock_event"))
+                {
+                    m_fx.uiBegin(() => m_fx.call(main, "timer_watch_dog_Tick", main, EventArgs.Empty));
+                    DateTime until = DateTime.Now.AddSeconds(10);
+                    while (!JobFixture.get<bool>(main, "m_is_wait_parsing_event") && DateTime.Now < until)
+                        System.Threading.Thread.Sleep(50);
+                    Assert.True(JobFixture.get<bool>(main, "m_is_wait_parsing_event"), "no tick reached the event drain");
+                    mgr.stop();
+                    JobFixture.set(main, "m_curr_mode", FormMain.FORM_MODE.MODE_EXIT);
+                }
+                m_fx.ui(() => { });   // the tick has ended
+                Assert.Null(JobFixture.get<System.Threading.Thread>(mgr, "m_my_thread"));
+            }
+            finally
+            {
+                m_fx.ui(() => JobFixture.set(main, "m_curr_mode", FormMain.FORM_MODE.MODE_RUNNING));
+                m_fx.call(main, "startOrderManagerPumping");
+            }
+        }
+
+        [Fact]
         public void Job72_RiderPositions_StreamWhileRiderControlIsOpen()
         {
             m_fx.click(m_fx.Main, "btn_driver_control_pos_2");
@@ -571,6 +677,36 @@ namespace TelsaVan.CompanyUserPc.Tests
                 int total = Enumerable.Range(0, 10).Sum(i => AppCore.Instance.getManagerOrder().getOrderCount(i));
                 return JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "status_order_total").Caption == "전체:" + total;
             }), "the order counts on the status bar do not match");
+        }
+
+        /// <summary>The status bar's total and the order manager's, as the bar writes it.</summary>
+        private bool statusBarTotalMatches()
+        {
+            int total = Enumerable.Range(0, 10).Sum(i => AppCore.Instance.getManagerOrder().getOrderCount(i));
+            return JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "status_order_total").Caption == "전체:" + total && 0 < total;
+        }
+
+        [Fact]
+        public void Job74_StatusBar_FollowsTheTodayBoardsFirstLoad()
+        {
+            m_fx.ui(() => { foreach (FormViewOrderTodayList old in m_fx.Main.MdiChildren.OfType<FormViewOrderTodayList>()) old.Close(); });
+            m_fx.call(m_fx.Main, "setControlMainWndOrderCount", new TelsaVan.CompanyUserPc.Object.ObjMainWndOrderReport());   // the bar at the start
+            todayBoard();
+            Assert.True(m_fx.waitFor(statusBarTotalMatches, 5000), "the status bar did not take the board's loaded orders");
+        }
+
+        [Fact]
+        public void Job74_StatusBar_WithNoBoardCountsOnceTheOrdersAreLoaded()
+        {
+            m_fx.ui(() => { foreach (FormViewOrderTodayList old in m_fx.Main.MdiChildren.OfType<FormViewOrderTodayList>()) old.Close(); });
+            // the sync login's (re)load of today's orders, with the bar's count due in the same tick
+            m_fx.ui(() =>
+            {
+                AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID());
+                JobFixture.set(m_fx.Main, "m_tick_main_winodw_report", 0);
+                m_fx.call(m_fx.Main, "timer_watch_dog_Tick", m_fx.Main, EventArgs.Empty);
+            });
+            Assert.True(m_fx.waitFor(statusBarTotalMatches, 10000), "the status bar kept the count taken before the orders were loaded");
         }
     }
 }

@@ -128,6 +128,30 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job37_ShopBulkRegistration_OpensUnderTheProgramsKoreanCulture()
+        {
+            // (a thread's culture set inside one UI call is undone when the call ends)
+            m_fx.ui(() =>
+            {
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Globalization.CultureInfo ui_culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+                try
+                {
+                    TelsaVan.CompanyUserPc.AppMain.AppResource.Instance.setCulture("ko");   // what Program.Main sets
+                    Assert.Equal("ko", System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName);
+                    JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "btn_shop_excel_upload_level_0").PerformClick();
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = ui_culture;
+                }
+            });
+            FormDlgShopExcelUpload dlg = m_fx.waitForm<FormDlgShopExcelUpload>();
+            m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
         public void Job38_ShopWorkReport_ShowsPerShopTotals()
         {
             FormViewShopWorkReportList view = openView<FormViewShopWorkReportList>("btn_shop_work_report_list", "gridView_shop");
@@ -139,6 +163,30 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewShopVanRequestList view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
             Assert.Equal(new long[] { 801, 802 }, ids(view, "req_id").OrderBy(x => x));
+        }
+
+        [Fact]
+        public void Job40_VanBatchRequest_IsFiledByTheLoginStaffUser()
+        {
+            int before = m_fx.recorded("ccp_ShopPaymentVanRequest_ObjSave3").Count;
+            m_fx.clickBegin(m_fx.Main, "btnVanBatchRegist");
+            FormDlgVanBatchRequest dlg = m_fx.waitForm<FormDlgVanBatchRequest>();
+            try
+            {
+                m_fx.click(dlg, "ctr_btn_search");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "shop_id", 102)), "no shop 102 to file for");
+                m_fx.ui(() => { grid(dlg).ClearSelection(); grid(dlg).SelectRow(grid(dlg).FocusedRowHandle); });
+                m_fx.click(dlg, "ctr_btn_save");   // confirmed with Yes
+
+                JObject call = sent("ccp_ShopPaymentVanRequest_ObjSave3", before);
+                Assert.Equal(102, (int)call["@_shop_id"]);
+                Assert.Equal(1, (int)call["@_reg_company_id"]);
+                Assert.Equal(1, (int)call["@_reg_company_user_id"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -360,7 +408,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgCashPointRequestProc dlg = m_fx.waitForm<FormDlgCashPointRequestProc>();
             try
             {
+                int mark = m_fx.Server.logMark();
+                m_fx.clearMessages();
                 m_fx.click(dlg, "ctr_btn_send");   // confirmed with Yes
+                // the account holder is checked first; the stand-in has no such service, so its failure is asked about
+                Assert.True(m_fx.Server.waitForLog("/verify/bankaccountname/v1/validate", mark, 10000), "the account holder was not checked");
+                Assert.Contains(m_fx.Messages, m => m.Contains("예금주명 확인 실패"));
 
                 JObject call = sent("ccp_CashPointRequest_SetProcState", before);
                 Assert.Equal(501, (int)call["@_req_id"]);
@@ -370,6 +423,37 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
             finally
             {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
+        public void Job56_PayoutRequest_AccountHolderIsCheckedBeforeTheRequest()
+        {
+            int before = m_fx.recorded("ccp_CashPointRequest_ObjSave3").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_company_cash_point_request");
+            FormDlgCompanyCashPointRequest dlg = m_fx.waitForm<FormDlgCompanyCashPointRequest>();
+            try
+            {
+                m_fx.ui(() =>
+                {
+                    JobFixture.get<Control>(dlg, "ctr_tbx_account_bank_name").Text = "국민";
+                    JobFixture.get<Control>(dlg, "ctr_tbx_account_num").Text = "123-45-6789";
+                    JobFixture.get<Control>(dlg, "ctr_tbx_account_person_name").Text = "김대표";
+                    JobFixture.get<Control>(dlg, "ctr_tbx_req_cash_point_amount").Text = "50,000";
+                });
+                int mark = m_fx.Server.logMark();
+                m_fx.clearMessages();
+                m_fx.AnswerYes = false;   // the holder is not confirmed (the stand-in has no such service): don't request
+                m_fx.click(dlg, "ctr_btn_save");
+
+                Assert.True(m_fx.Server.waitForLog("/verify/bankaccountname/v1/validate", mark, 10000), "the account holder was not checked");
+                Assert.Contains(m_fx.Messages, m => m.Contains("예금주명 확인 실패"));
+                Assert.Equal(before, m_fx.recorded("ccp_CashPointRequest_ObjSave3").Count);
+            }
+            finally
+            {
+                m_fx.AnswerYes = true;
                 m_fx.ui(() => dlg.Close());
             }
         }
@@ -529,6 +613,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             JObject call = sent("ccp_CompanyUserPcCertify_StateChange", before);
             Assert.Equal(601, (int)call["@_nid"]);
             Assert.Equal(1, (int)call["@_state_cd"]);
+        }
+
+        [Fact]
+        public void Job64_LoginFailureList_ShowsTheServersRows()
+        {
+            FormViewCompanyUserLoginErrorList view = openView<FormViewCompanyUserLoginErrorList>("btn_company_user_login_error_list");
+            Assert.Equal(new[] { "admin", "staff9" }, texts(view, "login_id"));
+            Assert.Equal(new[] { "등록되지 않은 아이디입니다.", "비밀번호가 일치하지 않습니다." }, texts(view, "login_result_fail_message"));
         }
 
         // ---- I. notices & messages
