@@ -71,6 +71,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(brand_info.requestAppBrand(Server.BaseUrl + "/v1", "demo", AppCore.APP_TYPE_CD), brand_info.getLastErrorMessage());
                 AppCore.Instance.setAppKey(brand_info.app_key);
                 AppCore.Instance.setWebRestBaseUri(brand_info.brand_rest_base_url);
+                AppCore.Instance.setWebThirdpartyUri(brand_info.brand_thirdparty_base_url);
 
                 using (FormDlgLogin dlg = new FormDlgLogin(null))
                 {
@@ -326,7 +327,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         /// <summary>Closes an upload dialog once its save thread has reported back, and deletes the sheet.</summary>
         public void closeUpload(Form _dlg, string _path)
         {
-            Assert.True(waitFor(() => !get<Control>(_dlg, "btnSaveStop").Enabled, 60000), "the save thread did not report back");
+            Assert.True(waitFor(() => get<System.Threading.Thread>(get<object>(_dlg, "mgr"), "thread") == null, 60000), "the save thread did not end");
             ui(() => _dlg.Close());
             if (_path != null)
                 File.Delete(_path);
