@@ -4,6 +4,7 @@
 set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$PWD/stubs/fonts/fonts.conf"
 if ! dotnet build CompanyUserPc.sln -c Release -v q -nologo; then
     echo "0 passed, 1 failed"
     exit 1

@@ -35,6 +35,7 @@ if [ "$need_build" = 1 ]; then
 fi
 
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$root/stubs/fonts/fonts.conf"
 
 mkdir -p "$log_dir"
 mono "$server_dir/StandInServer.exe" --log "$log_dir" > "$log_dir/stdout.txt" 2>&1 &

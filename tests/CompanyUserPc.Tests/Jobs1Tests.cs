@@ -275,7 +275,60 @@ namespace TelsaVan.CompanyUserPc.Tests
             GridView riders = grid(dlg, "GvDriver");
             Assert.True(m_fx.waitFor(() => riders.RowCount > 0), "the rider list stayed empty");
             Assert.Equal(new long[] { 201, 202 }, ids(riders, "driver_id").OrderBy(x => x));
+            // the name search narrows the list, and the map to the rider found (DrawMapDriverList)
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxListDriverSearchText").Text = "김민수");
+            m_fx.click(dlg, "BtnListDriverSearch");
+            Assert.Equal(new long[] { 201 }, ids(riders, "driver_id"));
+            Assert.Equal(new[] { 201 }, m_fx.ui(() => JobFixture.get<System.Collections.IDictionary>(dlg, "_webDicDrivers").Keys.Cast<int>().ToArray()));
             m_fx.ui(() => dlg.Close());
+        }
+
+        [Fact]
+        public void Job20_RiderControl3_ShowsTheCountsAndTicksAnOrder()
+        {
+            // the program's own default font (Program.Main), which the labels take from the window
+            System.Drawing.Font font = DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont;
+            DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = new System.Drawing.Font("돋움", 9.75F);
+            try { m_fx.click(m_fx.Main, "btn_driver_control_pos_3"); }
+            finally { DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = font; }
+            FormDlgDriverControl3 dlg = m_fx.waitForm<FormDlgDriverControl3>();
+            try
+            {
+                m_fx.clickBegin(dlg, "BtnSelectCompany");
+                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
+                m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2).Checked = true);
+                m_fx.click(pop, "ctr_btn_select");
+                GridView orders = grid(dlg, "GvOrder");
+                Assert.True(m_fx.waitFor(() => orders.RowCount > 0), "the agency's orders did not load");
+
+                // the rider count label shows its number (text drawn inside the label)
+                Label count = JobFixture.get<Label>(dlg, "LbdriverAllCount");
+                Assert.Equal("2", m_fx.ui(() => count.Text));
+                Assert.True(m_fx.ui(() =>
+                {
+                    using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(count.Width, count.Height))
+                    {
+                        count.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, count.Width, count.Height));
+                        return Enumerable.Range(2, count.Width - 4).Any(x => Enumerable.Range(2, count.Height - 4).Any(y => bmp.GetPixel(x, y).GetBrightness() < 0.5f));
+                    }
+                }), "the rider count label shows no number");
+
+                // a click on the first order's check box ticks it
+                DataGridView cells = JobFixture.get<DataGridView>(JobFixture.get<object>(dlg, "GcOrder"), "m_grid");
+                m_fx.ui(() =>
+                {
+                    System.Drawing.Rectangle box = cells.GetCellDisplayRectangle(0, 0, false);
+                    typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(cells, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
+                });
+                Assert.Equal(new[] { 0 }, m_fx.ui(() => orders.GetSelectedRows()));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]

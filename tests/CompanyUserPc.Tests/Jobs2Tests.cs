@@ -75,6 +75,18 @@ namespace TelsaVan.CompanyUserPc.Tests
                 .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, _clicks, 0, 0, 0), _view.FocusedRowHandle) }));
         }
 
+        /// <summary>Opens the agency list (대리점▸대리점 목록) afresh and waits for its three agencies.</summary>
+        private FormViewCompanyList agencyList()
+        {
+            m_fx.ui(() => { foreach (FormViewCompanyList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyList>()) old.Close(); });
+            m_fx.click(m_fx.Main, "bar_submenu_company_list");
+            FormViewCompanyList view = m_fx.waitView<FormViewCompanyList>();
+            m_fx.click(view, "ctr_btn_search");
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 3), "the agency tree does not show the 3 agencies");
+            return view;
+        }
+
         private List<string> texts(object _owner, string _field, string _grid = "gridView")
         {
             return m_fx.column(grid(_owner, _grid), _field).Select(Convert.ToString).OrderBy(x => x).ToList();
@@ -277,6 +289,55 @@ namespace TelsaVan.CompanyUserPc.Tests
             JObject call = sent("ccp_Company_ObjSave", before);
             Assert.Equal(2, (int)call["@_company_id"]);
             Assert.Equal("강남지사2", (string)call["@_company_name"]);
+        }
+
+        [Fact]
+        public void Job49_NewAgency_LeavesTheHeadOfficeAtTheRoot()
+        {
+            FormViewCompanyList view = agencyList();
+            int before = m_fx.recorded("ccp_Company_ObjSave").Count;
+            m_fx.click(view, "ctr_btn_company_add");
+            FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
+            m_fx.call(dlg, "selectParentCompany", 1);
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "역삼지사");
+            m_fx.click(dlg, "ctr_btn_save");
+            sent("ccp_Company_ObjSave", before);
+
+            // the list takes the saved agency in (onChangeObj); the tree keeps the head office at its root
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 4), "the new agency was not taken into the list");
+            Assert.Contains(1, m_fx.ui(() => tree.Nodes.Where(n => n.Visible).Select(n => Convert.ToInt32(n["company_id"])).ToArray()));
+            Assert.Equal(new[] { 2, 3 }, m_fx.ui(() => tree.Nodes.First(n => Convert.ToInt32(n["company_id"]) == 1).Nodes.Where(n => n.Visible).Select(n => Convert.ToInt32(n["company_id"])).OrderBy(x => x).ToArray()));
+        }
+
+        [Fact]
+        public void Job49_StandardPhrases_SavesThePhrasesOfEachType()
+        {
+            FormViewCompanyList view = agencyList();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+            int before = m_fx.recorded("ccp_CompanyStanardText_ObjSave2").Count;
+
+            m_fx.popupClickBegin(view, "popupMenu", "company_stanard_text");
+            FormDlgCompanyStandardText dlg = m_fx.waitForm<FormDlgCompanyStandardText>();
+            try
+            {
+                // one 공통 phrase (the type checked at first), one 고객 phrase
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_standard_text").Text = "잠시만 기다려 주세요");
+                m_fx.click(dlg, "ctr_btn_add");
+                m_fx.ui(() => JobFixture.get<RadioButton>(dlg, "ctr_rdo_standard_type_customer").Checked = true);
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_standard_text").Text = "도착했습니다");
+                m_fx.click(dlg, "ctr_btn_add");
+                m_fx.click(dlg, "ctr_btn_save");
+
+                List<JObject> calls = m_fx.recorded("ccp_CompanyStanardText_ObjSave2").Skip(before).ToList();
+                Assert.Equal(new[] { "0 잠시만 기다려 주세요", "1 도착했습니다" }, calls.Select(c => (int)c["@_standard_type_cd"] + " " + (string)c["@_standard_text"]));
+                Assert.All(calls, c => Assert.Equal(2, (int)c["@_sel_company_id"]));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]

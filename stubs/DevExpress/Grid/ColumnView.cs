@@ -144,8 +144,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ------------------------------------------------------------------ data source
 
-        /// <summary>The data source of the grid control that shows this view.</summary>
-        public object DataSource { get { return m_grid_control == null ? null : m_grid_control.DataSource; } }
+        /// <summary>The data source of the grid control that shows this view; for a list source (a DataTable) the list it gives (its DataView).</summary>
+        public object DataSource { get { object ds = m_grid_control == null ? null : m_grid_control.DataSource; return ds is IListSource ? ((IListSource)ds).GetList() : ds; } }
 
         internal override void onGridControlChanged()
         {
@@ -1109,11 +1109,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public override void BeginUpdate() { m_data_update_lock++; if (m_grid_control != null) m_grid_control.beginPaintLock(); }
+        public override void BeginUpdate() { if (m_grid_control != null) m_grid_control.beginPaintLock(); }
 
         public override void EndUpdate()
         {
-            if (m_data_update_lock > 0) m_data_update_lock--;
             if (m_grid_control != null) m_grid_control.endPaintLock();
             if (m_data_update_lock == 0) { ensureRows(); if (m_grid_control != null) m_grid_control.syncFromView(this); }
         }

@@ -562,8 +562,9 @@ namespace DevExpress.XtraGrid
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.Cell:
+                    // the check-box selector is a column of the view, first among the visible ones
                     if (col == null && m_check_column && hit.ColumnIndex == 0)
-                        return new GridHitInfo(pt, GridHitTest.CheckBoxSelector, hh, null);
+                        return new GridHitInfo(pt, GridHitTest.CheckBoxSelector, hh, new GridColumn { FieldName = "DX$CheckboxSelectorColumn", VisibleIndex = 0, m_view = view });
                     return new GridHitInfo(pt, GridHitTest.RowCell, hh, col);
                 case DataGridViewHitTestType.RowHeader:
                     return new GridHitInfo(pt, GridHitTest.RowIndicator, hh, null);

@@ -563,7 +563,7 @@ namespace DevExpress.XtraTreeList
                 if (!has_key || !has_parent || !live[i]) continue;
                 string pkey = KeyText(m_source_rows[i][m_parent_field]);
                 int p;
-                if (pkey != null && by_key.TryGetValue(pkey, out p) && p != i) parent_of[i] = p;
+                if (pkey != null && pkey != KeyText(RootValue) && by_key.TryGetValue(pkey, out p) && p != i) parent_of[i] = p;
             }
             // a chain of parents that loops back makes its first row a root
             for (int i = 0; i < parent_of.Length; i++)
