@@ -96,7 +96,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormViewCompanyList view = m_fx.waitView<FormViewCompanyList>();
             m_fx.click(view, "ctr_btn_search");
             DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 3), "the agency tree does not show the 3 agencies");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() >= 3), "the agency tree does not show the 3 agencies");   // and those saved by other tests
             return view;
         }
 
@@ -434,7 +434,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormViewCompanyList view = m_fx.waitView<FormViewCompanyList>();
             m_fx.click(view, "ctr_btn_search");
             DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 3), "the agency tree does not show the 3 agencies");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() >= 3), "the agency tree does not show the 3 agencies");   // and those saved by other tests
             // the head office at the root, its two branches under it (company_parent_id)
             Assert.Equal(new[] { 1 }, m_fx.ui(() => tree.Nodes.Select(n => Convert.ToInt32(n["company_id"])).ToArray()));
             Assert.Equal(new[] { 2, 3 }, m_fx.ui(() => tree.Nodes.First().Nodes.Select(n => Convert.ToInt32(n["company_id"])).OrderBy(x => x).ToArray()));
@@ -476,6 +476,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job49_NewAgency_LeavesTheHeadOfficeAtTheRoot()
         {
             FormViewCompanyList view = agencyList();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
+            int agencies = m_fx.ui(() => tree.NodesIterator.All.Count());
             int before = m_fx.recorded("ccp_Company_ObjSave").Count;
             m_fx.click(view, "ctr_btn_company_add");
             FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
@@ -485,8 +487,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             sent("ccp_Company_ObjSave", before);
 
             // the list takes the saved agency in (onChangeObj); the tree keeps the head office at its root
-            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 4), "the new agency was not taken into the list");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == agencies + 1), "the new agency was not taken into the list");
             Assert.Contains(1, m_fx.ui(() => tree.Nodes.Where(n => n.Visible).Select(n => Convert.ToInt32(n["company_id"])).ToArray()));
             Assert.Equal(new[] { 2, 3 }, m_fx.ui(() => tree.Nodes.First(n => Convert.ToInt32(n["company_id"]) == 1).Nodes.Where(n => n.Visible).Select(n => Convert.ToInt32(n["company_id"])).OrderBy(x => x).ToArray()));
         }
