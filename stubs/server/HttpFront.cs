@@ -1,5 +1,6 @@
 // Stand-in for the servers the client talks to: the HTTP side (brand lookup, version check, login,
-// the stored-procedure gateway, blank notice/map pages) and the control calls of the stand-in.
+// the stored-procedure gateway, blank notice/map pages) and the control calls of the stand-in
+// (sync events, phone calls).
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -20,15 +21,17 @@ namespace StandInServer
 
         private readonly DataStore m_store;
         private readonly SyncServer m_sync;
+        private readonly TelServer m_tel;
         private HttpListener m_listener;
         private readonly List<JObject> m_recorded = new List<JObject>();
 
         public int Port;
 
-        public HttpFront(DataStore _store, SyncServer _sync)
+        public HttpFront(DataStore _store, SyncServer _sync, TelServer _tel)
         {
             m_store = _store;
             m_sync = _sync;
+            m_tel = _tel;
         }
 
         public void start(int _port)
@@ -367,6 +370,7 @@ namespace StandInServer
         }
 
         /// <summary>
+        /// /_standin/push?event=call&amp;cid=CALLER&amp;keyphone_id=EXTENSION[&amp;pri=LINE]  (the phone server rings)
         /// /_standin/push?event=order_state&amp;order_id=N&amp;state_cd=S[&amp;driver_id=D]
         /// /_standin/push?event=order_add  (POST body: one order row as JSON; added to today's list)
         /// /_standin/push?event=shutdown&amp;head=..&amp;body=..
@@ -380,6 +384,9 @@ namespace StandInServer
             int sent = 0;
             switch (ev)
             {
+                case "call":
+                    sent = m_tel.ring(q["cid"] ?? "", int.Parse(q["keyphone_id"] ?? "0"), q["pri"] ?? "");
+                    break;
                 case "order_state":
                     {
                         long order_id = long.Parse(q["order_id"]);
@@ -407,7 +414,7 @@ namespace StandInServer
                     sent = m_sync.pushShutdown(q["head"] ?? "", q["body"] ?? "");
                     break;
                 default:
-                    send(_ctx, 400, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes("event = order_state | order_add | shutdown"));
+                    send(_ctx, 400, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes("event = call | order_state | order_add | shutdown"));
                     return;
             }
 

@@ -1,8 +1,8 @@
 // Stand-in for the servers the client talks to (brand/login web service, stored-procedure gateway,
-// sync server, rider-position server). Listens on 127.0.0.1 only and answers from the files in the
-// data folder. Usage:
-//   mono StandInServer.exe [--data DIR] [--http-port N] [--sync-port N] [--real-port N] [--log DIR]
-//                          [--stop-on-stdin-eof yes]
+// sync server, rider-position server, phone server). Listens on 127.0.0.1 only and answers from the
+// files in the data folder. Usage:
+//   mono StandInServer.exe [--data DIR] [--http-port N] [--sync-port N] [--real-port N] [--tel-port N]
+//                          [--log DIR] [--stop-on-stdin-eof yes]
 // A port of 0 takes a free port; the ports in use are printed on the line starting with "READY".
 // With --stop-on-stdin-eof yes the server ends when its standard input closes (the test that
 // started it has ended).
@@ -21,6 +21,7 @@ namespace StandInServer
             int http_port = 18080;
             int sync_port = 18081;
             int real_port = 18082;
+            int tel_port = 18083;
             bool stop_on_stdin_eof = false;
 
             for (int i = 0; i + 1 < args.Length; i += 2)
@@ -32,6 +33,7 @@ namespace StandInServer
                     case "--http-port": http_port = int.Parse(args[i + 1]); break;
                     case "--sync-port": sync_port = int.Parse(args[i + 1]); break;
                     case "--real-port": real_port = int.Parse(args[i + 1]); break;
+                    case "--tel-port": tel_port = int.Parse(args[i + 1]); break;
                     case "--stop-on-stdin-eof": stop_on_stdin_eof = args[i + 1] == "yes"; break;
                     default:
                         Console.Error.WriteLine("unknown option " + args[i]);
@@ -46,15 +48,17 @@ namespace StandInServer
             sync.start(sync_port);
             RealServer real = new RealServer(store);
             real.start(real_port);
+            TelServer tel = new TelServer(store);
+            tel.start(tel_port);
 
             store.SyncPort = sync.Port;
             store.RealPort = real.Port;
 
-            HttpFront http = new HttpFront(store, sync);
+            HttpFront http = new HttpFront(store, sync, tel);
             http.start(http_port);
             store.HttpPort = http.Port;
 
-            Log.write(string.Format("READY http={0} sync={1} real={2} data={3}", http.Port, sync.Port, real.Port, data_dir));
+            Log.write(string.Format("READY http={0} sync={1} real={2} tel={3} data={4}", http.Port, sync.Port, real.Port, tel.Port, data_dir));
             Console.Out.Flush();
 
             if (stop_on_stdin_eof)

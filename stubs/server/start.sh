@@ -2,8 +2,9 @@
 # Starts the program against the stand-in server, both under Mono:
 #   bash stubs/server/start.sh            builds if needed, starts the stand-in and the program
 #   bash stubs/server/start.sh --server   builds if needed, starts only the stand-in (Ctrl-C stops it)
-# The stand-in listens on 127.0.0.1:18080 (HTTP), :18081 (sync) and :18082 (rider positions); the
-# program's App.config points at 18080. Without a display the program runs under xvfb-run.
+# The stand-in listens on 127.0.0.1:18080 (HTTP), :18081 (sync), :18082 (rider positions) and :18083
+# (phone server); the program's App.config points at 18080, its 프로그램▸전화 연결 설정 at 18083.
+# Without a display the program runs under xvfb-run.
 # Log in with admin / 1234 (stubs/server/data/users.json). The stand-in's log and what save/action
 # procedures were sent go to stubs/server/bin/log/ (server.log, recorded.jsonl).
 set -eu
