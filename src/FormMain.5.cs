@@ -30,12 +30,16 @@ namespace TelsaVan.CompanyUserPc
             setMenuSubItemStyle(bar_submenu_program_home);
             setMenuSubItemStyle(bar_submenu_program_change_pwd);
             setMenuSubItemStyle(bar_submenu_program_setup);
+            setMenuSubItemStyle(bar_submenu_program_telserver_setup);
             setMenuSubItemStyle(bar_submenu_program_remote_connect);
             setMenuSubItemStyle(bar_submenu_program_save_windows);
             setMenuSubItemStyle(bar_submenu_program_exit);
             setMenuSubItemStyle(bar_submenu_order_today_list);
             setMenuSubItemStyle(bar_submenu_order_past_list);
             setMenuSubItemStyle(bar_submenu_order_support_amout_list);
+            setMenuSubItemStyle(bar_submenu_order_spc_extern_list);
+            setMenuSubItemStyle(bar_submenu_order_fee_list);
+            setMenuSubItemStyle(bar_submenu_order_cid_list);
             setMenuSubItemStyle(bar_submenu_driver_list);
             setMenuSubItemStyle(bar_submenu_shop_list);
             setMenuSubItemStyle(bar_submenu_company_user_list);
@@ -63,6 +67,7 @@ namespace TelsaVan.CompanyUserPc
 
             setMenuSubItemStyle(btn_shop_add);
             setMenuSubItemStyle(btn_shop_work_report_list);
+            setMenuSubItemStyle(btn_shop_customer_list);
             setMenuSubItemStyle(btn_shop_cash_charge);
             setMenuSubItemStyle(btn_shop_cash_move);
             setMenuSubItemStyle(btn_shop_cash_point_list);

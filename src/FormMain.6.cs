@@ -27,10 +27,18 @@ namespace TelsaVan.CompanyUserPc {
          if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.ORDER_OBJ_LIST)) {
             bar_submenu_order_today_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             bar_submenu_order_past_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            bar_submenu_order_spc_extern_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
          }
          // 지원금 상세리스트 -> 2레벨 회사만
          if (TelsaVan.CompanyUserPc.AppMain.AppCore.Instance.getLoginCompanyObj().company_level_cd > 1) {
             bar_submenu_order_support_amout_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            bar_submenu_order_spc_extern_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+         }
+         if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.ORDER_FEE_LIST)) {
+            bar_submenu_order_fee_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+         }
+         if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.ORDER_CALL_LIST)) {
+            bar_submenu_order_cid_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
          }
          // 기사 호출
          if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.ORDER_DRIVER_CONTROL)) {
@@ -134,6 +142,7 @@ namespace TelsaVan.CompanyUserPc {
          // 2019-10 대납 요청. 2019-11-20 본사, 지사사 사용
          if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.SHOP_CARD_REQUEST)) {
             btn_shop_van_request.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            btn_shop_customer_list.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
          }
          if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.SHOP_GROUP_SETUP)) {
             btn_shop_group_setup.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;

@@ -30,5 +30,10 @@ namespace TelsaVan.CompanyUserPc
                 showFormView(FormViewBase.VIEW_TYPE.SHOP_VAN_REQUEST_LIST, false);
             }
         }
+
+        private void btn_shop_customer_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            showFormView(FormViewBase.VIEW_TYPE.SHOP_CUSTOMER_LIST, false);
+        }
     }
 }

@@ -81,6 +81,18 @@ namespace TelsaVan.CompanyUserPc
                 showFormView(FormView.FormViewBase.VIEW_TYPE.ORDER_SUPPORT_AMOUNT_LIST);
             }
         }
+        void bar_submenu_order_spc_extern_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            showFormView(FormView.FormViewBase.VIEW_TYPE.ORDER_SPC_EXTERN_LIST);
+        }
+        void bar_submenu_order_fee_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            showOrderFeeList();
+        }
+        void bar_submenu_order_cid_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            showFormView(FormView.FormViewBase.VIEW_TYPE.VIEW_CID_LIST);
+        }
         #endregion
         #region MenuManage
         void bar_submenu_driver_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -10,6 +10,7 @@ namespace TelsaVan.CompanyUserPc
             this.bar_rootmenu_program = new DevExpress.XtraBars.BarSubItem();
             this.bar_submenu_program_home = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_submenu_program_setup = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.bar_submenu_program_telserver_setup = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_submenu_program_change_pwd = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_submenu_program_remote_connect = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_submenu_program_save_windows = new DevExpress.XtraBars.BarLargeButtonItem();
@@ -18,6 +19,9 @@ namespace TelsaVan.CompanyUserPc
             this.bar_submenu_order_today_list = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_submenu_order_past_list = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_submenu_order_support_amout_list = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.bar_submenu_order_spc_extern_list = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.bar_submenu_order_fee_list = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.bar_submenu_order_cid_list = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_order_add = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btnOrderExcelUpload = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar_rootmenu_driver = new DevExpress.XtraBars.BarSubItem();
@@ -77,6 +81,7 @@ namespace TelsaVan.CompanyUserPc
             this.btn_shop_add = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_shop_excel_upload_level_0 = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_shop_work_report_list = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.btn_shop_customer_list = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btnVanBatchRegist = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_shop_van_request = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_van_excel_request = new DevExpress.XtraBars.BarLargeButtonItem();
@@ -298,9 +303,14 @@ namespace TelsaVan.CompanyUserPc
             this.btn_driver_company_manager_group, this.btn_driver_shop_manager_group,
             this.btn_van_excel_request,
             this.bar_submenu_order_support_amout_list,
-            this.BtnPartnerOrderList});
+            this.BtnPartnerOrderList,
+            this.bar_submenu_order_spc_extern_list,
+            this.bar_submenu_order_fee_list,
+            this.bar_submenu_order_cid_list,
+            this.btn_shop_customer_list,
+            this.bar_submenu_program_telserver_setup});
             this.barManager.MainMenu = this.barMainMenuTop;
-            this.barManager.MaxItemId = 163;
+            this.barManager.MaxItemId = 168;
             this.barManager.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemButtonEdit1,
             this.repositoryItemButtonEdit2,
@@ -343,6 +353,7 @@ namespace TelsaVan.CompanyUserPc
             this.bar_rootmenu_program.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_program_home),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_program_setup),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_program_telserver_setup),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_program_change_pwd, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_program_remote_connect),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_program_save_windows, true),
@@ -363,6 +374,13 @@ namespace TelsaVan.CompanyUserPc
             this.bar_submenu_program_setup.Id = 17;
             this.bar_submenu_program_setup.Name = "bar_submenu_program_setup";
             this.bar_submenu_program_setup.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_submenu_program_setup_ItemClick);
+            // 
+            // bar_submenu_program_telserver_setup
+            // 
+            this.bar_submenu_program_telserver_setup.Caption = "전화 연결 설정";
+            this.bar_submenu_program_telserver_setup.Id = 167;
+            this.bar_submenu_program_telserver_setup.Name = "bar_submenu_program_telserver_setup";
+            this.bar_submenu_program_telserver_setup.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_telserver_setup_ItemClick);
             // 
             // bar_submenu_program_change_pwd
             // 
@@ -400,6 +418,9 @@ namespace TelsaVan.CompanyUserPc
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_order_today_list),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_order_past_list),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_order_support_amout_list),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_order_spc_extern_list),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_order_fee_list, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bar_submenu_order_cid_list),
             new DevExpress.XtraBars.LinkPersistInfo(this.btn_order_add, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.btnOrderExcelUpload)});
             this.bar_rootmenu_order.Name = "bar_rootmenu_order";
@@ -425,6 +446,27 @@ namespace TelsaVan.CompanyUserPc
             this.bar_submenu_order_support_amout_list.Id = 160;
             this.bar_submenu_order_support_amout_list.Name = "bar_submenu_order_support_amout_list";
             this.bar_submenu_order_support_amout_list.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_submenu_order_support_amout_list_ItemClick);
+            // 
+            // bar_submenu_order_spc_extern_list
+            // 
+            this.bar_submenu_order_spc_extern_list.Caption = "SPC 연동주문 내역";
+            this.bar_submenu_order_spc_extern_list.Id = 163;
+            this.bar_submenu_order_spc_extern_list.Name = "bar_submenu_order_spc_extern_list";
+            this.bar_submenu_order_spc_extern_list.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_submenu_order_spc_extern_list_ItemClick);
+            // 
+            // bar_submenu_order_fee_list
+            // 
+            this.bar_submenu_order_fee_list.Caption = "요금표";
+            this.bar_submenu_order_fee_list.Id = 164;
+            this.bar_submenu_order_fee_list.Name = "bar_submenu_order_fee_list";
+            this.bar_submenu_order_fee_list.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_submenu_order_fee_list_ItemClick);
+            // 
+            // bar_submenu_order_cid_list
+            // 
+            this.bar_submenu_order_cid_list.Caption = "수신 목록";
+            this.bar_submenu_order_cid_list.Id = 165;
+            this.bar_submenu_order_cid_list.Name = "bar_submenu_order_cid_list";
+            this.bar_submenu_order_cid_list.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_submenu_order_cid_list_ItemClick);
             // 
             // btn_order_add
             // 
@@ -866,6 +908,7 @@ namespace TelsaVan.CompanyUserPc
             new DevExpress.XtraBars.LinkPersistInfo(this.btn_shop_add),
             new DevExpress.XtraBars.LinkPersistInfo(this.btn_shop_excel_upload_level_0),
             new DevExpress.XtraBars.LinkPersistInfo(this.btn_shop_work_report_list, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btn_shop_customer_list),
             new DevExpress.XtraBars.LinkPersistInfo(this.btnVanBatchRegist),
             new DevExpress.XtraBars.LinkPersistInfo(this.btn_shop_van_request),
             new DevExpress.XtraBars.LinkPersistInfo(this.btn_van_excel_request),
@@ -907,6 +950,13 @@ namespace TelsaVan.CompanyUserPc
             this.btn_shop_work_report_list.Id = 68;
             this.btn_shop_work_report_list.Name = "btn_shop_work_report_list";
             this.btn_shop_work_report_list.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_shop_work_report_list_ItemClick);
+            // 
+            // btn_shop_customer_list
+            // 
+            this.btn_shop_customer_list.Caption = "가맹점 고객 목록";
+            this.btn_shop_customer_list.Id = 166;
+            this.btn_shop_customer_list.Name = "btn_shop_customer_list";
+            this.btn_shop_customer_list.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_shop_customer_list_ItemClick);
             // 
             // btnVanBatchRegist
             // 

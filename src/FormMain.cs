@@ -588,6 +588,11 @@ namespace TelsaVan.CompanyUserPc
         private DevExpress.XtraBars.BarLargeButtonItem btn_van_excel_request;
         private DevExpress.XtraBars.BarLargeButtonItem bar_submenu_order_support_amout_list;
         private DevExpress.XtraBars.BarLargeButtonItem BtnPartnerOrderList;
+        private DevExpress.XtraBars.BarLargeButtonItem bar_submenu_order_spc_extern_list;
+        private DevExpress.XtraBars.BarLargeButtonItem bar_submenu_order_fee_list;
+        private DevExpress.XtraBars.BarLargeButtonItem bar_submenu_order_cid_list;
+        private DevExpress.XtraBars.BarLargeButtonItem btn_shop_customer_list;
+        private DevExpress.XtraBars.BarLargeButtonItem bar_submenu_program_telserver_setup;
         
         #endregion
     }

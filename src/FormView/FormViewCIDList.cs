@@ -196,11 +196,24 @@ namespace TelsaVan.CompanyUserPc.FormView
                 return;
             }
 
-            // This makes sure the grid has a bound table before the list is redrawn.
-            this.getGridViewDataSource();
+            // The calls are merged by nid into the table bound to the grid.
+            DataTable view_table = this.getGridViewDataSource();
             using (ModelDBServer.MyDbConnection db_connection = ModelDBServer.getConnection())
             {
-                db_connection.openDB();
+                if (db_connection.openDB())
+                {
+                    db_connection.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                    db_connection.addParameter("@_telserver_key", telserver_key);
+
+                    DataTable dt = db_connection.execDatatableProcedure("ccp_Cti_List");
+                    if (null != dt)
+                    {
+                        foreach (DataRow rw in dt.Rows)
+                        {
+                            onObjChange(view_table, rw);
+                        }
+                    }
+                }
             }
 
             // The repaint is deferred to the next timer tick rather than done now.

@@ -79,7 +79,8 @@ namespace TelsaVan.CompanyUserPc.Tests
                 AppCore.Instance.setAppMode(AppCore.APP_MODE.MODE_MAIN);
             });
 
-            Assert.True(waitFor(() => Main != null && Main.Visible), "the main window did not open");
+            // its first watchdog tick starts the links and the first view; menus do nothing before it
+            Assert.True(waitFor(() => Main != null && Main.Visible && get<object>(Main, "m_curr_mode").ToString() == "MODE_RUNNING"), "the main window did not start");
         }
 
         public FormMain Main

@@ -85,6 +85,22 @@ namespace TelsaVan.CompanyUserPc.Tests
             return view;
         }
 
+        /// <summary>프로그램▸전화 연결 설정: the phone link to the stand-in's phone server, extension 401, on or off.</summary>
+        private void telLink(bool _on)
+        {
+            m_fx.clickBegin(m_fx.Main, "bar_submenu_program_telserver_setup");
+            FormDlgTelServerSetup dlg = m_fx.waitForm<FormDlgTelServerSetup>();
+            m_fx.ui(() =>
+            {
+                JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ctr_chk_tel_server_is_use").Checked = _on;
+                JobFixture.get<Control>(dlg, "ctr_tbx_tel_server_ip").Text = "127.0.0.1";
+                JobFixture.get<Control>(dlg, "ctr_tbx_tel_server_port").Text = m_fx.Server.TelPort.ToString();
+                JobFixture.get<Control>(dlg, "ctr_tbx_tel_server_login_id").Text = "401";
+            });
+            m_fx.click(dlg, "ctr_btn_save");
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the phone setup stayed open");
+        }
+
         // ---- A. start-up & session
 
         [Fact]
@@ -151,6 +167,22 @@ namespace TelsaVan.CompanyUserPc.Tests
             finally
             {
                 device.writeConfigLong("PROGRAM_SETUP", "admin", "map_type", (int)AppCore.MAP_TYPE.KAKAO);
+            }
+        }
+
+        [Fact]
+        public void Job07_PhoneSetup_LogsInToThePhoneServer()
+        {
+            int mark = m_fx.Server.logMark();
+            try
+            {
+                telLink(true);
+                Assert.True(m_fx.Server.waitForLog("TEL 1001 login extensions=401", mark, 10000), "the phone server was not logged in to");
+                Assert.True(m_fx.waitFor(() => AppCore.Instance.getTelserverKey() == "tel-401"), "the phone server's key did not arrive");
+            }
+            finally
+            {
+                telLink(false);
             }
         }
 
@@ -255,6 +287,68 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("역삼 래미안 101동", (string)sent["@_arv_locate_name"]);
             Assert.Equal("01022223333", (string)sent["@_arv_person_tel_num"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
+        }
+
+        [Fact]
+        public void Job14_IncomingCall_OpensANewOrderForTheCallerAndListsTheCall()
+        {
+            FormViewCIDList list = JobFixture.get<FormViewCIDList>(m_fx.Main, "m_form_cid_list");
+            telLink(true);
+            try
+            {
+                Assert.True(m_fx.waitFor(() => AppCore.Instance.getTelserverKey() == "tel-401"), "the phone link did not log in");
+                m_fx.click(m_fx.Main, "bar_submenu_order_cid_list");
+                Assert.True(m_fx.waitFor(() => list.Visible), "the call list did not open");
+
+                m_fx.push("event=call&cid=01055556666&keyphone_id=401");
+                FormDlgOrder dlg = null;
+                Assert.True(m_fx.waitFor(() =>
+                {
+                    // the new order looks the caller up among the shops and offers what it finds: none is picked
+                    foreach (FormPopupShopSelect pop in Application.OpenForms.OfType<FormPopupShopSelect>().Where(f => f.Visible).ToList())
+                        m_fx.click(pop, "ctr_btn_cancel");
+                    dlg = Application.OpenForms.OfType<FormDlgOrder>().FirstOrDefault(f => f.Visible
+                        && JobFixture.get<Control>(m_fx.call(f, "getSelectedOrderSubForm"), "ctr_tbx_caller_id").Text == "010-5555-6666");
+                    return dlg != null;
+                }), "no new order for the caller opened");
+                m_fx.ui(() => dlg.Close());
+
+                Assert.True(m_fx.waitFor(() => m_fx.column(grid(list), "cid").Contains("01055556666")), "the call list does not show the call");
+            }
+            finally
+            {
+                if (m_fx.ui(() => list.Visible))
+                    m_fx.click(m_fx.Main, "bar_submenu_order_cid_list");
+                telLink(false);
+            }
+        }
+
+        [Fact]
+        public void Job19_FeeTable_ShowsTheAgencysFeesByDistance()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_order_fee_list");
+            try
+            {
+                DevExpress.XtraBars.Docking.DockPanel panel = JobFixture.get<DevExpress.XtraBars.Docking.DockPanel>(m_fx.Main, "m_dockpanel_order_fee_list");
+                Assert.True(m_fx.waitFor(() => panel.Visibility == DevExpress.XtraBars.Docking.DockVisibility.Visible), "the fee table did not open");
+                FormViewOrderFeeList view = JobFixture.get<FormViewOrderFeeList>(m_fx.Main, "m_form_order_fee_list");
+                Assert.Equal(new object[] { "0 ~ 1.5km", "1.5 ~ 3km", "3 ~ 5km" }, m_fx.column(grid(view), "distance_text"));
+                Assert.Equal(new object[] { 3000, 3500, 4500 }, m_fx.column(grid(view), "delivery_cost"));
+            }
+            finally
+            {
+                m_fx.click(m_fx.Main, "bar_submenu_order_fee_list");
+            }
+        }
+
+        [Fact]
+        public void Job19_SpcOrders_SearchShowsTheAgencysOrders()
+        {
+            m_fx.click(m_fx.Main, "bar_submenu_order_spc_extern_list");
+            FormViewOrderSPCExternList view = m_fx.waitView<FormViewOrderSPCExternList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 2), "the SPC orders did not show");
+            Assert.Equal(new object[] { "SPC-240001", "SPC-240002" }, m_fx.column(grid(view), "spc_call_num").OrderBy(x => x));
         }
 
         // ---- D. dispatch / operations control

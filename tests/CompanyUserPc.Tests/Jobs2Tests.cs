@@ -249,6 +249,26 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
+        [Fact]
+        public void Job46_ShopCustomers_ListsThePickedShopsCustomersAndOpensOne()
+        {
+            m_fx.click(m_fx.Main, "btn_shop_customer_list");
+            FormViewShopCustomerList view = m_fx.waitView<FormViewShopCustomerList>();
+            m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_shop_select").Text = "행복");
+            m_fx.uiBegin(() => m_fx.call(view, "ctr_tbx_shop_select_KeyDown", view, new KeyEventArgs(Keys.Return)));
+            FormPopupShopSelect popup = m_fx.waitForm<FormPopupShopSelect>();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "shop_id", 101)), "no shop 101 to choose");
+            m_fx.click(popup, "ctr_btn_select");
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 2), "the shop's customers did not show");
+            Assert.Equal(new long[] { 501, 502 }, ids(view, "customer_id").OrderBy(x => x));
+
+            Assert.True(m_fx.focusRow(grid(view), "customer_id", 501));
+            rowClick(grid(view), 2);
+            FormDlgShopCustomer dlg = m_fx.waitForm<FormDlgShopCustomer>();
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_customer_name").Text == "이영희"), "the customer dialog did not load customer 501");
+            m_fx.ui(() => dlg.Close());
+        }
+
         // ---- G. agencies & money
 
         [Fact]
