@@ -53,12 +53,14 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         {
             // Before the money is sent, the request's account holder is checked with the
             // bank-account-name service; when it does not confirm the holder, its message is
-            // shown and the user decides.
+            // shown and nothing is sent.
             string checked_name, checked_message;
             if (ObjCashPointRequest.PROC_STATE.SEND == _new_state &&
-                false == ObjCashPointRequest.checkBankAccountName(m_obj_request.req_system_type_cd, m_obj_request.account_person_name, m_obj_request.account_bank_name, m_obj_request.account_num, out checked_name, out checked_message) &&
-                DialogResult.Yes != KnDevexpressFunc.showMessage(checked_message + "\n\n그래도 송금 하시겠습니까?", "예금주 확인", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
+                false == ObjCashPointRequest.checkBankAccountName(m_obj_request.req_system_type_cd, m_obj_request.account_person_name, m_obj_request.account_bank_name, m_obj_request.account_num, out checked_name, out checked_message))
+            {
+                KnDevexpressFunc.showMessage(checked_message, MessageBoxIcon.Warning);
                 return;
+            }
 
             if (DialogResult.Yes != KnDevexpressFunc.showMessage(string.Format("지급요청을 [{0}] 상태로 변경 하시겠습니까?", ObjCashPointRequest.getStateString((int)_new_state)), "지급요청 처리", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 return;

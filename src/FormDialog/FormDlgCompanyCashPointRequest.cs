@@ -75,11 +75,13 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             }
 
             // The account holder is checked with the bank-account-name service first; when it
-            // does not confirm the holder, its message is shown and the user decides.
+            // does not confirm the holder, its message is shown and nothing is requested.
             string checked_name, checked_message;
-            if (false == ObjCashPointRequest.checkBankAccountName(req.req_system_type_cd, req.account_person_name, req.account_bank_name, req.account_num, out checked_name, out checked_message) &&
-                DialogResult.Yes != KnDevexpressFunc.showMessage(checked_message + "\n\n그래도 지급 요청 하시겠습니까?", "예금주 확인", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
+            if (false == ObjCashPointRequest.checkBankAccountName(req.req_system_type_cd, req.account_person_name, req.account_bank_name, req.account_num, out checked_name, out checked_message))
+            {
+                KnDevexpressFunc.showMessage(checked_message, MessageBoxIcon.Warning);
                 return;
+            }
 
             ObjProcedureResult result;
             using (new KnFormWaitCursors(this))

@@ -41,6 +41,7 @@ namespace StandInServer
         public JArray Users;
         public JObject Result;
         public JArray Geo;
+        public JArray BankAccounts;
         public List<KeyValuePair<string, string>> OrderAddFields = new List<KeyValuePair<string, string>>();
 
         public int HttpPort;
@@ -56,6 +57,7 @@ namespace StandInServer
             Users = (JArray)readJson("users.json")["users"];
             Result = readJson("result.json");
             Geo = (JArray)readJson("geo.json")["places"];
+            BankAccounts = (JArray)readJson("bank_accounts.json")["accounts"];
 
             foreach (string file in Directory.GetFiles(Path.Combine(_dir, "procs"), "*.json"))
             {

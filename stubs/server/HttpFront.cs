@@ -95,6 +95,11 @@ namespace StandInServer
                     Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
                     geoSearch(_ctx);
                 }
+                else if (lower.EndsWith("/verify/bankaccountname/v1/validate"))
+                {
+                    Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
+                    bankAccountName(_ctx);
+                }
                 else if (lower.StartsWith("/_standin/push"))
                     push(_ctx);
                 else if (lower.StartsWith("/_standin/recorded"))
@@ -373,6 +378,24 @@ namespace StandInServer
                     found.Add(place);
             }
             sendJson(_ctx, new JObject(new JProperty("ResultList", found)));
+        }
+
+        /// <summary>
+        /// The bank-account-name check (third-party base): the holder of the account in
+        /// data/bank_accounts.json against the name sent; resultCode "0000" when they match.
+        /// </summary>
+        private void bankAccountName(HttpListenerContext _ctx)
+        {
+            NameValueCollection form;
+            using (StreamReader sr = new StreamReader(_ctx.Request.InputStream, Encoding.UTF8))
+                form = System.Web.HttpUtility.ParseQueryString(sr.ReadToEnd());
+            string num = (form["accountNum"] ?? "").Replace("-", "");
+            JObject account = m_store.BankAccounts.Cast<JObject>().FirstOrDefault(a => (string)a["bank"] == form["bankName"] && ((string)a["num"]).Replace("-", "") == num);
+            JObject ans = new JObject();
+            ans["accountName"] = account == null ? "" : (string)account["holder"];
+            ans["resultCode"] = account == null ? "9001" : (string)account["holder"] == form["accountName"] ? "0000" : "9002";
+            ans["resultMessage"] = account == null ? "계좌를 찾을 수 없습니다." : (string)ans["resultCode"] == "0000" ? "정상" : "예금주명이 일치하지 않습니다.";
+            sendJson(_ctx, ans);
         }
 
         /// <summary>

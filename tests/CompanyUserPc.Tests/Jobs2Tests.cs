@@ -645,7 +645,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job56_PayoutRequest_SendIsRecordedForTheRequest()
         {
             FormViewCashPointRequestList view = openView<FormViewCashPointRequestList>("btn_company_cash_point_request_list");
-            Assert.Equal(new long[] { 501, 502 }, ids(view, "req_id").OrderBy(x => x));
+            Assert.Subset(new HashSet<long>(ids(view, "req_id")), new HashSet<long> { 501, 502 });   // with those requested by other tests
             int before = m_fx.recorded("ccp_CashPointRequest_SetProcState").Count;
             Assert.True(m_fx.focusRow(grid(view), "req_id", 501));
             rowClick(grid(view), 2);
@@ -655,9 +655,8 @@ namespace TelsaVan.CompanyUserPc.Tests
                 int mark = m_fx.Server.logMark();
                 m_fx.clearMessages();
                 m_fx.click(dlg, "ctr_btn_send");   // confirmed with Yes
-                // the account holder is checked first; the stand-in has no such service, so its failure is asked about
+                // the account holder is checked first (the stand-in's bank holds the request's account)
                 Assert.True(m_fx.Server.waitForLog("/verify/bankaccountname/v1/validate", mark, 10000), "the account holder was not checked");
-                Assert.Contains(m_fx.Messages, m => m.Contains("예금주명 확인 실패"));
 
                 JObject call = sent("ccp_CashPointRequest_SetProcState", before);
                 Assert.Equal(501, (int)call["@_req_id"]);
@@ -683,21 +682,21 @@ namespace TelsaVan.CompanyUserPc.Tests
                 {
                     JobFixture.get<Control>(dlg, "ctr_tbx_account_bank_name").Text = "국민";
                     JobFixture.get<Control>(dlg, "ctr_tbx_account_num").Text = "123-45-6789";
-                    JobFixture.get<Control>(dlg, "ctr_tbx_account_person_name").Text = "김대표";
+                    JobFixture.get<Control>(dlg, "ctr_tbx_account_person_name").Text = "이대표";
                     JobFixture.get<Control>(dlg, "ctr_tbx_req_cash_point_amount").Text = "50,000";
                 });
-                int mark = m_fx.Server.logMark();
                 m_fx.clearMessages();
-                m_fx.AnswerYes = false;   // the holder is not confirmed (the stand-in has no such service): don't request
                 m_fx.click(dlg, "ctr_btn_save");
-
-                Assert.True(m_fx.Server.waitForLog("/verify/bankaccountname/v1/validate", mark, 10000), "the account holder was not checked");
-                Assert.Contains(m_fx.Messages, m => m.Contains("예금주명 확인 실패"));
+                // the stand-in's bank knows the account under another holder: nothing is requested
+                Assert.Contains("예금주명이 일치하지 않습니다.", m_fx.Messages);
                 Assert.Equal(before, m_fx.recorded("ccp_CashPointRequest_ObjSave3").Count);
+
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_account_person_name").Text = "김대표");
+                m_fx.click(dlg, "ctr_btn_save");
+                Assert.Equal("김대표", (string)sent("ccp_CashPointRequest_ObjSave3", before)["@_account_person_name"]);
             }
             finally
             {
-                m_fx.AnswerYes = true;
                 m_fx.ui(() => dlg.Close());
             }
         }
