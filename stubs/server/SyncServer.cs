@@ -3,17 +3,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 
 namespace StandInServer
 {
-    public class SyncServer
+    public class SyncServer : PacketServer
     {
-        private const ushort SOH = 0xF31D;
         private const ushort KEY_SYNC_SERVER = 0xD852;
 
         private const ushort LOGIN_REQ = 1001;
@@ -37,165 +33,47 @@ namespace StandInServer
         };
 
         private readonly DataStore m_store;
-        private TcpListener m_listener;
-        private readonly List<Client> m_clients = new List<Client>();
-
-        public int Port;
-
-        private class Client
-        {
-            public Socket socket;
-            public string login_key = "";
-            public bool logged_in;
-            public readonly object send_lock = new object();
-        }
 
         public SyncServer(DataStore _store)
+            : base("SYNC", KEY_SYNC_SERVER)
         {
             m_store = _store;
         }
 
-        public int ClientCount
+        protected override void onPacket(Client _c, ushort _cmd, byte[] _body)
         {
-            get { lock (m_clients) return m_clients.FindAll(c => c.logged_in).Count; }
-        }
-
-        public void start(int _port)
-        {
-            m_listener = new TcpListener(IPAddress.Loopback, _port);
-            m_listener.Start();
-            Port = ((IPEndPoint)m_listener.LocalEndpoint).Port;
-
-            Thread t = new Thread(() =>
+            switch (_cmd)
             {
-                while (true)
-                {
-                    Socket s = m_listener.AcceptSocket();
-                    Client c = new Client { socket = s };
-                    lock (m_clients) m_clients.Add(c);
-                    Thread ct = new Thread(() => clientLoop(c));
-                    ct.IsBackground = true;
-                    ct.Start();
-                }
-            });
-            t.IsBackground = true;
-            t.Start();
-        }
-
-        private void clientLoop(Client _c)
-        {
-            Log.write("SYNC connect " + _c.socket.RemoteEndPoint);
-            byte[] head = new byte[8];
-            try
-            {
-                while (true)
-                {
-                    if (!receive(_c.socket, head, 8))
-                        break;
-
-                    ushort soh = BitConverter.ToUInt16(head, 0);
-                    ushort cmd = BitConverter.ToUInt16(head, 4);
-                    ushort len = BitConverter.ToUInt16(head, 6);
-                    if (soh != SOH)
+                case LOGIN_REQ:
                     {
-                        Log.write("SYNC bad head, closing");
+                        int off = 0;
+                        _c.login = readXString(_body, ref off);
+                        JObject user = m_store.getSession(_c.login);
+                        _c.logged_in = user != null;
+                        Log.write(string.Format("SYNC 1001 login key={0} -> {1}", _c.login, _c.logged_in ? 1 : 0));
+
+                        MemoryStream ms = new MemoryStream();
+                        BinaryWriter bw = new BinaryWriter(ms);
+                        bw.Write(_c.logged_in ? 1 : 0);
+                        writeXString(bw, _c.logged_in ? "" : "로그인 오류");
+                        writeXString(bw, _c.logged_in ? "" : "로그인 정보가 없습니다. 다시 로그인 해 주십시오.");
+                        sendPacket(_c, LOGIN_RES, ms.ToArray());
                         break;
                     }
-
-                    byte[] body = new byte[len];
-                    if (len > 0 && !receive(_c.socket, body, len))
-                        break;
-
-                    switch (cmd)
+                case ALIVE:
                     {
-                        case LOGIN_REQ:
-                            {
-                                int off = 0;
-                                _c.login_key = readXString(body, ref off);
-                                JObject user = m_store.getSession(_c.login_key);
-                                _c.logged_in = user != null;
-                                Log.write(string.Format("SYNC 1001 login key={0} -> {1}", _c.login_key, _c.logged_in ? 1 : 0));
-
-                                MemoryStream ms = new MemoryStream();
-                                BinaryWriter bw = new BinaryWriter(ms);
-                                bw.Write(_c.logged_in ? 1 : 0);
-                                writeXString(bw, _c.logged_in ? "" : "로그인 오류");
-                                writeXString(bw, _c.logged_in ? "" : "로그인 정보가 없습니다. 다시 로그인 해 주십시오.");
-                                sendPacket(_c, LOGIN_RES, ms.ToArray());
-                                break;
-                            }
-                        case ALIVE:
-                            {
-                                Log.write("SYNC 7001 alive");
-                                MemoryStream ms = new MemoryStream();
-                                BinaryWriter bw = new BinaryWriter(ms);
-                                bw.Write(321);
-                                bw.Write(987);
-                                sendPacket(_c, ALIVE, ms.ToArray());
-                                break;
-                            }
-                        default:
-                            Log.write("SYNC cmd " + cmd + " (" + len + " bytes) ignored");
-                            break;
+                        Log.write("SYNC 7001 alive");
+                        MemoryStream ms = new MemoryStream();
+                        BinaryWriter bw = new BinaryWriter(ms);
+                        bw.Write(321);
+                        bw.Write(987);
+                        sendPacket(_c, ALIVE, ms.ToArray());
+                        break;
                     }
-                }
+                default:
+                    Log.write("SYNC cmd " + _cmd + " (" + _body.Length + " bytes) ignored");
+                    break;
             }
-            catch (Exception ex)
-            {
-                Log.write("SYNC client error: " + ex.Message);
-            }
-
-            lock (m_clients) m_clients.Remove(_c);
-            try { _c.socket.Close(); } catch (Exception) { }
-            Log.write("SYNC disconnect");
-        }
-
-        private static bool receive(Socket _s, byte[] _buf, int _len)
-        {
-            int off = 0;
-            while (off < _len)
-            {
-                int n = _s.Receive(_buf, off, _len - off, SocketFlags.None);
-                if (n <= 0)
-                    return false;
-                off += n;
-            }
-            return true;
-        }
-
-        private void sendPacket(Client _c, ushort _cmd, byte[] _body)
-        {
-            byte[] packet = new byte[8 + _body.Length];
-            BitConverter.GetBytes(SOH).CopyTo(packet, 0);
-            BitConverter.GetBytes(KEY_SYNC_SERVER).CopyTo(packet, 2);
-            BitConverter.GetBytes(_cmd).CopyTo(packet, 4);
-            BitConverter.GetBytes((ushort)_body.Length).CopyTo(packet, 6);
-            _body.CopyTo(packet, 8);
-
-            lock (_c.send_lock)
-            {
-                _c.socket.Send(packet);
-            }
-        }
-
-        private int broadcast(ushort _cmd, byte[] _body)
-        {
-            List<Client> list;
-            lock (m_clients) list = m_clients.FindAll(c => c.logged_in);
-
-            foreach (Client c in list)
-            {
-                try
-                {
-                    sendPacket(c, _cmd, _body);
-                }
-                catch (Exception ex)
-                {
-                    Log.write("SYNC send error: " + ex.Message);
-                }
-            }
-            Log.write(string.Format("SYNC push {0} ({1} bytes) to {2} client(s)", _cmd, _body.Length, list.Count));
-            return list.Count;
         }
 
         /// <summary>
