@@ -179,9 +179,9 @@ namespace TelsaVan.CompanyUserPc
             // and the panel never appears for this user.
             if (AppMain.AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_CALL_LIST) == false) return;
 
-            // Each field is created only while null, so calling this again reuses the existing
-            // form and panel instead of building a second one.
-            if (m_form_cid_list == null)
+            // The form is created while null or disposed (a settings save closes it), the panel
+            // only while null, so calling this again reuses the existing form and panel.
+            if (m_form_cid_list == null || m_form_cid_list.IsDisposed)
             {
                 // TopLevel must be false before the form can be added to the dock panel's
                 // Controls; Dock Fill makes it take the whole panel area.
@@ -220,7 +220,7 @@ namespace TelsaVan.CompanyUserPc
             // the rest of the session.
             if (AppMain.AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_FEE_LIST) == false) return;
 
-            if (m_form_order_fee_list == null)
+            if (m_form_order_fee_list == null || m_form_order_fee_list.IsDisposed)
             {
                 // The fee form is embedded the same way as the call list: not top-level,
                 // borderless, and filling its panel.

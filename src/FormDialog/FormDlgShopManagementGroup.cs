@@ -468,12 +468,12 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            // SetDataFromControl casts the focused group_id to int before the check below. With no
-            // focused row that cast throws, so the "no group selected" message is only reached
-            // when a row yields an id of 0 or less.
-            SetDataFromControl();
+            // SetDataFromControl casts the focused group_id to int, so it runs only on a focused
+            // row; with none the "no group selected" message is shown.
+            if (0 <= gridView.FocusedRowHandle)
+                SetDataFromControl();
 
-            if (0 >= _shopManagementGroupOrderSetup.group_id)
+            if (0 > gridView.FocusedRowHandle || 0 >= _shopManagementGroupOrderSetup.group_id)
             {
                 KnDevexpressFunc.showMessage("저장 할 가맹점 그룹이 선택 되지 않았습니다.", MessageBoxIcon.Hand);
                 return;

@@ -613,6 +613,10 @@ namespace TelsaVan.CompanyUserPc.FormSub
                 }
             }
 
+            // The controls are refreshed from the blank order first, so the shop search's cost
+            // calculation doesn't read the previous order's values left in them.
+            setDlgControlData();
+
             // Looks up the shop by the caller id within the login user's company, even when a
             // different _load_company_id was passed. A failed lookup is ignored and the order is
             // still returned.

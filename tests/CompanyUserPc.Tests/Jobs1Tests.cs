@@ -434,32 +434,45 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job14_IncomingCall_OpensANewOrderForTheCallerAndListsTheCall()
         {
-            FormViewCIDList list = JobFixture.get<FormViewCIDList>(m_fx.Main, "m_form_cid_list");
+            // a settings save closes every form but the main one, the call list's among them
+            m_fx.clickBegin(m_fx.Main, "bar_submenu_program_setup");
+            m_fx.click(m_fx.waitForm<FormDlgProgramSetup>(), "ctr_btn_save");
+            FormViewCIDList list = null;
             telLink(true);
             try
             {
                 Assert.True(m_fx.waitFor(() => AppCore.Instance.getTelserverKey() == "tel-401"), "the phone link did not log in");
                 m_fx.click(m_fx.Main, "bar_submenu_order_cid_list");
-                Assert.True(m_fx.waitFor(() => list.Visible), "the call list did not open");
+                Assert.True(m_fx.waitFor(() => (list = JobFixture.get<FormViewCIDList>(m_fx.Main, "m_form_cid_list")).Visible), "the call list did not open");
+
+                // an order saved with a 결제금액 leaves its window to the next call, whose order starts blank
+                m_fx.click(m_fx.Main, "btn_order_add");
+                FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
+                object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
+                m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_shop_name").Text = "명동");
+                m_fx.uiBegin(() => m_fx.call(sub, "ctr_tbx_shop_name_KeyDown", sub, new KeyEventArgs(Keys.Return)));
+                FormPopupShopSelect pop = m_fx.waitForm<FormPopupShopSelect>();
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "no shop 102 to choose");
+                m_fx.click(pop, "ctr_btn_select");
+                m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_customer_cost").Text = "18000");
+                m_fx.click(sub, "ctr_btn_add_state_2");
+                Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
 
                 m_fx.push("event=call&cid=01055556666&keyphone_id=401");
-                FormDlgOrder dlg = null;
-                Assert.True(m_fx.waitFor(() =>
-                {
-                    // the new order looks the caller up among the shops and offers what it finds: none is picked
-                    foreach (FormPopupShopSelect pop in Application.OpenForms.OfType<FormPopupShopSelect>().Where(f => f.Visible).ToList())
-                        m_fx.click(pop, "ctr_btn_cancel");
-                    dlg = Application.OpenForms.OfType<FormDlgOrder>().FirstOrDefault(f => f.Visible
-                        && JobFixture.get<Control>(m_fx.call(f, "getSelectedOrderSubForm"), "ctr_tbx_caller_id").Text == "010-5555-6666");
-                    return dlg != null;
-                }), "no new order for the caller opened");
+                // the new order looks the caller up among the shops and offers what it finds
+                pop = m_fx.waitForm<FormPopupShopSelect>();
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "no shop 102 to choose");
+                m_fx.click(pop, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => dlg.Visible
+                    && JobFixture.get<Control>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_caller_id").Text == "010-5555-6666"), "no new order for the caller opened");
+                Assert.Equal("0", m_fx.ui(() => JobFixture.get<Control>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_customer_cost").Text));
                 m_fx.ui(() => dlg.Close());
 
                 Assert.True(m_fx.waitFor(() => m_fx.column(grid(list), "cid").Contains("01055556666")), "the call list does not show the call");
             }
             finally
             {
-                if (m_fx.ui(() => list.Visible))
+                if (list != null && m_fx.ui(() => list.Visible))
                     m_fx.click(m_fx.Main, "bar_submenu_order_cid_list");
                 telLink(false);
             }

@@ -289,6 +289,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgShopManagementGroup dlg = m_fx.waitForm<FormDlgShopManagementGroup>();
             try
             {
+                // an agency with no group: 저장 says that no group is picked
+                m_fx.call(dlg, "SelectCompany", 3);
+                m_fx.clearMessages();
+                m_fx.click(dlg, "BtnSave");
+                Assert.Contains("저장 할 가맹점 그룹이 선택 되지 않았습니다.", m_fx.Messages);
+
                 m_fx.call(dlg, "SelectCompany", 2);   // what the agency picker hands back
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "야간 그룹");
                 m_fx.click(dlg, "BtnInsert");
