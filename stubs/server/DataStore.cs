@@ -350,7 +350,7 @@ namespace StandInServer
                         rows.Add(row = new JObject(new JProperty(key, id)));
                     foreach (JProperty col in ((JObject)spec["columns"]).Properties().Where(c => c.Name != key))
                     {
-                        ProcParam p = _params.FirstOrDefault(x => x.Name == "@_" + col.Name);
+                        ProcParam p = _params.FirstOrDefault(x => x.Name.TrimEnd() == "@_" + col.Name);
                         if (p != null)
                             row[col.Name] = storable(p.Value, typeOf((string)col.Value));
                     }

@@ -302,8 +302,15 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "group_name", "야간 그룹")), "the saved group is not listed");
                 int group_id = m_fx.ui(() => Convert.ToInt32(grid(dlg).GetFocusedRowCellValue("group_id")));
                 int saves = m_fx.recorded("ccp_ShopManagementGroupOrderSetup_ObjSave2").Count;
+                m_fx.ui(() => { JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ChkAdditionalCostByExtra").Checked = true; JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text = "500"; });
                 m_fx.click(dlg, "BtnSave");
                 Assert.Equal(group_id, (int)sent("ccp_ShopManagementGroupOrderSetup_ObjSave2", saves)["@_group_id"]);
+
+                // another group picked, then this one again: its saved surcharge shows
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "주간 그룹");
+                m_fx.click(dlg, "BtnInsert");
+                Assert.True(m_fx.focusRow(grid(dlg), "group_name", "주간 그룹") && m_fx.focusRow(grid(dlg), "group_name", "야간 그룹"));
+                Assert.Equal("500", m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text));
             }
             finally
             {
