@@ -19,6 +19,7 @@ namespace StandInServer
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
     ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col)
     ///                           "same_as": "OTHER"         (optional: serve OTHER's file)
+    ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
@@ -314,8 +315,8 @@ namespace StandInServer
         /// ccp_&lt;Object&gt;_ObjSave* kept in memory: the @_&lt;column&gt; values it was sent go into the rows
         /// of its siblings ccp_&lt;Object&gt;_ObjLoad* and ccp_&lt;Object&gt;_List*, in the row whose key (the
         /// column the ObjLoad filters on) is the id sent, or in a new row with the next id when that
-        /// is 0. ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or -1 when the object
-        /// has no ObjLoad file to name its key.
+        /// is 0 (or, for a List that names its "key", is not sent). ccp_&lt;Object&gt;_ObjDel* takes the
+        /// row out. Returns the id, or -1 when the object has no ObjLoad file or List "key" to name its key.
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
@@ -325,14 +326,15 @@ namespace StandInServer
             {
                 string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_ObjLoad[0-9]*$"));
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
+                string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
                 ProcParam sent = filter == null ? null : _params.FirstOrDefault(x => x.Name == "@_" + (string)filter[0]);
-                if (sent == null)
+                if (sent == null && list_key == null)
                     return -1;
 
-                string key = (string)filter[0];
+                string key = sent == null ? list_key : (string)filter[0];
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|List)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
-                long id = Convert.ToInt64(sent.Value);
+                long id = sent == null ? 0 : Convert.ToInt64(sent.Value);
                 if (id <= 0)
                     id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
 

@@ -69,10 +69,10 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         /// <summary>A mouse click (or double-click) on the focused row of a grid, as the grid reports it (without waiting: it opens a modal dialog).</summary>
-        private void rowClick(GridView _view, int _clicks = 1, bool _wait = true)
+        private void rowClick(GridView _view, int _clicks = 1, bool _wait = true, MouseButtons _button = MouseButtons.Left)
         {
             Action click = () => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, _clicks, 0, 0, 0), _view.FocusedRowHandle) });
+                .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(_button, _clicks, 0, 0, 0), _view.FocusedRowHandle) });
             if (_wait)
                 m_fx.ui(click);
             else
@@ -786,6 +786,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(new[] { "김라이더", "이라이더" }, texts(view, "partner_driver_name", "GvList"));
             // the partner types (ccp_ExternalPartnerType_List) after 전체
             Assert.Equal(new[] { "", "BAEMIN", "COUPANG" }, m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "CbPartnerType").Properties.Items.Cast<KnDevexpressFunc.KnDevExpressComboItem>().Select(i => i.m_key).ToArray()));
+
+            // a right click on a row offers its state changes, and 정산 sends the row's summary id
+            Assert.True(m_fx.focusRow(grid(view, "GvList"), "partner_driver_name", "김라이더"));
+            m_fx.ui(() => { grid(view, "GvList").ClearSelection(); grid(view, "GvList").SelectRow(grid(view, "GvList").FocusedRowHandle); });
+            rowClick(grid(view, "GvList"), 1, true, MouseButtons.Right);
+            DevExpress.XtraBars.PopupMenu menu = JobFixture.get<DevExpress.XtraBars.PopupMenu>(view, "PmMenu");
+            Assert.Equal(new[] { true, true, true }, m_fx.ui(() => menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Visible).ToArray()));
+            int before = m_fx.recorded("ccp_ExternalPartnerOrderDailySummary_StateChange").Count;
+            m_fx.popupClickBegin(view, "PmMenu", "popup_btn_state_6");   // confirmed with Yes
+            Assert.Equal(1, (long)sent("ccp_ExternalPartnerOrderDailySummary_StateChange", before)["@_partner_order_summary_id"]);
         }
 
         [Fact]
