@@ -239,6 +239,8 @@ namespace StandInServer
             DataTable table;
             if (proc == "ccp_Order_StateChange3")
                 table = orderStateChange(proc, ps, login_key);
+            else if (proc == "ccp_DriverControl_ShopList2")
+                table = shopsUnder(proc, ps);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
             else if (m_store.isAction(proc) && (proc.Contains("_ObjSave") || proc.Contains("_ObjDel")))
@@ -274,6 +276,24 @@ namespace StandInServer
         {
             ProcParam p = _params.FirstOrDefault(x => x.Name == _name);
             return p == null ? null : p.Value;
+        }
+
+        /// <summary>
+        /// The shops of the agency sent and of the agencies under it (the rows' company_level_N_id and
+        /// company_parent_id), as the rider control takes its riders (MgrDriverLocate.loadDriverLocateList).
+        /// </summary>
+        private DataTable shopsUnder(string _proc, List<ProcParam> _params)
+        {
+            int company_id = Convert.ToInt32(param(_params, "@_company_id") ?? 0);
+            string[] cols = { "company_id", "company_parent_id", "company_level_0_id", "company_level_1_id", "company_level_2_id", "company_level_3_id", "company_level_4_id" };
+            JArray rows = m_store.rowsOf(_proc);
+            DataTable table = m_store.answer(_proc, _params);
+            for (int i = rows.Count - 1; i >= 0; i--)
+            {
+                if (!cols.Any(c => (int?)rows[i][c] == company_id))
+                    table.Rows.RemoveAt(i);
+            }
+            return table;
         }
 
         /// <summary>

@@ -544,6 +544,13 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(dlg, "BtnListDriverSearch");
             Assert.Equal(new long[] { 201 }, ids(riders, "driver_id"));
             Assert.Equal(new[] { 201 }, m_fx.ui(() => JobFixture.get<System.Collections.IDictionary>(dlg, "_webDicDrivers").Keys.Cast<int>().ToArray()));
+            // the shop list shows the agency's shops, and a click on one enables its 메시지 보내기
+            GridView shops = grid(dlg, "GvShop");
+            Assert.Equal(new long[] { 101, 102 }, ids(shops, "shop_id").OrderBy(x => x));
+            Assert.True(m_fx.focusRow(shops, "shop_id", 101));
+            m_fx.ui(() => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(shops, new object[] { new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), shops.FocusedRowHandle) }));
+            Assert.True(m_fx.ui(() => JobFixture.get<Control>(dlg, "BtnSendShopMessage").Enabled), "메시지 보내기 stays disabled");
             m_fx.ui(() => dlg.Close());
         }
 
