@@ -312,10 +312,10 @@ namespace StandInServer
 
         /// <summary>
         /// ccp_&lt;Object&gt;_ObjSave* kept in memory: the @_&lt;column&gt; values it was sent go into the rows
-        /// of its siblings ccp_&lt;Object&gt;_ObjLoad* and ccp_&lt;Object&gt;_List*, in the row whose key (the
-        /// column the ObjLoad filters on) is the id sent, or in a new row with the next id when that
-        /// is 0. ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or -1 when the object
-        /// has no ObjLoad file to name its key.
+        /// of its siblings ccp_&lt;Object&gt;_ObjLoad*, ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
+        /// in the row whose key (the column the ObjLoad filters on) is the id sent, or in a new row
+        /// with the next id when that is 0. ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or
+        /// -1 when the object has no ObjLoad file to name its key.
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
@@ -330,7 +330,7 @@ namespace StandInServer
                     return -1;
 
                 string key = (string)filter[0];
-                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|List)[0-9]*$")).Select(procFile)
+                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|List(_Today_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 long id = Convert.ToInt64(sent.Value);
                 if (id <= 0)

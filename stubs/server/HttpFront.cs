@@ -241,6 +241,8 @@ namespace StandInServer
                 table = orderStateChange(proc, ps, login_key);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
+            else if (proc == "ccp_Order_ObjSave")
+                table = objSave(proc, newOrderFilled(ps));
             else if (m_store.isAction(proc) && (proc.Contains("_ObjSave") || proc.Contains("_ObjDel")))
                 table = objSave(proc, ps);
             else
@@ -306,6 +308,27 @@ namespace StandInServer
             m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
 
             return m_store.answer(_proc, _params);
+        }
+
+        /// <summary>
+        /// What the server fills in a new order (@_order_id 0), which the program sends as 0: its
+        /// company's level ids and parent (from ccp_Company_ObjLoad) and today's business date.
+        /// </summary>
+        private List<ProcParam> newOrderFilled(List<ProcParam> _params)
+        {
+            if (Convert.ToInt64(param(_params, "@_order_id") ?? 0L) != 0)
+                return _params;
+
+            int company_id = Convert.ToInt32(param(_params, "@_company_id") ?? 0);
+            JObject company = m_store.rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => (int?)r["company_id"] == company_id) ?? new JObject();
+            int biz_date = int.Parse(DateTime.Today.ToString("yyyyMMdd"));
+            return _params.Select(p => new ProcParam
+            {
+                Type = p.Type,
+                Name = p.Name,
+                Value = p.Name.StartsWith("@_company_company_") ? (int?)company[p.Name.Substring("@_company_".Length)] ?? 0
+                    : p.Name == "@_order_biz_date" ? biz_date : p.Value,
+            }).ToList();
         }
 
         private static long s_next_new_id = 9001;

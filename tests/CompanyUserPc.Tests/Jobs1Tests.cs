@@ -370,6 +370,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job13_NewOrder_ShopSearchAndSaveAsReceived()
         {
+            FormViewOrderTodayList view = todayBoard();
             int before = m_fx.recorded("ccp_Order_ObjSave").Count;
             m_fx.click(m_fx.Main, "btn_order_add");
             FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
@@ -399,6 +400,15 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("역삼 래미안 101동", (string)sent["@_arv_locate_name"]);
             Assert.Equal("01022223333", (string)sent["@_arv_person_tel_num"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
+
+            // the board shows the new order, and so does a board opened once today's orders are loaded anew (as at the start)
+            Func<FormViewOrderTodayList, bool> listed = v => m_fx.column(grid(v), "arv_locate_name").Contains("역삼 래미안 101동");
+            Assert.True(m_fx.waitFor(() => listed(view)), "the board did not get the new order");
+            long id = ids(grid(view), "order_id")[m_fx.column(grid(view), "arv_locate_name").IndexOf("역삼 래미안 101동")];
+            Assert.True(m_fx.waitFor(() => AppCore.Instance.getManagerOrder().containsKey(id)), "the order manager did not take the new order");
+            m_fx.ui(() => { view.Close(); AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID()); });
+            view = todayBoard();
+            Assert.True(m_fx.waitFor(() => listed(view)), "today's orders loaded anew do not hold the new order");
         }
 
         [Fact]
