@@ -313,7 +313,7 @@ namespace StandInServer
         /// <summary>
         /// ccp_&lt;Object&gt;_ObjSave* kept in memory: the @_&lt;column&gt; values it was sent go into the rows
         /// of its siblings ccp_&lt;Object&gt;_ObjLoad*, ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
-        /// in the row whose key (the column the ObjLoad filters on) is the id sent, or in a new row
+        /// in the row whose key (the first column the ObjLoad filters on) is the id sent, or in a new row
         /// with the next id when that is 0. ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or
         /// -1 when the object has no ObjLoad file to name its key.
         /// </summary>

@@ -441,7 +441,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             rowClick(grid(view), 2);
             FormDlgShopCustomer dlg = m_fx.waitForm<FormDlgShopCustomer>();
             Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_customer_name").Text == "이영희"), "the customer dialog did not load customer 501");
-            m_fx.ui(() => dlg.Close());
+
+            // the changed name is saved to this customer: the list shows it in the customer's row, and no other row
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_customer_name").Text = "이영희2");
+            m_fx.click(dlg, "ctr_btn_save");
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the customer dialog stayed open");
+            Assert.Equal(new object[] { "이영희2", "박준호" }, m_fx.column(grid(view), "customer_name"));
         }
 
         // ---- G. agencies & money
