@@ -24,7 +24,7 @@ namespace StandInServer
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
     ///                         (unless they have their own file) and what they are sent is recorded;
-    ///                         ccp_X_ObjSave* / ccp_X_ObjDel* also change ccp_X_ObjLoad* / ccp_X_List* in memory.
+    ///                         ccp_X_ObjSave* / ccp_X_ObjDel* / ccp_X_ClearList also change ccp_X_ObjLoad* / ccp_X_List* in memory.
     /// A procedure with neither a file nor a line in actions.txt answers an empty table.
     /// </summary>
     public class DataStore
@@ -205,7 +205,7 @@ namespace StandInServer
             {
                 foreach (string col in filter.Select(x => (string)x))
                 {
-                    ProcParam p = _params.FirstOrDefault(x => x.Name == "@_" + col);
+                    ProcParam p = paramOf(_params, col);
                     if (p == null)
                         continue;
                     string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
@@ -319,11 +319,14 @@ namespace StandInServer
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
-            bool is_delete = _proc.Contains("_ObjDel");
-            string entity = _proc.Substring(0, _proc.IndexOf(is_delete ? "_ObjDel" : "_ObjSave"));
+            bool is_clear = _proc.EndsWith("_ClearList");
+            bool is_delete = is_clear || _proc.Contains("_ObjDel");
+            string entity = _proc.Substring(0, _proc.IndexOf(is_clear ? "_ClearList" : is_delete ? "_ObjDel" : "_ObjSave"));
             lock (m_lock)
             {
                 string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_ObjLoad[0-9]*$"));
+                if (load == null && isAction(entity + "_ClearList") && m_actions.Any(a => a.StartsWith(entity + "_ObjSave")))
+                    return saveToList(entity, is_clear, _params);
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
                 ProcParam sent = filter == null ? null : _params.FirstOrDefault(x => x.Name == "@_" + (string)filter[0]);
                 if (sent == null)
@@ -357,6 +360,38 @@ namespace StandInServer
                 }
                 return id;
             }
+        }
+
+        /// <summary>
+        /// A list with no ObjLoad that is saved whole (ccp_&lt;Object&gt;_ClearList, then one
+        /// ccp_&lt;Object&gt;_ObjSave* a row) has no key: a save adds its row to ccp_&lt;Object&gt;_List*, the
+        /// ClearList takes out the rows that match every column it was sent. Returns -1 (no id).
+        /// </summary>
+        private long saveToList(string _entity, bool _is_clear, List<ProcParam> _params)
+        {
+            foreach (JObject spec in m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + _entity + "_List[0-9]*$")).Select(procFile).Distinct())
+            {
+                List<JProperty> cols = ((JObject)spec["columns"]).Properties().Where(c => paramOf(_params, c.Name) != null).ToList();
+                JArray rows = (JArray)spec["rows"];
+                if (!_is_clear)
+                {
+                    rows.Add(new JObject(cols.Select(c => new JProperty(c.Name, storable(paramOf(_params, c.Name).Value, typeOf((string)c.Value))))));
+                    continue;
+                }
+                foreach (JObject r in rows.Cast<JObject>().Where(r => cols.All(c => r[c.Name] != null
+                    && Convert.ToString(((JValue)r[c.Name]).Value, CultureInfo.InvariantCulture) == Convert.ToString(paramOf(_params, c.Name).Value, CultureInfo.InvariantCulture))).ToList())
+                    r.Remove();
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// The parameter sent for a column: @_&lt;column&gt;, or else @_sel_&lt;column&gt; (the agency that a
+        /// list or save is for is sent as @_sel_company_id).
+        /// </summary>
+        private static ProcParam paramOf(List<ProcParam> _params, string _col)
+        {
+            return _params.FirstOrDefault(x => x.Name == "@_" + _col) ?? _params.FirstOrDefault(x => x.Name == "@_sel_" + _col);
         }
 
         /// <summary>

@@ -248,6 +248,9 @@ namespace StandInServer
             else
                 table = m_store.answer(proc, ps);
 
+            if (m_store.isAction(proc) && proc.EndsWith("_ClearList"))
+                m_store.saveObject(proc, ps);
+
             if (m_store.isAction(proc))
                 record(proc, ps);
 

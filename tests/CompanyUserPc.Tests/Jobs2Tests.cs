@@ -540,6 +540,14 @@ namespace TelsaVan.CompanyUserPc.Tests
                 List<JObject> calls = m_fx.recorded("ccp_CompanyStanardText_ObjSave2").Skip(before).ToList();
                 Assert.Equal(new[] { "0 잠시만 기다려 주세요", "1 도착했습니다" }, calls.Select(c => (int)c["@_standard_type_cd"] + " " + (string)c["@_standard_text"]));
                 Assert.All(calls, c => Assert.Equal(2, (int)c["@_sel_company_id"]));
+
+                // reopened, each group shows the phrase saved in it
+                m_fx.ui(() => dlg.Close());
+                m_fx.popupClickBegin(view, "popupMenu", "company_stanard_text");
+                dlg = m_fx.waitForm<FormDlgCompanyStandardText>();
+                Assert.Equal(new object[] { "잠시만 기다려 주세요" }, m_fx.column(grid(dlg), "standard_text"));
+                m_fx.ui(() => JobFixture.get<RadioButton>(dlg, "ctr_rdo_standard_type_customer").Checked = true);
+                Assert.Equal(new object[] { "도착했습니다" }, m_fx.column(grid(dlg), "standard_text"));
             }
             finally
             {
