@@ -252,6 +252,10 @@ namespace StandInServer
 
             if (m_store.isAction(proc) && proc.EndsWith("_ClearList"))
                 m_store.saveObject(proc, ps);
+            // a LinkNote summary's new state shows in its list
+            if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
+                m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
+                    new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
 
             if (m_store.isAction(proc))
                 record(proc, ps);

@@ -815,6 +815,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             int before = m_fx.recorded("ccp_ExternalPartnerOrderDailySummary_StateChange").Count;
             m_fx.popupClickBegin(view, "PmMenu", "popup_btn_state_6");   // confirmed with Yes
             Assert.Equal(1, (long)sent("ccp_ExternalPartnerOrderDailySummary_StateChange", before)["@_partner_order_summary_id"]);
+            // the reloaded list shows the row's new state
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view, "GvList"), "partner_driver_name", "김라이더") && Convert.ToInt32(grid(view, "GvList").GetFocusedRowCellValue("proc_state_cd")) == 6), "the row does not show 정산");
         }
 
         [Fact]
