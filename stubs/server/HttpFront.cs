@@ -244,7 +244,7 @@ namespace StandInServer
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
             else if (proc == "ccp_Order_ObjSave")
-                table = objSave(proc, newOrderFilled(ps));
+                table = objSave(proc, newOrderFilled(ps, login_key));
             else if (m_store.isAction(proc) && (proc.Contains("_ObjSave") || proc.Contains("_ObjDel")))
                 table = objSave(proc, ps);
             else
@@ -256,6 +256,8 @@ namespace StandInServer
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
                     new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
+            if (proc == "ccp_ShopCustomer_StateChange")
+                m_store.changeRow("ccp_ShopCustomer_List", "customer_id", param(ps, "@_customer_id"), new Dictionary<string, object> { { "state_cd", param(ps, "@_state_cd") } });
 
             if (m_store.isAction(proc))
                 record(proc, ps);
@@ -331,6 +333,7 @@ namespace StandInServer
             }
 
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
+            m_store.changeRow("ccp_Order_ObjLoad", "order_id", order_id, values);
             JObject user = m_store.getSession(_login_key);
             m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
 
@@ -338,10 +341,11 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// What the server fills in a new order (@_order_id 0), which the program sends as 0: its
-        /// company's level ids and parent (from ccp_Company_ObjLoad) and today's business date.
+        /// What the server fills in a new order (@_order_id 0), which the program sends as 0: its id and
+        /// number (the next order id), its company's level ids and parent (from ccp_Company_ObjLoad),
+        /// today's business date and the saving user (from the login key).
         /// </summary>
-        private List<ProcParam> newOrderFilled(List<ProcParam> _params)
+        private List<ProcParam> newOrderFilled(List<ProcParam> _params, string _login_key)
         {
             if (Convert.ToInt64(param(_params, "@_order_id") ?? 0L) != 0)
                 return _params;
@@ -349,12 +353,17 @@ namespace StandInServer
             int company_id = Convert.ToInt32(param(_params, "@_company_id") ?? 0);
             JObject company = m_store.rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => (int?)r["company_id"] == company_id) ?? new JObject();
             int biz_date = int.Parse(DateTime.Today.ToString("yyyyMMdd"));
+            long order_id = 1 + new[] { ORDER_TODAY_PROC, "ccp_Order_ObjLoad" }.SelectMany(m_store.rowsOf).Max(r => (long?)r["order_id"] ?? 0L);
+            JObject user = m_store.getSession(_login_key) ?? new JObject();
             return _params.Select(p => new ProcParam
             {
                 Type = p.Type,
                 Name = p.Name,
                 Value = p.Name.StartsWith("@_company_company_") ? (int?)company[p.Name.Substring("@_company_".Length)] ?? 0
-                    : p.Name == "@_order_biz_date" ? biz_date : p.Value,
+                    : p.Name == "@_order_biz_date" ? biz_date
+                    : p.Name == "@_order_id" ? order_id : p.Name == "@_order_num" ? order_id.ToString()
+                    : p.Name == "@_reg_user_id" ? (int?)user["answer"]?["company_user_id"] ?? 0
+                    : p.Name == "@_reg_user_login_id" ? (string)user["login_id"] ?? "" : p.Value,
             }).ToList();
         }
 

@@ -303,6 +303,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1001, (long)sent["@_order_id"]);
             Assert.Equal(4, (int)sent["@_req_new_state_cd"]);
             Assert.Equal(201, (int)sent["@_extra_data_int"]);
+
+            // the order opened again (a double-click) is the dispatched one
+            m_fx.call(view, "showDlgModifyObj", 1001L);
+            FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
+            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjOrder>(m_fx.call(dlg, "getSelectedOrderSubForm"), "m_obj_order").state_cd == 4), "the reopened order is not dispatched");
+            m_fx.ui(() => dlg.Close());
         }
 
         [Fact]
@@ -409,6 +415,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => { view.Close(); AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID()); });
             view = todayBoard();
             Assert.True(m_fx.waitFor(() => listed(view)), "today's orders loaded anew do not hold the new order");
+            int row = m_fx.column(grid(view), "order_id").IndexOf(id);
+            Assert.Equal(new object[] { id.ToString(), "admin" }, new[] { m_fx.column(grid(view), "order_num")[row], m_fx.column(grid(view), "reg_user_login_id")[row] });
         }
 
         [Fact]

@@ -460,6 +460,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(dlg, "ctr_btn_save");
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the customer dialog stayed open");
             Assert.Equal(new object[] { "이영희2", "박준호" }, m_fx.column(grid(view), "customer_name"));
+
+            // 차단: the reloaded row is blocked, so the list of running customers no longer shows it
+            Assert.True(m_fx.focusRow(grid(view), "customer_id", 501));
+            m_fx.uiBegin(() => m_fx.call(view, "bar_btn_state_2_ItemClick", null, null));
+            Assert.True(m_fx.waitFor(() => m_fx.column(grid(view), "customer_name").SequenceEqual(new object[] { "박준호" })), "the blocked customer still shows as running");
         }
 
         // ---- G. agencies & money
