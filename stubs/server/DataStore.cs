@@ -25,7 +25,8 @@ namespace StandInServer
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
     ///                         (unless they have their own file) and what they are sent is recorded;
-    ///                         ccp_X_ObjSave* / ccp_X_ObjDel* / ccp_X_ClearList also change ccp_X_ObjLoad* / ccp_X_List* in memory.
+    ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
+    ///                         and the delivery setup's _CopyToOther / _CopyFromOther / _SetDefault copy its sections' rows.
     /// A procedure with neither a file nor a line in actions.txt answers an empty table.
     /// </summary>
     public class DataStore
@@ -312,31 +313,32 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// ccp_&lt;Object&gt;_ObjSave* kept in memory: the @_&lt;column&gt; values it was sent go into the rows
-        /// of its siblings ccp_&lt;Object&gt;_ObjLoad*, ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
-        /// in the row whose key (the first column the ObjLoad filters on) is the id sent, or in a new row
-        /// with the next id when that is 0 (or, for a List that names its "key", is not sent).
+        /// ccp_&lt;Object&gt;_ObjSave* (_ObjAdd*, _Set*) kept in memory: the @_&lt;column&gt; values it was sent go into the rows
+        /// of its siblings ccp_&lt;Object&gt;_ObjLoad* (_Get), ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
+        /// in the row whose key (the first column the ObjLoad filters on, or the List's "key") is the id sent, or in a
+        /// new row with the next id when that is 0 or not sent.
         /// ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or -1 when the object has no
         /// ObjLoad file or List "key" to name its key.
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
-            bool is_clear = _proc.EndsWith("_ClearList");
+            bool is_clear = Regex.IsMatch(_proc, "_(ClearList|ObjDelAll)$");
             bool is_delete = is_clear || _proc.Contains("_ObjDel");
-            string entity = _proc.Substring(0, _proc.IndexOf(is_clear ? "_ClearList" : is_delete ? "_ObjDel" : "_ObjSave"));
+            // the group's dong save is spelled ccp_ShopManagemnetGroupDeliveryLocate_ObjAdd, as in src
+            string entity = Regex.Replace(_proc, "_(ClearList|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
             lock (m_lock)
             {
-                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_ObjLoad[0-9]*$"));
-                if (load == null && isAction(entity + "_ClearList") && m_actions.Any(a => a.StartsWith(entity + "_ObjSave")))
+                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
+                if (load == null && (isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
                     return saveToList(entity, is_clear, _params);
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
                 string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
-                ProcParam sent = filter == null ? null : _params.FirstOrDefault(x => x.Name == "@_" + (string)filter[0]);
+                ProcParam sent = _params.FirstOrDefault(x => x.Name == "@_" + (filter == null ? list_key : (string)filter[0]));
                 if (sent == null && list_key == null)
                     return -1;
 
-                string key = sent == null ? list_key : (string)filter[0];
-                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|List(_Today_Page)?)[0-9]*$")).Select(procFile)
+                string key = sent == null || filter == null ? list_key : (string)filter[0];
+                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 long id = sent == null ? 0 : Convert.ToInt64(sent.Value);
                 if (id <= 0)
@@ -366,8 +368,8 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// A list with no ObjLoad that is saved whole (ccp_&lt;Object&gt;_ClearList, then one
-        /// ccp_&lt;Object&gt;_ObjSave* a row) has no key: a save adds its row to ccp_&lt;Object&gt;_List*, the
+        /// A list with no ObjLoad that is saved whole (ccp_&lt;Object&gt;_ClearList or _ObjDelAll, then one
+        /// ccp_&lt;Object&gt;_ObjSave* / _ObjAdd* a row) has no key: a save adds its row to ccp_&lt;Object&gt;_List*, the
         /// ClearList takes out the rows that match every column it was sent. Returns -1 (no id).
         /// </summary>
         private long saveToList(string _entity, bool _is_clear, List<ProcParam> _params)
@@ -386,6 +388,78 @@ namespace StandInServer
                     r.Remove();
             }
             return -1;
+        }
+
+        /// <summary>
+        /// The delivery setup's sections, one a SETUP_FLAG bit (FormSubCompanyDeliverySetupCombinationCopy): the
+        /// names after ccp_&lt;Owner&gt; of the ObjLoad, _Get and List files that a copy carries over.
+        /// </summary>
+        private static readonly string[] SETUP_SECTIONS = { "DeliveryLocate", "DeliveryLocateArea", "_ShopOrderRequestTime",
+            "DeliveryCostSetup|DeliveryAdditionalCostByDay|DeliveryCostByDistance|DeliveryAdditionalCostByTime|DeliveryCostByCustomerCost",
+            "DeliveryCostByArea", "OneclickDeliveryLocate|OneclickDeliveryAdditionalCost", "DeliveryShopCostByFast", "DeliveryShopCostBySpecificPlace" };
+        // the owners in SETTING_TYPE's order (@_src_object_type), and the column that names each
+        private static readonly string[] SETUP_OWNERS = { "Company", "ShopManagementGroup", "Shop", "Driver" };
+        private static readonly string[] SETUP_OWNER_COLS = { "company_id", "group_id", "shop_id", "driver_id" };
+
+        /// <summary>
+        /// ccp_&lt;Owner&gt;DeliverySetup_CopyToOther (the sections of @_setup_flag, to each id of @_des_*_ids_json),
+        /// ccp_&lt;Owner&gt;&lt;Section&gt;_CopyFromOther* (from @_src_*_id, of the owner @_src_object_type when sent) and
+        /// _SetDefault (from the owner's agency, or an agency's parent): the target's rows of those sections
+        /// become copies of the source's.
+        /// </summary>
+        public void copySetup(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^ccp_(Company|ShopManagementGroup|Shop|Driver)(.*)_(CopyToOther|CopyFromOther2?|SetDefault)$");
+            if (!m.Success)
+                return;
+            int owner = Array.IndexOf(SETUP_OWNERS, m.Groups[1].Value);
+            string section = m.Groups[2].Value, how = m.Groups[3].Value;
+            int flag = how != "CopyToOther" ? 0 : section == "DeliverySetup" ? Convert.ToInt32(paramValue(_params, "@_setup_flag") ?? 0) : 0;
+            string[] sections = SETUP_SECTIONS.Where((x, i) => (flag & (1 << i)) != 0 || x.Split('|').Any(y => string.Equals(y, section, StringComparison.OrdinalIgnoreCase))).ToArray();
+            ProcParam ids = _params.FirstOrDefault(x => x.Name.StartsWith("@_des_") && x.Name.EndsWith("_ids_json"));
+            ProcParam des = _params.FirstOrDefault(x => x.Name.StartsWith("@_des_") && x.Name.EndsWith("_id")) ?? paramOf(_params, SETUP_OWNER_COLS[owner]);
+            List<string> des_ids = ids != null ? JArray.Parse((string)ids.Value).Select(x => (string)x["id"]).ToList() : new List<string> { Convert.ToString(des.Value, CultureInfo.InvariantCulture) };
+            int src_owner = how == "SetDefault" ? 0 : Convert.ToInt32(paramValue(_params, "@_src_object_type") ?? owner);
+            object src_id = _params.Where(x => x.Name.StartsWith("@_src_") && x.Name.EndsWith("_id")).Select(x => x.Value).FirstOrDefault();
+            lock (m_lock)
+            {
+                if (how == "SetDefault")
+                {
+                    JObject row = rowsOf("ccp_" + SETUP_OWNERS[owner] + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[SETUP_OWNER_COLS[owner]], des_ids[0]));
+                    src_id = row == null ? null : (object)(long?)row[owner == 0 ? "company_parent_id" : "company_id"];
+                }
+                foreach (string name in m_procs.Keys.Where(n => sections.Any(x => Regex.IsMatch(n, "^ccp_" + SETUP_OWNERS[owner] + "(" + x + ")_(ObjLoad|Get|List)[0-9]*$", RegexOptions.IgnoreCase))).ToList())
+                {
+                    JObject spec = procFile(name);
+                    JArray rows = (JArray)spec["rows"];
+                    string key = (string)spec["key"];
+                    List<JObject> copied = rowsOf("ccp_" + SETUP_OWNERS[src_owner] + name.Substring(4 + SETUP_OWNERS[owner].Length)).Cast<JObject>()
+                        .Where(r => sameValue(r[SETUP_OWNER_COLS[src_owner]], src_id)).Select(r => (JObject)r.DeepClone()).ToList();
+                    foreach (string id in des_ids)
+                    {
+                        foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[SETUP_OWNER_COLS[owner]], id)).ToList())
+                            r.Remove();
+                        foreach (JObject r in copied.Select(r => (JObject)r.DeepClone()))
+                        {
+                            r[SETUP_OWNER_COLS[owner]] = new JValue(id);
+                            if (key != null)
+                                r[key] = 1 + rows.Select(x => x[key] == null ? 0L : (long)x[key]).DefaultIfEmpty(0L).Max();
+                            rows.Add(r);
+                        }
+                    }
+                }
+            }
+        }
+
+        private static bool sameValue(JToken _v, object _want)
+        {
+            return _v is JValue && _want != null && Convert.ToString(((JValue)_v).Value, CultureInfo.InvariantCulture) == Convert.ToString(_want, CultureInfo.InvariantCulture);
+        }
+
+        private static object paramValue(List<ProcParam> _params, string _name)
+        {
+            ProcParam p = _params.FirstOrDefault(x => x.Name == _name);
+            return p == null ? null : p.Value;
         }
 
         /// <summary>

@@ -245,13 +245,15 @@ namespace StandInServer
                 table = confirmCertification(proc, ps, login_key);
             else if (proc == "ccp_Order_ObjSave")
                 table = objSave(proc, newOrderFilled(ps));
-            else if (m_store.isAction(proc) && (proc.Contains("_ObjSave") || proc.Contains("_ObjDel")))
+            else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
                 table = objSave(proc, ps);
             else
                 table = m_store.answer(proc, ps);
 
             if (m_store.isAction(proc) && proc.EndsWith("_ClearList"))
                 m_store.saveObject(proc, ps);
+            if (m_store.isAction(proc))
+                m_store.copySetup(proc, ps);
             // a LinkNote summary's new state shows in its list
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
@@ -361,7 +363,7 @@ namespace StandInServer
         private static long s_next_new_id = 9001;
 
         /// <summary>
-        /// ccp_&lt;Name&gt;_ObjSave* / _ObjDel*: the record is kept in (or taken out of) the stand-in's data
+        /// ccp_&lt;Name&gt;_ObjSave* / _ObjAdd* / _Set* / _ObjDel*: the record is kept in (or taken out of) the stand-in's data
         /// (DataStore.saveObject), and the result's value is the saved object's id, which the dialogs
         /// pass on. A save whose name has no ObjLoad file answers the @_&lt;name&gt;_id that was sent, or a
         /// new id when that is 0.
@@ -375,7 +377,7 @@ namespace StandInServer
             long id = m_store.saveObject(_proc, _params);
             if (id < 0)
             {
-                string entity = _proc.Substring(4, _proc.IndexOf("_Obj") - 4);
+                string entity = _proc.Substring(4, _proc.LastIndexOf('_') - 4);
                 string id_param = "@_" + System.Text.RegularExpressions.Regex.Replace(entity, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant() + "_id";
                 object sent = param(_params, id_param);
                 if (sent == null || _proc.Contains("_ObjDel"))

@@ -386,6 +386,85 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
+        /// <summary>Opens 배달 운영설정 on the shop from the shop list.</summary>
+        private FormDlgCompanyDeliveryCombinationSetup openDeliverySetup(int _shop_id)
+        {
+            FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+            Assert.True(m_fx.focusRow(grid(list), "shop_id", _shop_id));
+            m_fx.popupClickBegin(list, "popupMenu", "delivery_combination_setup");
+            return m_fx.waitForm<FormDlgCompanyDeliveryCombinationSetup>();
+        }
+
+        /// <summary>Shows the setting tab (SETTING_TAB_INDEX_TYPE), which loads it, and gives its sub form.</summary>
+        private Form setupTab(Form _dlg, int _index)
+        {
+            DevExpress.XtraTab.XtraTabControl tabs = JobFixture.get<DevExpress.XtraTab.XtraTabControl>(_dlg, "tabControlSetting");
+            m_fx.ui(() => tabs.SelectedTabPageIndex = _index);
+            return m_fx.ui(() => (Form)tabs.TabPages[_index].Controls[0]);
+        }
+
+        [Fact]
+        public void Job44_DeliverySetup_SavedSectionsReadBackAfterReopeningAndCopy()
+        {
+            FormDlgCompanyDeliveryCombinationSetup dlg = openDeliverySetup(101);
+            try
+            {
+                Form locate = setupTab(dlg, 0);   // 배달가능동: 서울특별시 강남구 역삼동
+                m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(locate, "ctr_cbx_locate_lev0"), "11", true));
+                m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(locate, "ctr_cbx_locate_lev1"), "11680", true));
+                Assert.True(m_fx.focusRow(grid(locate, "gridViewLeft"), "locate_name", "역삼동"));
+                m_fx.ui(() => grid(locate, "gridViewLeft").SelectRow(grid(locate, "gridViewLeft").FocusedRowHandle));
+                m_fx.click(locate, "ctr_btn_selected_row_to_right");
+                m_fx.click(locate, "ctr_btn_save");
+
+                Form time = setupTab(dlg, 2);   // 배달요청시간: 30분
+                m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(time, "check_min_30").Checked = true);
+                m_fx.clickBegin(time, "ctr_btn_save");
+                Form alarm = m_fx.waitForm<FormPopupDeliveryShopOrderRequestTimeAlarm>();
+                m_fx.ui(() => alarm.Close());
+                Assert.True(m_fx.waitFor(() => m_fx.recorded("ccp_Shop_ShopOrderRequestTime_Set3").Count > 0), "the request times were not saved");
+
+                Form cost = setupTab(dlg, 3);   // 배달대행요금: 구간별, 0 ~ 2,500m 4,000원
+                m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(cost, "ctr_radio_delivery_cost_type_1").Checked = true);
+                m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_distance_to").Text = "2500");
+                m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_cost").Text = "4000");
+                m_fx.click(cost, "ctr_btn_add_cost_by_distance");
+                m_fx.click(cost, "ctr_btn_save");
+
+                Form copy = setupTab(dlg, 8);   // 설정 복사: 배달대행요금 to shop 102
+                m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(copy, "ChkOrderCost").Checked = true);
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(copy, "GridViewTargetList"), "shop_id", 102)), "shop 102 is not offered");
+                m_fx.ui(() => grid(copy, "GridViewTargetList").SetFocusedRowCellValue("is_copy", 1));
+                m_fx.click(copy, "BtnSave");
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+
+            dlg = openDeliverySetup(101);
+            try
+            {
+                Assert.Contains(m_fx.column(grid(setupTab(dlg, 0), "gridViewRight"), "arv_locate_name"), n => Convert.ToString(n).EndsWith("역삼동"));
+                Assert.True(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(setupTab(dlg, 2), "check_min_30").Checked), "the request time did not read back");
+                Assert.Contains(4000, m_fx.column(grid(setupTab(dlg, 3), "gridViewCostByDistance"), "delivery_cost").Select(Convert.ToInt32));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+
+            dlg = openDeliverySetup(102);
+            try
+            {
+                Assert.Contains(4000, m_fx.column(grid(setupTab(dlg, 3), "gridViewCostByDistance"), "delivery_cost").Select(Convert.ToInt32));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
         [Fact]
         public void Job45_ShopCallSetup_SavesForTheFocusedShop()
         {
