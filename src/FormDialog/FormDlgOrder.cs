@@ -352,16 +352,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 _form.Show();
 
                 
-                // With no caller ID the form loads from m_obj_order, which is blank for a new call
-                // or filled from the database when editing.
-                if( string.IsNullOrEmpty(m_load_cid) )
-                {
-                    _form.loadDlgObjectWithOrderID(m_obj_order);
-                }
-                else
-                {
-                    _form.loadDlgObjectWithCID(m_load_company_id, m_load_caller_line, m_load_cid);
-                }
+                // The form loads from m_obj_order, which is blank for a new call or filled from
+                // the database when editing; a caller is loaded by setDlgObjectData once the form
+                // is in panelMiddle.
+                _form.loadDlgObjectWithOrderID(m_obj_order);
 
                 _form.setDlgControlData();
             }

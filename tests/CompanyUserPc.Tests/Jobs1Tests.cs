@@ -444,7 +444,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job14_IncomingCall_OpensANewOrderForTheCallerAndListsTheCall()
         {
-            // a settings save closes every form but the main one, the call list's among them
+            // a settings save closes every form but the main one, the call list's and the pooled order window's sub forms among them
             m_fx.clickBegin(m_fx.Main, "bar_submenu_program_setup");
             m_fx.click(m_fx.waitForm<FormDlgProgramSetup>(), "ctr_btn_save");
             FormViewCIDList list = null;
@@ -455,15 +455,16 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(m_fx.Main, "bar_submenu_order_cid_list");
                 Assert.True(m_fx.waitFor(() => (list = JobFixture.get<FormViewCIDList>(m_fx.Main, "m_form_cid_list")).Visible), "the call list did not open");
 
-                // an order saved with a 결제금액 leaves its window to the next call, whose order starts blank
-                m_fx.click(m_fx.Main, "btn_order_add");
-                FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
-                object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
-                m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_shop_name").Text = "명동");
-                m_fx.uiBegin(() => m_fx.call(sub, "ctr_tbx_shop_name_KeyDown", sub, new KeyEventArgs(Keys.Return)));
+                // a call straight after the save offers the caller's shop and opens its order
+                m_fx.push("event=call&cid=01055556666&keyphone_id=401");
                 FormPopupShopSelect pop = m_fx.waitForm<FormPopupShopSelect>();
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "no shop 102 to choose");
                 m_fx.click(pop, "ctr_btn_select");
+                FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
+                object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(sub, "ctr_tbx_caller_id").Text == "010-5555-6666"), "no new order for the caller opened");
+
+                // an order saved with a 결제금액 leaves its window to the next call, whose order starts blank
                 m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_customer_cost").Text = "18000");
                 m_fx.click(sub, "ctr_btn_add_state_2");
                 Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
