@@ -806,17 +806,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             // the partner types (ccp_ExternalPartnerType_List) after 전체
             Assert.Equal(new[] { "", "BAEMIN", "COUPANG" }, m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "CbPartnerType").Properties.Items.Cast<KnDevexpressFunc.KnDevExpressComboItem>().Select(i => i.m_key).ToArray()));
 
-            // a right click on a row offers its state changes, and 정산 sends the row's summary id
-            Assert.True(m_fx.focusRow(grid(view, "GvList"), "partner_driver_name", "김라이더"));
-            m_fx.ui(() => { grid(view, "GvList").ClearSelection(); grid(view, "GvList").SelectRow(grid(view, "GvList").FocusedRowHandle); });
-            rowClick(grid(view, "GvList"), 1, true, MouseButtons.Right);
+            // a right click on a row never clicked offers its state changes, and 미정산 sends that row's summary id
+            DataGridView cells = JobFixture.get<DataGridView>(JobFixture.get<object>(view, "GcList"), "m_grid");
+            m_fx.ui(() =>
+            {
+                System.Drawing.Rectangle box = cells.GetCellDisplayRectangle(cells.FirstDisplayedScrollingColumnIndex, 1, false);   // 이라이더's row
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(cells, new object[] { new MouseEventArgs(MouseButtons.Right, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
+            });
             DevExpress.XtraBars.PopupMenu menu = JobFixture.get<DevExpress.XtraBars.PopupMenu>(view, "PmMenu");
             Assert.Equal(new[] { true, true, true }, m_fx.ui(() => menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Visible).ToArray()));
             int before = m_fx.recorded("ccp_ExternalPartnerOrderDailySummary_StateChange").Count;
-            m_fx.popupClickBegin(view, "PmMenu", "popup_btn_state_6");   // confirmed with Yes
-            Assert.Equal(1, (long)sent("ccp_ExternalPartnerOrderDailySummary_StateChange", before)["@_partner_order_summary_id"]);
+            m_fx.popupClickBegin(view, "PmMenu", "popup_btn_state_7");   // confirmed with Yes
+            Assert.Equal(2, (long)sent("ccp_ExternalPartnerOrderDailySummary_StateChange", before)["@_partner_order_summary_id"]);
             // the reloaded list shows the row's new state
-            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view, "GvList"), "partner_driver_name", "김라이더") && Convert.ToInt32(grid(view, "GvList").GetFocusedRowCellValue("proc_state_cd")) == 6), "the row does not show 정산");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view, "GvList"), "partner_driver_name", "이라이더") && Convert.ToInt32(grid(view, "GvList").GetFocusedRowCellValue("proc_state_cd")) == 7), "the row does not show 미정산");
         }
 
         [Fact]

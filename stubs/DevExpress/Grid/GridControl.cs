@@ -143,6 +143,8 @@ namespace DevExpress.XtraGrid
                 m_columns_dirty = true;
                 var v = MainView as ColumnView;
                 if (v != null) v.onDataSourceChanged();
+                var gv = mainGridView;   // the loaded rows' focused row starts selected
+                if (gv != null && !gv.isCheckBoxSelect) gv.SelectRow(gv.FocusedRowHandle);
                 DataSourceChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -704,6 +706,11 @@ namespace DevExpress.XtraGrid
                     else { view.ClearSelection(); view.SelectRow(h); m_anchor_row = h; }
                     view.EndSelection();
                 }
+            }
+            // A right click on a row outside the selection makes it the only selected row.
+            else if (e.Button == MouseButtons.Right && !view.isCheckBoxSelect && !view.IsRowSelected(h))
+            {
+                view.BeginSelection(); view.ClearSelection(); view.SelectRow(h); m_anchor_row = h; view.EndSelection();
             }
 
             // A click on an editable check cell flips its value.
