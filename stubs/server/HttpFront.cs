@@ -256,6 +256,14 @@ namespace StandInServer
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
                     new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
+            // a dong marked or cleared as undeliverable (배달 불가능동): that bit of locate_flag in the agency's row of the dong
+            if (proc == "ccp_CompanyDeliveryLocateFlagSet")
+            {
+                string[] cols = { "company_id", "arv_locate_level_0_code", "arv_locate_level_1_code", "arv_locate_level_2_code", "arv_locate_level_3_code" };
+                int bit = Convert.ToInt32(param(ps, "@_locateFlagBit"));
+                foreach (JObject r in m_store.rowsOf("ccp_CompanyDeliveryLocate_List").Cast<JObject>().Where(r => cols.All(c => (long?)r[c] == Convert.ToInt64(param(ps, "@_" + System.Text.RegularExpressions.Regex.Replace(c, "_(.)", m => m.Groups[1].Value.ToUpperInvariant()))))))
+                    r["locate_flag"] = Convert.ToInt32(param(ps, "@_isFlagSet")) == 1 ? ((int?)r["locate_flag"] ?? 0) | bit : ((int?)r["locate_flag"] ?? 0) & ~bit;
+            }
 
             if (m_store.isAction(proc))
                 record(proc, ps);

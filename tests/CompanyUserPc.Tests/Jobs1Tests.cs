@@ -688,12 +688,20 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => enable.RowCount == 1 && grid(dlg, "gridViewDisable").RowCount == 1), "the dongs did not show");
             m_fx.ui(() => { enable.FocusedRowHandle = 0; enable.SelectRow(0); });
             m_fx.click(dlg, "btn_enable_except");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "deliveryLocateExceptMemoEdit").Text = "역삼동 공사중");
             m_fx.click(dlg, "ctr_btn_save");
 
-            // every dong is written; 역삼동 (level 2 code 101) now as unavailable
+            // every dong is written; 역삼동 (level 2 code 1168010100) now as unavailable
             List<JObject> sent = m_fx.recorded("ccp_CompanyDeliveryLocateFlagSet").Skip(before).ToList();
-            Assert.Equal(new[] { "101:1", "105:1" }, sent.Select(x => (int)x["@_arvLocateLevel2Code"] + ":" + (int)x["@_isFlagSet"]).OrderBy(x => x));
+            Assert.Equal(new[] { "1168010100:1", "1168010800:1" }, sent.Select(x => (int)x["@_arvLocateLevel2Code"] + ":" + (int)x["@_isFlagSet"]).OrderBy(x => x));
             Assert.All(sent, x => Assert.Equal(1, (int)x["@_companyId"]));
+            m_fx.ui(() => dlg.Close());
+
+            // reopened: both dongs are unavailable and the notice is there
+            m_fx.click(m_fx.Main, "btn_delivery_locate_except");
+            dlg = m_fx.waitForm<FormDlgDeliveryLocateExcept>();
+            Assert.True(m_fx.waitFor(() => grid(dlg, "gridViewDisable").RowCount == 2), "역삼동 is not unavailable after reopening");
+            Assert.Equal("역삼동 공사중", m_fx.ui(() => JobFixture.get<Control>(dlg, "deliveryLocateExceptMemoEdit").Text));
             m_fx.ui(() => dlg.Close());
         }
 
