@@ -955,6 +955,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             int before = m_fx.recorded("ccp_DriverDeliveryLocateArea_ObjAdd").Count;
             try
             {
+                Assert.Contains("서울특별시", m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbAreaBoundaryLevel0").Properties.Items.Cast<object>().Select(i => i.ToString()).ToList()));
                 // what the map page hands over when the drawing of an area ends
                 m_fx.call(dlg, "OnCallbackWebSelectArea", "[{\"lat\":37.501,\"lng\":127.031},{\"lat\":37.501,\"lng\":127.041},{\"lat\":37.491,\"lng\":127.041}]");
                 m_fx.popupClickBegin(dlg, "PmMenu", "popup_btn_area_add");
