@@ -176,6 +176,8 @@ namespace TelsaVan.CompanyUserPc.Object
                         }
 
                         result.setResult(table);
+                        if (result.ResultCode == 1)
+                            this.nid = result.ResultValue;
                     }
                 }
             }
