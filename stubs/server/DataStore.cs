@@ -383,8 +383,7 @@ namespace StandInServer
                     rows.Add(new JObject(cols.Select(c => new JProperty(c.Name, storable(paramOf(_params, c.Name).Value, typeOf((string)c.Value))))));
                     continue;
                 }
-                foreach (JObject r in rows.Cast<JObject>().Where(r => cols.All(c => r[c.Name] != null
-                    && Convert.ToString(((JValue)r[c.Name]).Value, CultureInfo.InvariantCulture) == Convert.ToString(paramOf(_params, c.Name).Value, CultureInfo.InvariantCulture))).ToList())
+                foreach (JObject r in rows.Cast<JObject>().Where(r => cols.All(c => sameValue(r[c.Name], paramOf(_params, c.Name).Value))).ToList())
                     r.Remove();
             }
             return -1;
@@ -414,12 +413,12 @@ namespace StandInServer
                 return;
             int owner = Array.IndexOf(SETUP_OWNERS, m.Groups[1].Value);
             string section = m.Groups[2].Value, how = m.Groups[3].Value;
-            int flag = how != "CopyToOther" ? 0 : section == "DeliverySetup" ? Convert.ToInt32(paramValue(_params, "@_setup_flag") ?? 0) : 0;
+            int flag = how != "CopyToOther" ? 0 : section == "DeliverySetup" ? Convert.ToInt32(paramOf(_params, "setup_flag")?.Value ?? 0) : 0;
             string[] sections = SETUP_SECTIONS.Where((x, i) => (flag & (1 << i)) != 0 || x.Split('|').Any(y => string.Equals(y, section, StringComparison.OrdinalIgnoreCase))).ToArray();
             ProcParam ids = _params.FirstOrDefault(x => x.Name.StartsWith("@_des_") && x.Name.EndsWith("_ids_json"));
             ProcParam des = _params.FirstOrDefault(x => x.Name.StartsWith("@_des_") && x.Name.EndsWith("_id")) ?? paramOf(_params, SETUP_OWNER_COLS[owner]);
             List<string> des_ids = ids != null ? JArray.Parse((string)ids.Value).Select(x => (string)x["id"]).ToList() : new List<string> { Convert.ToString(des.Value, CultureInfo.InvariantCulture) };
-            int src_owner = how == "SetDefault" ? 0 : Convert.ToInt32(paramValue(_params, "@_src_object_type") ?? owner);
+            int src_owner = how == "SetDefault" ? 0 : Convert.ToInt32(paramOf(_params, "src_object_type")?.Value ?? owner);
             object src_id = _params.Where(x => x.Name.StartsWith("@_src_") && x.Name.EndsWith("_id")).Select(x => x.Value).FirstOrDefault();
             lock (m_lock)
             {
@@ -454,12 +453,6 @@ namespace StandInServer
         private static bool sameValue(JToken _v, object _want)
         {
             return _v is JValue && _want != null && Convert.ToString(((JValue)_v).Value, CultureInfo.InvariantCulture) == Convert.ToString(_want, CultureInfo.InvariantCulture);
-        }
-
-        private static object paramValue(List<ProcParam> _params, string _name)
-        {
-            ProcParam p = _params.FirstOrDefault(x => x.Name == _name);
-            return p == null ? null : p.Value;
         }
 
         /// <summary>

@@ -264,8 +264,10 @@ namespace StandInServer
             if (proc == "ccp_CompanyDeliveryLocateFlagSet")
             {
                 string[] cols = { "company_id", "arv_locate_level_0_code", "arv_locate_level_1_code", "arv_locate_level_2_code", "arv_locate_level_3_code" };
+                long[] want = new[] { "@_companyId", "@_arvLocateLevel0Code", "@_arvLocateLevel1Code", "@_arvLocateLevel2Code", "@_arvLocateLevel3Code" }
+                    .Select(n => Convert.ToInt64(param(ps, n))).ToArray();
                 int bit = Convert.ToInt32(param(ps, "@_locateFlagBit"));
-                foreach (JObject r in m_store.rowsOf("ccp_CompanyDeliveryLocate_List").Cast<JObject>().Where(r => cols.All(c => (long?)r[c] == Convert.ToInt64(param(ps, "@_" + System.Text.RegularExpressions.Regex.Replace(c, "_(.)", m => m.Groups[1].Value.ToUpperInvariant()))))))
+                foreach (JObject r in m_store.rowsOf("ccp_CompanyDeliveryLocate_List").Cast<JObject>().Where(r => cols.Select((c, i) => (long?)r[c] == want[i]).All(same => same)))
                     r["locate_flag"] = Convert.ToInt32(param(ps, "@_isFlagSet")) == 1 ? ((int?)r["locate_flag"] ?? 0) | bit : ((int?)r["locate_flag"] ?? 0) & ~bit;
             }
 
