@@ -333,12 +333,12 @@ namespace StandInServer
                     return saveToList(entity, is_clear, _params);
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
                 string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
-                ProcParam sent = _params.FirstOrDefault(x => x.Name == "@_" + (filter == null ? list_key : (string)filter[0]));
+                ProcParam sent = paramOf(_params, filter == null ? list_key : (string)filter[0]);
                 if (sent == null && list_key == null)
                     return -1;
 
                 string key = sent == null || filter == null ? list_key : (string)filter[0];
-                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today_Page)?)[0-9]*$")).Select(procFile)
+                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 long id = sent == null ? 0 : Convert.ToInt64(sent.Value);
                 if (id <= 0)
@@ -347,7 +347,9 @@ namespace StandInServer
                 foreach (JObject spec in specs)
                 {
                     JArray rows = (JArray)spec["rows"];
-                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => r[key] != null && (long)r[key] == id);
+                    // a List keyed by its own "key" is keyed within its filter columns that were sent (a share: company_id + share_company_id)
+                    List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
+                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => r[key] != null && (long)r[key] == id && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
                     if (is_delete)
                     {
                         if (row != null)
@@ -362,6 +364,7 @@ namespace StandInServer
                         if (p != null)
                             row[col.Name] = storable(p.Value, typeOf((string)col.Value));
                     }
+                    fillNames(spec, row, _params);
                 }
                 return id;
             }
@@ -445,6 +448,181 @@ namespace StandInServer
                                 r[key] = 1 + rows.Select(x => x[key] == null ? 0L : (long)x[key]).DefaultIfEmpty(0L).Max();
                             rows.Add(r);
                         }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The names of the actions that set columns of a record that exists (a state, a flag, data, the
+        /// agency): ccp_&lt;Object&gt;_StateChange, _&lt;Word&gt;FlagSet, _&lt;Word&gt;DataSet, _ShareStateSet, _SetProcState, _ChangeCompany.
+        /// </summary>
+        public const string SET_NAMES = "_(StateChange|[A-Z][a-z]+(FlagSet|DataSet)|ShareStateSet|SetProcState|ChangeCompany)$";
+
+        /// <summary>
+        /// A set action (SET_NAMES) kept in memory: the row of ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List*
+        /// whose key (as saveObject finds it) was sent takes every @_&lt;column&gt; or @_new_&lt;column&gt; sent.
+        /// </summary>
+        public void setColumns(string _proc, List<ProcParam> _params)
+        {
+            if (!Regex.IsMatch(_proc, SET_NAMES))
+                return;
+            string entity = Regex.Replace(_proc, SET_NAMES, "");
+            lock (m_lock)
+            {
+                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
+                string key = load != null ? (string)procFile(load)["filter"]?[0]
+                    : m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
+                if (key != null)
+                    updateRows(new[] { entity }, key, _params);
+            }
+        }
+
+        /// <summary>
+        /// ccp_&lt;Object&gt;_Batch_ObjSave (@_&lt;owner&gt;_ids "7," or "7,9,12", and the values): each id's rows of ccp_&lt;Owner&gt;_* and
+        /// ccp_&lt;Object&gt;_* take the values sent; @_group_id is the object's own id column (ccp_DriverOrderFeeGroup_Batch_ObjSave:
+        /// driver_order_fee_group_id).
+        /// </summary>
+        public void saveBatch(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^ccp_([A-Za-z]+?)_Batch_ObjSave$");
+            ProcParam ids = _params.FirstOrDefault(x => Regex.IsMatch(x.Name.TrimEnd(), "^@_(company|shop|driver)_ids$"));
+            if (!m.Success || ids == null)
+                return;
+            string owner_col = ids.Name.Trim().Substring(2, ids.Name.Trim().Length - 3);
+            string group_col = Regex.Replace(m.Groups[1].Value.Replace("Managemnt", "Management"), "(?<=[a-z])([A-Z])", "_$1").ToLowerInvariant() + "_id";
+            lock (m_lock)
+            {
+                foreach (string id in Convert.ToString(ids.Value).Split(',').Where(x => x.Trim().Length > 0))
+                {
+                    List<ProcParam> ps = _params.Where(x => x != ids).Select(x => new ProcParam { Type = x.Type, Name = x.Name.Trim() == "@_group_id" ? "@_" + group_col : x.Name.Trim(), Value = x.Value }).ToList();
+                    ps.Add(new ProcParam { Type = 1, Name = "@_" + owner_col, Value = long.Parse(id.Trim()) });
+                    updateRows(new[] { "ccp_" + char.ToUpper(owner_col[0]) + owner_col.Substring(1, owner_col.Length - 4), "ccp_" + m.Groups[1].Value.Replace("Managemnt", "Management") }, owner_col, ps);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The rows of the entities' ObjLoad, _Get and List files whose key column is the value sent for it (a List's rows
+        /// keyed by its own "key" also by its filter columns that were sent) take the @_&lt;column&gt; (or @_new_&lt;column&gt;)
+        /// values sent, and then their joined names.
+        /// </summary>
+        private void updateRows(string[] _entities, string _key, List<ProcParam> _params)
+        {
+            object id = paramOf(_params, _key)?.Value;
+            if (id == null)
+                return;
+            foreach (JObject spec in m_procs.Keys.Where(n => _entities.Any(e => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get|List[A-Za-z_]*)[0-9]*$"))).Select(procFile).Distinct()
+                .Where(x => x != null && x["rows"] != null && x["columns"][_key] != null).ToList())
+            {
+                JProperty[] cols = ((JObject)spec["columns"]).Properties().ToArray();
+                List<string> also = (string)spec["key"] == _key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => paramOf(_params, c) != null).ToList() : new List<string>();
+                foreach (JObject row in ((JArray)spec["rows"]).Cast<JObject>().Where(r => sameValue(r[_key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value))))
+                {
+                    foreach (JProperty col in cols.Where(c => c.Name != _key))
+                    {
+                        ProcParam p = paramOf(_params, col.Name) ?? _params.FirstOrDefault(x => x.Name.TrimEnd() == "@_new_" + col.Name);
+                        if (p != null)
+                            row[col.Name] = storable(p.Value, typeOf((string)col.Value));
+                    }
+                    fillNames(spec, row, _params);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name beside &lt;x&gt;_id (or an id
+        /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
+        /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
+        /// &lt;x&gt;company_name_lv1 is the name of the level-1 agency of &lt;x&gt;company_id. Names that were sent stay.
+        /// </summary>
+        private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
+        {
+            foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
+            {
+                Match lv = Regex.Match(col, "^(.*)company_name_lv([0-9])$");
+                string base_name = lv.Success ? lv.Groups[1].Value + "company" : col.EndsWith("_name") ? col.Substring(0, col.Length - 5) : null;
+                string id_col = base_name == null ? null : _row.Properties().Select(p => p.Name).FirstOrDefault(c => c == base_name + "_id" || c.EndsWith("_" + base_name + "_id"));
+                if (base_name != null && !lv.Success && _row[base_name + "_cd"] is JValue code)
+                {
+                    // a code's name (deposit_type_cd: deposit_type_name) as another row of the same file names it
+                    string same = ((JArray)_spec["rows"]).Cast<JObject>().Where(r => r != _row && sameValue(r[base_name + "_cd"], code.Value)).Select(r => (string)r[col]).FirstOrDefault(x => !string.IsNullOrEmpty(x));
+                    if (same != null)
+                        _row[col] = same;
+                    continue;
+                }
+                if (id_col == null || !(_row[id_col] is JValue v) || v.Type != JTokenType.Integer || (long)v <= 0)
+                    continue;
+                object id = v.Value;
+                if (lv.Success)
+                {
+                    JObject company = rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["company_id"], id));
+                    id = company?["company_level_" + lv.Groups[2].Value + "_id"] is JValue up ? up.Value : null;
+                    id_col = "company_id";
+                }
+                string[] words = id_col.Substring(0, id_col.Length - 3).Split('_');
+                string name = (lv.Success ? new string[0][] : new[] { new[] { id_col, col } })
+                    .Concat(Enumerable.Range(0, words.Length).Select(i => string.Join("_", words.Skip(i))).Select(b => new[] { b + "_id", b + "_name" }))
+                    .SelectMany(p => rowsOfObject(p[0]).Where(r => r != _row && sameValue(r[p[0]], id) && !string.IsNullOrEmpty((string)r[p[1]])).Select(r => (string)r[p[1]])).FirstOrDefault();
+                if (name != null)
+                    _row[col] = name;
+            }
+        }
+
+        /// <summary>
+        /// Every row of the data, those of the object that an id column names first (company_user_id: ccp_CompanyUser_ObjLoad,
+        /// then ccp_CompanyUser_*, then the files that name CompanyUser).
+        /// </summary>
+        private IEnumerable<JObject> rowsOfObject(string _id_col)
+        {
+            string pascal = string.Concat(_id_col.Substring(0, _id_col.Length - 3).Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)));
+            return m_procs.Keys.OrderBy(n => n == "ccp_" + pascal + "_ObjLoad" ? 0 : n.StartsWith("ccp_" + pascal + "_") ? 1 : n.Contains(pascal) ? 2 : 3).Select(procFile).Distinct()
+                .Where(x => x["rows"] != null).SelectMany(x => x["rows"]).Cast<JObject>();
+        }
+
+        /// <summary>
+        /// ccp_&lt;Owner&gt;(Cash|Brand|Mileage)(Point|Loan)_Charge* adds @_deposit_amount, as the program sends it, to the owner's
+        /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
+        /// takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the second (@_company_id, @_shop_id).
+        /// Each change adds a ledger row to that owner's ccp_&lt;Owner&gt;&lt;Kind&gt;_List*.
+        /// </summary>
+        public void moveBalance(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^ccp_(Company|Driver|Shop)(Cash|Brand|Mileage)(Point|Loan)_(Charge|Move)[0-9]*$");
+            if (!m.Success)
+                return;
+            long amount = Convert.ToInt64(paramOf(_params, "deposit_amount")?.Value ?? 0);
+            List<ProcParam> owners = m.Groups[4].Value == "Charge" ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
+                : _params.Where(x => Regex.IsMatch(x.Name, "^@_(base_)?(company|driver|shop)_id$")).ToList();
+            string kind = m.Groups[2].Value + m.Groups[3].Value;
+            string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : null;
+            lock (m_lock)
+            {
+                for (int i = 0; i < owners.Count && owners[i] != null; i++)
+                {
+                    string owner = Regex.Match(owners[i].Name, "(company|driver|shop)_id$").Groups[1].Value, key = owner + "_id";
+                    long delta = owners.Count == 2 && i == 0 ? -amount : amount, new_amount = 0;
+                    JObject owner_row = rowsOf("ccp_" + char.ToUpper(owner[0]) + owner.Substring(1) + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[key], owners[i].Value)) ?? new JObject();
+                    foreach (JObject r in m_procs.Keys.Select(procFile).Distinct()
+                        .Where(x => balance_col != null && x["rows"] != null && x["columns"][key] != null && x["columns"][owner + balance_col] != null).SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], owners[i].Value)))
+                        r[owner + balance_col] = new_amount = ((long?)r[owner + balance_col] ?? 0) + delta;
+                    string ledger = "^ccp_" + char.ToUpper(owner[0]) + owner.Substring(1) + kind + "_List[0-9]*$";
+                    foreach (JObject spec in m_procs.Keys.Where(n => Regex.IsMatch(n, ledger)).Select(procFile).Distinct().ToList())
+                    {
+                        JArray rows = (JArray)spec["rows"];
+                        JObject row = new JObject();
+                        foreach (JProperty col in ((JObject)spec["columns"]).Properties().Where(c => owner_row[c.Name] is JValue))
+                            row[col.Name] = owner_row[col.Name].DeepClone();
+                        foreach (JProperty col in ((JObject)spec["columns"]).Properties().Where(c => paramOf(_params, c.Name) != null))
+                            row[col.Name] = storable(paramOf(_params, col.Name).Value, typeOf((string)col.Value));
+                        row[key] = new JValue(owners[i].Value);
+                        row["deposit_amount"] = delta;
+                        row["new_amount"] = new_amount;
+                        row["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                        if (spec["columns"]["nid"] != null)
+                            row["nid"] = 1 + rows.Select(x => x["nid"] == null ? 0L : (long)x["nid"]).DefaultIfEmpty(0L).Max();
+                        fillNames(spec, row, _params);
+                        rows.Add(row);
                     }
                 }
             }

@@ -253,7 +253,12 @@ namespace StandInServer
             if (m_store.isAction(proc) && proc.EndsWith("_ClearList"))
                 m_store.saveObject(proc, ps);
             if (m_store.isAction(proc))
+            {
                 m_store.copySetup(proc, ps);
+                m_store.setColumns(proc, ps);
+                m_store.saveBatch(proc, ps);
+                m_store.moveBalance(proc, ps);
+            }
             // a LinkNote summary's new state shows in its list
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),

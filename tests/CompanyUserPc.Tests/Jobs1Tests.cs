@@ -1000,8 +1000,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(m_fx.Main, "btn_driver_cash_point_list");
             FormViewDriverCashPointList view = m_fx.waitView<FormViewDriverCashPointList>();
             m_fx.click(view, "ctr_btn_search");
-            Assert.True(m_fx.waitFor(() => grid(view).RowCount == 2), "the ledger did not show");
-            Assert.Equal(new long[] { 5002, 5001 }, ids(grid(view), "nid"));
+            Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 2), "the ledger did not show");
+            List<long> nids = ids(grid(view), "nid");   // with the charges and moves of other tests
+            Assert.True(nids.IndexOf(5002) < nids.IndexOf(5001));
+            List<DateTime> times = m_fx.column(grid(view), "reg_datetime").Select(Convert.ToDateTime).ToList();
+            Assert.Equal(times.OrderByDescending(x => x), times);
         }
 
         // ---- K. background jobs

@@ -135,6 +135,32 @@ namespace TelsaVan.CompanyUserPc.Tests
             List<JObject> calls = m_fx.recorded("ccp_Shop_StateChange").Skip(before).ToList();
             Assert.Equal(new[] { 101, 103 }, calls.Select(c => (int)c["@_shop_id"]).OrderBy(x => x));
             Assert.All(calls, c => Assert.Equal(2, (int)c["@_state_cd"]));
+
+            // reopened with every state shown, both read 정지; set back to 운영 they read 운영 (and other tests find them)
+            foreach (int state in new[] { 2, 1 })
+            {
+                view = openView<FormViewShopList>("bar_submenu_shop_list");
+                m_fx.click(view, "ctr_check_shop_state_all");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "shop_id", 103)), "shop 103 is not listed");
+                Dictionary<long, int> states = m_fx.ui(() => Enumerable.Range(0, grid(view).RowCount).ToDictionary(i => Convert.ToInt64(grid(view).GetRowCellValue(i, "shop_id")), i => Convert.ToInt32(grid(view).GetRowCellValue(i, "state_cd"))));
+                Assert.Equal(state, states[101]);
+                Assert.Equal(state, states[103]);
+                if (state == 1)
+                    break;
+                m_fx.ui(() =>
+                {
+                    GridView g = grid(view);
+                    g.ClearSelection();
+                    for (int i = 0; i < g.RowCount; i++)
+                        if (new[] { 101, 103 }.Contains(Convert.ToInt32(g.GetRowCellValue(i, "shop_id"))))
+                            g.SelectRow(i);
+                });
+                before = m_fx.recorded("ccp_Shop_StateChange").Count;
+                m_fx.clickBegin(view, "button_shop_running");
+                if (m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupStateChangeMessage>().Any(f => f.Visible), 3000))
+                    m_fx.click(m_fx.waitForm<FormPopupStateChangeMessage>(), "BtnYes");
+                Assert.True(m_fx.waitFor(() => m_fx.recorded("ccp_Shop_StateChange").Count >= before + 2, 10000), string.Join(" / ", m_fx.Messages));
+            }
         }
 
         [Fact]
@@ -697,7 +723,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job53_AgencyCashLedger_ShowsTheMoves()
         {
             FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list");
-            Assert.Equal(new[] { "강남지사", "서초대리점" }, texts(view, "company_name"));
+            Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초대리점" });   // and the moves of other tests
         }
 
         [Fact]
