@@ -454,6 +454,50 @@ namespace StandInServer
         }
 
         /// <summary>
+        /// ccp_&lt;Object&gt;_CopyOther(Company|Shop) (@_from_&lt;owner&gt;_id to @_to_&lt;owner&gt;_id): the target's rows of
+        /// ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List* become copies of the source's, each under a new id where
+        /// the object has its own key (the ObjLoad's filter or the List's "key"), the same in every file.
+        /// </summary>
+        public void copyOther(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z_]+?)_CopyOther(Company|Shop)$");
+            if (!m.Success)
+                return;
+            string entity = m.Groups[1].Value, owner = m.Groups[2].Value.ToLowerInvariant() + "_id";
+            object from = paramOf(_params, "from_" + owner)?.Value, to = paramOf(_params, "to_" + owner)?.Value;
+            lock (m_lock)
+            {
+                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
+                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
+                    .Where(x => x["rows"] != null && x["columns"][owner] != null).ToList();
+                string key = (load == null ? null : (string)procFile(load)["filter"]?[0]) ?? specs.Select(x => (string)x["key"]).FirstOrDefault(k => k != null);
+                key = key == owner ? null : key;
+                long next = key == null ? 0 : 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
+                Dictionary<string, long> new_ids = new Dictionary<string, long>();
+                foreach (JObject spec in specs)
+                {
+                    JArray rows = (JArray)spec["rows"];
+                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], to)).ToList())
+                        r.Remove();
+                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], from)).ToList())
+                    {
+                        JObject copy = (JObject)r.DeepClone();
+                        copy[owner] = new JValue(to);
+                        if (key != null && r[key] != null)
+                        {
+                            string old_id = r[key].ToString();
+                            if (!new_ids.ContainsKey(old_id))
+                                new_ids[old_id] = next++;
+                            copy[key] = new_ids[old_id];
+                        }
+                        fillNames(spec, copy, _params);
+                        rows.Add(copy);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// The names of the actions that set columns of a record that exists (a state, a flag, data, the
         /// agency): ccp_&lt;Object&gt;_StateChange, _&lt;Word&gt;FlagSet, _&lt;Word&gt;DataSet, _ShareStateSet, _SetProcState, _ChangeCompany.
         /// </summary>
