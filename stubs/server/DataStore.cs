@@ -316,7 +316,7 @@ namespace StandInServer
         /// ccp_&lt;Object&gt;_ObjSave* (_ObjAdd*, _Set*) kept in memory: the @_&lt;column&gt; values it was sent go into the rows
         /// of its siblings ccp_&lt;Object&gt;_ObjLoad* (_Get), ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
         /// in the row whose key (the first column the ObjLoad filters on, or the List's "key") is the id sent, or in a
-        /// new row with the next id when that is 0 or not sent.
+        /// new row with the next id when that is 0, empty or not sent.
         /// ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or -1 when the object has no
         /// ObjLoad file or List "key" to name its key.
         /// </summary>
@@ -340,7 +340,7 @@ namespace StandInServer
                 string key = sent == null || filter == null ? list_key : (string)filter[0];
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
-                long id = sent == null ? 0 : Convert.ToInt64(sent.Value);
+                long.TryParse(Convert.ToString(sent?.Value, CultureInfo.InvariantCulture), out long id);
                 if (id <= 0)
                     id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
 
@@ -578,15 +578,24 @@ namespace StandInServer
         /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name beside &lt;x&gt;_id (or an id
         /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
         /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
-        /// &lt;x&gt;company_name_lv1 is the name of the level-1 agency of &lt;x&gt;company_id. Names that were sent stay.
+        /// &lt;x&gt;company_name_lv1 (or &lt;x&gt;company_level_1_name) is the name of the level-1 agency of &lt;x&gt;company_id, and
+        /// &lt;x&gt;company_level_1_id its id. Names that were sent stay; an id sent as text counts as the number.
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
-                Match lv = Regex.Match(col, "^(.*)company_name_lv([0-9])$");
+                Match level = Regex.Match(col, "^(.*)company_(level_[0-9]_id)$");
+                if (level.Success && _row[level.Groups[1].Value + "company_id"] is JValue agency)
+                {
+                    JObject company = rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => r != _row && sameValue(r["company_id"], agency.Value));
+                    if (company?["company_" + level.Groups[2].Value] is JValue up)
+                        _row[col] = up.DeepClone();
+                    continue;
+                }
+                Match lv = Regex.Match(col, "^(.*)company_(?:name_lv|level_)([0-9])(?:_name)?$");
                 string base_name = lv.Success ? lv.Groups[1].Value + "company" : col.EndsWith("_name") ? col.Substring(0, col.Length - 5) : null;
-                string id_col = base_name == null ? null : _row.Properties().Select(p => p.Name).FirstOrDefault(c => c == base_name + "_id" || c.EndsWith("_" + base_name + "_id"));
+                string id_col = base_name == null ? null : _row.Properties().Select(p => p.Name).OrderBy(c => c != base_name + "_id").FirstOrDefault(c => c == base_name + "_id" || c.EndsWith("_" + base_name + "_id"));
                 if (base_name != null && !lv.Success && _row[base_name + "_cd"] is JValue code)
                 {
                     // a code's name (deposit_type_cd: deposit_type_name) as another row of the same file names it
@@ -595,7 +604,7 @@ namespace StandInServer
                         _row[col] = same;
                     continue;
                 }
-                if (id_col == null || !(_row[id_col] is JValue v) || v.Type != JTokenType.Integer || (long)v <= 0)
+                if (id_col == null || !(_row[id_col] is JValue v) || !long.TryParse(Convert.ToString(v.Value, CultureInfo.InvariantCulture), out long n) || n <= 0)
                     continue;
                 object id = v.Value;
                 if (lv.Success)
@@ -626,7 +635,7 @@ namespace StandInServer
 
         /// <summary>
         /// ccp_&lt;Owner&gt;(Cash|Brand|Mileage)(Point|Loan)_Charge* adds @_deposit_amount, as the program sends it, to the owner's
-        /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
+        /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
         /// takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the second (@_company_id, @_shop_id).
         /// Each change adds a ledger row to that owner's ccp_&lt;Owner&gt;&lt;Kind&gt;_List*.
         /// </summary>
@@ -639,7 +648,7 @@ namespace StandInServer
             List<ProcParam> owners = m.Groups[4].Value == "Charge" ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
                 : _params.Where(x => Regex.IsMatch(x.Name, "^@_(base_)?(company|driver|shop)_id$")).ToList();
             string kind = m.Groups[2].Value + m.Groups[3].Value;
-            string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : null;
+            string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;
             lock (m_lock)
             {
                 for (int i = 0; i < owners.Count && owners[i] != null; i++)

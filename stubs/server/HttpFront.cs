@@ -241,6 +241,8 @@ namespace StandInServer
                 table = orderStateChange(proc, ps, login_key);
             else if (proc == "ccp_DriverControl_ShopList2")
                 table = shopsUnder(proc, ps);
+            else if (proc == "ccp_TalkMessageCompanyAndDriver_List" || proc == "ccp_TalkMessageCompanyAndShop_List")
+                table = talkThread(proc, ps);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
             else if (proc == "ccp_Order_ObjSave")
@@ -275,6 +277,18 @@ namespace StandInServer
                 int bit = Convert.ToInt32(param(ps, "@_locateFlagBit"));
                 foreach (JObject r in m_store.rowsOf("ccp_CompanyDeliveryLocate_List").Cast<JObject>().Where(r => cols.Select((c, i) => (long?)r[c] == want[i]).All(same => same)))
                     r["locate_flag"] = Convert.ToInt32(param(ps, "@_isFlagSet")) == 1 ? ((int?)r["locate_flag"] ?? 0) | bit : ((int?)r["locate_flag"] ?? 0) & ~bit;
+            }
+
+            // 소속 라이더 오더 설정: the agency's riders take the settings sent (-1 leaves one as it is) and the option bits
+            if (proc == "ccp_Company_DriverOrderSetupSave")
+            {
+                foreach (JObject r in new[] { "ccp_Driver_ObjLoad", "ccp_Driver_List", "ccp_Driver_SelectList2" }.SelectMany(m_store.rowsOf).Cast<JObject>()
+                    .Where(r => (int?)r["company_id"] == Convert.ToInt32(param(ps, "@_company_id"))))
+                {
+                    foreach (string col in new[] { "order_max_running_count", "order_obtain_delay_sec" }.Where(c => Convert.ToInt32(param(ps, "@_" + c)) >= 0))
+                        r[col] = Convert.ToInt32(param(ps, "@_" + col));
+                    r["driver_config_flag"] = ((int?)r["driver_config_flag"] ?? 0) | Convert.ToInt32(param(ps, "@_driver_status_option"));
+                }
             }
 
             if (m_store.isAction(proc))
@@ -322,6 +336,24 @@ namespace StandInServer
                 if (!cols.Any(c => (int?)rows[i][c] == company_id))
                     table.Rows.RemoveAt(i);
             }
+            return table;
+        }
+
+        /// <summary>
+        /// A talk thread (ccp_TalkMessageCompanyAndDriver_List, ccp_TalkMessageCompanyAndShop_List): the messages the rider
+        /// or shop sent (@_driver_id, @_shop_id) to the agency (ccp_TalkMessage&lt;X&gt;ToCompany_ObjLoad, from_id) and
+        /// those the agency sent to it (ccp_TalkMessageCompanyTo&lt;X&gt;_ObjLoad, to_id).
+        /// </summary>
+        private DataTable talkThread(string _proc, List<ProcParam> _params)
+        {
+            string x = _proc.Contains("Driver") ? "Driver" : "Shop";
+            string id = Convert.ToString(param(_params, "@_" + x.ToLowerInvariant() + "_id"));
+            DataTable table = m_store.answer("ccp_TalkMessage" + x + "ToCompany_ObjLoad", new List<ProcParam>());
+            foreach (DataRow r in table.Select().Where(r => Convert.ToString(r["from_id"]) != id))
+                table.Rows.Remove(r);
+            foreach (DataRow r in m_store.answer("ccp_TalkMessageCompanyTo" + x + "_ObjLoad", new List<ProcParam>()).Select().Where(r => Convert.ToString(r["to_id"]) == id))
+                table.ImportRow(r);
+            table.TableName = _proc;
             return table;
         }
 
