@@ -586,6 +586,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             // the head office at the root, its two branches under it (company_parent_id)
             Assert.Equal(new[] { 1 }, m_fx.ui(() => tree.Nodes.Select(n => Convert.ToInt32(n["company_id"])).ToArray()));
             Assert.Equal(new[] { 2, 3 }, m_fx.ui(() => tree.Nodes.First().Nodes.Select(n => Convert.ToInt32(n["company_id"])).OrderBy(x => x).ToArray()));
+
+            // 서초지사 set to 정지 reads 정지 in the reloaded list; set back to 운영 for the other tests
+            foreach (Tuple<string, int> change in new[] { Tuple.Create("button_company_stop", 2), Tuple.Create("button_company_running", 1) })
+            {
+                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 3));
+                m_fx.clickBegin(view, change.Item1);
+                if (m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupStateChangeMessage>().Any(f => f.Visible), 3000))
+                    m_fx.click(m_fx.waitForm<FormPopupStateChangeMessage>(), "BtnYes");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 3 && Convert.ToInt32(n["state_cd"]) == change.Item2)), "서초지사 does not read state " + change.Item2);
+            }
         }
 
         [Fact]
@@ -618,6 +628,72 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "강남지사");
             m_fx.click(dlg, "ctr_btn_save");
             Assert.True(m_fx.waitFor(() => (string)listed("company_name") == "강남지사"), "the old name did not come back");
+
+            // its other saves read back on reopening: 고용보험 정보, the event board and the released virtual account
+            m_fx.call(m_fx.Main, "showDlgCompany", 2);
+            dlg = m_fx.waitForm<FormDlgCompany>();
+            m_fx.clickBegin(dlg, "ctr_btn_employment_insurance");
+            FormDlgCompanyEmpolymentInsurance insurance = m_fx.waitForm<FormDlgCompanyEmpolymentInsurance>();
+            m_fx.ui(() => JobFixture.get<Control>(insurance, "ctr_tbx_platform_registration_code").Text = "PLT-0002");
+            m_fx.click(insurance, "ctr_btn_save");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "tbxEventBoardTitle").Text = "겨울 이벤트");
+            m_fx.click(dlg, "btnEventBoardSave");
+            Assert.Equal("52901234567890 (기업은행 )", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_vitual_account_num").Text));
+            m_fx.click(dlg, "ctr_btn_virtual_account_delete");
+            m_fx.ui(() => dlg.Close());
+            m_fx.call(m_fx.Main, "showDlgCompany", 2);
+            dlg = m_fx.waitForm<FormDlgCompany>();
+            m_fx.clickBegin(dlg, "ctr_btn_employment_insurance");
+            insurance = m_fx.waitForm<FormDlgCompanyEmpolymentInsurance>();
+            Assert.Equal(new[] { "PLT-0002", "겨울 이벤트", "" }, m_fx.ui(() => new Form[] { insurance, dlg, dlg }.Zip(new[] { "ctr_tbx_platform_registration_code", "tbxEventBoardTitle", "ctr_tbx_vitual_account_num" }, (f, c) => JobFixture.get<Control>(f, c).Text).ToArray()));
+            m_fx.ui(() => { insurance.Close(); dlg.Close(); });
+            riderSettingsReadBack();
+        }
+
+        /// <summary>
+        /// 라이더 설정 일괄 적용 from 강남지사's dialog to 서초지사, then 소속 라이더 오더 설정 of 서초지사: 서초지사's dialog
+        /// and its rider's dialog read them back.
+        /// </summary>
+        private void riderSettingsReadBack()
+        {
+            int before = m_fx.recorded("ccp_CompanyDriverSetup_Batch_ObjSave").Count;
+            m_fx.call(m_fx.Main, "showDlgCompany", 2);
+            FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_driver_reorder_penalty_count").Text = "3");
+            m_fx.clickBegin(dlg, "ctr_btn_driver_setup_batch");   // confirmed with Yes
+            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 3)), "the picker does not offer 서초지사");
+            m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 3).Checked = true);
+            m_fx.click(pop, "ctr_btn_select");
+            Assert.Equal("3,", (string)sent("ccp_CompanyDriverSetup_Batch_ObjSave", before)["@_company_ids"]);
+            m_fx.ui(() => dlg.Close());
+
+            m_fx.call(m_fx.Main, "showDlgCompany", 3);
+            dlg = m_fx.waitForm<FormDlgCompany>();
+            try
+            {
+                foreach (int max in new[] { 7, 5 })   // 5 again for the other tests
+                {
+                    m_fx.clickBegin(dlg, "ctr_btn_driver_call_setup");
+                    FormPopupDriverOrderSetup setup = m_fx.waitForm<FormPopupDriverOrderSetup>();
+                    m_fx.ui(() =>
+                    {
+                        JobFixture.get<DevExpress.XtraEditors.CheckEdit>(setup, "ctr_check_order_max_running_count").Checked = true;
+                        JobFixture.get<DevExpress.XtraEditors.SpinEdit>(setup, "ctr_tbx_order_max_running_count").EditValue = max;
+                    });
+                    m_fx.click(setup, "ctr_btn_driver_order_setup_save");   // confirmed with Yes
+                    m_fx.call(m_fx.Main, "showDlgDriver", 203);
+                    FormDlgDriver rider = m_fx.waitForm<FormDlgDriver>();
+                    Assert.Equal(new[] { "3", max.ToString() }, m_fx.ui(() => new[] { JobFixture.get<Control>(dlg, "ctr_tbx_driver_reorder_penalty_count").Text,
+                        Convert.ToString(JobFixture.get<DevExpress.XtraEditors.SpinEdit>(rider, "ctr_tbx_order_max_running_count").EditValue) }));
+                    m_fx.ui(() => rider.Close());
+                }
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -690,11 +766,33 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewCompanyBrandPointList view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
             Assert.Equal(new long[] { -2000, 100000 }, ids(view, "deposit_amount").OrderBy(x => x));
+
+            // 관리메뉴▸브랜드 포인트 충전 of 강남지사: the reopened ledger shows the charge and its new balance
+            m_fx.clickBegin(m_fx.Main, "bar_submenu_brand_point_charge");
+            FormDlgCompanyBrandCharge dlg = m_fx.waitForm<FormDlgCompanyBrandCharge>();
+            try
+            {
+                m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany"));
+                pickCompany(2);
+                Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(dlg, "m_obj_select_company").company_id == 2), "the picked agency was not taken");
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "5,000");
+                m_fx.click(dlg, "ctr_btn_save");
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+            view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
+            Assert.True(m_fx.focusRow(grid(view), "deposit_amount", 5000), "the charge is not in the ledger");
+            Assert.Equal(new[] { "강남지사", "5000" }, m_fx.ui(() => new[] { "company_name", "new_amount" }.Select(c => Convert.ToString(grid(view).GetFocusedRowCellValue(c))).ToArray()));
         }
 
         [Fact]
         public void Job52_CashMove_ToTheBaseAgencyIsSentNegative()
         {
+            DevExpress.XtraTreeList.TreeList agencies = JobFixture.get<DevExpress.XtraTreeList.TreeList>(agencyList(), "treelist_company");
+            Func<long> cash = () => m_fx.ui(() => agencies.NodesIterator.All.Where(n => Convert.ToInt32(n["company_id"]) == 3).Select(n => Convert.ToInt64(n["company_cash_amount"])).First());
+            long cash_before = cash();
             int before = m_fx.recorded("ccp_CompanyCashPoint_Move4").Count;
             m_fx.clickBegin(m_fx.Main, "btn_company_cash_move");
             FormDlgCompanyCashMove dlg = m_fx.waitForm<FormDlgCompanyCashMove>();
@@ -717,6 +815,23 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+            // the reloaded agency list shows 서초지사's balance moved as sent
+            agencies = JobFixture.get<DevExpress.XtraTreeList.TreeList>(agencyList(), "treelist_company");
+            Assert.Equal(cash_before - 5000, cash());
+
+            // 본사 적립금대여 입출내역▸대여: the reloaded loan ledger shows the loan to 강남지사 and its loan balance
+            m_fx.ui(() => { foreach (FormViewCompanyCashLoanList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyCashLoanList>()) old.Close(); });
+            m_fx.click(m_fx.Main, "btn_company_cash_loan_list");
+            FormViewCompanyCashLoanList loans = m_fx.waitView<FormViewCompanyCashLoanList>();
+            m_fx.clickBegin(loans, "ctr_btn_cash_loan_add");
+            FormDlgCompanyCashLoanCharge loan = m_fx.waitForm<FormDlgCompanyCashLoanCharge>();
+            m_fx.uiBegin(() => m_fx.call(loan, "searchCompany"));
+            pickCompany(2);
+            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(loan, "m_obj_select_company").company_id == 2), "the picked agency was not taken");
+            m_fx.ui(() => JobFixture.get<Control>(loan, "ctr_tbx_deposit_amount").Text = "100,000");
+            m_fx.click(loan, "ctr_btn_save");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(loans), "deposit_amount", -100000)), "the loan is not in the ledger; " + string.Join(" / ", m_fx.Messages));
+            Assert.Equal(new[] { "강남지사", "-100000" }, m_fx.ui(() => new[] { "company_name", "new_amount" }.Select(c => Convert.ToString(grid(loans).GetFocusedRowCellValue(c))).ToArray()));
         }
 
         [Fact]
@@ -741,11 +856,43 @@ namespace TelsaVan.CompanyUserPc.Tests
                 JObject call = sent("ccp_CompanyDeductGroup_ObjSave", before);
                 Assert.Equal(3, (int)call["@_company_id"]);
                 Assert.Equal("기본 차감", (string)call["@_group_name"]);
+
+                // reopened, the group is listed, and a setting added to it reads back in its reloaded settings
+                m_fx.ui(() => dlg.Close());
+                m_fx.click(m_fx.Main, "btn_company_deduct_group");
+                dlg = m_fx.waitForm<FormDlgCompanyDeductGroup>();
+                m_fx.call(dlg, "SelectCompany", 3);
+                Assert.True(m_fx.focusRow(grid(dlg, "GvGroup"), "group_name", "기본 차감"), "the reopened dialog does not list the group");
+                m_fx.ui(() =>
+                {
+                    JobFixture.get<Control>(dlg, "TbxDeductAmount").Text = "3,000";
+                    JobFixture.get<TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany>(dlg, "CbxTargetCompanySelect").setSelectObject(2);
+                });
+                m_fx.click(dlg, "BtnGroupSettingInsert");   // confirmed with Yes
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvDeductSetting"), "target_company_name", "강남지사")), "the group's setting is not listed; " + string.Join(" / ", m_fx.Messages));
+                Assert.Equal(3000, m_fx.ui(() => Convert.ToInt32(grid(dlg, "GvDeductSetting").GetFocusedRowCellValue("deduct_amount"))));
             }
             finally
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // 대리점 개별차감 of 강남지사 (the job 30 view's agency twin): picked again, the agency lists its deduction
+            m_fx.ui(() => { foreach (FormViewCompanyCashDeductPrivateSetting old in m_fx.Main.MdiChildren.OfType<FormViewCompanyCashDeductPrivateSetting>()) old.Close(); });
+            m_fx.click(m_fx.Main, "btn_company_cash_deduct_private_setting");
+            Form sub = JobFixture.get<Form>(m_fx.waitView<FormViewCompanyCashDeductPrivateSetting>(), "m_sub_dlg_setting");
+            m_fx.call(sub, "SelectCompany", 2);
+            m_fx.ui(() =>
+            {
+                JobFixture.get<Control>(sub, "TbxDeductAmount").Text = "5,000";
+                JobFixture.get<TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany>(sub, "CbxTargetCompanySelect").setSelectObject(3);
+            });
+            before = m_fx.recorded("ccp_CompanyDeductPrivateSetting_ObjSave").Count;
+            m_fx.clickBegin(sub, "BtnSettingInsert");
+            m_fx.click(m_fx.waitForm<FormPopupDeductPrivateConfirm>(), "ctr_btn_ok");
+            sent("ccp_CompanyDeductPrivateSetting_ObjSave", before);
+            m_fx.call(sub, "SelectCompany", 2);
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(sub, "GvList"), "target_company_name", "서초지사") && Convert.ToInt32(grid(sub, "GvList").GetFocusedRowCellValue("deduct_amount")) == 5000), "the agency's deduction is not listed");
         }
 
         [Fact]
@@ -790,6 +937,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 int mark = m_fx.Server.logMark();
                 m_fx.clearMessages();
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_proc_memo").Text = "12/14 지급");
                 m_fx.click(dlg, "ctr_btn_send");   // confirmed with Yes
                 // the account holder is checked first (the stand-in's bank holds the request's account)
                 Assert.True(m_fx.Server.waitForLog("/verify/bankaccountname/v1/validate", mark, 10000), "the account holder was not checked");
@@ -799,6 +947,9 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(1, (int)call["@_proc_state"]);   // SEND
                 Assert.Equal(1, (int)call["@_proc_company_id"]);
                 Assert.Equal(1, (int)call["@_proc_company_user_id"]);
+                // the dialog reloads the request: it reads 지급 with the memo
+                Assert.Equal(new[] { TelsaVan.CompanyUserPc.Object.ObjCashPointRequest.getStateString(1), "12/14 지급" },
+                    m_fx.ui(() => new[] { "ctr_tbx_proc_state", "ctr_tbx_proc_memo" }.Select(c => JobFixture.get<Control>(dlg, c).Text).ToArray()));
             }
             finally
             {
@@ -842,6 +993,9 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company");
             Assert.Equal(new[] { "튼튼피자", "행복치킨" }, texts(view, "shop_name", "gridView_company"));
+            // 라이더 세무자료 lists the riders, to be ticked
+            FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search");
+            Assert.Equal(new[] { "김민수", "박지훈", "이영호" }, texts(riders, "driver_name", "gridViewDriver"));
         }
 
         [Fact]
@@ -870,6 +1024,17 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(2, (int)call["@_company_id"]);
                 Assert.Equal(3, (int)call["@_share_company_id"]);
                 Assert.Equal(60, (int)call["@_share_delay_sec"]);
+
+                // a changed delay reads back in the reloaded list; 60 again for the other tests
+                foreach (string delay in new[] { "90", "60" })
+                {
+                    Assert.True(m_fx.focusRow(grid(dlg), "share_company_id", 3));
+                    m_fx.clickBegin(dlg, "ctr_btn_order_share_company_edit");
+                    edit = m_fx.waitForm<FormDlgCompanyOrderShareAdd>();
+                    m_fx.ui(() => JobFixture.get<Control>(edit, "ctr_tbx_share_delay_sec").Text = delay);
+                    m_fx.click(edit, "ctr_btn_save");
+                    Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1 && Convert.ToString(grid(dlg).GetRowCellValue(0, "share_delay_sec")) == delay), "the list does not read the delay " + delay);
+                }
             }
             finally
             {
@@ -896,6 +1061,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 3).Checked = true);
                 m_fx.click(pop, "ctr_btn_select");
                 Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(add, "ctr_tbx_company_select").Text == "서초지사"), "the picked agency was not taken");
+                m_fx.ui(() => JobFixture.get<Control>(add, "ctr_tbx_share_delay_sec").Text = "60");   // the pair's delay, as the other tests know it
                 m_fx.click(add, "ctr_btn_save");   // confirmed with Yes
 
                 JObject call = sent("ccp_CompanyOrderShare_ObjSave9", before);
@@ -905,6 +1071,35 @@ namespace TelsaVan.CompanyUserPc.Tests
             finally
             {
                 m_fx.ui(() => { foreach (Form f in Application.OpenForms.OfType<FormDlgCompanyOrderShareAdd>().ToList()) f.Close(); dlg.Close(); });
+            }
+
+            // 브랜드 간 공유검색 대상: 서초지사 → 강남지사 added reads back in the reloaded list with its head offices, and deleted it is gone
+            m_fx.click(m_fx.Main, "btn_company_share_brand_company_list");
+            FormDlgCompanyOrderShareBrandCompanyList brands = m_fx.waitForm<FormDlgCompanyOrderShareBrandCompanyList>();
+            try
+            {
+                m_fx.clickBegin(brands, "ctr_btn_add");
+                FormDlgCompanyOrderShareBrandCompanyAdd pair = m_fx.waitForm<FormDlgCompanyOrderShareBrandCompanyAdd>();
+                TelsaVan.CompanyUserPc.Object.ObjCompany source = new TelsaVan.CompanyUserPc.Object.ObjCompany();
+                source.loadFromDB(3);
+                m_fx.call(pair, "selectSourceCompany", source);   // what the source picker hands back
+                m_fx.uiBegin(() => m_fx.call(pair, "searchTargetCompany"));
+                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer 강남지사");
+                m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2).Checked = true);
+                m_fx.click(pop, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(pair, "ctr_tbx_company_target").Text == "강남지사"), "the picked agency was not taken");
+                m_fx.click(pair, "ctr_btn_save");
+                Func<string[]> listed = () => m_fx.ui(() => Enumerable.Range(0, grid(brands).RowCount).Select(i => string.Join(" ", new[] { "company_level_1_name", "company_name", "target_company_level_1_name", "target_company_name" }.Select(c => grid(brands).GetRowCellValue(i, c)))).ToArray());
+                Assert.True(m_fx.waitFor(() => listed().Contains("서초지사 서초지사 강남지사 강남지사")), "the added pair is not listed: " + string.Join(" / ", listed()));
+                Assert.True(m_fx.focusRow(grid(brands), "company_id", 3));
+                m_fx.click(brands, "ctr_btn_delete");   // confirmed with Yes
+                Assert.True(m_fx.waitFor(() => !listed().Contains("서초지사 서초지사 강남지사 강남지사")), "the deleted pair is still listed");
+            }
+            finally
+            {
+                m_fx.ui(() => brands.Close());
             }
         }
 
@@ -1027,6 +1222,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             byte[] data = Convert.FromBase64String((string)call["@_authority_data"]);
             Assert.Equal(0xC0, data[3]);
             Assert.Equal(1, data.Count(b => b != 0));
+
+            // reopened, the staff member's tree reads both ticks
+            view = openView<FormViewCompanyUserAuthoritySetup>("btn_company_user_authority_setup", "gridViewLeft");
+            tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treeList_element");
+            Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 2));
+            rowClick(grid(view, "gridViewLeft"));
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 2));
+            Assert.Equal(new Dictionary<int, bool> { { 30, true }, { 31, true } }, ticks());
         }
 
         [Fact]
@@ -1041,6 +1244,10 @@ namespace TelsaVan.CompanyUserPc.Tests
             JObject call = sent("ccp_CompanyUserPcCertify_StateChange", before);
             Assert.Equal(601, (int)call["@_nid"]);
             Assert.Equal(1, (int)call["@_state_cd"]);
+            // reopened, the list reads PC-FRONT approved
+            view = openView<FormViewCompanyUserPcCertifyList>("btn_company_user_pc_certify");
+            Assert.True(m_fx.focusRow(grid(view), "device_name", "PC-FRONT"));
+            Assert.Equal(1, m_fx.ui(() => Convert.ToInt32(grid(view).GetFocusedRowCellValue("state_cd"))));
         }
 
         [Fact]
@@ -1146,6 +1353,20 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(0, (int)call["@_to_id"]);
             Assert.Equal((int)TelsaVan.CompanyUserPc.Object.ObjTalkMessage.MESSAGE_TYPE.COMPANY_ALL, (int)call["@_message_type_cd"]);
             Assert.Equal("내일 휴무입니다", (string)call["@_message_body"]);
+
+            // one to 김민수, then 대화 보기 for him: his thread lists his message and the one sent
+            foreach (bool send in new[] { true, false })
+            {
+                m_fx.click(m_fx.Main, "btn_message_driver");
+                dlg = m_fx.waitForm<FormDlgTalkMessageToDriver>();
+                m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").loadFromDB(201));   // what the rider picker hands back
+                m_fx.call(dlg, "setDriverInfoToControl");
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_message").Text = "10시까지 복귀 바랍니다");
+                m_fx.click(dlg, send ? "ctr_btn_save" : "ctr_btn_recv");
+            }
+            FormDlgTalkMessageFromDriver thread = m_fx.waitForm<FormDlgTalkMessageFromDriver>();
+            Assert.Equal(new[] { "10시까지 복귀 바랍니다", "배달지 주소가 틀립니다." }, texts(thread, "message_body"));
+            m_fx.ui(() => thread.Close());
         }
 
         [Fact]
@@ -1176,6 +1397,24 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewPgCardPayRequestList view = openView<FormViewPgCardPayRequestList>("bar_submenu_shop_card_pg_charge_list");
             Assert.Equal(new long[] { 22000, 55000 }, ids(view, "req_card_amt").OrderBy(x => x));
+
+            // 외부연동 OpenAPI 관리: an API system added reads back when the window is opened again
+            for (int round = 0; round < 2; round++)
+            {
+                m_fx.clickBegin(m_fx.Main, "bar_submenu_open_api_manage");
+                FormDlgSystemExternApiSetup setup = m_fx.waitForm<FormDlgSystemExternApiSetup>();
+                if (round == 0)
+                {
+                    m_fx.clickBegin(setup, "ctr_btn_add");
+                    FormDlgSystemExternApiAdd add = m_fx.waitForm<FormDlgSystemExternApiAdd>();
+                    m_fx.ui(() => JobFixture.get<Control>(add, "ctr_tbx_api_name").Text = "배달앱 연동");
+                    m_fx.click(add, "ctr_btn_save");
+                    Assert.True(m_fx.waitFor(() => !add.Visible), "the API system was not saved; " + string.Join(" / ", m_fx.Messages));
+                }
+                else
+                    Assert.Contains("배달앱 연동", texts(setup, "api_name"));
+                m_fx.ui(() => setup.Close());
+            }
         }
     }
 }
