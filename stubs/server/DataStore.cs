@@ -341,7 +341,7 @@ namespace StandInServer
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 long id = sent == null ? 0 : Convert.ToInt64(sent.Value);
-                if (id <= 0)
+                if (id <= 0 && key.EndsWith("id"))   // a key that is no id (a phone's view_seq) keeps its 0
                     id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
 
                 foreach (JObject spec in specs)
@@ -575,7 +575,7 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name beside &lt;x&gt;_id (or an id
+        /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name (and &lt;x&gt;_login_id) beside &lt;x&gt;_id (or an id
         /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
         /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
         /// &lt;x&gt;company_name_lv1 is the name of the level-1 agency of &lt;x&gt;company_id. Names that were sent stay.
@@ -585,7 +585,8 @@ namespace StandInServer
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
                 Match lv = Regex.Match(col, "^(.*)company_name_lv([0-9])$");
-                string base_name = lv.Success ? lv.Groups[1].Value + "company" : col.EndsWith("_name") ? col.Substring(0, col.Length - 5) : null;
+                string suffix = col.EndsWith("_login_id") ? "_login_id" : "_name";
+                string base_name = lv.Success ? lv.Groups[1].Value + "company" : col.EndsWith(suffix) ? col.Substring(0, col.Length - suffix.Length) : null;
                 string id_col = base_name == null ? null : _row.Properties().Select(p => p.Name).FirstOrDefault(c => c == base_name + "_id" || c.EndsWith("_" + base_name + "_id"));
                 if (base_name != null && !lv.Success && _row[base_name + "_cd"] is JValue code)
                 {
@@ -606,7 +607,7 @@ namespace StandInServer
                 }
                 string[] words = id_col.Substring(0, id_col.Length - 3).Split('_');
                 string name = (lv.Success ? new string[0][] : new[] { new[] { id_col, col } })
-                    .Concat(Enumerable.Range(0, words.Length).Select(i => string.Join("_", words.Skip(i))).Select(b => new[] { b + "_id", b + "_name" }))
+                    .Concat(Enumerable.Range(0, words.Length).Select(i => string.Join("_", words.Skip(i))).Select(b => new[] { b + "_id", b + suffix }))
                     .SelectMany(p => rowsOfObject(p[0]).Where(r => r != _row && sameValue(r[p[0]], id) && !string.IsNullOrEmpty((string)r[p[1]])).Select(r => (string)r[p[1]])).FirstOrDefault();
                 if (name != null)
                     _row[col] = name;

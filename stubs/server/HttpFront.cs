@@ -245,6 +245,8 @@ namespace StandInServer
                 table = confirmCertification(proc, ps, login_key);
             else if (proc == "ccp_Order_ObjSave")
                 table = objSave(proc, newOrderFilled(ps, login_key));
+            else if (proc == "ccp_ShopPaymentVanRequest_ObjSave3")   // its @_memo is the processing memo of a request, the request memo of a new one
+                table = objSave(proc, ps.Select(p => p.Name != "@_memo" ? p : new ProcParam { Type = p.Type, Name = Convert.ToInt64(param(ps, "@_req_id")) > 0 ? "@_proc_memo" : "@_reg_memo", Value = p.Value }).ToList());
             else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
                 table = objSave(proc, ps);
             else

@@ -170,11 +170,25 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.call(m_fx.Main, "showDlgShop", 101);
             FormDlgShop dlg = m_fx.waitForm<FormDlgShop>();
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_shop_name").Text = "행복치킨 본점");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_pg_account_num").Text = "110-555-0101");
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject call = sent("ccp_Shop_ObjSave9", before);
             Assert.Equal(101, (int)call["@_shop_id"]);
             Assert.Equal("행복치킨 본점", (string)call["@_shop_name"]);
+
+            // reopened, the shop shows its PG settlement account
+            m_fx.ui(() => { if (!dlg.IsDisposed) dlg.Close(); });
+            m_fx.call(m_fx.Main, "showDlgShop", 101);
+            dlg = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                Assert.Equal("110-555-0101", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_pg_account_num").Text));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -220,6 +234,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.closeUpload(dlg, path);
             }
+
+            // the shop list shows the new shop under its agency, and the shop reopens with its phone number
+            FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+            Assert.True(m_fx.focusRow(grid(list), "shop_name", "역삼분식"), "the new shop is not listed");
+            string company_name = m_fx.ui(() => Convert.ToString(grid(list).GetFocusedRowCellValue("company_name")));
+            m_fx.call(m_fx.Main, "showDlgShop", m_fx.ui(() => Convert.ToInt32(grid(list).GetFocusedRowCellValue("shop_id"))));
+            FormDlgShop shop = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                Assert.Equal(new[] { "강남지사", "02-555-0104" }, new[] { company_name, m_fx.ui(() => JobFixture.get<Control>(shop, "ctr_cbx_tel_num").Text) });
+            }
+            finally
+            {
+                m_fx.ui(() => shop.Close());
+            }
         }
 
         [Fact]
@@ -253,6 +282,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // reloaded, the list shows the request's 처리메모
+            view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
+            Assert.True(m_fx.focusRow(grid(view), "req_id", 801));
+            Assert.Equal("단말기 발송", m_fx.ui(() => Convert.ToString(grid(view).GetFocusedRowCellValue("proc_memo"))));
         }
 
         [Fact]
@@ -281,6 +315,18 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.closeUpload(dlg, path);
             }
+
+            // the shop's dialog lists the terminal among its VAN settings
+            m_fx.call(m_fx.Main, "showDlgShop", 101);
+            FormDlgShop shop = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                Assert.Contains("KICC T0101", m_fx.ui(() => JobFixture.get<ListView>(shop, "ctr_lvw_shop_van_setting_list").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToList()));
+            }
+            finally
+            {
+                m_fx.ui(() => shop.Close());
+            }
         }
 
         [Fact]
@@ -305,6 +351,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // the request list shows the new request's shop, VAN, 요청대리점 and 요청직원
+            FormViewShopVanRequestList view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
+            Assert.True(m_fx.focusRow(grid(view), "req_id", ids(view, "req_id").Max()));
+            Assert.Equal(new[] { "명동칼국수 역삼점", "KOCES", "스탠드인 본사", "관리자", "admin" }, m_fx.ui(() =>
+                new[] { "shop_name", "req_van_company_name", "reg_company_name", "reg_company_user_name", "reg_company_user_login_id" }.Select(c => Convert.ToString(grid(view).GetFocusedRowCellValue(c))).ToArray()));
         }
 
         [Fact]
