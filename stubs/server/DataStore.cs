@@ -328,6 +328,9 @@ namespace StandInServer
             string entity = Regex.Replace(_proc, "_(ClearList|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
             lock (m_lock)
             {
+                // a part of an object saved on its own (ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10) is kept in the object's files
+                if (!m_procs.Keys.Any(n => n.StartsWith(entity + "_")))
+                    entity = Regex.Replace(entity, "^(ccp_[A-Za-z]+_[A-Za-z]+)_[A-Za-z]+$", "$1");
                 string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
                 if (load == null && (isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
                     return saveToList(entity, is_clear, _params);
@@ -523,13 +526,13 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// ccp_&lt;Object&gt;_Batch_ObjSave (@_&lt;owner&gt;_ids "7," or "7,9,12", and the values): each id's rows of ccp_&lt;Owner&gt;_* and
-        /// ccp_&lt;Object&gt;_* take the values sent; @_group_id is the object's own id column (ccp_DriverOrderFeeGroup_Batch_ObjSave:
-        /// driver_order_fee_group_id).
+        /// ccp_&lt;Object&gt;_Batch_ObjSave (@_&lt;owner&gt;_ids "7," or "7,9,12", and the values): each id's rows of ccp_&lt;Owner&gt;_* (also of
+        /// its parts: ccp_Shop_OrderRegistrationSetting_*) and ccp_&lt;Object&gt;_* take the values sent; @_group_id is the object's own id
+        /// column (ccp_DriverOrderFeeGroup_Batch_ObjSave: driver_order_fee_group_id).
         /// </summary>
         public void saveBatch(string _proc, List<ProcParam> _params)
         {
-            Match m = Regex.Match(_proc, "^ccp_([A-Za-z]+?)_Batch_ObjSave$");
+            Match m = Regex.Match(_proc, "^ccp_([A-Za-z_]+?)_Batch_ObjSave$");
             ProcParam ids = _params.FirstOrDefault(x => Regex.IsMatch(x.Name.TrimEnd(), "^@_(company|shop|driver)_ids$"));
             if (!m.Success || ids == null)
                 return;
@@ -541,7 +544,7 @@ namespace StandInServer
                 {
                     List<ProcParam> ps = _params.Where(x => x != ids).Select(x => new ProcParam { Type = x.Type, Name = x.Name.Trim() == "@_group_id" ? "@_" + group_col : x.Name.Trim(), Value = x.Value }).ToList();
                     ps.Add(new ProcParam { Type = 1, Name = "@_" + owner_col, Value = long.Parse(id.Trim()) });
-                    updateRows(new[] { "ccp_" + char.ToUpper(owner_col[0]) + owner_col.Substring(1, owner_col.Length - 4), "ccp_" + m.Groups[1].Value.Replace("Managemnt", "Management") }, owner_col, ps);
+                    updateRows(new[] { "ccp_" + char.ToUpper(owner_col[0]) + owner_col.Substring(1, owner_col.Length - 4) + "(_[A-Za-z]+)?", "ccp_" + m.Groups[1].Value.Replace("Managemnt", "Management") }, owner_col, ps);
                 }
             }
         }

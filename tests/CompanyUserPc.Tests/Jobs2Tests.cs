@@ -387,14 +387,15 @@ namespace TelsaVan.CompanyUserPc.Tests
                 int group_id = m_fx.ui(() => Convert.ToInt32(grid(dlg).GetFocusedRowCellValue("group_id")));
                 int saves = m_fx.recorded("ccp_ShopManagementGroupOrderSetup_ObjSave2").Count;
                 m_fx.ui(() => { JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ChkAdditionalCostByExtra").Checked = true; JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text = "500"; });
+                m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked = true);
                 m_fx.click(dlg, "BtnSave");
                 Assert.Equal(group_id, (int)sent("ccp_ShopManagementGroupOrderSetup_ObjSave2", saves)["@_group_id"]);
 
-                // another group picked, then this one again: its saved surcharge shows
+                // another group picked, then this one again: its saved surcharge and call time setting (소속 가맹점 요청시간) show
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "주간 그룹");
                 m_fx.click(dlg, "BtnInsert");
                 Assert.True(m_fx.focusRow(grid(dlg), "group_name", "주간 그룹") && m_fx.focusRow(grid(dlg), "group_name", "야간 그룹"));
-                Assert.Equal("500", m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text));
+                Assert.Equal(("500", true), m_fx.ui(() => (JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text, JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked)));
             }
             finally
             {
@@ -559,6 +560,18 @@ namespace TelsaVan.CompanyUserPc.Tests
                 JObject call = sent("ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10", before);
                 Assert.Equal(102, (int)call["@_shop_id"]);
                 Assert.Equal(1200, (int)call["@_order_daily_max_count"]);
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+
+            // reopened for the shop, the daily limit reads back
+            m_fx.clickBegin(m_fx.Main, "btn_shop_order_registration_setup");
+            dlg = m_fx.waitForm<FormDlgShopOrderRegistartionSetup>();
+            try
+            {
+                Assert.Equal("1,200", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_order_daily_max_count").Text));
             }
             finally
             {
