@@ -457,46 +457,84 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// ccp_&lt;Object&gt;_CopyOther(Company|Shop) (@_from_&lt;owner&gt;_id to @_to_&lt;owner&gt;_id): the target's rows of
-        /// ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List* become copies of the source's, each under a new id where
-        /// the object has its own key (the ObjLoad's filter or the List's "key"), the same in every file.
+        /// ccp_&lt;Object&gt;_CopyOther(Company|Shop) (@_from_&lt;owner&gt;_id to @_to_&lt;owner&gt;_id) and _ObjCopyToSubCompany (@_src_company_id
+        /// to @_des_company_id and the agencies under it): the target's rows of ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List*
+        /// become copies of the source's, each under a new id where the object has its own key (the ObjLoad's filter or the List's
+        /// "key"), the same in every file. A ccp_&lt;Owner&gt;_&lt;Name&gt;Setting takes its parts in ccp_&lt;Owner&gt;&lt;Name&gt;* along
+        /// (ccp_Shop_ManagementFeeSetting: the monthly fee tiers of ccp_ShopManagementFeeMonthly).
         /// </summary>
         public void copyOther(string _proc, List<ProcParam> _params)
         {
-            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z_]+?)_CopyOther(Company|Shop)$");
+            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z_]+?)_(CopyOther|ObjCopyToSub)(Company|Shop)$");
             if (!m.Success)
                 return;
-            string entity = m.Groups[1].Value, owner = m.Groups[2].Value.ToLowerInvariant() + "_id";
-            object from = paramOf(_params, "from_" + owner)?.Value, to = paramOf(_params, "to_" + owner)?.Value;
+            string entity = m.Groups[1].Value, owner = m.Groups[3].Value.ToLowerInvariant() + "_id";
+            object from = (paramOf(_params, "from_" + owner) ?? paramOf(_params, "src_" + owner))?.Value, to = (paramOf(_params, "to_" + owner) ?? paramOf(_params, "des_" + owner))?.Value;
             lock (m_lock)
             {
-                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
-                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
-                    .Where(x => x["rows"] != null && x["columns"][owner] != null).ToList();
-                string key = (load == null ? null : (string)procFile(load)["filter"]?[0]) ?? specs.Select(x => (string)x["key"]).FirstOrDefault(k => k != null);
-                key = key == owner ? null : key;
-                long next = key == null ? 0 : 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
-                Dictionary<string, long> new_ids = new Dictionary<string, long>();
-                foreach (JObject spec in specs)
+                IEnumerable<long> subs = m.Groups[2].Value == "CopyOther" ? new long[0] : rowsOf("ccp_Company_ObjLoad").Cast<JObject>()
+                    .Where(r => r.Properties().Any(c => Regex.IsMatch(c.Name, "^company_(parent|level_[0-9])_id$") && sameValue(c.Value, to))).Select(r => (long)r["company_id"]);
+                foreach (long target in new[] { Convert.ToInt64(to) }.Concat(subs).Distinct().Where(t => !sameValue(new JValue(t), from)).ToList())
                 {
-                    JArray rows = (JArray)spec["rows"];
-                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], to)).ToList())
-                        r.Remove();
-                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], from)).ToList())
+                    foreach (string e in new[] { entity, Regex.Replace(entity, "^ccp_([A-Za-z]+)_([A-Za-z]+)Setting$", "ccp_$1$2[A-Za-z]+") }.Distinct())
                     {
-                        JObject copy = (JObject)r.DeepClone();
-                        copy[owner] = new JValue(to);
-                        if (key != null && r[key] != null)
+                        string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get)[0-9]*$"));
+                        List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
+                            .Where(x => x["rows"] != null && x["columns"][owner] != null).ToList();
+                        string key = (load == null ? null : (string)procFile(load)["filter"]?[0]) ?? specs.Select(x => (string)x["key"]).FirstOrDefault(k => k != null);
+                        key = key == owner ? null : key;
+                        long next = key == null ? 0 : 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
+                        Dictionary<string, long> new_ids = new Dictionary<string, long>();
+                        foreach (JObject spec in specs)
                         {
-                            string old_id = r[key].ToString();
-                            if (!new_ids.ContainsKey(old_id))
-                                new_ids[old_id] = next++;
-                            copy[key] = new_ids[old_id];
+                            JArray rows = (JArray)spec["rows"];
+                            foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], target)).ToList())
+                                r.Remove();
+                            foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], from)).ToList())
+                            {
+                                JObject copy = (JObject)r.DeepClone();
+                                copy[owner] = target;
+                                if (key != null && r[key] != null)
+                                {
+                                    string old_id = r[key].ToString();
+                                    if (!new_ids.ContainsKey(old_id))
+                                        new_ids[old_id] = next++;
+                                    copy[key] = new_ids[old_id];
+                                }
+                                fillNames(spec, copy, _params);
+                                rows.Add(copy);
+                            }
                         }
-                        fillNames(spec, copy, _params);
-                        rows.Add(copy);
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// 배달위치 관리 (ccp_LocateUserPoint): _DeleteAllBasePoint takes out every point of @_company_id; _SetBasePoint gives
+        /// it, under new ids, copies of the base points (those of company 0) whose locate_name it does not have yet.
+        /// </summary>
+        public void basePoints(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z]+)_(DeleteAll|Set)BasePoint$");
+            if (!m.Success)
+                return;
+            object company_id = paramOf(_params, "company_id")?.Value;
+            lock (m_lock)
+            {
+                JObject spec = procFile(m.Groups[1].Value + "_List");
+                JArray rows = (JArray)spec["rows"];
+                string key = (string)spec["filter"][0];
+                List<JObject> own = rows.Cast<JObject>().Where(r => sameValue(r["company_id"], company_id)).ToList();
+                foreach (JObject r in rows.Cast<JObject>().Where(r => m.Groups[2].Value == "Set" && sameValue(r["company_id"], 0) && !own.Any(o => (string)o["locate_name"] == (string)r["locate_name"])).ToList())
+                {
+                    JObject copy = (JObject)r.DeepClone();
+                    copy["company_id"] = new JValue(company_id);
+                    copy[key] = 1 + rows.Max(x => (long?)x[key] ?? 0L);
+                    rows.Add(copy);
+                }
+                if (m.Groups[2].Value == "DeleteAll")
+                    own.ForEach(r => r.Remove());
             }
         }
 

@@ -261,6 +261,7 @@ namespace StandInServer
                 m_store.saveBatch(proc, ps);
                 m_store.moveBalance(proc, ps);
                 m_store.copyOther(proc, ps);
+                m_store.basePoints(proc, ps);
             }
             // a LinkNote summary's new state shows in its list
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")

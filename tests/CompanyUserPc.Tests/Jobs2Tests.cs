@@ -438,11 +438,41 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the points of the login agency are not listed");
                 Assert.Equal(new[] { "강남역 1번출구", "선릉역" }, texts(dlg, "locate_name"));
+                m_fx.click(dlg, "ctr_btn_load_locate_base_point");   // 기본위치 불러오기, confirmed with Yes
             }
             finally
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // reopened, the base points are among the agency's points; deleted again, they are gone when it is reopened
+            List<string>[] names = new List<string>[2];
+            for (int i = 0; i < 2; i++)
+            {
+                m_fx.click(m_fx.Main, "btn_shop_delivery_position_management");
+                dlg = m_fx.waitForm<FormDlgLocateUserPointManagement>();
+                try
+                {
+                    m_fx.waitFor(() => grid(dlg).RowCount > 0);
+                    names[i] = texts(dlg, "locate_name");
+                    if (i == 1 || !m_fx.focusRow(grid(dlg), "locate_name", "역삼역"))
+                        continue;
+                    m_fx.ui(() =>
+                    {
+                        GridView g = grid(dlg);
+                        g.ClearSelection();
+                        for (int r = 0; r < g.RowCount; r++)
+                            if (new[] { "역삼역", "서초역" }.Contains(Convert.ToString(g.GetRowCellValue(r, "locate_name"))))
+                                g.SelectRow(r);
+                    });
+                    m_fx.click(dlg, "ctr_btn_delete_locate_select_point");
+                }
+                finally
+                {
+                    m_fx.ui(() => dlg.Close());
+                }
+            }
+            Assert.Equal(new[] { new List<string> { "강남역 1번출구", "서초역", "선릉역", "역삼역" }, new List<string> { "강남역 1번출구", "선릉역" } }, names);
         }
 
         [Fact]
