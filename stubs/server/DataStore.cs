@@ -410,7 +410,8 @@ namespace StandInServer
         /// ccp_&lt;Owner&gt;DeliverySetup_CopyToOther (the sections of @_setup_flag, to each id of @_des_*_ids_json),
         /// ccp_&lt;Owner&gt;&lt;Section&gt;_CopyFromOther* (from @_src_*_id, of the owner @_src_object_type when sent) and
         /// _SetDefault (from the owner's agency, or an agency's parent): the target's rows of those sections
-        /// become copies of the source's.
+        /// become copies of the source's. An area's _CopyToOther (@_sel_nid) adds a copy of that row to the owner
+        /// @_des_object_id of the kind @_des_object_type.
         /// </summary>
         public void copySetup(string _proc, List<ProcParam> _params)
         {
@@ -426,6 +427,8 @@ namespace StandInServer
             List<string> des_ids = ids != null ? JArray.Parse((string)ids.Value).Select(x => (string)x["id"]).ToList() : new List<string> { Convert.ToString(des.Value, CultureInfo.InvariantCulture) };
             int src_owner = how == "SetDefault" ? 0 : Convert.ToInt32(paramOf(_params, "src_object_type")?.Value ?? owner);
             object src_id = _params.Where(x => x.Name.StartsWith("@_src_") && x.Name.EndsWith("_id")).Select(x => x.Value).FirstOrDefault();
+            object sel_nid = _params.FirstOrDefault(x => x.Name == "@_sel_nid")?.Value;
+            int des_owner = Convert.ToInt32(paramOf(_params, "des_object_type")?.Value ?? owner);
             lock (m_lock)
             {
                 if (how == "SetDefault")
@@ -433,20 +436,20 @@ namespace StandInServer
                     JObject row = rowsOf("ccp_" + SETUP_OWNERS[owner] + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[SETUP_OWNER_COLS[owner]], des_ids[0]));
                     src_id = row == null ? null : (object)(long?)row[owner == 0 ? "company_parent_id" : "company_id"];
                 }
-                foreach (string name in m_procs.Keys.Where(n => sections.Any(x => Regex.IsMatch(n, "^ccp_" + SETUP_OWNERS[owner] + "(" + x + ")_(ObjLoad|Get|List)[0-9]*$", RegexOptions.IgnoreCase))).ToList())
+                foreach (string name in m_procs.Keys.Where(n => sections.Any(x => Regex.IsMatch(n, "^ccp_" + SETUP_OWNERS[des_owner] + "(" + x + ")_(ObjLoad|Get|List)[0-9]*$", RegexOptions.IgnoreCase))).ToList())
                 {
                     JObject spec = procFile(name);
                     JArray rows = (JArray)spec["rows"];
                     string key = (string)spec["key"];
-                    List<JObject> copied = rowsOf("ccp_" + SETUP_OWNERS[src_owner] + name.Substring(4 + SETUP_OWNERS[owner].Length)).Cast<JObject>()
-                        .Where(r => sameValue(r[SETUP_OWNER_COLS[src_owner]], src_id)).Select(r => (JObject)r.DeepClone()).ToList();
+                    List<JObject> copied = rowsOf("ccp_" + SETUP_OWNERS[src_owner] + name.Substring(4 + SETUP_OWNERS[des_owner].Length)).Cast<JObject>()
+                        .Where(r => sameValue(r[SETUP_OWNER_COLS[src_owner]], src_id) && (sel_nid == null || sameValue(r["nid"], sel_nid))).Select(r => (JObject)r.DeepClone()).ToList();
                     foreach (string id in des_ids)
                     {
-                        foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[SETUP_OWNER_COLS[owner]], id)).ToList())
+                        foreach (JObject r in rows.Cast<JObject>().Where(r => sel_nid == null && sameValue(r[SETUP_OWNER_COLS[des_owner]], id)).ToList())
                             r.Remove();
                         foreach (JObject r in copied.Select(r => (JObject)r.DeepClone()))
                         {
-                            r[SETUP_OWNER_COLS[owner]] = new JValue(id);
+                            r[SETUP_OWNER_COLS[des_owner]] = new JValue(id);
                             if (key != null)
                                 r[key] = 1 + rows.Select(x => x[key] == null ? 0L : (long)x[key]).DefaultIfEmpty(0L).Max();
                             rows.Add(r);
