@@ -630,6 +630,13 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(101, (int)call["@_shop_id"]);
                 Assert.Equal("E24-0101", (string)call["@_merchant_id"]);
                 Assert.True(m_fx.waitFor(() => !setup.Visible), "the link dialog stayed open");
+
+                // opened again, the link shows the saved code
+                m_fx.clickBegin(tab, "ctr_btn_setup");
+                setup = m_fx.waitForm<FormDlgExternApiShopEmart24Setup>();
+                string code = m_fx.ui(() => JobFixture.get<Control>(setup, "ctr_tbx_mapping_state_info").Text);
+                m_fx.ui(() => setup.Close());
+                Assert.Equal("E24-0101", code);
             }
             finally
             {
