@@ -406,6 +406,13 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job42_ShopCharge_ChargesThePickedShop()
         {
+            Func<long> balance = () =>
+            {
+                FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+                Assert.True(m_fx.focusRow(grid(list), "shop_id", 102));
+                return m_fx.ui(() => Convert.ToInt64(grid(list).GetFocusedRowCellValue("shop_cash_amount")));
+            };
+            long balance_before = balance();
             int before = m_fx.recorded("ccp_ShopCashPoint_Charge4").Count;
             m_fx.clickBegin(m_fx.Main, "btn_shop_cash_charge");
             FormDlgShopCharge dlg = m_fx.waitForm<FormDlgShopCharge>();
@@ -427,6 +434,9 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // the reloaded shop list shows the shop's balance 30,000 up
+            Assert.Equal(balance_before + 30000, balance());
         }
 
         [Fact]
