@@ -170,20 +170,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.call(m_fx.Main, "showDlgShop", 101);
             FormDlgShop dlg = m_fx.waitForm<FormDlgShop>();
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_shop_name").Text = "행복치킨 본점");
-            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_pg_account_num").Text = "110-555-0101");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_cbx_tel_num").Text = "025550199");
+            m_fx.click(dlg, "ctr_btn_tel_add");   // a second phone number
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject call = sent("ccp_Shop_ObjSave9", before);
             Assert.Equal(101, (int)call["@_shop_id"]);
             Assert.Equal("행복치킨 본점", (string)call["@_shop_name"]);
 
-            // reopened, the shop shows its PG settlement account
+            // reopened, the shop shows both its phone numbers, each once
             m_fx.ui(() => { if (!dlg.IsDisposed) dlg.Close(); });
             m_fx.call(m_fx.Main, "showDlgShop", 101);
             dlg = m_fx.waitForm<FormDlgShop>();
             try
             {
-                Assert.Equal("110-555-0101", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_pg_account_num").Text));
+                Assert.Equal(new[] { "02-555-0101", "02-555-0199" }, m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_tel_num").Properties.Items.Cast<object>().Select(Convert.ToString).ToArray()));
             }
             finally
             {
