@@ -328,6 +328,9 @@ namespace StandInServer
             string entity = Regex.Replace(_proc, "_(ClearList|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
             lock (m_lock)
             {
+                // a part of an object saved on its own (ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10) is kept in the object's files
+                if (!m_procs.Keys.Any(n => n.StartsWith(entity + "_")))
+                    entity = Regex.Replace(entity, "^(ccp_[A-Za-z]+_[A-Za-z]+)_[A-Za-z]+$", "$1");
                 string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
                 if (load == null && (isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
                     return saveToList(entity, is_clear, _params);
@@ -341,7 +344,7 @@ namespace StandInServer
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 long.TryParse(Convert.ToString(sent?.Value, CultureInfo.InvariantCulture), out long id);
-                if (id <= 0)
+                if (id <= 0 && key.EndsWith("id"))   // a key that is no id (a phone's view_seq) keeps its 0
                     id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
 
                 foreach (JObject spec in specs)
@@ -407,7 +410,8 @@ namespace StandInServer
         /// ccp_&lt;Owner&gt;DeliverySetup_CopyToOther (the sections of @_setup_flag, to each id of @_des_*_ids_json),
         /// ccp_&lt;Owner&gt;&lt;Section&gt;_CopyFromOther* (from @_src_*_id, of the owner @_src_object_type when sent) and
         /// _SetDefault (from the owner's agency, or an agency's parent): the target's rows of those sections
-        /// become copies of the source's.
+        /// become copies of the source's. An area's _CopyToOther (@_sel_nid) adds a copy of that row to the owner
+        /// @_des_object_id of the kind @_des_object_type.
         /// </summary>
         public void copySetup(string _proc, List<ProcParam> _params)
         {
@@ -423,6 +427,8 @@ namespace StandInServer
             List<string> des_ids = ids != null ? JArray.Parse((string)ids.Value).Select(x => (string)x["id"]).ToList() : new List<string> { Convert.ToString(des.Value, CultureInfo.InvariantCulture) };
             int src_owner = how == "SetDefault" ? 0 : Convert.ToInt32(paramOf(_params, "src_object_type")?.Value ?? owner);
             object src_id = _params.Where(x => x.Name.StartsWith("@_src_") && x.Name.EndsWith("_id")).Select(x => x.Value).FirstOrDefault();
+            object sel_nid = _params.FirstOrDefault(x => x.Name == "@_sel_nid")?.Value;
+            int des_owner = Convert.ToInt32(paramOf(_params, "des_object_type")?.Value ?? owner);
             lock (m_lock)
             {
                 if (how == "SetDefault")
@@ -430,20 +436,20 @@ namespace StandInServer
                     JObject row = rowsOf("ccp_" + SETUP_OWNERS[owner] + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[SETUP_OWNER_COLS[owner]], des_ids[0]));
                     src_id = row == null ? null : (object)(long?)row[owner == 0 ? "company_parent_id" : "company_id"];
                 }
-                foreach (string name in m_procs.Keys.Where(n => sections.Any(x => Regex.IsMatch(n, "^ccp_" + SETUP_OWNERS[owner] + "(" + x + ")_(ObjLoad|Get|List)[0-9]*$", RegexOptions.IgnoreCase))).ToList())
+                foreach (string name in m_procs.Keys.Where(n => sections.Any(x => Regex.IsMatch(n, "^ccp_" + SETUP_OWNERS[des_owner] + "(" + x + ")_(ObjLoad|Get|List)[0-9]*$", RegexOptions.IgnoreCase))).ToList())
                 {
                     JObject spec = procFile(name);
                     JArray rows = (JArray)spec["rows"];
                     string key = (string)spec["key"];
-                    List<JObject> copied = rowsOf("ccp_" + SETUP_OWNERS[src_owner] + name.Substring(4 + SETUP_OWNERS[owner].Length)).Cast<JObject>()
-                        .Where(r => sameValue(r[SETUP_OWNER_COLS[src_owner]], src_id)).Select(r => (JObject)r.DeepClone()).ToList();
+                    List<JObject> copied = rowsOf("ccp_" + SETUP_OWNERS[src_owner] + name.Substring(4 + SETUP_OWNERS[des_owner].Length)).Cast<JObject>()
+                        .Where(r => sameValue(r[SETUP_OWNER_COLS[src_owner]], src_id) && (sel_nid == null || sameValue(r["nid"], sel_nid))).Select(r => (JObject)r.DeepClone()).ToList();
                     foreach (string id in des_ids)
                     {
-                        foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[SETUP_OWNER_COLS[owner]], id)).ToList())
+                        foreach (JObject r in rows.Cast<JObject>().Where(r => sel_nid == null && sameValue(r[SETUP_OWNER_COLS[des_owner]], id)).ToList())
                             r.Remove();
                         foreach (JObject r in copied.Select(r => (JObject)r.DeepClone()))
                         {
-                            r[SETUP_OWNER_COLS[owner]] = new JValue(id);
+                            r[SETUP_OWNER_COLS[des_owner]] = new JValue(id);
                             if (key != null)
                                 r[key] = 1 + rows.Select(x => x[key] == null ? 0L : (long)x[key]).DefaultIfEmpty(0L).Max();
                             rows.Add(r);
@@ -454,46 +460,84 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// ccp_&lt;Object&gt;_CopyOther(Company|Shop) (@_from_&lt;owner&gt;_id to @_to_&lt;owner&gt;_id): the target's rows of
-        /// ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List* become copies of the source's, each under a new id where
-        /// the object has its own key (the ObjLoad's filter or the List's "key"), the same in every file.
+        /// ccp_&lt;Object&gt;_CopyOther(Company|Shop) (@_from_&lt;owner&gt;_id to @_to_&lt;owner&gt;_id) and _ObjCopyToSubCompany (@_src_company_id
+        /// to @_des_company_id and the agencies under it): the target's rows of ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List*
+        /// become copies of the source's, each under a new id where the object has its own key (the ObjLoad's filter or the List's
+        /// "key"), the same in every file. A ccp_&lt;Owner&gt;_&lt;Name&gt;Setting takes its parts in ccp_&lt;Owner&gt;&lt;Name&gt;* along
+        /// (ccp_Shop_ManagementFeeSetting: the monthly fee tiers of ccp_ShopManagementFeeMonthly).
         /// </summary>
         public void copyOther(string _proc, List<ProcParam> _params)
         {
-            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z_]+?)_CopyOther(Company|Shop)$");
+            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z_]+?)_(CopyOther|ObjCopyToSub)(Company|Shop)$");
             if (!m.Success)
                 return;
-            string entity = m.Groups[1].Value, owner = m.Groups[2].Value.ToLowerInvariant() + "_id";
-            object from = paramOf(_params, "from_" + owner)?.Value, to = paramOf(_params, "to_" + owner)?.Value;
+            string entity = m.Groups[1].Value, owner = m.Groups[3].Value.ToLowerInvariant() + "_id";
+            object from = (paramOf(_params, "from_" + owner) ?? paramOf(_params, "src_" + owner))?.Value, to = (paramOf(_params, "to_" + owner) ?? paramOf(_params, "des_" + owner))?.Value;
             lock (m_lock)
             {
-                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
-                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
-                    .Where(x => x["rows"] != null && x["columns"][owner] != null).ToList();
-                string key = (load == null ? null : (string)procFile(load)["filter"]?[0]) ?? specs.Select(x => (string)x["key"]).FirstOrDefault(k => k != null);
-                key = key == owner ? null : key;
-                long next = key == null ? 0 : 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
-                Dictionary<string, long> new_ids = new Dictionary<string, long>();
-                foreach (JObject spec in specs)
+                IEnumerable<long> subs = m.Groups[2].Value == "CopyOther" ? new long[0] : rowsOf("ccp_Company_ObjLoad").Cast<JObject>()
+                    .Where(r => r.Properties().Any(c => Regex.IsMatch(c.Name, "^company_(parent|level_[0-9])_id$") && sameValue(c.Value, to))).Select(r => (long)r["company_id"]);
+                foreach (long target in new[] { Convert.ToInt64(to) }.Concat(subs).Distinct().Where(t => !sameValue(new JValue(t), from)).ToList())
                 {
-                    JArray rows = (JArray)spec["rows"];
-                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], to)).ToList())
-                        r.Remove();
-                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], from)).ToList())
+                    foreach (string e in new[] { entity, Regex.Replace(entity, "^ccp_([A-Za-z]+)_([A-Za-z]+)Setting$", "ccp_$1$2[A-Za-z]+") }.Distinct())
                     {
-                        JObject copy = (JObject)r.DeepClone();
-                        copy[owner] = new JValue(to);
-                        if (key != null && r[key] != null)
+                        string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get)[0-9]*$"));
+                        List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
+                            .Where(x => x["rows"] != null && x["columns"][owner] != null).ToList();
+                        string key = (load == null ? null : (string)procFile(load)["filter"]?[0]) ?? specs.Select(x => (string)x["key"]).FirstOrDefault(k => k != null);
+                        key = key == owner ? null : key;
+                        long next = key == null ? 0 : 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
+                        Dictionary<string, long> new_ids = new Dictionary<string, long>();
+                        foreach (JObject spec in specs)
                         {
-                            string old_id = r[key].ToString();
-                            if (!new_ids.ContainsKey(old_id))
-                                new_ids[old_id] = next++;
-                            copy[key] = new_ids[old_id];
+                            JArray rows = (JArray)spec["rows"];
+                            foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], target)).ToList())
+                                r.Remove();
+                            foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r[owner], from)).ToList())
+                            {
+                                JObject copy = (JObject)r.DeepClone();
+                                copy[owner] = target;
+                                if (key != null && r[key] != null)
+                                {
+                                    string old_id = r[key].ToString();
+                                    if (!new_ids.ContainsKey(old_id))
+                                        new_ids[old_id] = next++;
+                                    copy[key] = new_ids[old_id];
+                                }
+                                fillNames(spec, copy, _params);
+                                rows.Add(copy);
+                            }
                         }
-                        fillNames(spec, copy, _params);
-                        rows.Add(copy);
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// 배달위치 관리 (ccp_LocateUserPoint): _DeleteAllBasePoint takes out every point of @_company_id; _SetBasePoint gives
+        /// it, under new ids, copies of the base points (those of company 0) whose locate_name it does not have yet.
+        /// </summary>
+        public void basePoints(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^(ccp_[A-Za-z]+)_(DeleteAll|Set)BasePoint$");
+            if (!m.Success)
+                return;
+            object company_id = paramOf(_params, "company_id")?.Value;
+            lock (m_lock)
+            {
+                JObject spec = procFile(m.Groups[1].Value + "_List");
+                JArray rows = (JArray)spec["rows"];
+                string key = (string)spec["filter"][0];
+                List<JObject> own = rows.Cast<JObject>().Where(r => sameValue(r["company_id"], company_id)).ToList();
+                foreach (JObject r in rows.Cast<JObject>().Where(r => m.Groups[2].Value == "Set" && sameValue(r["company_id"], 0) && !own.Any(o => (string)o["locate_name"] == (string)r["locate_name"])).ToList())
+                {
+                    JObject copy = (JObject)r.DeepClone();
+                    copy["company_id"] = new JValue(company_id);
+                    copy[key] = 1 + rows.Max(x => (long?)x[key] ?? 0L);
+                    rows.Add(copy);
+                }
+                if (m.Groups[2].Value == "DeleteAll")
+                    own.ForEach(r => r.Remove());
             }
         }
 
@@ -523,13 +567,13 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// ccp_&lt;Object&gt;_Batch_ObjSave (@_&lt;owner&gt;_ids "7," or "7,9,12", and the values): each id's rows of ccp_&lt;Owner&gt;_* and
-        /// ccp_&lt;Object&gt;_* take the values sent; @_group_id is the object's own id column (ccp_DriverOrderFeeGroup_Batch_ObjSave:
-        /// driver_order_fee_group_id).
+        /// ccp_&lt;Object&gt;_Batch_ObjSave (@_&lt;owner&gt;_ids "7," or "7,9,12", and the values): each id's rows of ccp_&lt;Owner&gt;_* (also of
+        /// its parts: ccp_Shop_OrderRegistrationSetting_*) and ccp_&lt;Object&gt;_* take the values sent; @_group_id is the object's own id
+        /// column (ccp_DriverOrderFeeGroup_Batch_ObjSave: driver_order_fee_group_id).
         /// </summary>
         public void saveBatch(string _proc, List<ProcParam> _params)
         {
-            Match m = Regex.Match(_proc, "^ccp_([A-Za-z]+?)_Batch_ObjSave$");
+            Match m = Regex.Match(_proc, "^ccp_([A-Za-z_]+?)_Batch_ObjSave$");
             ProcParam ids = _params.FirstOrDefault(x => Regex.IsMatch(x.Name.TrimEnd(), "^@_(company|shop|driver)_ids$"));
             if (!m.Success || ids == null)
                 return;
@@ -541,7 +585,7 @@ namespace StandInServer
                 {
                     List<ProcParam> ps = _params.Where(x => x != ids).Select(x => new ProcParam { Type = x.Type, Name = x.Name.Trim() == "@_group_id" ? "@_" + group_col : x.Name.Trim(), Value = x.Value }).ToList();
                     ps.Add(new ProcParam { Type = 1, Name = "@_" + owner_col, Value = long.Parse(id.Trim()) });
-                    updateRows(new[] { "ccp_" + char.ToUpper(owner_col[0]) + owner_col.Substring(1, owner_col.Length - 4), "ccp_" + m.Groups[1].Value.Replace("Managemnt", "Management") }, owner_col, ps);
+                    updateRows(new[] { "ccp_" + char.ToUpper(owner_col[0]) + owner_col.Substring(1, owner_col.Length - 4) + "(_[A-Za-z]+)?", "ccp_" + m.Groups[1].Value.Replace("Managemnt", "Management") }, owner_col, ps);
                 }
             }
         }
@@ -575,7 +619,7 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name beside &lt;x&gt;_id (or an id
+        /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name (and &lt;x&gt;_login_id) beside &lt;x&gt;_id (or an id
         /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
         /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
         /// &lt;x&gt;company_name_lv1 (or &lt;x&gt;company_level_1_name) is the name of the level-1 agency of &lt;x&gt;company_id, and
@@ -594,7 +638,8 @@ namespace StandInServer
                     continue;
                 }
                 Match lv = Regex.Match(col, "^(.*)company_(?:name_lv|level_)([0-9])(?:_name)?$");
-                string base_name = lv.Success ? lv.Groups[1].Value + "company" : col.EndsWith("_name") ? col.Substring(0, col.Length - 5) : null;
+                string suffix = col.EndsWith("_login_id") ? "_login_id" : "_name";
+                string base_name = lv.Success ? lv.Groups[1].Value + "company" : col.EndsWith(suffix) ? col.Substring(0, col.Length - suffix.Length) : null;
                 string id_col = base_name == null ? null : _row.Properties().Select(p => p.Name).OrderBy(c => c != base_name + "_id").FirstOrDefault(c => c == base_name + "_id" || c.EndsWith("_" + base_name + "_id"));
                 if (base_name != null && !lv.Success && _row[base_name + "_cd"] is JValue code)
                 {
@@ -615,7 +660,7 @@ namespace StandInServer
                 }
                 string[] words = id_col.Substring(0, id_col.Length - 3).Split('_');
                 string name = (lv.Success ? new string[0][] : new[] { new[] { id_col, col } })
-                    .Concat(Enumerable.Range(0, words.Length).Select(i => string.Join("_", words.Skip(i))).Select(b => new[] { b + "_id", b + "_name" }))
+                    .Concat(Enumerable.Range(0, words.Length).Select(i => string.Join("_", words.Skip(i))).Select(b => new[] { b + "_id", b + suffix }))
                     .SelectMany(p => rowsOfObject(p[0]).Where(r => r != _row && sameValue(r[p[0]], id) && !string.IsNullOrEmpty((string)r[p[1]])).Select(r => (string)r[p[1]])).FirstOrDefault();
                 if (name != null)
                     _row[col] = name;

@@ -170,11 +170,26 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.call(m_fx.Main, "showDlgShop", 101);
             FormDlgShop dlg = m_fx.waitForm<FormDlgShop>();
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_shop_name").Text = "행복치킨 본점");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_cbx_tel_num").Text = "025550199");
+            m_fx.click(dlg, "ctr_btn_tel_add");   // a second phone number
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject call = sent("ccp_Shop_ObjSave9", before);
             Assert.Equal(101, (int)call["@_shop_id"]);
             Assert.Equal("행복치킨 본점", (string)call["@_shop_name"]);
+
+            // reopened, the shop shows both its phone numbers, each once
+            m_fx.ui(() => { if (!dlg.IsDisposed) dlg.Close(); });
+            m_fx.call(m_fx.Main, "showDlgShop", 101);
+            dlg = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                Assert.Equal(new[] { "02-555-0101", "02-555-0199" }, m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_tel_num").Properties.Items.Cast<object>().Select(Convert.ToString).ToArray()));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -220,6 +235,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.closeUpload(dlg, path);
             }
+
+            // the shop list shows the new shop under its agency, and the shop reopens with its phone number
+            FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+            Assert.True(m_fx.focusRow(grid(list), "shop_name", "역삼분식"), "the new shop is not listed");
+            string company_name = m_fx.ui(() => Convert.ToString(grid(list).GetFocusedRowCellValue("company_name")));
+            m_fx.call(m_fx.Main, "showDlgShop", m_fx.ui(() => Convert.ToInt32(grid(list).GetFocusedRowCellValue("shop_id"))));
+            FormDlgShop shop = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                Assert.Equal(new[] { "강남지사", "02-555-0104" }, new[] { company_name, m_fx.ui(() => JobFixture.get<Control>(shop, "ctr_cbx_tel_num").Text) });
+            }
+            finally
+            {
+                m_fx.ui(() => shop.Close());
+            }
         }
 
         [Fact]
@@ -253,6 +283,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // reloaded, the list shows the request's 처리메모
+            view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
+            Assert.True(m_fx.focusRow(grid(view), "req_id", 801));
+            Assert.Equal("단말기 발송", m_fx.ui(() => Convert.ToString(grid(view).GetFocusedRowCellValue("proc_memo"))));
         }
 
         [Fact]
@@ -281,6 +316,18 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.closeUpload(dlg, path);
             }
+
+            // the shop's dialog lists the terminal among its VAN settings
+            m_fx.call(m_fx.Main, "showDlgShop", 101);
+            FormDlgShop shop = m_fx.waitForm<FormDlgShop>();
+            try
+            {
+                Assert.Contains("KICC T0101", m_fx.ui(() => JobFixture.get<ListView>(shop, "ctr_lvw_shop_van_setting_list").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToList()));
+            }
+            finally
+            {
+                m_fx.ui(() => shop.Close());
+            }
         }
 
         [Fact]
@@ -305,6 +352,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // the request list shows the new request's shop, VAN, 요청대리점 and 요청직원
+            FormViewShopVanRequestList view = openView<FormViewShopVanRequestList>("btn_shop_van_request");
+            Assert.True(m_fx.focusRow(grid(view), "req_id", ids(view, "req_id").Max()));
+            Assert.Equal(new[] { "명동칼국수 역삼점", "KOCES", "스탠드인 본사", "관리자", "admin" }, m_fx.ui(() =>
+                new[] { "shop_name", "req_van_company_name", "reg_company_name", "reg_company_user_name", "reg_company_user_login_id" }.Select(c => Convert.ToString(grid(view).GetFocusedRowCellValue(c))).ToArray()));
         }
 
         [Fact]
@@ -335,14 +388,15 @@ namespace TelsaVan.CompanyUserPc.Tests
                 int group_id = m_fx.ui(() => Convert.ToInt32(grid(dlg).GetFocusedRowCellValue("group_id")));
                 int saves = m_fx.recorded("ccp_ShopManagementGroupOrderSetup_ObjSave2").Count;
                 m_fx.ui(() => { JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ChkAdditionalCostByExtra").Checked = true; JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text = "500"; });
+                m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked = true);
                 m_fx.click(dlg, "BtnSave");
                 Assert.Equal(group_id, (int)sent("ccp_ShopManagementGroupOrderSetup_ObjSave2", saves)["@_group_id"]);
 
-                // another group picked, then this one again: its saved surcharge shows
+                // another group picked, then this one again: its saved surcharge and call time setting (소속 가맹점 요청시간) show
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "주간 그룹");
                 m_fx.click(dlg, "BtnInsert");
                 Assert.True(m_fx.focusRow(grid(dlg), "group_name", "주간 그룹") && m_fx.focusRow(grid(dlg), "group_name", "야간 그룹"));
-                Assert.Equal("500", m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text));
+                Assert.Equal(("500", true), m_fx.ui(() => (JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text, JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked)));
             }
             finally
             {
@@ -353,6 +407,13 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job42_ShopCharge_ChargesThePickedShop()
         {
+            Func<long> balance = () =>
+            {
+                FormViewShopList list = openView<FormViewShopList>("bar_submenu_shop_list");
+                Assert.True(m_fx.focusRow(grid(list), "shop_id", 102));
+                return m_fx.ui(() => Convert.ToInt64(grid(list).GetFocusedRowCellValue("shop_cash_amount")));
+            };
+            long balance_before = balance();
             int before = m_fx.recorded("ccp_ShopCashPoint_Charge4").Count;
             m_fx.clickBegin(m_fx.Main, "btn_shop_cash_charge");
             FormDlgShopCharge dlg = m_fx.waitForm<FormDlgShopCharge>();
@@ -374,6 +435,9 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // the reloaded shop list shows the shop's balance 30,000 up
+            Assert.Equal(balance_before + 30000, balance());
         }
 
         [Fact]
@@ -385,11 +449,41 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the points of the login agency are not listed");
                 Assert.Equal(new[] { "강남역 1번출구", "선릉역" }, texts(dlg, "locate_name"));
+                m_fx.click(dlg, "ctr_btn_load_locate_base_point");   // 기본위치 불러오기, confirmed with Yes
             }
             finally
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // reopened, the base points are among the agency's points; deleted again, they are gone when it is reopened
+            List<string>[] names = new List<string>[2];
+            for (int i = 0; i < 2; i++)
+            {
+                m_fx.click(m_fx.Main, "btn_shop_delivery_position_management");
+                dlg = m_fx.waitForm<FormDlgLocateUserPointManagement>();
+                try
+                {
+                    m_fx.waitFor(() => grid(dlg).RowCount > 0);
+                    names[i] = texts(dlg, "locate_name");
+                    if (i == 1 || !m_fx.focusRow(grid(dlg), "locate_name", "역삼역"))
+                        continue;
+                    m_fx.ui(() =>
+                    {
+                        GridView g = grid(dlg);
+                        g.ClearSelection();
+                        for (int r = 0; r < g.RowCount; r++)
+                            if (new[] { "역삼역", "서초역" }.Contains(Convert.ToString(g.GetRowCellValue(r, "locate_name"))))
+                                g.SelectRow(r);
+                    });
+                    m_fx.click(dlg, "ctr_btn_delete_locate_select_point");
+                }
+                finally
+                {
+                    m_fx.ui(() => dlg.Close());
+                }
+            }
+            Assert.Equal(new[] { new List<string> { "강남역 1번출구", "서초역", "선릉역", "역삼역" }, new List<string> { "강남역 1번출구", "선릉역" } }, names);
         }
 
         [Fact]
@@ -512,6 +606,18 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+
+            // reopened for the shop, the daily limit reads back
+            m_fx.clickBegin(m_fx.Main, "btn_shop_order_registration_setup");
+            dlg = m_fx.waitForm<FormDlgShopOrderRegistartionSetup>();
+            try
+            {
+                Assert.Equal("1,200", m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_order_daily_max_count").Text));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -535,6 +641,13 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(101, (int)call["@_shop_id"]);
                 Assert.Equal("E24-0101", (string)call["@_merchant_id"]);
                 Assert.True(m_fx.waitFor(() => !setup.Visible), "the link dialog stayed open");
+
+                // opened again, the link shows the saved code
+                m_fx.clickBegin(tab, "ctr_btn_setup");
+                setup = m_fx.waitForm<FormDlgExternApiShopEmart24Setup>();
+                string code = m_fx.ui(() => JobFixture.get<Control>(setup, "ctr_tbx_mapping_state_info").Text);
+                m_fx.ui(() => setup.Close());
+                Assert.Equal("E24-0101", code);
             }
             finally
             {
