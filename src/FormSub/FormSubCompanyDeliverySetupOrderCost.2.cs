@@ -329,11 +329,11 @@ namespace TelsaVan.CompanyUserPc.FormSub
                 }
 
                 // A distance_rate of zero or below means no rate is set, so the combo falls back
-                // to the "1.2" entry. Otherwise the rate's ToString text must match a combo key
-                // exactly for it to be selected.
+                // to the "1.2" entry. Otherwise the rate, written with one decimal ("1.0"), selects
+                // the combo key of that text.
                 if (0 < objDeliveryCostSetup.distance_rate)
                 {
-                    KnDevexpressFunc.ComboBoxSetSelectByKey(ctr_cbx_distance_rate, objDeliveryCostSetup.distance_rate.ToString(), true);
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(ctr_cbx_distance_rate, objDeliveryCostSetup.distance_rate.ToString("0.0"), true);
                 }
                 else
                 {

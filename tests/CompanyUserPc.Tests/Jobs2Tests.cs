@@ -455,6 +455,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_distance_to").Text = "2500");
                 m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_cost").Text = "4000");
                 m_fx.click(cost, "ctr_btn_add_cost_by_distance");
+                m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(cost, "ctr_cbx_distance_rate"), "1.0", true));   // 거리계산 배율
                 m_fx.click(cost, "ctr_btn_save");
 
                 Form copy = setupTab(dlg, 8);   // 설정 복사: 배달대행요금 to shop 102
@@ -474,6 +475,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Contains(m_fx.column(grid(setupTab(dlg, 0), "gridViewRight"), "arv_locate_name"), n => Convert.ToString(n).EndsWith("역삼동"));
                 Assert.True(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(setupTab(dlg, 2), "check_min_30").Checked), "the request time did not read back");
                 Assert.Contains(4000, m_fx.column(grid(setupTab(dlg, 3), "gridViewCostByDistance"), "delivery_cost").Select(Convert.ToInt32));
+                Assert.Equal("1.0", m_fx.ui(() => KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(setupTab(dlg, 3), "ctr_cbx_distance_rate"))));
             }
             finally
             {
