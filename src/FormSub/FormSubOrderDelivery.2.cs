@@ -354,6 +354,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
                 ctr_btn_shop_tel_search.Enabled = true;
                 ctr_btn_shop_num_search.Enabled = true;
                 ctr_tbx_caller_id.ReadOnly = false;
+                ctr_tbx_shop_num.ReadOnly = false;
                 ctr_btn_shop_tel_search.Enabled = true;
                 ctr_tbx_shop_name.ReadOnly = false;
                 ctr_cbx_order_count.ReadOnly = false;

@@ -523,6 +523,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             // the saved order goes to the open board, which moves to it; no other window opens
             Assert.True(m_fx.waitFor(() => Convert.ToInt64(grid(view).GetFocusedRowCellValue("order_id")) == 1002), "the board did not get the saved order");
             Assert.False(m_fx.ui(() => Application.OpenForms.OfType<FormDlgOrder>().Any(f => f.Visible)), "another order window opened");
+
+            // a new order after it takes a typed 코드 again
+            m_fx.click(m_fx.Main, "btn_order_add");
+            dlg = m_fx.waitForm<FormDlgOrder>();
+            Assert.False(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.TextEdit>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_shop_num").ReadOnly), "the new order's 코드 box is read-only");
+            m_fx.ui(() => dlg.Close());
         }
 
         [Fact]
