@@ -160,8 +160,6 @@ public partial class FormMain : XtraForm
                 if (30 < m_sync_server_disconnect_count) {
                     m_sync_server_disconnect_count = 0;
                     m_sync_server_alram_disconnect_count++;
-                    // The stop and start below still run after exitApp in this branch. Anything
-                    // added after exitApp must expect to run once more in the same tick.
                     if (4 <= m_sync_server_alram_disconnect_count) {
                         	
                         stopWatchDogTimer();
@@ -172,6 +170,7 @@ public partial class FormMain : XtraForm
                         m_curr_mode = FORM_MODE.MODE_EXIT;
                         AppCore.Instance.setAppMode(AppCore.APP_MODE.MODE_EXIT);
                         AppCore.Instance.exitApp();
+                        Environment.Exit(0);
                     }
                     stopSyncServer();
                     startSyncServer();
@@ -498,6 +497,7 @@ public partial class FormMain : XtraForm
                             m_curr_mode = FORM_MODE.MODE_EXIT;
                             AppCore.Instance.setAppMode(AppCore.APP_MODE.MODE_EXIT);
                             AppCore.Instance.exitApp();
+                            Environment.Exit(0);
                         }
                         else {  // success
                             // Login After OK
@@ -525,6 +525,7 @@ public partial class FormMain : XtraForm
                         m_curr_mode = FORM_MODE.MODE_EXIT;
                         AppCore.Instance.setAppMode(AppCore.APP_MODE.MODE_EXIT);
                         AppCore.Instance.exitApp();
+                        Environment.Exit(0);
                     }
                 }
                 break;
