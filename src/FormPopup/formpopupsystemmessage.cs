@@ -67,12 +67,15 @@ namespace TelsaVan.CompanyUserPc.FormPopup
 					( m_obj_message.getOptionFlag( ObjSystemMessageToClient.OPTION_FLAG.SHUTDOWN ) ) )
 				{
 					// The app shuts down before the restart; if both flags are set, a new instance
-					// is started as well.
+					// is started as well. Then the process ends. The handler is taken off first, as
+					// exitApp's Application.Exit raises this popup's FormClosing again.
+					this.FormClosing -= FormPopupSystemMessage_FormClosing;
 					AppCore.Instance.exitApp();
 					if ( m_obj_message.getOptionFlag( ObjSystemMessageToClient.OPTION_FLAG.RESTART ) )
 					{
 						System.Diagnostics.Process.Start( Application.ExecutablePath );
 					}
+					Environment.Exit( 0 );
 				}
 			}
 		}
