@@ -316,8 +316,8 @@ namespace StandInServer
         /// ccp_&lt;Object&gt;_ObjSave* (_ObjAdd*, _Set*) kept in memory: the @_&lt;column&gt; values it was sent go into the rows
         /// of its siblings ccp_&lt;Object&gt;_ObjLoad* (_Get), ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
         /// in the row whose key (the first column the ObjLoad filters on, or the List's "key") is the id sent, or in a
-        /// new row with the next id when that is 0 or not sent.
-        /// ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id, or -1 when the object has no
+        /// new row with the next id when that is 0 or not sent (a code key, such as partner_type, is kept as sent).
+        /// ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id (0 for a code), or -1 when the object has no
         /// ObjLoad file or List "key" to name its key.
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
@@ -340,8 +340,9 @@ namespace StandInServer
                 string key = sent == null || filter == null ? list_key : (string)filter[0];
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
-                long id = sent == null ? 0 : Convert.ToInt64(sent.Value);
-                if (id <= 0)
+                // a key may be a code (partner_type "BAEMIN"); a number key of 0, or none, is a new record's
+                object id = sent?.Value as string ?? (object)(sent == null ? 0L : Convert.ToInt64(sent.Value));
+                if (!(id is string) && (long)id <= 0)
                     id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
 
                 foreach (JObject spec in specs)
@@ -349,7 +350,7 @@ namespace StandInServer
                     JArray rows = (JArray)spec["rows"];
                     // a List keyed by its own "key" is keyed within its filter columns that were sent (a share: company_id + share_company_id)
                     List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
-                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => r[key] != null && (long)r[key] == id && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
+                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => sameValue(r[key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
                     if (is_delete)
                     {
                         if (row != null)
@@ -366,7 +367,7 @@ namespace StandInServer
                     }
                     fillNames(spec, row, _params);
                 }
-                return id;
+                return id as long? ?? 0;
             }
         }
 
@@ -456,7 +457,8 @@ namespace StandInServer
         /// <summary>
         /// ccp_&lt;Object&gt;_CopyOther(Company|Shop) (@_from_&lt;owner&gt;_id to @_to_&lt;owner&gt;_id): the target's rows of
         /// ccp_&lt;Object&gt;_ObjLoad* (_Get) and ccp_&lt;Object&gt;_List* become copies of the source's, each under a new id where
-        /// the object has its own key (the ObjLoad's filter or the List's "key"), the same in every file.
+        /// the object has its own key (the ObjLoad's filter or the List's "key"), the same in every file; the rows of
+        /// ccp_&lt;Object&gt;Setting_* of the copied ids (a group's fee settings) are copied under the new ids.
         /// </summary>
         public void copyOther(string _proc, List<ProcParam> _params)
         {
@@ -491,6 +493,21 @@ namespace StandInServer
                             copy[key] = new_ids[old_id];
                         }
                         fillNames(spec, copy, _params);
+                        rows.Add(copy);
+                    }
+                }
+                // the settings of the copied records (ccp_<Object>Setting_List*, by the same key) are copied with them
+                foreach (JObject spec in m_procs.Keys.Where(n => key != null && Regex.IsMatch(n, "^" + entity + "Setting_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
+                    .Where(x => x["rows"] != null && x["columns"][key] != null).ToList())
+                {
+                    JArray rows = (JArray)spec["rows"];
+                    string own = (string)spec["key"];
+                    foreach (JObject r in rows.Cast<JObject>().Where(r => r[key] != null && new_ids.ContainsKey(r[key].ToString())).ToList())
+                    {
+                        JObject copy = (JObject)r.DeepClone();
+                        copy[key] = new_ids[r[key].ToString()];
+                        if (own != null)
+                            copy[own] = 1 + rows.Select(x => x[own] == null ? 0L : (long)x[own]).Max();
                         rows.Add(copy);
                     }
                 }
@@ -578,7 +595,9 @@ namespace StandInServer
         /// The names a row shows beside its ids, taken from the stand-in's own rows: &lt;x&gt;_name beside &lt;x&gt;_id (or an id
         /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
         /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
-        /// &lt;x&gt;company_name_lv1 is the name of the level-1 agency of &lt;x&gt;company_id. Names that were sent stay.
+        /// &lt;x&gt;company_name_lv1 is the name of the level-1 agency of &lt;x&gt;company_id; &lt;x&gt;_name beside a &lt;x&gt;_type with no id
+        /// is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or
+        /// shop's name. Names that were sent stay, and so does a List's own name (beside its "key").
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
@@ -595,9 +614,21 @@ namespace StandInServer
                         _row[col] = same;
                     continue;
                 }
-                if (id_col == null || !(_row[id_col] is JValue v) || v.Type != JTokenType.Integer || (long)v <= 0)
+                // a type's name (partner_type: partner_name) as the list of those types names it (ccp_ExternalPartnerType_List)
+                string types = base_name == null || id_col != null ? null : m_procs.Keys.FirstOrDefault(n => n.EndsWith(string.Concat(base_name.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1))) + "Type_List"));
+                if (types != null && _row[base_name + "_type"] is JValue type)
+                {
+                    _row[col] = rowsOf(types).Cast<JObject>().Where(r => sameValue(r[base_name + "_type"], type.Value)).Select(r => (string)r[col]).FirstOrDefault() ?? "";
+                    continue;
+                }
+                // (a List's own name, group_name beside its "key" group_id, is its own data)
+                if (id_col == null || id_col == (string)_spec["key"] || !(_row[id_col] is JValue v) || v.Type != JTokenType.Integer || (long)v <= 0)
                     continue;
                 object id = v.Value;
+                // an id of a typed user (target_user_id beside target_user_type COM, DRV or SHP) is an agency's, rider's or shop's
+                string kind = (_row[base_name + "_type"] as JValue)?.Value as string;
+                if (kind == "COM" || kind == "DRV" || kind == "SHP")
+                    id_col = kind == "COM" ? "company_id" : kind == "DRV" ? "driver_id" : "shop_id";
                 if (lv.Success)
                 {
                     JObject company = rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["company_id"], id));
@@ -607,7 +638,7 @@ namespace StandInServer
                 string[] words = id_col.Substring(0, id_col.Length - 3).Split('_');
                 string name = (lv.Success ? new string[0][] : new[] { new[] { id_col, col } })
                     .Concat(Enumerable.Range(0, words.Length).Select(i => string.Join("_", words.Skip(i))).Select(b => new[] { b + "_id", b + "_name" }))
-                    .SelectMany(p => rowsOfObject(p[0]).Where(r => r != _row && sameValue(r[p[0]], id) && !string.IsNullOrEmpty((string)r[p[1]])).Select(r => (string)r[p[1]])).FirstOrDefault();
+                    .SelectMany(p => rowsOfObject(id_col).Where(r => r != _row && sameValue(r[p[0]], id) && !string.IsNullOrEmpty((string)r[p[1]])).Select(r => (string)r[p[1]])).FirstOrDefault();
                 if (name != null)
                     _row[col] = name;
             }
@@ -615,13 +646,15 @@ namespace StandInServer
 
         /// <summary>
         /// Every row of the data, those of the object that an id column names first (company_user_id: ccp_CompanyUser_ObjLoad,
-        /// then ccp_CompanyUser_*, then the files that name CompanyUser).
+        /// then ccp_CompanyUser_*, then the files that name CompanyUser), by the longest tail of its words that a file names
+        /// (driver_order_fee_group_id: the files of DriverOrderFeeGroup before those of any other Group).
         /// </summary>
         private IEnumerable<JObject> rowsOfObject(string _id_col)
         {
-            string pascal = string.Concat(_id_col.Substring(0, _id_col.Length - 3).Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)));
-            return m_procs.Keys.OrderBy(n => n == "ccp_" + pascal + "_ObjLoad" ? 0 : n.StartsWith("ccp_" + pascal + "_") ? 1 : n.Contains(pascal) ? 2 : 3).Select(procFile).Distinct()
-                .Where(x => x["rows"] != null).SelectMany(x => x["rows"]).Cast<JObject>();
+            string[] words = _id_col.Substring(0, _id_col.Length - 3).Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)).ToArray();
+            string[] tails = Enumerable.Range(0, words.Length).Select(i => string.Concat(words.Skip(i))).ToArray();
+            return m_procs.Keys.OrderBy(n => tails.Select((t, i) => 3 * i + (n == "ccp_" + t + "_ObjLoad" ? 0 : n.StartsWith("ccp_" + t + "_") ? 1 : n.Contains(t) ? 2 : 3 * words.Length)).Min())
+                .Select(procFile).Distinct().Where(x => x["rows"] != null).SelectMany(x => x["rows"]).Cast<JObject>();
         }
 
         /// <summary>
@@ -669,6 +702,61 @@ namespace StandInServer
                         rows.Add(row);
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Dispatch restrictions, the rows of ccp_Driver_Shop_Deny_List (the rider in deny_driver_id): ccp_ShopDenyDriver_Add
+        /// (@_shop_id, @_driver_id, @_memo) adds the row, ccp_ShopDenyDriver_Delete takes it out, and
+        /// ccp_ShopDenyDriverBatchWithDriver_ObjSave (@_deny_driver_id, @_deny_memo, @_shop_json [{shop_id, is_denied}]) does
+        /// either for each shop. A new row takes its driver_* and shop_* columns from the rider's and the shop's ObjLoad rows
+        /// (driver_company_id: the rider's company_id).
+        /// </summary>
+        public void denyDriver(string _proc, List<ProcParam> _params)
+        {
+            Match m = Regex.Match(_proc, "^ccp_ShopDenyDriver(_Add|_Delete|BatchWithDriver_ObjSave)$");
+            if (!m.Success)
+                return;
+            object driver = (paramOf(_params, "driver_id") ?? paramOf(_params, "deny_driver_id")).Value;
+            JArray shops = m.Groups[1].Value.EndsWith("ObjSave") ? JArray.Parse((string)paramOf(_params, "shop_json").Value)
+                : new JArray(new JObject { ["shop_id"] = new JValue(paramOf(_params, "shop_id").Value), ["is_denied"] = m.Groups[1].Value == "_Add" ? 1 : 0 });
+            lock (m_lock)
+            {
+                JObject spec = procFile("ccp_Driver_Shop_Deny_List");
+                JArray rows = (JArray)spec["rows"];
+                JObject rider = rowsOf("ccp_Driver_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["driver_id"], driver)) ?? new JObject();
+                foreach (JObject s in shops)
+                {
+                    object shop_id = ((JValue)s["shop_id"]).Value;
+                    foreach (JObject r in rows.Cast<JObject>().Where(r => sameValue(r["shop_id"], shop_id) && sameValue(r["deny_driver_id"], driver)).ToList())
+                        r.Remove();
+                    if (Convert.ToInt32(((JValue)s["is_denied"]).Value) == 0)
+                        continue;
+                    JObject shop = rowsOf("ccp_Shop_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["shop_id"], shop_id)) ?? new JObject();
+                    JObject row = new JObject();
+                    foreach (Match c in ((JObject)spec["columns"]).Properties().Select(c => Regex.Match(c.Name, "^(driver|shop)_(.*)$")).Where(c => c.Success))
+                    {
+                        JObject from = c.Groups[1].Value == "shop" ? shop : rider;
+                        if ((from[c.Value] ?? from[c.Groups[2].Value]) is JValue v)
+                            row[c.Value] = v.DeepClone();
+                    }
+                    row["deny_driver_id"] = new JValue(driver);
+                    row["deny_memo"] = Convert.ToString((paramOf(_params, "memo") ?? paramOf(_params, "deny_memo"))?.Value ?? "");
+                    row["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    rows.Add(row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The rows of the entity's ObjLoad, _Get and List files whose key column is the value sent for it take the
+        /// other @_&lt;column&gt; values sent (as a set action does).
+        /// </summary>
+        public void setRow(string _entity, string _key, List<ProcParam> _params)
+        {
+            lock (m_lock)
+            {
+                updateRows(new[] { _entity }, _key, _params);
             }
         }
 
