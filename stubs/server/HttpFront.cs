@@ -245,6 +245,8 @@ namespace StandInServer
                 table = confirmCertification(proc, ps, login_key);
             else if (proc == "ccp_Order_ObjSave")
                 table = objSave(proc, newOrderFilled(ps, login_key));
+            else if (proc == "ccp_Order_DupplicateNewSave" || proc == "ccp_Order_SubObjSave2")
+                table = copyOrder(proc, ps, login_key);
             else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
                 table = objSave(proc, ps);
             else
@@ -259,7 +261,18 @@ namespace StandInServer
                 m_store.saveBatch(proc, ps);
                 m_store.moveBalance(proc, ps);
                 m_store.copyOther(proc, ps);
+                m_store.denyDriver(proc, ps);
             }
+            // an order linked as the operating surcharge of another: bound to it, with its caller and the memo sent
+            if (proc == "ccp_Order_SubObjLink")
+                m_store.setRow("ccp_Order", "order_id", new List<ProcParam> { new ProcParam { Name = "@_order_id", Value = param(ps, "@_sub_order_id") },
+                    new ProcParam { Name = "@_bind_order_id", Value = param(ps, "@_base_order_id") }, new ProcParam { Name = "@_caller", Value = param(ps, "@_caller") },
+                    new ProcParam { Name = "@_caller_id", Value = param(ps, "@_caller") }, new ProcParam { Name = "@_memo", Value = param(ps, "@_user_memo") } });
+            // the batch restriction list: a shop is_denied when the rider sent has its row in ccp_Driver_Shop_Deny_List
+            if (proc == "ccp_DriverBatchDeny_List")
+                foreach (DataRow row in table.Rows)
+                    row["is_denied"] = row["is_denying"] = m_store.rowsOf("ccp_Driver_Shop_Deny_List").Cast<JObject>()
+                        .Any(r => (int?)r["shop_id"] == Convert.ToInt32(row["shop_id"]) && (int?)r["deny_driver_id"] == Convert.ToInt32(param(ps, "@_driver_id"))) ? 1 : 0;
             // a LinkNote summary's new state shows in its list
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
@@ -383,6 +396,35 @@ namespace StandInServer
                     : p.Name == "@_reg_user_id" ? (int?)user["answer"]?["company_user_id"] ?? 0
                     : p.Name == "@_reg_user_login_id" ? (string)user["login_id"] ?? "" : p.Value,
             }).ToList();
+        }
+
+        /// <summary>
+        /// A new order made from one of today's (ccp_Order_DupplicateNewSave @_order_id, and the operating surcharge of
+        /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row, received (state 2), saved as a new
+        /// order is (newOrderFilled: the next id and number, today, the saving user). The surcharge is bound to its source
+        /// (bind_order_id) with @_shop_cost and @_user_memo, and is a row of ccp_Order_List_SubObjTarget like its source.
+        /// The result's value is the new order's id.
+        /// </summary>
+        private DataTable copyOrder(string _proc, List<ProcParam> _params, string _login_key)
+        {
+            object src_id = param(_params, "@_order_id") ?? param(_params, "@_src_order_id");
+            Func<string, object, JObject> orderRow = (proc, id) => m_store.rowsOf(proc).Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(id));
+            JObject src = orderRow("ccp_Order_ObjLoad", src_id);
+            if (src == null)
+                return m_store.resultTable(_proc, 0, 0, "오더 정보가 없습니다.");
+            Dictionary<string, object> values = new Dictionary<string, object> { { "order_id", 0L }, { "state_cd", 2 } };
+            if (_proc == "ccp_Order_SubObjSave2")
+            {
+                values["bind_order_id"] = src_id;
+                values["shop_cost"] = param(_params, "@_shop_cost");
+                values["memo"] = param(_params, "@_user_memo");
+            }
+            DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
+                .Concat(values.Select(v => new ProcParam { Name = "@_" + v.Key, Value = v.Value })).ToList(), _login_key));
+            JObject target = orderRow("ccp_Order_List_SubObjTarget", src_id), added = orderRow("ccp_Order_ObjLoad", table.Rows[0]["result_value"]);
+            if (_proc == "ccp_Order_SubObjSave2" && target != null && added != null)
+                m_store.addRow("ccp_Order_List_SubObjTarget", new JObject(target.Properties().Select(p => new JProperty(p.Name, (added[p.Name] ?? p.Value).DeepClone()))));
+            return table;
         }
 
         private static long s_next_new_id = 9001;
