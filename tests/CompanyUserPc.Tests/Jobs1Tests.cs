@@ -309,6 +309,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
             Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjOrder>(m_fx.call(dlg, "getSelectedOrderSubForm"), "m_obj_order").state_cd == 4), "the reopened order is not dispatched");
             m_fx.ui(() => dlg.Close());
+
+            // 포장완료: the board's row, loaded again from the server, has the flag; a second click clears it
+            GridView rows = grid(view);
+            Func<int> flag = () => Convert.ToInt32(rows.GetRowCellValue(Enumerable.Range(0, rows.RowCount).First(i => Convert.ToInt64(rows.GetRowCellValue(i, "order_id")) == 1001), "extra_flag")) & 1;
+            foreach (int want in new[] { 1, 0 })
+            {
+                Assert.True(m_fx.focusRow(grid(view), "order_id", 1001));
+                m_fx.popupClickBegin(view, "popupMenu", "popup_btn_packeage_ready");
+                Assert.True(m_fx.waitFor(() => flag() == want), "the package-ready flag did not come back as " + want);
+            }
         }
 
         [Fact]
@@ -346,12 +356,19 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgOperationExtraCostAdd dlg = m_fx.waitForm<FormDlgOperationExtraCostAdd>();
             Button send = JobFixture.get<Button>(dlg, "btnSend");   // (23 px: a button's usual height)
             Assert.True(m_fx.ui(() => send.Height >= 23 && send.Bottom <= dlg.ClientSize.Height), "the 할증 추가 button is squeezed to " + m_fx.ui(() => send.Bounds));
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "txtMemo").Text = "과적 할증");
             m_fx.click(dlg, "btnSend");
 
             JObject sent = m_fx.lastRecorded("ccp_Order_SubObjSave2", before);
             Assert.Equal(1002, (long)sent["@_src_order_id"]);
             Assert.Equal(0, (int)sent["@_sub_order_type"]);
             Assert.Equal(shop_cost, (int)sent["@_shop_cost"]);
+
+            // today's orders loaded anew hold the surcharge: an order of its own, bound to 1002, with its fee and memo
+            m_fx.ui(() => { view.Close(); AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID()); });
+            view = todayBoard();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "memo", "과적 할증")), "the surcharge order is not among today's orders");
+            Assert.Equal(new object[] { 1002L, shop_cost }, m_fx.ui(() => new object[] { Convert.ToInt64(grid(view).GetFocusedRowCellValue("bind_order_id")), Convert.ToInt32(grid(view).GetFocusedRowCellValue("shop_cost")) }));
         }
 
         [Fact]
@@ -371,6 +388,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1001, (long)sent["@_base_order_id"]);
             Assert.Equal("010-3000-1001", (string)sent["@_caller"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+
+            // today's orders loaded anew show 1003 linked to 1001, with 1001's caller
+            m_fx.ui(() => { view.Close(); AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID()); });
+            view = todayBoard();
+            Assert.True(m_fx.focusRow(grid(view), "order_id", 1003));
+            Assert.Equal(new object[] { 1001L, "010-3000-1001" }, m_fx.ui(() => new object[] { Convert.ToInt64(grid(view).GetFocusedRowCellValue("bind_order_id")), grid(view).GetFocusedRowCellValue("caller_id") }));
         }
 
         [Fact]
@@ -523,6 +546,12 @@ namespace TelsaVan.CompanyUserPc.Tests
             // the saved order goes to the open board, which moves to it; no other window opens
             Assert.True(m_fx.waitFor(() => Convert.ToInt64(grid(view).GetFocusedRowCellValue("order_id")) == 1002), "the board did not get the saved order");
             Assert.False(m_fx.ui(() => Application.OpenForms.OfType<FormDlgOrder>().Any(f => f.Visible)), "another order window opened");
+
+            // 오더 복사: the copy reaches the board as a new order, received under its own number
+            m_fx.call(view, "showDlgModifyObj", 1002L);
+            m_fx.click(m_fx.call(m_fx.waitForm<FormDlgOrder>(), "getSelectedOrderSubForm"), "ctr_btn_add_dup");   // confirmed with Yes
+            Assert.True(m_fx.waitFor(() => Convert.ToInt64(grid(view).GetFocusedRowCellValue("order_id")) > 1005 && Convert.ToInt32(grid(view).GetFocusedRowCellValue("state_cd")) == 2
+                && (string)grid(view).GetFocusedRowCellValue("arv_locate_name") == "르네상스오피스 5층"), "the copy did not reach the board");
         }
 
         [Fact]
@@ -664,6 +693,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)sent["@_company_id"]);
             Assert.Equal(1, (int)sent["@_use_delay_pickup_time_type_cd"]);
             Assert.Equal(20, (int)sent["@_use_delay_pickup_time_value"]);
+
+            // opened again, it shows the saved delay
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+            m_fx.clickBegin(m_fx.Main, "btn_call_state");
+            dlg = m_fx.waitForm<FormDlgCallState>();
+            Assert.Equal(new object[] { true, "20" }, m_fx.ui(() => new object[] { JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked,
+                Lanlabex.Utility.KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "combo_delay_pikup_time_value")) }));
+            m_fx.ui(() => dlg.Close());
         }
 
         [Fact]
@@ -725,6 +762,22 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 3), "the riders did not show");
             // (riders that other tests save are listed too)
             Assert.Subset(new HashSet<long>(ids(grid(view), "driver_id")), new HashSet<long> { 201, 202, 203 });
+
+            // 라이더 적립금 미수내역 of rider 201: a deleted item is gone from the list loaded again
+            Assert.True(m_fx.focusRow(grid(view), "driver_id", 201));
+            m_fx.popupClickBegin(view, "popupMenu", "driver_cash_misu_log");
+            FormDlgCashMisuList misu = m_fx.waitForm<FormDlgCashMisuList>();
+            try
+            {
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(misu), "nid", 1)), "the rider's outstanding item 1 is not listed");
+                m_fx.ui(() => { grid(misu).ClearSelection(); grid(misu).SelectRow(grid(misu).FocusedRowHandle); });
+                m_fx.click(misu, "btnDelete");   // confirmed with Yes
+                Assert.Equal(new long[] { 2 }, ids(grid(misu), "nid"));
+            }
+            finally
+            {
+                m_fx.ui(() => misu.Close());
+            }
         }
 
         [Fact]
@@ -738,6 +791,30 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.popupClickBegin(view, "popupMenu", "driver_info");
             FormDlgDriver dlg = m_fx.waitForm<FormDlgDriver>();
             Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_driver_name").Text == "이영호"), "the rider was not loaded");
+
+            // 링크노트 정보: a saved partner ID is in the tab's list as loaded again
+            m_fx.ui(() => JobFixture.get<DevExpress.XtraTab.XtraTabControl>(dlg, "xtraTabControl").SelectedTabPage = JobFixture.get<DevExpress.XtraTab.XtraTabPage>(dlg, "TpLinkNote"));
+            object note = m_fx.ui(() => JobFixture.get<System.Collections.IDictionary>(dlg, "m_dic_tab_sub_form").Values.OfType<TelsaVan.CompanyUserPc.FormSub.FormDriverSubTabLinkNote>().Single());
+            m_fx.ui(() =>
+            {
+                Lanlabex.Utility.KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(note, "CbLinkNoteType"), "COUPANG", true);
+                JobFixture.get<Control>(note, "TbxPartnerDriverCode").Text = "cp-202";
+            });
+            m_fx.click(note, "BtnSave");
+            Assert.True(m_fx.focusRow(grid(note, "GvLinkNote"), "partner_driver_code", "cp-202"), "the saved partner ID is not listed");
+            Assert.Equal("쿠팡", m_fx.ui(() => grid(note, "GvLinkNote").GetFocusedRowCellValue("partner_name")));
+
+            // 고용/산재보험: opened again, the window shows the saved occupation code
+            for (int i = 0; i < 2; i++)
+            {
+                m_fx.clickBegin(dlg, "ctr_btn_employment_insurance");
+                FormDlgDriverEmpolymentInsurance ins = m_fx.waitForm<FormDlgDriverEmpolymentInsurance>();
+                if (i == 1)
+                    Assert.Equal("A01", m_fx.ui(() => JobFixture.get<Control>(ins, "ctr_tbx_occupational_code").Text));
+                m_fx.ui(() => JobFixture.get<Control>(ins, "ctr_tbx_occupational_code").Text = "A01");
+                m_fx.click(ins, "ctr_btn_save");
+                Assert.True(m_fx.waitFor(() => !ins.Visible), "the insurance window stayed open");
+            }
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_memo").Text = "야간 전담");
             m_fx.click(dlg, "ctr_btn_save");
 
@@ -777,6 +854,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.DoesNotContain(0L, ids(grid(view), "driver_id"));
             m_fx.click(view, "ctr_btn_search");
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_num", "R210")), "the search does not list the new rider");
+
+            // 소속 변경 to 서초지사: the list searched again shows the rider there
+            m_fx.popupClickBegin(view, "popupMenu", "driver_info");
+            dlg = m_fx.waitForm<FormDlgDriver>();
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_driver_name").Text == "정하늘"), "the new rider was not loaded");
+            m_fx.clickBegin(dlg, "ctr_btn_change_company");
+            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 3)), "the picker does not offer agency 3");
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 3));
+            m_fx.click(pop, "ctr_btn_select");   // then confirmed with Yes
+            Assert.True(m_fx.waitFor(() => !dlg.Visible), "the rider window stayed open");
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_num", "R210")), "the search does not list the rider");
+            Assert.Equal("서초지사", m_fx.ui(() => grid(view).GetFocusedRowCellValue("company_name")));
         }
 
         [Fact]
@@ -830,7 +922,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(m_fx.Main, "btn_driver_shop_deny_list");
             FormDlgDriverShopDeny dlg = m_fx.waitForm<FormDlgDriverShopDeny>();
             m_fx.click(dlg, "ctr_btn_search");
-            Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the bans did not show");
+            Assert.True(m_fx.waitFor(() => grid(dlg).RowCount >= 2), "the bans did not show");
             Assert.True(m_fx.focusRow(grid(dlg), "deny_driver_id", 202));
             m_fx.ui(() => { grid(dlg).ClearSelection(); grid(dlg).SelectRow(grid(dlg).FocusedRowHandle); });
             m_fx.click(dlg, "ctr_btn_delete");
@@ -838,6 +930,9 @@ namespace TelsaVan.CompanyUserPc.Tests
             JObject sent = m_fx.lastRecorded("ccp_ShopDenyDriver_Delete", before);
             Assert.Equal(102, (int)sent["@_shop_id"]);
             Assert.Equal(202, (int)sent["@_driver_id"]);
+            // the list loaded again has no ban of 202 at 102 any more, and still the others
+            Assert.True(m_fx.focusRow(grid(dlg), "deny_driver_id", 201), "the other ban went too");
+            Assert.DoesNotContain("202:102", m_fx.ui(() => Enumerable.Range(0, grid(dlg).RowCount).Select(i => grid(dlg).GetRowCellValue(i, "deny_driver_id") + ":" + grid(dlg).GetRowCellValue(i, "shop_id")).ToList()));
             m_fx.ui(() => dlg.Close());
         }
 
@@ -856,7 +951,61 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("야간조", (string)sent["@_group_name"]);
             // the dialog lists the company's groups again: the saved one is among them
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "group_name", "야간조")), "the saved group is not listed");
+            // 일괄 적용 of the group to rider 201: the rider list shows it in 관리그룹
+            m_fx.clickBegin(dlg, "ctr_btn_batch");
+            FormPopupDriverSelect riders = m_fx.waitForm<FormPopupDriverSelect>();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(riders), "driver_id", 201)), "no rider 201 to choose");
+            m_fx.ui(() => grid(riders).SelectRow(grid(riders).FocusedRowHandle));
+            m_fx.clearMessages();
+            m_fx.click(riders, "ctr_btn_select");   // then confirmed with Yes
+            Assert.True(m_fx.waitFor(() => m_fx.Messages.Count == 2), "the batch did not end: " + string.Join(" / ", m_fx.Messages));
             m_fx.ui(() => dlg.Close());
+            m_fx.click(m_fx.Main, "bar_submenu_driver_list");
+            FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_id", 201)), "no rider 201 in the list");
+            Assert.Equal("야간조", m_fx.ui(() => grid(view).GetFocusedRowCellValue("management_group_name")));
+
+            // 라이더 콜수수료 그룹: an added group is listed; 설정값 복사해 오기 from 강남지사 gives its group and fee setting instead
+            m_fx.click(m_fx.Main, "btn_driver_order_fee_group");
+            FormDlgDriverOrderFeeGroup fee = m_fx.waitForm<FormDlgDriverOrderFeeGroup>();
+            try
+            {
+                m_fx.ui(() => JobFixture.get<Control>(fee, "ctr_tbx_group_name").Text = "야간 수수료");
+                m_fx.click(fee, "ctr_btn_group_insert");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(fee, "gridView_group"), "group_name", "야간 수수료")), "the added fee group is not listed");
+                m_fx.clickBegin(fee, "ctr_btn_copy_from_other");
+                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
+                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+                m_fx.click(pop, "ctr_btn_select");   // then confirmed with Yes
+                Assert.True(m_fx.waitFor(() => m_fx.column(grid(fee, "gridView_group"), "group_name").SequenceEqual(new object[] { "강남 기본" })), "the copied groups are not listed");
+                Assert.True(m_fx.waitFor(() => m_fx.column(grid(fee, "gridView_fee_setting"), "order_fee_amount").SequenceEqual(new object[] { 300f })), "the copied group has not its fee setting");
+
+                // 강남지사's group set on rider 201 in one go: the rider list shows it in 콜수수료그룹
+                m_fx.uiBegin(() => m_fx.call(fee, "ctr_tbx_company_select_KeyDown", fee, new KeyEventArgs(Keys.Return)));
+                pop = m_fx.waitForm<FormPopupCompanySelect>();
+                tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
+                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+                m_fx.click(pop, "ctr_btn_select");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(fee, "gridView_group"), "group_id", 1)), "강남지사's group is not listed");
+                m_fx.clickBegin(fee, "ctr_btn_driver_batch");
+                riders = m_fx.waitForm<FormPopupDriverSelect>();
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(riders), "driver_id", 201)), "no rider 201 to choose");
+                m_fx.ui(() => grid(riders).SelectRow(grid(riders).FocusedRowHandle));
+                m_fx.clearMessages();
+                m_fx.click(riders, "ctr_btn_select");   // then confirmed with Yes
+                Assert.True(m_fx.waitFor(() => m_fx.Messages.Count == 2), "the batch did not end: " + string.Join(" / ", m_fx.Messages));
+                m_fx.click(view, "ctr_btn_search");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_id", 201)), "no rider 201 in the list");
+                Assert.Equal("강남 기본", m_fx.ui(() => grid(view).GetFocusedRowCellValue("driver_order_fee_group_name")));
+            }
+            finally
+            {
+                m_fx.ui(() => fee.Close());
+            }
         }
 
         [Fact]
@@ -872,7 +1021,37 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)sent["@_company_id"]);
             Assert.Equal(0, (int)sent["@_group_id"]);
             Assert.Equal("보험료 차감", (string)sent["@_group_name"]);
+            Assert.True(m_fx.focusRow(grid(dlg, "gridView_group"), "group_name", "보험료 차감"), "the saved group is not listed");
+
+            // 설정값 복사해 오기 from 강남지사: its group, under its own name, instead
+            m_fx.clickBegin(dlg, "ctr_btn_copy_from_other");
+            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+            m_fx.click(pop, "ctr_btn_select");   // then confirmed with Yes
+            Assert.True(m_fx.waitFor(() => m_fx.column(grid(dlg, "gridView_group"), "group_name").SequenceEqual(new object[] { "강남 보험료" })), "the copied group is not listed under its name");
             m_fx.ui(() => dlg.Close());
+
+            // 라이더 개별차감: rider 202's deduction to 강남지사 is listed as loaded again, with 강남지사 as its 차감경로
+            m_fx.click(m_fx.Main, "btn_driver_cash_deduct_private_setting");
+            FormViewDriverCashDeductPrivateSetting view = m_fx.waitView<FormViewDriverCashDeductPrivateSetting>();
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_id", 202)), "no rider 202 in the list");
+            object sub = m_fx.ui(() => JobFixture.get<object>(view, "m_sub_dlg_setting"));
+            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(sub, "objSelectedDriver").driver_id == 202), "the rider's settings did not open");
+            m_fx.clickBegin(sub, "btnTartgetSelect");
+            pop = m_fx.waitForm<FormPopupCompanySelect>();
+            tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+            m_fx.click(pop, "ctr_btn_select");
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(sub, "tbxTargetUserName").Text == "강남지사"), "the target was not taken");
+            m_fx.ui(() => { JobFixture.get<Control>(sub, "tbxDeductAmount").Text = "3,000"; JobFixture.get<Control>(sub, "tbxMemo").Text = "헬멧 대여"; });
+            m_fx.clickBegin(sub, "btnSettingInsert");
+            m_fx.click(m_fx.waitForm<FormPopupDeductPrivateConfirm>(), "ctr_btn_ok");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(sub), "memo", "헬멧 대여")), "the deduction is not listed");
+            Assert.Equal("강남지사", m_fx.ui(() => grid(sub).GetFocusedRowCellValue("target_user_name")));
         }
 
         [Fact]
@@ -888,12 +1067,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(popup, "ctr_btn_select");
             Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == 201), "the chosen rider was not taken");
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "10000");
+            Func<int> balance = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_driver_cash_amount").EditValue));
+            int cash = balance();
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Charge4", before);
             Assert.Equal(201, (int)sent["@_driver_id"]);
             Assert.Equal(1, (int)sent["@_base_company_id"]);
             Assert.Equal(10000, (int)sent["@_deposit_amount"]);
+            // the rider loaded again after the charge has 10,000 more
+            Assert.Equal(cash + 10000, balance());
             m_fx.ui(() => dlg.Close());
         }
 
@@ -919,12 +1102,16 @@ namespace TelsaVan.CompanyUserPc.Tests
 
                 m_fx.ui(() => Lanlabex.Utility.KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_deposit_amount_type"), "1"));   // 라이더로 이동
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "7,000");
+                Func<int[]> balances = () => m_fx.ui(() => new[] { "ctr_tbx_driver_cash", "ctr_tbx_shop_cash" }.Select(c => Lanlabex.Utility.KnUtil.formatInt32FromMoneyFormat(JobFixture.get<Control>(dlg, c).Text)).ToArray());
+                int[] cash = balances();
                 m_fx.click(dlg, "ctr_btn_save");   // confirmed with Yes
 
                 JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Move", before);
                 Assert.Equal(201, (int)sent["@_driver_id"]);
                 Assert.Equal(102, (int)sent["@_shop_id"]);
                 Assert.Equal(-7000, (int)sent["@_deposit_amount"]);
+                // the rider and the shop loaded again after the move: 7,000 went from the shop to the rider
+                Assert.Equal(new[] { cash[0] + 7000, cash[1] - 7000 }, balances());
             }
             finally
             {
@@ -949,6 +1136,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, (int)sent["@_company_id"]);
             Assert.Equal("야간 관리자", (string)sent["@_manager_name"]);
             Assert.Equal("010-1111-2222", (string)sent["@_manager_tel_num"]);
+            Assert.True(m_fx.focusRow(grid(dlg, "GridViewManager"), "manager_name", "야간 관리자"), "the saved contact is not listed");
             m_fx.ui(() => dlg.Close());
         }
 
@@ -976,6 +1164,14 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(202, (int)sent["@_driver_id"]);
                 Assert.Equal("역삼 1구역", (string)sent["@_arv_area_name"]);
                 Assert.Equal("POLYGON((127.031 37.501, 127.041 37.501, 127.041 37.491, 127.031 37.501))", (string)sent["@_arv_area_polygon_string"]);
+
+                // 라이더가 변경불가, ticked, is ticked when the window is opened again (then cleared)
+                Func<CheckBox> block = () => JobFixture.get<CheckBox>(dlg, "ChkLocateAreaSetupEditBlock");
+                m_fx.ui(() => { block().Checked = true; dlg.Close(); });
+                m_fx.popupClickBegin(view, "popupMenu", "driver_delivery_locate_area");
+                dlg = m_fx.waitForm<FormDlgDriverDeliveryLocateArea>();
+                Assert.True(m_fx.waitFor(() => block().Checked), "라이더가 변경불가 came back unticked");
+                m_fx.ui(() => block().Checked = false);
             }
             finally
             {
