@@ -348,7 +348,7 @@ namespace StandInServer
                 string sent_text = Convert.ToString(sent?.Value, CultureInfo.InvariantCulture);
                 object id = long.TryParse(sent_text, out long number) || string.IsNullOrEmpty(sent_text) ? (object)number : sent_text;
                 if (!(id is string) && (long)id <= 0 && key.EndsWith("id"))
-                    id = 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
+                    id = nextId(specs.SelectMany(x => x["rows"]), key);
 
                 foreach (JObject spec in specs)
                 {
@@ -454,7 +454,7 @@ namespace StandInServer
                         {
                             r[SETUP_OWNER_COLS[des_owner]] = new JValue(id);
                             if (key != null)
-                                r[key] = 1 + rows.Select(x => x[key] == null ? 0L : (long)x[key]).DefaultIfEmpty(0L).Max();
+                                r[key] = nextId(rows, key);
                             rows.Add(r);
                         }
                     }
@@ -485,12 +485,11 @@ namespace StandInServer
                 {
                     foreach (string e in new[] { entity, Regex.Replace(entity, "^ccp_([A-Za-z]+)_([A-Za-z]+)Setting$", "ccp_$1$2[A-Za-z]+") }.Distinct())
                     {
-                        string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get)[0-9]*$"));
                         List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + e + "_(ObjLoad|Get|List)[0-9]*$")).Select(procFile).Distinct()
                             .Where(x => x["rows"] != null && x["columns"][owner] != null).ToList();
-                        string key = (load == null ? null : (string)procFile(load)["filter"]?[0]) ?? specs.Select(x => (string)x["key"]).FirstOrDefault(k => k != null);
+                        string key = objectKey(e);
                         key = key == owner ? null : key;
-                        long next = key == null ? 0 : 1 + specs.SelectMany(x => x["rows"]).Select(r => r[key] == null ? 0L : (long)r[key]).DefaultIfEmpty(0L).Max();
+                        long next = key == null ? 0 : nextId(specs.SelectMany(x => x["rows"]), key);
                         Dictionary<string, long> new_ids = new Dictionary<string, long>();
                         foreach (JObject spec in specs)
                         {
@@ -523,7 +522,7 @@ namespace StandInServer
                                 JObject copy = (JObject)r.DeepClone();
                                 copy[key] = new_ids[r[key].ToString()];
                                 if (own != null)
-                                    copy[own] = 1 + rows.Select(x => x[own] == null ? 0L : (long)x[own]).Max();
+                                    copy[own] = nextId(rows, own);
                                 rows.Add(copy);
                             }
                         }
@@ -552,7 +551,7 @@ namespace StandInServer
                 {
                     JObject copy = (JObject)r.DeepClone();
                     copy["company_id"] = new JValue(company_id);
-                    copy[key] = 1 + rows.Max(x => (long?)x[key] ?? 0L);
+                    copy[key] = nextId(rows, key);
                     rows.Add(copy);
                 }
                 if (m.Groups[2].Value == "DeleteAll")
@@ -577,9 +576,7 @@ namespace StandInServer
             string entity = Regex.Replace(_proc, SET_NAMES, "");
             lock (m_lock)
             {
-                string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
-                string key = load != null ? (string)procFile(load)["filter"]?[0]
-                    : m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
+                string key = objectKey(entity);
                 if (key != null)
                     updateRows(new[] { entity }, key, _params);
             }
@@ -754,7 +751,7 @@ namespace StandInServer
                         row["new_amount"] = new_amount;
                         row["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         if (spec["columns"]["nid"] != null)
-                            row["nid"] = 1 + rows.Select(x => x["nid"] == null ? 0L : (long)x["nid"]).DefaultIfEmpty(0L).Max();
+                            row["nid"] = nextId(rows, "nid");
                         fillNames(spec, row, _params);
                         rows.Add(row);
                     }
@@ -815,6 +812,25 @@ namespace StandInServer
             {
                 updateRows(new[] { _entity }, _key, _params);
             }
+        }
+
+        /// <summary>
+        /// The key of an object's records: the first column its ccp_&lt;Object&gt;_ObjLoad* (_Get) filters on, or else the "key"
+        /// of its ccp_&lt;Object&gt;_List*; null when it has neither.
+        /// </summary>
+        private string objectKey(string _entity)
+        {
+            string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + _entity + "_(ObjLoad|Get)[0-9]*$"));
+            return (load == null ? null : (string)procFile(load)["filter"]?[0])
+                ?? m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + _entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
+        }
+
+        /// <summary>
+        /// The next id under a key column: one above the largest of the rows (a row without it counts 0).
+        /// </summary>
+        private static long nextId(IEnumerable<JToken> _rows, string _key)
+        {
+            return 1 + _rows.Select(r => r[_key] == null ? 0L : (long)r[_key]).DefaultIfEmpty(0L).Max();
         }
 
         private static bool sameValue(JToken _v, object _want)
