@@ -56,14 +56,15 @@ public partial class FormMain : XtraForm
                 }
             }
 
-            // These two views are not MDI children, so they are added only while they are visible.
-            if (m_form_cid_list != null && m_form_cid_list.Visible)
+            // These two views are not MDI children, so they are added only while they are visible
+            // (a settings save disposes them, and a disposed form still reports Visible).
+            if (m_form_cid_list != null && !m_form_cid_list.IsDisposed && m_form_cid_list.Visible)
             {
                 var str_view_name = m_form_cid_list.getViewType().ToString();
                 arr_view_name_list.Add(str_view_name);
             }
 
-            if (m_form_order_fee_list != null && m_form_order_fee_list.Visible)
+            if (m_form_order_fee_list != null && !m_form_order_fee_list.IsDisposed && m_form_order_fee_list.Visible)
             {
                 var str_view_name = m_form_order_fee_list.getViewType().ToString();
                 arr_view_name_list.Add(str_view_name);

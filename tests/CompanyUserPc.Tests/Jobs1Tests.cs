@@ -190,6 +190,14 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(m_fx.Main, "bar_submenu_program_save_windows");
                 string names = device.readConfigString("OPEN_VIEWS", "admin", "VIEW_NAMES", "");
                 Assert.Contains(FormViewBase.VIEW_TYPE.ORDER_TODAY_LIST.ToString(), names.Split('|'));
+
+                // a settings save closes every window: the call and fee lists it disposed are not recorded as open
+                m_fx.clickBegin(m_fx.Main, "bar_submenu_program_setup");
+                m_fx.click(m_fx.waitForm<FormDlgProgramSetup>(), "ctr_btn_save");
+                m_fx.click(m_fx.Main, "bar_submenu_program_save_windows");
+                names = device.readConfigString("OPEN_VIEWS", "admin", "VIEW_NAMES", "");
+                Assert.DoesNotContain(FormViewBase.VIEW_TYPE.VIEW_CID_LIST.ToString(), names.Split('|'));
+                Assert.DoesNotContain(FormViewBase.VIEW_TYPE.VIEW_ORDER_FEE_LIST.ToString(), names.Split('|'));
             }
             finally
             {
