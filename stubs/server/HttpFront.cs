@@ -307,6 +307,15 @@ namespace StandInServer
                 }
             }
 
+            // an order added or changed: the sync clients get its today row (1201), as for a pushed order
+            if (new[] { "ccp_Order_ObjSave", "ccp_Order_ExtraFlagSet", "ccp_Order_SubObjSave2", "ccp_Order_SubObjLink", "ccp_Order_DupplicateNewSave" }.Contains(proc))
+            {
+                object id = param(ps, "@_sub_order_id") ?? (proc == "ccp_Order_ExtraFlagSet" ? param(ps, "@_order_id") : table.Rows[0]["result_value"]);
+                JObject row = m_store.rowsOf(ORDER_TODAY_PROC).Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(id));
+                if (row != null)
+                    m_sync.pushOrderAdd(row);
+            }
+
             if (m_store.isAction(proc))
                 record(proc, ps);
 

@@ -319,6 +319,21 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.popupClickBegin(view, "popupMenu", "popup_btn_packeage_ready");
                 Assert.True(m_fx.waitFor(() => flag() == want), "the package-ready flag did not come back as " + want);
             }
+
+            // 1002's 배차대기 set and cancelled, then 포장완료 set and cancelled: each sends only its own bit and reaches the
+            // order manager (the sync server's 1201), so a board opened anew reads it
+            Func<GridView, int> extra = g => Convert.ToInt32(g.GetRowCellValue(Enumerable.Range(0, g.RowCount).First(i => Convert.ToInt64(g.GetRowCellValue(i, "order_id")) == 1002), "extra_flag"));
+            foreach (Tuple<string, int> step in new[] { Tuple.Create("popup_btn_baecha_standby", 16384), Tuple.Create("popup_btn_baecha_standby", 0), Tuple.Create("popup_btn_packeage_ready", 1), Tuple.Create("popup_btn_packeage_ready", 0) })
+            {
+                int sets = m_fx.recorded("ccp_Order_ExtraFlagSet").Count;
+                Assert.True(m_fx.focusRow(grid(view), "order_id", 1002));
+                m_fx.popupClickBegin(view, "popupMenu", step.Item1);
+                Assert.Equal(step.Item2, (int)m_fx.lastRecorded("ccp_Order_ExtraFlagSet", sets)["@_extra_flag"]);
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Dictionary<long, TelsaVan.CompanyUserPc.Object.ObjOrder>>(AppCore.Instance.getManagerOrder(), "m_dic_order")[1002].extra_flag == step.Item2), "the order manager did not take extra_flag " + step.Item2);
+                m_fx.ui(() => view.Close());
+                view = todayBoard();
+                Assert.Equal(step.Item2, m_fx.ui(() => extra(grid(view))));
+            }
         }
 
         [Fact]
@@ -445,6 +460,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job15_BulkOrderUpload_GeocodesAndSavesTheSheetsOrder()
         {
+            FormViewOrderTodayList view = todayBoard();
             int before = m_fx.recorded("ccp_Order_ObjSave").Count;
             m_fx.click(m_fx.Main, "btnOrderExcelUpload");
             FormDlgOrderExcelUpload dlg = m_fx.waitForm<FormDlgOrderExcelUpload>();
@@ -465,6 +481,8 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal("서울 강남구 역삼동 736", (string)sent["@_arv_locate_address"]);
                 Assert.Equal(127.0366, (double)sent["@_arv_locate_crypt_x"], 6);
                 Assert.Equal("3층", (string)sent["@_arv_locate_memo"]);
+                // the open board gets the saved order (the sync server's 1201)
+                Assert.True(m_fx.waitFor(() => m_fx.column(grid(view), "customer_name").Contains("역삼 오피스")), "the board did not get the sheet's order");
             }
             finally
             {
