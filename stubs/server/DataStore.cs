@@ -18,7 +18,7 @@ namespace StandInServer
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
     ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's own "filter" when it has one)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -186,6 +186,9 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
+                // a file that serves another's rows (same_as) keeps its own filter
+                if (spec != null && m_procs.TryGetValue(_proc, out JObject own) && own["filter"] != null)
+                    spec["filter"] = own["filter"].DeepClone();
             }
 
             DataTable table = new DataTable(_proc);

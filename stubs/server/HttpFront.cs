@@ -268,11 +268,17 @@ namespace StandInServer
                 m_store.basePoints(proc, ps);
                 m_store.denyDriver(proc, ps);
             }
-            // an order linked as the operating surcharge of another: bound to it, with its caller and the memo sent
+            // an order linked as the operating surcharge of another: bound to it, with its caller (its memo stays)
             if (proc == "ccp_Order_SubObjLink")
                 m_store.setRow("ccp_Order", "order_id", new List<ProcParam> { new ProcParam { Name = "@_order_id", Value = param(ps, "@_sub_order_id") },
-                    new ProcParam { Name = "@_bind_order_id", Value = param(ps, "@_base_order_id") }, new ProcParam { Name = "@_caller", Value = param(ps, "@_caller") },
-                    new ProcParam { Name = "@_caller_id", Value = param(ps, "@_caller") }, new ProcParam { Name = "@_memo", Value = param(ps, "@_user_memo") } });
+                    new ProcParam { Name = "@_bind_order_id", Value = param(ps, "@_base_order_id") }, new ProcParam { Name = "@_caller_id", Value = param(ps, "@_caller") } });
+            // the link targets (the shop's today orders) offer each order's caller_id as its caller
+            if (proc == "ccp_Order_List_SubObjTarget")
+            {
+                table.Columns.Add("caller", typeof(string));
+                foreach (DataRow row in table.Rows)
+                    row["caller"] = row["caller_id"];
+            }
             // the batch restriction list: a shop is_denied when the rider sent has its row in ccp_Driver_Shop_Deny_List
             if (proc == "ccp_DriverBatchDeny_List")
                 foreach (DataRow row in table.Rows)
@@ -446,7 +452,7 @@ namespace StandInServer
         /// A new order made from one of today's (ccp_Order_DupplicateNewSave @_order_id, and the operating surcharge of
         /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row, received (state 2), saved as a new
         /// order is (newOrderFilled: the next id and number, today, the saving user). The surcharge is bound to its source
-        /// (bind_order_id) with @_shop_cost and @_user_memo, and is a row of ccp_Order_List_SubObjTarget like its source.
+        /// (bind_order_id) with @_shop_cost and @_user_memo.
         /// The result's value is the new order's id.
         /// </summary>
         private DataTable copyOrder(string _proc, List<ProcParam> _params, string _login_key)
@@ -465,9 +471,6 @@ namespace StandInServer
             }
             DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
                 .Concat(values.Select(v => new ProcParam { Name = "@_" + v.Key, Value = v.Value })).ToList(), _login_key));
-            JObject target = orderRow("ccp_Order_List_SubObjTarget", src_id), added = orderRow("ccp_Order_ObjLoad", table.Rows[0]["result_value"]);
-            if (_proc == "ccp_Order_SubObjSave2" && target != null && added != null)
-                m_store.addRow("ccp_Order_List_SubObjTarget", new JObject(target.Properties().Select(p => new JProperty(p.Name, (added[p.Name] ?? p.Value).DeepClone()))));
             return table;
         }
 

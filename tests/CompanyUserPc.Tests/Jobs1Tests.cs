@@ -692,13 +692,20 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job21_RiderProgress_ShowsTheRidersOrders()
         {
             FormViewOrderTodayList view = todayBoard();
-            Assert.True(m_fx.focusRow(grid(view), "order_id", 1005));
-            m_fx.popupClickBegin(view, "popupMenu", "driver_run");
-            FormDlgDriverRun dlg = m_fx.waitForm<FormDlgDriverRun>();
-            GridView orders = grid(dlg, "gridview_order");
-            Assert.True(m_fx.waitFor(() => orders.RowCount == 2), "the rider's orders did not show");
-            Assert.Equal(new long[] { 1005, 1010 }, ids(orders, "order_id").OrderBy(x => x));
-            m_fx.ui(() => dlg.Close());
+            // the window of 1005's rider (이영호), then of 1003's (김민수), lists the orders the board shows with that rider
+            foreach (long order in new long[] { 1005, 1003 })
+            {
+                Assert.True(m_fx.focusRow(grid(view), "order_id", order));
+                string rider = m_fx.ui(() => Convert.ToString(grid(view).GetFocusedRowCellValue("driver_id")));
+                List<object> riders = m_fx.column(grid(view), "driver_id");
+                List<long> board = ids(grid(view), "order_id").Where((id, i) => Convert.ToString(riders[i]) == rider).OrderBy(x => x).ToList();
+                m_fx.popupClickBegin(view, "popupMenu", "driver_run");
+                FormDlgDriverRun dlg = m_fx.waitForm<FormDlgDriverRun>();
+                GridView orders = grid(dlg, "gridview_order");
+                Assert.True(m_fx.waitFor(() => orders.RowCount == board.Count), "the rider's orders did not show");
+                Assert.Equal(board, ids(orders, "order_id").OrderBy(x => x));
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
