@@ -251,6 +251,8 @@ namespace StandInServer
                 table = objSave(proc, ps.Select(p => p.Name != "@_memo" ? p : new ProcParam { Type = p.Type, Name = Convert.ToInt64(param(ps, "@_req_id")) > 0 ? "@_proc_memo" : "@_reg_memo", Value = p.Value }).ToList());
             else if (proc == "ccp_Order_DupplicateNewSave" || proc == "ccp_Order_SubObjSave2")
                 table = copyOrder(proc, ps, login_key);
+            else if (proc == "ccp_OrderDelivery_Excel_StoreFind2")   // the shops whose biz_num is the @_pno sent
+                table = m_store.answer(proc, ps.Select(p => p.Name != "@_pno" ? p : new ProcParam { Type = p.Type, Name = "@_biz_num", Value = p.Value }).ToList());
             else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
                 table = objSave(proc, ps);
             else
@@ -279,6 +281,9 @@ namespace StandInServer
                 foreach (DataRow row in table.Rows)
                     row["caller"] = row["caller_id"];
             }
+            // a shop's first phone (view_seq 0) is the tel_num of its rows
+            if (proc == "ccp_ShopTel_ObjSave" && Convert.ToInt32(param(ps, "@_view_seq")) == 0)
+                m_store.setRow("ccp_Shop", "shop_id", ps.Where(p => p.Name == "@_shop_id" || p.Name == "@_tel_num").ToList());
             // the batch restriction list: a shop is_denied when the rider sent has its row in ccp_Driver_Shop_Deny_List
             if (proc == "ccp_DriverBatchDeny_List")
                 foreach (DataRow row in table.Rows)
