@@ -717,7 +717,8 @@ namespace StandInServer
         /// <summary>
         /// ccp_&lt;Owner&gt;(Cash|Brand|Mileage)(Point|Loan)_Charge* adds @_deposit_amount, as the program sends it, to the owner's
         /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
-        /// takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the second (@_company_id, @_shop_id).
+        /// (and a charge that sends @_base_company_id) takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the
+        /// second (@_company_id, @_driver_id, @_shop_id).
         /// Each change adds a ledger row to that owner's ccp_&lt;Owner&gt;&lt;Kind&gt;_List*.
         /// </summary>
         public void moveBalance(string _proc, List<ProcParam> _params)
@@ -726,7 +727,7 @@ namespace StandInServer
             if (!m.Success)
                 return;
             long amount = Convert.ToInt64(paramOf(_params, "deposit_amount")?.Value ?? 0);
-            List<ProcParam> owners = m.Groups[4].Value == "Charge" ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
+            List<ProcParam> owners = m.Groups[4].Value == "Charge" && paramOf(_params, "base_company_id") == null ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
                 : _params.Where(x => Regex.IsMatch(x.Name, "^@_(base_)?(company|driver|shop)_id$")).ToList();
             string kind = m.Groups[2].Value + m.Groups[3].Value;
             string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;

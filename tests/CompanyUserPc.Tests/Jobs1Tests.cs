@@ -1100,15 +1100,17 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == 201), "the chosen rider was not taken");
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "10000");
             Func<int> balance = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_driver_cash_amount").EditValue));
-            int cash = balance();
+            Func<int> paying = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_base_company_cash_amount").EditValue));
+            int cash = balance(), agency = paying();
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Charge4", before);
             Assert.Equal(201, (int)sent["@_driver_id"]);
             Assert.Equal(1, (int)sent["@_base_company_id"]);
             Assert.Equal(10000, (int)sent["@_deposit_amount"]);
-            // the rider loaded again after the charge has 10,000 more
+            // the rider loaded again after the charge has 10,000 more, and the paying agency (본사) 10,000 less
             Assert.Equal(cash + 10000, balance());
+            Assert.Equal(agency - 10000, paying());
             m_fx.ui(() => dlg.Close());
         }
 
