@@ -18,7 +18,7 @@ namespace StandInServer
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
     ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's own "filter" when it has one)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -186,6 +186,9 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
+                // a file that serves another's rows (same_as) keeps its own filter
+                if (spec != null && m_procs.TryGetValue(_proc, out JObject own) && own["filter"] != null)
+                    spec["filter"] = own["filter"].DeepClone();
             }
 
             DataTable table = new DataTable(_proc);
@@ -714,7 +717,8 @@ namespace StandInServer
         /// <summary>
         /// ccp_&lt;Owner&gt;(Cash|Brand|Mileage)(Point|Loan)_Charge* adds @_deposit_amount, as the program sends it, to the owner's
         /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
-        /// takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the second (@_company_id, @_shop_id).
+        /// (and a charge that sends @_base_company_id) takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the
+        /// second (@_company_id, @_driver_id, @_shop_id).
         /// Each change adds a ledger row to that owner's ccp_&lt;Owner&gt;&lt;Kind&gt;_List*.
         /// </summary>
         public void moveBalance(string _proc, List<ProcParam> _params)
@@ -723,7 +727,7 @@ namespace StandInServer
             if (!m.Success)
                 return;
             long amount = Convert.ToInt64(paramOf(_params, "deposit_amount")?.Value ?? 0);
-            List<ProcParam> owners = m.Groups[4].Value == "Charge" ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
+            List<ProcParam> owners = m.Groups[4].Value == "Charge" && paramOf(_params, "base_company_id") == null ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
                 : _params.Where(x => Regex.IsMatch(x.Name, "^@_(base_)?(company|driver|shop)_id$")).ToList();
             string kind = m.Groups[2].Value + m.Groups[3].Value;
             string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;

@@ -251,6 +251,8 @@ namespace StandInServer
                 table = objSave(proc, ps.Select(p => p.Name != "@_memo" ? p : new ProcParam { Type = p.Type, Name = Convert.ToInt64(param(ps, "@_req_id")) > 0 ? "@_proc_memo" : "@_reg_memo", Value = p.Value }).ToList());
             else if (proc == "ccp_Order_DupplicateNewSave" || proc == "ccp_Order_SubObjSave2")
                 table = copyOrder(proc, ps, login_key);
+            else if (proc == "ccp_OrderDelivery_Excel_StoreFind2")   // the shops whose biz_num is the @_pno sent
+                table = m_store.answer(proc, ps.Select(p => p.Name != "@_pno" ? p : new ProcParam { Type = p.Type, Name = "@_biz_num", Value = p.Value }).ToList());
             else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
                 table = objSave(proc, ps);
             else
@@ -268,11 +270,20 @@ namespace StandInServer
                 m_store.basePoints(proc, ps);
                 m_store.denyDriver(proc, ps);
             }
-            // an order linked as the operating surcharge of another: bound to it, with its caller and the memo sent
+            // an order linked as the operating surcharge of another: bound to it, with its caller (its memo stays)
             if (proc == "ccp_Order_SubObjLink")
                 m_store.setRow("ccp_Order", "order_id", new List<ProcParam> { new ProcParam { Name = "@_order_id", Value = param(ps, "@_sub_order_id") },
-                    new ProcParam { Name = "@_bind_order_id", Value = param(ps, "@_base_order_id") }, new ProcParam { Name = "@_caller", Value = param(ps, "@_caller") },
-                    new ProcParam { Name = "@_caller_id", Value = param(ps, "@_caller") }, new ProcParam { Name = "@_memo", Value = param(ps, "@_user_memo") } });
+                    new ProcParam { Name = "@_bind_order_id", Value = param(ps, "@_base_order_id") }, new ProcParam { Name = "@_caller_id", Value = param(ps, "@_caller") } });
+            // the link targets (the shop's today orders) offer each order's caller_id as its caller
+            if (proc == "ccp_Order_List_SubObjTarget")
+            {
+                table.Columns.Add("caller", typeof(string));
+                foreach (DataRow row in table.Rows)
+                    row["caller"] = row["caller_id"];
+            }
+            // a shop's first phone (view_seq 0) is the tel_num of its rows
+            if (proc == "ccp_ShopTel_ObjSave" && Convert.ToInt32(param(ps, "@_view_seq")) == 0)
+                m_store.setRow("ccp_Shop", "shop_id", ps.Where(p => p.Name == "@_shop_id" || p.Name == "@_tel_num").ToList());
             // the batch restriction list: a shop is_denied when the rider sent has its row in ccp_Driver_Shop_Deny_List
             if (proc == "ccp_DriverBatchDeny_List")
                 foreach (DataRow row in table.Rows)
@@ -305,6 +316,15 @@ namespace StandInServer
                         r[col] = Convert.ToInt32(param(ps, "@_" + col));
                     r["driver_config_flag"] = ((int?)r["driver_config_flag"] ?? 0) | Convert.ToInt32(param(ps, "@_driver_status_option"));
                 }
+            }
+
+            // an order added or changed: the sync clients get its today row (1201), as for a pushed order
+            if (new[] { "ccp_Order_ObjSave", "ccp_Order_ExtraFlagSet", "ccp_Order_SubObjSave2", "ccp_Order_SubObjLink", "ccp_Order_DupplicateNewSave" }.Contains(proc))
+            {
+                object id = param(ps, "@_sub_order_id") ?? (proc == "ccp_Order_ExtraFlagSet" ? param(ps, "@_order_id") : table.Rows[0]["result_value"]);
+                JObject row = m_store.rowsOf(ORDER_TODAY_PROC).Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(id));
+                if (row != null)
+                    m_sync.pushOrderAdd(row);
             }
 
             if (m_store.isAction(proc))
@@ -437,7 +457,7 @@ namespace StandInServer
         /// A new order made from one of today's (ccp_Order_DupplicateNewSave @_order_id, and the operating surcharge of
         /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row, received (state 2), saved as a new
         /// order is (newOrderFilled: the next id and number, today, the saving user). The surcharge is bound to its source
-        /// (bind_order_id) with @_shop_cost and @_user_memo, and is a row of ccp_Order_List_SubObjTarget like its source.
+        /// (bind_order_id) with @_shop_cost and @_user_memo.
         /// The result's value is the new order's id.
         /// </summary>
         private DataTable copyOrder(string _proc, List<ProcParam> _params, string _login_key)
@@ -456,9 +476,6 @@ namespace StandInServer
             }
             DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
                 .Concat(values.Select(v => new ProcParam { Name = "@_" + v.Key, Value = v.Value })).ToList(), _login_key));
-            JObject target = orderRow("ccp_Order_List_SubObjTarget", src_id), added = orderRow("ccp_Order_ObjLoad", table.Rows[0]["result_value"]);
-            if (_proc == "ccp_Order_SubObjSave2" && target != null && added != null)
-                m_store.addRow("ccp_Order_List_SubObjTarget", new JObject(target.Properties().Select(p => new JProperty(p.Name, (added[p.Name] ?? p.Value).DeepClone()))));
             return table;
         }
 

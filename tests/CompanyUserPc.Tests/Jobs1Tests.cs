@@ -327,6 +327,21 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.popupClickBegin(view, "popupMenu", "popup_btn_packeage_ready");
                 Assert.True(m_fx.waitFor(() => flag() == want), "the package-ready flag did not come back as " + want);
             }
+
+            // 1002's 배차대기 set and cancelled, then 포장완료 set and cancelled: each sends only its own bit and reaches the
+            // order manager (the sync server's 1201), so a board opened anew reads it
+            Func<GridView, int> extra = g => Convert.ToInt32(g.GetRowCellValue(Enumerable.Range(0, g.RowCount).First(i => Convert.ToInt64(g.GetRowCellValue(i, "order_id")) == 1002), "extra_flag"));
+            foreach (Tuple<string, int> step in new[] { Tuple.Create("popup_btn_baecha_standby", 16384), Tuple.Create("popup_btn_baecha_standby", 0), Tuple.Create("popup_btn_packeage_ready", 1), Tuple.Create("popup_btn_packeage_ready", 0) })
+            {
+                int sets = m_fx.recorded("ccp_Order_ExtraFlagSet").Count;
+                Assert.True(m_fx.focusRow(grid(view), "order_id", 1002));
+                m_fx.popupClickBegin(view, "popupMenu", step.Item1);
+                Assert.Equal(step.Item2, (int)m_fx.lastRecorded("ccp_Order_ExtraFlagSet", sets)["@_extra_flag"]);
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Dictionary<long, TelsaVan.CompanyUserPc.Object.ObjOrder>>(AppCore.Instance.getManagerOrder(), "m_dic_order")[1002].extra_flag == step.Item2), "the order manager did not take extra_flag " + step.Item2);
+                m_fx.ui(() => view.Close());
+                view = todayBoard();
+                Assert.Equal(step.Item2, m_fx.ui(() => extra(grid(view))));
+            }
         }
 
         [Fact]
@@ -453,6 +468,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job15_BulkOrderUpload_GeocodesAndSavesTheSheetsOrder()
         {
+            FormViewOrderTodayList view = todayBoard();
             int before = m_fx.recorded("ccp_Order_ObjSave").Count;
             m_fx.click(m_fx.Main, "btnOrderExcelUpload");
             FormDlgOrderExcelUpload dlg = m_fx.waitForm<FormDlgOrderExcelUpload>();
@@ -473,6 +489,8 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal("서울 강남구 역삼동 736", (string)sent["@_arv_locate_address"]);
                 Assert.Equal(127.0366, (double)sent["@_arv_locate_crypt_x"], 6);
                 Assert.Equal("3층", (string)sent["@_arv_locate_memo"]);
+                // the open board gets the saved order (the sync server's 1201)
+                Assert.True(m_fx.waitFor(() => m_fx.column(grid(view), "customer_name").Contains("역삼 오피스")), "the board did not get the sheet's order");
             }
             finally
             {
@@ -682,13 +700,20 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job21_RiderProgress_ShowsTheRidersOrders()
         {
             FormViewOrderTodayList view = todayBoard();
-            Assert.True(m_fx.focusRow(grid(view), "order_id", 1005));
-            m_fx.popupClickBegin(view, "popupMenu", "driver_run");
-            FormDlgDriverRun dlg = m_fx.waitForm<FormDlgDriverRun>();
-            GridView orders = grid(dlg, "gridview_order");
-            Assert.True(m_fx.waitFor(() => orders.RowCount == 2), "the rider's orders did not show");
-            Assert.Equal(new long[] { 1005, 1010 }, ids(orders, "order_id").OrderBy(x => x));
-            m_fx.ui(() => dlg.Close());
+            // the window of 1005's rider (이영호), then of 1003's (김민수), lists the orders the board shows with that rider
+            foreach (long order in new long[] { 1005, 1003 })
+            {
+                Assert.True(m_fx.focusRow(grid(view), "order_id", order));
+                string rider = m_fx.ui(() => Convert.ToString(grid(view).GetFocusedRowCellValue("driver_id")));
+                List<object> riders = m_fx.column(grid(view), "driver_id");
+                List<long> board = ids(grid(view), "order_id").Where((id, i) => Convert.ToString(riders[i]) == rider).OrderBy(x => x).ToList();
+                m_fx.popupClickBegin(view, "popupMenu", "driver_run");
+                FormDlgDriverRun dlg = m_fx.waitForm<FormDlgDriverRun>();
+                GridView orders = grid(dlg, "gridview_order");
+                Assert.True(m_fx.waitFor(() => orders.RowCount == board.Count), "the rider's orders did not show");
+                Assert.Equal(board, ids(orders, "order_id").OrderBy(x => x));
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -1083,15 +1108,17 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == 201), "the chosen rider was not taken");
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "10000");
             Func<int> balance = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_driver_cash_amount").EditValue));
-            int cash = balance();
+            Func<int> paying = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_base_company_cash_amount").EditValue));
+            int cash = balance(), agency = paying();
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Charge4", before);
             Assert.Equal(201, (int)sent["@_driver_id"]);
             Assert.Equal(1, (int)sent["@_base_company_id"]);
             Assert.Equal(10000, (int)sent["@_deposit_amount"]);
-            // the rider loaded again after the charge has 10,000 more
+            // the rider loaded again after the charge has 10,000 more, and the paying agency (본사) 10,000 less
             Assert.Equal(cash + 10000, balance());
+            Assert.Equal(agency - 10000, paying());
             m_fx.ui(() => dlg.Close());
         }
 
