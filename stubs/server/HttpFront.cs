@@ -245,6 +245,8 @@ namespace StandInServer
                 table = talkThread(proc, ps);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
                 table = confirmCertification(proc, ps, login_key);
+            else if (proc == "ccp_CompanyUser_PW_Set2")
+                table = changePassword(proc, ps);
             else if (proc == "ccp_Order_ObjSave")
                 table = objSave(proc, newOrderFilled(ps, login_key));
             else if (proc == "ccp_ShopPaymentVanRequest_ObjSave3")   // its @_memo is the processing memo of a request, the request memo of a new one
@@ -508,6 +510,18 @@ namespace StandInServer
                 return m_store.resultTable(_proc, 1, 0, "");
             }
             return m_store.resultTable(_proc, 0, 0, "인증번호가 일치하지 않습니다.");
+        }
+
+        /// <summary>
+        /// The user's password (users.json login_pw, kept in memory) becomes @_new_pw when @_old_pw is the one it has.
+        /// </summary>
+        private DataTable changePassword(string _proc, List<ProcParam> _params)
+        {
+            JObject user = m_store.findUser((string)param(_params, "@_sel_login_id") ?? "");
+            if (user == null || (string)user["login_pw"] != (string)param(_params, "@_old_pw"))
+                return m_store.resultTable(_proc, 0, 0, "현재 비밀번호가 일치하지 않습니다.");
+            user["login_pw"] = (string)param(_params, "@_new_pw");
+            return m_store.answer(_proc, _params);
         }
 
         #endregion

@@ -216,6 +216,29 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal("1234", (string)sent["@_old_pw"]);
             Assert.Equal("5678", (string)sent["@_new_pw"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
+
+            // the new password is kept: 1234 is refused now; 5678 changes it back (the later logins are admin / 1234)
+            Func<string, FormDlgChangePassword> change = old =>
+            {
+                m_fx.clickBegin(m_fx.Main, "bar_submenu_program_change_pwd");
+                FormDlgChangePassword open = m_fx.waitForm<FormDlgChangePassword>();
+                m_fx.ui(() => { JobFixture.get<Control>(open, "ctr_tbx_cur_pw").Text = old; JobFixture.get<Control>(open, "ctr_tbx_new_pw").Text = JobFixture.get<Control>(open, "ctr_tbx_re_pw").Text = "1234"; });
+                m_fx.click(open, "ctr_btn_save");
+                return open;
+            };
+            try
+            {
+                m_fx.clearMessages();
+                dlg = change("1234");
+                Assert.True(m_fx.waitFor(() => m_fx.Messages.Contains("현재 비밀번호가 일치하지 않습니다.")), "the old password was not refused: " + string.Join(" / ", m_fx.Messages));
+                Assert.True(dlg.Visible, "the dialog closed");
+                m_fx.ui(() => dlg.Close());
+            }
+            finally
+            {
+                dlg = change("5678");
+                Assert.True(m_fx.waitFor(() => !dlg.Visible), "the password was not changed back");
+            }
         }
 
         [Fact]
