@@ -17,8 +17,8 @@ namespace StandInServer
     /// data/users.json         staff who may log in, and what the login answer gives them
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
-    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file)
+    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col; "col|other": col or other; x_cd: or @_x)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" when it has one)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -174,7 +174,7 @@ namespace StandInServer
         /// </summary>
         public DataTable answer(string _proc, List<ProcParam> _params)
         {
-            JObject spec;
+            JObject spec, own;
             lock (m_lock)
             {
                 spec = procFile(_proc);
@@ -186,6 +186,9 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
+                // a same_as file with a filter of its own serves the other file's rows filtered by it
+                if (spec != null && m_procs.TryGetValue(_proc, out own) && own["same_as"] != null && own["filter"] != null)
+                    spec["filter"] = own["filter"].DeepClone();
             }
 
             DataTable table = new DataTable(_proc);
@@ -207,11 +210,13 @@ namespace StandInServer
             {
                 foreach (string col in filter.Select(x => (string)x))
                 {
-                    ProcParam p = paramOf(_params, col);
+                    // "company_id|share_company_id": either column equals @_company_id; a code column is also sent without _cd (@_target_type)
+                    string[] cols = col.Split('|');
+                    ProcParam p = paramOf(_params, cols[0]) ?? (cols[0].EndsWith("_cd") ? paramOf(_params, cols[0].Substring(0, cols[0].Length - 3)) : null);
                     if (p == null)
                         continue;
                     string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
-                    rows = rows.Where(r => r[col] != null && Convert.ToString(((JValue)r[col]).Value, CultureInfo.InvariantCulture) == want).ToList();
+                    rows = rows.Where(r => cols.Any(c => r[c] != null && Convert.ToString(((JValue)r[c]).Value, CultureInfo.InvariantCulture) == want)).ToList();
                 }
             }
 
@@ -354,7 +359,7 @@ namespace StandInServer
                 {
                     JArray rows = (JArray)spec["rows"];
                     // a List keyed by its own "key" is keyed within its filter columns that were sent (a share: company_id + share_company_id)
-                    List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
+                    List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => ((string)x).Split('|')[0]).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
                     JObject row = rows.Cast<JObject>().FirstOrDefault(r => sameValue(r[key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
                     if (is_delete)
                     {
@@ -620,7 +625,7 @@ namespace StandInServer
                 .Where(x => x != null && x["rows"] != null && x["columns"][_key] != null).ToList())
             {
                 JProperty[] cols = ((JObject)spec["columns"]).Properties().ToArray();
-                List<string> also = (string)spec["key"] == _key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => paramOf(_params, c) != null).ToList() : new List<string>();
+                List<string> also = (string)spec["key"] == _key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => ((string)x).Split('|')[0]).Where(c => paramOf(_params, c) != null).ToList() : new List<string>();
                 foreach (JObject row in ((JArray)spec["rows"]).Cast<JObject>().Where(r => sameValue(r[_key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value))))
                 {
                     foreach (JProperty col in cols.Where(c => c.Name != _key))
