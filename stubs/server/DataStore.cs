@@ -349,10 +349,13 @@ namespace StandInServer
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 // a key may be a code (partner_type "BAEMIN"); a number key of 0, empty or none is a new record's, but a key
-                // that is no id (a phone's view_seq) keeps its 0
+                // that is no id (a phone's view_seq) keeps its 0, and so does an id of another object (share_company_id: an
+                // agency's, as ccp_Company_* names it); a text key sent empty (api_auth_key "") is a new record's
                 string sent_text = Convert.ToString(sent?.Value, CultureInfo.InvariantCulture);
                 object id = long.TryParse(sent_text, out long number) || string.IsNullOrEmpty(sent_text) ? (object)number : sent_text;
-                if (!(id is string) && (long)id <= 0 && key.EndsWith("id"))
+                string[] words = key.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)).ToArray();
+                string named = Enumerable.Range(0, words.Length - 1).Select(i => "ccp_" + string.Concat(words.Skip(i).Take(words.Length - 1 - i))).FirstOrDefault(t => m_procs.Keys.Any(n => n.StartsWith(t + "_")));
+                if (!(id is string) && (long)id <= 0 && (key.EndsWith("id") && (named == null || named == entity) || sent?.Value is string))
                     id = nextId(specs.SelectMany(x => x["rows"]), key);
 
                 foreach (JObject spec in specs)
