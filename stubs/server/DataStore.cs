@@ -721,7 +721,8 @@ namespace StandInServer
 
         /// <summary>
         /// ccp_&lt;Owner&gt;(Cash|Brand|Mileage)(Point|Loan)_Charge* adds @_deposit_amount, as the program sends it, to the owner's
-        /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
+        /// balance (&lt;owner&gt;_cash_amount or _cash_point_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it (a loan's
+        /// opposite also to the agency's cash); ccp_&lt;Owner&gt;CashPoint_Move*
         /// takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the second (@_company_id, @_shop_id).
         /// Each change adds a ledger row to that owner's ccp_&lt;Owner&gt;&lt;Kind&gt;_List*.
         /// </summary>
@@ -734,7 +735,7 @@ namespace StandInServer
             List<ProcParam> owners = m.Groups[4].Value == "Charge" ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
                 : _params.Where(x => Regex.IsMatch(x.Name, "^@_(base_)?(company|driver|shop)_id$")).ToList();
             string kind = m.Groups[2].Value + m.Groups[3].Value;
-            string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;
+            string balance_col = kind == "CashPoint" ? "_cash_amount|_cash_point_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;
             lock (m_lock)
             {
                 for (int i = 0; i < owners.Count && owners[i] != null; i++)
@@ -742,9 +743,10 @@ namespace StandInServer
                     string owner = Regex.Match(owners[i].Name, "(company|driver|shop)_id$").Groups[1].Value, key = owner + "_id";
                     long delta = owners.Count == 2 && i == 0 ? -amount : amount, new_amount = 0;
                     JObject owner_row = rowsOf("ccp_" + char.ToUpper(owner[0]) + owner.Substring(1) + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[key], owners[i].Value)) ?? new JObject();
-                    foreach (JObject r in m_procs.Keys.Select(procFile).Distinct()
-                        .Where(x => balance_col != null && x["rows"] != null && x["columns"][key] != null && x["columns"][owner + balance_col] != null).SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], owners[i].Value)))
-                        r[owner + balance_col] = new_amount = ((long?)r[owner + balance_col] ?? 0) + delta;
+                    foreach (string col in (balance_col ?? "").Split('|').Where(b => b.Length > 0).Select(b => owner + b))
+                        foreach (JObject r in m_procs.Keys.Select(procFile).Distinct()
+                            .Where(x => x["rows"] != null && x["columns"][key] != null && x["columns"][col] != null).SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], owners[i].Value)))
+                            r[col] = new_amount = ((long?)r[col] ?? 0) + delta;
                     string ledger = "^ccp_" + char.ToUpper(owner[0]) + owner.Substring(1) + kind + "_List[0-9]*$";
                     foreach (JObject spec in m_procs.Keys.Where(n => Regex.IsMatch(n, ledger)).Select(procFile).Distinct().ToList())
                     {
@@ -765,6 +767,9 @@ namespace StandInServer
                     }
                 }
             }
+            // a loan (sent negative) raises the agency's cash and a return lowers it, with a ledger row of its own
+            if (kind == "CashLoan")
+                moveBalance("ccp_" + m.Groups[1].Value + "CashPoint_Charge", _params.Select(p => p.Name != "@_deposit_amount" ? p : new ProcParam { Type = p.Type, Name = p.Name, Value = -amount }).ToList());
         }
 
         /// <summary>
