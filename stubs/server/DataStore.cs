@@ -647,19 +647,39 @@ namespace StandInServer
         /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
         /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
         /// &lt;x&gt;company_name_lv1 (or &lt;x&gt;company_level_1_name) is the name of the level-1 agency of &lt;x&gt;company_id, and
-        /// &lt;x&gt;company_level_1_id its id; &lt;x&gt;_name beside a &lt;x&gt;_type with no id is the name that the list of those types
-        /// gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
-        /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number.
+        /// &lt;x&gt;company_level_1_id its id (an agency's own: its parent's, and its own id at its level); &lt;x&gt;_name beside a
+        /// &lt;x&gt;_type with no id is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
+        /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number. The time of the
+        /// save and the login user's name fill reg_datetime, reg_person_name and reg_user_name when empty, upd_* always, and
+        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent.
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
+                // the save's time and user (of @_login_key): reg_datetime, reg_person_name / reg_user_name when empty, upd_* always,
+                // and <x>_datetime beside the @_<x>_state sent (proc_datetime)
+                Match stamp = Regex.Match(col, "^([a-z]+)_(datetime|person_name|user_name)$");
+                if (stamp.Success && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
+                    || stamp.Groups[2].Value == "datetime" && paramOf(_params, stamp.Groups[1].Value + "_state") != null))
+                {
+                    JObject user = getSession(paramOf(_params, "login_key")?.Value as string);
+                    if (stamp.Groups[2].Value == "datetime")
+                        _row[col] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    else if (user != null)
+                        _row[col] = (string)user["answer"]["company_user_name"];
+                    continue;
+                }
                 Match level = Regex.Match(col, "^(.*)company_(level_[0-9]_id)$");
                 if (level.Success && _row[level.Groups[1].Value + "company_id"] is JValue agency)
                 {
                     JObject company = rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => r != _row && sameValue(r["company_id"], agency.Value));
-                    if (company?["company_" + level.Groups[2].Value] is JValue up)
+                    // an agency's own row (a new agency's) takes its parent's level ids, and its own id at its company_level_cd
+                    JObject parent = company == null && level.Groups[1].Value == "" && _row["company_parent_id"] is JValue up_id
+                        ? rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["company_id"], up_id.Value)) : null;
+                    if (parent != null)
+                        _row[col] = sameValue(_row["company_level_cd"], level.Groups[2].Value.Substring(6, 1)) ? agency.DeepClone() : parent[col]?.DeepClone() ?? 0;
+                    else if (company?["company_" + level.Groups[2].Value] is JValue up)
                         _row[col] = up.DeepClone();
                     continue;
                 }
