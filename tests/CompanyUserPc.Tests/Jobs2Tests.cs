@@ -936,6 +936,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             // 본사 적립금대여 입출내역▸대여: the reloaded loan ledger shows the loan to 강남지사 and its loan balance
             m_fx.ui(() => { foreach (FormViewCompanyCashLoanList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyCashLoanList>()) old.Close(); });
+            long gangnam_before = m_fx.ui(() => agencies.NodesIterator.All.Where(n => Convert.ToInt32(n["company_id"]) == 2).Select(n => Convert.ToInt64(n["company_cash_amount"])).First());
             m_fx.click(m_fx.Main, "btn_company_cash_loan_list");
             FormViewCompanyCashLoanList loans = m_fx.waitView<FormViewCompanyCashLoanList>();
             m_fx.clickBegin(loans, "ctr_btn_cash_loan_add");
@@ -946,7 +947,15 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => JobFixture.get<Control>(loan, "ctr_tbx_deposit_amount").Text = "100,000");
             m_fx.click(loan, "ctr_btn_save");
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(loans), "deposit_amount", -100000)), "the loan is not in the ledger; " + string.Join(" / ", m_fx.Messages));
-            Assert.Equal(new[] { "강남지사", "-100000" }, m_fx.ui(() => new[] { "company_name", "new_amount" }.Select(c => Convert.ToString(grid(loans).GetFocusedRowCellValue(c))).ToArray()));
+            Assert.Equal(new[] { "강남지사", "-100000", "적립금충전(기타)", "관리자" }, m_fx.ui(() => new[] { "company_name", "new_amount", "deposit_type_name", "reg_person_name" }.Select(c => Convert.ToString(grid(loans).GetFocusedRowCellValue(c))).ToArray()));
+
+            // 강남지사's cash went up by the loan (the dialog's 대리점적립금 and the agency list) and its 대여적립금 is the loan
+            agencies = JobFixture.get<DevExpress.XtraTreeList.TreeList>(agencyList(), "treelist_company");
+            long[] gangnam = m_fx.ui(() => agencies.NodesIterator.All.Where(n => Convert.ToInt32(n["company_id"]) == 2).Select(n => new[] { Convert.ToInt64(n["company_cash_amount"]), Convert.ToInt64(n["company_cash_loan_amount"]) }).First());
+            Assert.Equal(gangnam_before + 100000, gangnam[0]);
+            Assert.Equal(-100000, gangnam[1]);
+            Assert.Equal(gangnam[0], m_fx.ui(() => Convert.ToInt64(JobFixture.get<Control>(loan, "ctr_tbx_base_company_cash_point_amount").Text.Replace(",", ""))));
+            m_fx.ui(() => loan.Close());
         }
 
         [Fact]
@@ -1140,16 +1149,26 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(3, (int)call["@_share_company_id"]);
                 Assert.Equal(60, (int)call["@_share_delay_sec"]);
 
-                // a changed delay reads back in the reloaded list; 60 again for the other tests
+                // a changed delay and 공유메모 read back in the reloaded list; 60 again for the other tests
                 foreach (string delay in new[] { "90", "60" })
                 {
                     Assert.True(m_fx.focusRow(grid(dlg), "share_company_id", 3));
                     m_fx.clickBegin(dlg, "ctr_btn_order_share_company_edit");
                     edit = m_fx.waitForm<FormDlgCompanyOrderShareAdd>();
-                    m_fx.ui(() => JobFixture.get<Control>(edit, "ctr_tbx_share_delay_sec").Text = delay);
+                    m_fx.ui(() => { JobFixture.get<Control>(edit, "ctr_tbx_share_delay_sec").Text = delay; JobFixture.get<Control>(edit, "ctr_tbx_memo").Text = "딜레이 " + delay; });
                     m_fx.click(edit, "ctr_btn_save");
                     Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1 && Convert.ToString(grid(dlg).GetRowCellValue(0, "share_delay_sec")) == delay), "the list does not read the delay " + delay);
+                    Assert.Equal("딜레이 " + delay, m_fx.ui(() => Convert.ToString(grid(dlg).GetRowCellValue(0, "memo"))));
                 }
+
+                // 서초지사 lists 강남지사's share to it as one to accept (공유수락, not 수정), and the accepted state reads back
+                m_fx.call(dlg, "selectCompany", 3);
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "company_id", 2)), "서초지사 does not list the share made to it");
+                Assert.True(m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_btn_order_share_accept").Enabled && !JobFixture.get<Control>(dlg, "ctr_btn_order_share_company_edit").Enabled), "공유수락 is not offered");
+                m_fx.clearMessages();
+                m_fx.click(dlg, "ctr_btn_order_share_accept");
+                Assert.Contains("수락을 완료하였습니다.", m_fx.Messages);
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "company_id", 2) && Convert.ToInt32(grid(dlg).GetFocusedRowCellValue("share_state_cd")) == 1), "the accepted share does not read back");
             }
             finally
             {
@@ -1513,21 +1532,28 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormViewPgCardPayRequestList view = openView<FormViewPgCardPayRequestList>("bar_submenu_shop_card_pg_charge_list");
             Assert.Equal(new long[] { 22000, 55000 }, ids(view, "req_card_amt").OrderBy(x => x));
 
-            // 외부연동 OpenAPI 관리: an API system added reads back when the window is opened again
+            // 외부연동 OpenAPI 관리: two API systems added read back when the window is opened again, each under a key of its own and
+            // with the login user as 등록자
             for (int round = 0; round < 2; round++)
             {
                 m_fx.clickBegin(m_fx.Main, "bar_submenu_open_api_manage");
                 FormDlgSystemExternApiSetup setup = m_fx.waitForm<FormDlgSystemExternApiSetup>();
-                if (round == 0)
+                foreach (string name in round == 0 ? new[] { "배달앱 연동", "주문앱 연동" } : new string[0])
                 {
                     m_fx.clickBegin(setup, "ctr_btn_add");
                     FormDlgSystemExternApiAdd add = m_fx.waitForm<FormDlgSystemExternApiAdd>();
-                    m_fx.ui(() => JobFixture.get<Control>(add, "ctr_tbx_api_name").Text = "배달앱 연동");
+                    m_fx.ui(() => JobFixture.get<Control>(add, "ctr_tbx_api_name").Text = name);
                     m_fx.click(add, "ctr_btn_save");
                     Assert.True(m_fx.waitFor(() => !add.Visible), "the API system was not saved; " + string.Join(" / ", m_fx.Messages));
                 }
-                else
-                    Assert.Contains("배달앱 연동", texts(setup, "api_name"));
+                if (round == 1)
+                {
+                    Assert.Subset(new HashSet<string>(texts(setup, "api_name")), new HashSet<string> { "배달앱 연동", "주문앱 연동" });
+                    List<string> keys = texts(setup, "api_auth_key");
+                    Assert.Equal(keys.Count, keys.Distinct().Count(k => k != "" && k != "0"));
+                    Assert.True(m_fx.focusRow(grid(setup), "api_name", "주문앱 연동"));
+                    Assert.Equal("관리자", m_fx.ui(() => Convert.ToString(grid(setup).GetFocusedRowCellValue("reg_person_name"))));
+                }
                 m_fx.ui(() => setup.Close());
             }
         }
