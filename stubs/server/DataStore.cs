@@ -17,8 +17,8 @@ namespace StandInServer
     /// data/users.json         staff who may log in, and what the login answer gives them
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
-    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's own "filter" when it has one)
+    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col; "col|other": col or other; x_cd: or @_x)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" when it has one)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -174,7 +174,7 @@ namespace StandInServer
         /// </summary>
         public DataTable answer(string _proc, List<ProcParam> _params)
         {
-            JObject spec;
+            JObject spec, own;
             lock (m_lock)
             {
                 spec = procFile(_proc);
@@ -186,8 +186,8 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
-                // a file that serves another's rows (same_as) keeps its own filter
-                if (spec != null && m_procs.TryGetValue(_proc, out JObject own) && own["filter"] != null)
+                // a same_as file with a filter of its own serves the other file's rows filtered by it
+                if (spec != null && m_procs.TryGetValue(_proc, out own) && own["same_as"] != null && own["filter"] != null)
                     spec["filter"] = own["filter"].DeepClone();
             }
 
@@ -210,11 +210,13 @@ namespace StandInServer
             {
                 foreach (string col in filter.Select(x => (string)x))
                 {
-                    ProcParam p = paramOf(_params, col);
+                    // "company_id|share_company_id": either column equals @_company_id; a code column is also sent without _cd (@_target_type)
+                    string[] cols = col.Split('|');
+                    ProcParam p = paramOf(_params, cols[0]) ?? (cols[0].EndsWith("_cd") ? paramOf(_params, cols[0].Substring(0, cols[0].Length - 3)) : null);
                     if (p == null)
                         continue;
                     string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
-                    rows = rows.Where(r => r[col] != null && Convert.ToString(((JValue)r[col]).Value, CultureInfo.InvariantCulture) == want).ToList();
+                    rows = rows.Where(r => cols.Any(c => r[c] != null && Convert.ToString(((JValue)r[c]).Value, CultureInfo.InvariantCulture) == want)).ToList();
                 }
             }
 
@@ -347,17 +349,20 @@ namespace StandInServer
                 List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 // a key may be a code (partner_type "BAEMIN"); a number key of 0, empty or none is a new record's, but a key
-                // that is no id (a phone's view_seq) keeps its 0
+                // that is no id (a phone's view_seq) keeps its 0, and so does an id of another object (share_company_id: an
+                // agency's, as ccp_Company_* names it); a text key sent empty (api_auth_key "") is a new record's
                 string sent_text = Convert.ToString(sent?.Value, CultureInfo.InvariantCulture);
                 object id = long.TryParse(sent_text, out long number) || string.IsNullOrEmpty(sent_text) ? (object)number : sent_text;
-                if (!(id is string) && (long)id <= 0 && key.EndsWith("id"))
+                string[] words = key.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)).ToArray();
+                string named = Enumerable.Range(0, words.Length - 1).Select(i => "ccp_" + string.Concat(words.Skip(i).Take(words.Length - 1 - i))).FirstOrDefault(t => m_procs.Keys.Any(n => n.StartsWith(t + "_")));
+                if (!(id is string) && (long)id <= 0 && (key.EndsWith("id") && (named == null || named == entity) || sent?.Value is string))
                     id = nextId(specs.SelectMany(x => x["rows"]), key);
 
                 foreach (JObject spec in specs)
                 {
                     JArray rows = (JArray)spec["rows"];
                     // a List keyed by its own "key" is keyed within its filter columns that were sent (a share: company_id + share_company_id)
-                    List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
+                    List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => ((string)x).Split('|')[0]).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
                     JObject row = rows.Cast<JObject>().FirstOrDefault(r => sameValue(r[key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
                     if (is_delete)
                     {
@@ -623,7 +628,7 @@ namespace StandInServer
                 .Where(x => x != null && x["rows"] != null && x["columns"][_key] != null).ToList())
             {
                 JProperty[] cols = ((JObject)spec["columns"]).Properties().ToArray();
-                List<string> also = (string)spec["key"] == _key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => (string)x).Where(c => paramOf(_params, c) != null).ToList() : new List<string>();
+                List<string> also = (string)spec["key"] == _key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => ((string)x).Split('|')[0]).Where(c => paramOf(_params, c) != null).ToList() : new List<string>();
                 foreach (JObject row in ((JArray)spec["rows"]).Cast<JObject>().Where(r => sameValue(r[_key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value))))
                 {
                     foreach (JProperty col in cols.Where(c => c.Name != _key))
@@ -642,19 +647,39 @@ namespace StandInServer
         /// column that ends in _&lt;x&gt;_id) is the name under the same columns in another row with that id, or else under
         /// the id's shorter names (req_company_id: company_id and company_name), files of that object first;
         /// &lt;x&gt;company_name_lv1 (or &lt;x&gt;company_level_1_name) is the name of the level-1 agency of &lt;x&gt;company_id, and
-        /// &lt;x&gt;company_level_1_id its id; &lt;x&gt;_name beside a &lt;x&gt;_type with no id is the name that the list of those types
-        /// gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
-        /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number.
+        /// &lt;x&gt;company_level_1_id its id (an agency's own: its parent's, and its own id at its level); &lt;x&gt;_name beside a
+        /// &lt;x&gt;_type with no id is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
+        /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number. The time of the
+        /// save and the login user's name fill reg_datetime, reg_person_name and reg_user_name when empty, upd_* always, and
+        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent.
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
+                // the save's time and user (of @_login_key): reg_datetime, reg_person_name / reg_user_name when empty, upd_* always,
+                // and <x>_datetime beside the @_<x>_state sent (proc_datetime)
+                Match stamp = Regex.Match(col, "^([a-z]+)_(datetime|person_name|user_name)$");
+                if (stamp.Success && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
+                    || stamp.Groups[2].Value == "datetime" && paramOf(_params, stamp.Groups[1].Value + "_state") != null))
+                {
+                    JObject user = getSession(paramOf(_params, "login_key")?.Value as string);
+                    if (stamp.Groups[2].Value == "datetime")
+                        _row[col] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    else if (user != null)
+                        _row[col] = (string)user["answer"]["company_user_name"];
+                    continue;
+                }
                 Match level = Regex.Match(col, "^(.*)company_(level_[0-9]_id)$");
                 if (level.Success && _row[level.Groups[1].Value + "company_id"] is JValue agency)
                 {
                     JObject company = rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => r != _row && sameValue(r["company_id"], agency.Value));
-                    if (company?["company_" + level.Groups[2].Value] is JValue up)
+                    // an agency's own row (a new agency's) takes its parent's level ids, and its own id at its company_level_cd
+                    JObject parent = company == null && level.Groups[1].Value == "" && _row["company_parent_id"] is JValue up_id
+                        ? rowsOf("ccp_Company_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["company_id"], up_id.Value)) : null;
+                    if (parent != null)
+                        _row[col] = sameValue(_row["company_level_cd"], level.Groups[2].Value.Substring(6, 1)) ? agency.DeepClone() : parent[col]?.DeepClone() ?? 0;
+                    else if (company?["company_" + level.Groups[2].Value] is JValue up)
                         _row[col] = up.DeepClone();
                     continue;
                 }
@@ -716,7 +741,8 @@ namespace StandInServer
 
         /// <summary>
         /// ccp_&lt;Owner&gt;(Cash|Brand|Mileage)(Point|Loan)_Charge* adds @_deposit_amount, as the program sends it, to the owner's
-        /// balance (&lt;owner&gt;_cash_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it; ccp_&lt;Owner&gt;CashPoint_Move*
+        /// balance (&lt;owner&gt;_cash_amount or _cash_point_amount, _brand_point, _mileage_amount, _cash_loan_amount) in every row that shows it (a loan's
+        /// opposite also to the agency's cash); ccp_&lt;Owner&gt;CashPoint_Move*
         /// (and a charge that sends @_base_company_id) takes it from the first owner sent (@_base_company_id, @_driver_id) and gives it to the
         /// second (@_company_id, @_driver_id, @_shop_id).
         /// Each change adds a ledger row to that owner's ccp_&lt;Owner&gt;&lt;Kind&gt;_List*.
@@ -730,7 +756,7 @@ namespace StandInServer
             List<ProcParam> owners = m.Groups[4].Value == "Charge" && paramOf(_params, "base_company_id") == null ? new List<ProcParam> { paramOf(_params, m.Groups[1].Value.ToLowerInvariant() + "_id") }
                 : _params.Where(x => Regex.IsMatch(x.Name, "^@_(base_)?(company|driver|shop)_id$")).ToList();
             string kind = m.Groups[2].Value + m.Groups[3].Value;
-            string balance_col = kind == "CashPoint" ? "_cash_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;
+            string balance_col = kind == "CashPoint" ? "_cash_amount|_cash_point_amount" : kind == "BrandPoint" ? "_brand_point" : kind == "MileagePoint" ? "_mileage_amount" : kind == "CashLoan" ? "_cash_loan_amount" : null;
             lock (m_lock)
             {
                 for (int i = 0; i < owners.Count && owners[i] != null; i++)
@@ -738,9 +764,10 @@ namespace StandInServer
                     string owner = Regex.Match(owners[i].Name, "(company|driver|shop)_id$").Groups[1].Value, key = owner + "_id";
                     long delta = owners.Count == 2 && i == 0 ? -amount : amount, new_amount = 0;
                     JObject owner_row = rowsOf("ccp_" + char.ToUpper(owner[0]) + owner.Substring(1) + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[key], owners[i].Value)) ?? new JObject();
-                    foreach (JObject r in m_procs.Keys.Select(procFile).Distinct()
-                        .Where(x => balance_col != null && x["rows"] != null && x["columns"][key] != null && x["columns"][owner + balance_col] != null).SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], owners[i].Value)))
-                        r[owner + balance_col] = new_amount = ((long?)r[owner + balance_col] ?? 0) + delta;
+                    foreach (string col in (balance_col ?? "").Split('|').Where(b => b.Length > 0).Select(b => owner + b))
+                        foreach (JObject r in m_procs.Keys.Select(procFile).Distinct()
+                            .Where(x => x["rows"] != null && x["columns"][key] != null && x["columns"][col] != null).SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], owners[i].Value)))
+                            r[col] = new_amount = ((long?)r[col] ?? 0) + delta;
                     string ledger = "^ccp_" + char.ToUpper(owner[0]) + owner.Substring(1) + kind + "_List[0-9]*$";
                     foreach (JObject spec in m_procs.Keys.Where(n => Regex.IsMatch(n, ledger)).Select(procFile).Distinct().ToList())
                     {
@@ -761,6 +788,9 @@ namespace StandInServer
                     }
                 }
             }
+            // a loan (sent negative) raises the agency's cash and a return lowers it, with a ledger row of its own
+            if (kind == "CashLoan")
+                moveBalance("ccp_" + m.Groups[1].Value + "CashPoint_Charge", _params.Select(p => p.Name != "@_deposit_amount" ? p : new ProcParam { Type = p.Type, Name = p.Name, Value = -amount }).ToList());
         }
 
         /// <summary>
