@@ -14,16 +14,24 @@ out=tests/CompanyUserPc.Tests/bin/Release/net48
 xml=$(mktemp)
 run=(mono "$runner" "$out/CompanyUserPc.Tests.dll" -noappdomain -noshadow -parallel none -xml "$xml")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1600x1000x24" "${run[@]}"); fi
+log=$(mktemp)
 # The program under test leaves foreground threads behind (timers, sockets), so the runner may not
 # exit by itself: once its report is written it gets a few seconds, then it is stopped.
-"${run[@]}" &
-pid=$!
-deadline=$(( SECONDS + 2400 ))
-while kill -0 "$pid" 2>/dev/null && ! grep -q "</assemblies>" "$xml" 2>/dev/null && [ "$SECONDS" -lt "$deadline" ]; do sleep 2; done
-for _ in 1 2 3 4 5; do kill -0 "$pid" 2>/dev/null && sleep 1; done
-pkill -f "xunit.console.exe .*$xml" 2>/dev/null
-pkill -f "$PWD/$out/StandInServer.exe" 2>/dev/null
-wait "$pid"
+# Now and then Mono aborts inside libgdiplus (a font freed on the GC's finalizer thread while the UI
+# thread lays out text) and the runner hangs without its report: the tests are then run once more.
+for attempt in 1 2; do
+    "${run[@]}" > "$log" 2>&1 &
+    pid=$!
+    deadline=$(( SECONDS + 2400 ))
+    while kill -0 "$pid" 2>/dev/null && ! grep -q "</assemblies>" "$xml" 2>/dev/null && ! grep -q "Native Crash Reporting" "$log" && [ "$SECONDS" -lt "$deadline" ]; do sleep 2; done
+    for _ in 1 2 3 4 5; do kill -0 "$pid" 2>/dev/null && sleep 1; done
+    pkill -f "xunit.console.exe .*$xml" 2>/dev/null
+    pkill -f "$PWD/$out/StandInServer.exe" 2>/dev/null
+    wait "$pid"
+    cat "$log"
+    if grep -q "</assemblies>" "$xml" 2>/dev/null || ! grep -q "Native Crash Reporting" "$log"; then break; fi
+    echo "the test runner crashed in native code; running the tests once more"
+done
 total=$(grep -o 'total="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
 failed=$(grep -o 'failed="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
 errors=$(grep -o 'errors="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
