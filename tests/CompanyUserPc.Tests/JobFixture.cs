@@ -153,6 +153,18 @@ namespace TelsaVan.CompanyUserPc.Tests
             return found;
         }
 
+        /// <summary>Picks an agency in the open agency picker (FormPopupCompanySelect) and presses 선택.</summary>
+        public void pickCompany(int _company_id)
+        {
+            FormPopup.FormPopupCompanySelect pop = waitForm<FormPopup.FormPopupCompanySelect>();
+            Assert.Equal(1, ui(() => Application.OpenForms.OfType<FormPopup.FormPopupCompanySelect>().Count(f => f.Visible)));
+            DevExpress.XtraTreeList.TreeList tree = get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
+            Assert.True(waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == _company_id)), "the picker does not offer agency " + _company_id);
+            ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == _company_id));
+            click(pop, "ctr_btn_select");
+            Assert.Equal(DialogResult.OK, ui(() => pop.DialogResult));
+        }
+
         /// <summary>The MDI view of the type in the main window, waiting for it.</summary>
         public T waitView<T>(int _timeout_ms = 15000) where T : Form
         {

@@ -647,11 +647,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgDriverControl2 dlg = m_fx.waitForm<FormDlgDriverControl2>();
             // the rider list follows the agency picked in the window's own picker
             m_fx.clickBegin(dlg, "BtnSelectCompany");
-            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
-            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
-            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
-            m_fx.click(pop, "ctr_btn_select");
+            m_fx.pickCompany(2);
 
             GridView riders = grid(dlg, "GvDriver");
             Assert.True(m_fx.waitFor(() => riders.RowCount > 0), "the rider list stayed empty");
@@ -923,11 +919,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             dlg = m_fx.waitForm<FormDlgDriver>();
             Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_driver_name").Text == "정하늘"), "the new rider was not loaded");
             m_fx.clickBegin(dlg, "ctr_btn_change_company");
-            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
-            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 3)), "the picker does not offer agency 3");
-            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 3));
-            m_fx.click(pop, "ctr_btn_select");   // then confirmed with Yes
+            m_fx.pickCompany(3);   // then confirmed with Yes
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the rider window stayed open");
             m_fx.click(view, "ctr_btn_search");
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "driver_num", "R210")), "the search does not list the rider");
@@ -955,11 +947,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
                 // the agency the riders are registered under, from the agency picker
                 m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_company_select_KeyDown", dlg, new KeyEventArgs(Keys.Return)));
-                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
-                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 1)), "the picker does not offer agency 1");
-                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 1));
-                m_fx.click(pop, "ctr_btn_select");
+                m_fx.pickCompany(1);
                 Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_select").Text == "스탠드인 본사"), "the agency was not taken");
                 m_fx.clearMessages();
                 m_fx.click(dlg, "btnDriverSave");
@@ -1038,21 +1026,13 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(fee, "ctr_btn_group_insert");
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(fee, "gridView_group"), "group_name", "야간 수수료")), "the added fee group is not listed");
                 m_fx.clickBegin(fee, "ctr_btn_copy_from_other");
-                FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
-                DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
-                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
-                m_fx.click(pop, "ctr_btn_select");   // then confirmed with Yes
+                m_fx.pickCompany(2);   // then confirmed with Yes
                 Assert.True(m_fx.waitFor(() => m_fx.column(grid(fee, "gridView_group"), "group_name").SequenceEqual(new object[] { "강남 기본" })), "the copied groups are not listed");
                 Assert.True(m_fx.waitFor(() => m_fx.column(grid(fee, "gridView_fee_setting"), "order_fee_amount").SequenceEqual(new object[] { 300f })), "the copied group has not its fee setting");
 
                 // 강남지사's group set on rider 201 in one go: the rider list shows it in 콜수수료그룹
                 m_fx.uiBegin(() => m_fx.call(fee, "ctr_tbx_company_select_KeyDown", fee, new KeyEventArgs(Keys.Return)));
-                pop = m_fx.waitForm<FormPopupCompanySelect>();
-                tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-                Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
-                m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
-                m_fx.click(pop, "ctr_btn_select");
+                m_fx.pickCompany(2);
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(fee, "gridView_group"), "group_id", 1)), "강남지사's group is not listed");
                 m_fx.clickBegin(fee, "ctr_btn_driver_batch");
                 riders = m_fx.waitForm<FormPopupDriverSelect>();
@@ -1088,11 +1068,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             // 설정값 복사해 오기 from 강남지사: its group, under its own name, instead
             m_fx.clickBegin(dlg, "ctr_btn_copy_from_other");
-            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
-            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
-            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
-            m_fx.click(pop, "ctr_btn_select");   // then confirmed with Yes
+            m_fx.pickCompany(2);   // then confirmed with Yes
             Assert.True(m_fx.waitFor(() => m_fx.column(grid(dlg, "gridView_group"), "group_name").SequenceEqual(new object[] { "강남 보험료" })), "the copied group is not listed under its name");
             m_fx.ui(() => dlg.Close());
 
@@ -1104,11 +1080,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             object sub = m_fx.ui(() => JobFixture.get<object>(view, "m_sub_dlg_setting"));
             Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(sub, "objSelectedDriver").driver_id == 202), "the rider's settings did not open");
             m_fx.clickBegin(sub, "btnTartgetSelect");
-            pop = m_fx.waitForm<FormPopupCompanySelect>();
-            tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == 2)), "the picker does not offer agency 2");
-            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
-            m_fx.click(pop, "ctr_btn_select");
+            m_fx.pickCompany(2);
             Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(sub, "tbxTargetUserName").Text == "강남지사"), "the target was not taken");
             m_fx.ui(() => { JobFixture.get<Control>(sub, "tbxDeductAmount").Text = "3,000"; JobFixture.get<Control>(sub, "tbxMemo").Text = "헬멧 대여"; });
             m_fx.clickBegin(sub, "btnSettingInsert");

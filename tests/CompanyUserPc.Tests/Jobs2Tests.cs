@@ -49,18 +49,6 @@ namespace TelsaVan.CompanyUserPc.Tests
             return view;
         }
 
-        /// <summary>Picks an agency in the open agency picker (FormPopupCompanySelect) and presses 선택.</summary>
-        private void pickCompany(int _company_id)
-        {
-            FormPopupCompanySelect pop = m_fx.waitForm<FormPopupCompanySelect>();
-            Assert.Equal(1, m_fx.ui(() => Application.OpenForms.OfType<FormPopupCompanySelect>().Count(f => f.Visible)));
-            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(pop, "treelist_company");
-            Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Any(n => Convert.ToInt32(n["company_id"]) == _company_id)), "the picker does not offer agency " + _company_id);
-            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == _company_id));
-            m_fx.click(pop, "ctr_btn_select");
-            Assert.Equal(DialogResult.OK, m_fx.ui(() => pop.DialogResult));
-        }
-
         /// <summary>The call of the procedure recorded after the first _before ones; fails with the message boxes shown.</summary>
         private JObject sent(string _proc, int _before)
         {
@@ -888,7 +876,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             try
             {
                 m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany"));
-                pickCompany(2);
+                m_fx.pickCompany(2);
                 Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(dlg, "m_obj_select_company").company_id == 2), "the picked agency was not taken");
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "5,000");
                 m_fx.click(dlg, "ctr_btn_save");
@@ -914,7 +902,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             try
             {
                 m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany", false));   // the target agency's search button
-                pickCompany(3);
+                m_fx.pickCompany(3);
                 // the dialog loads the picked agency once the picker's modal loop has ended
                 Assert.True(m_fx.waitFor(() => m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(dlg, "m_obj_select_company").company_id) == 3), "the picked agency was not taken");
                 m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "ctr_cbx_deposit_amount_type"), "1"));
@@ -942,7 +930,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.clickBegin(loans, "ctr_btn_cash_loan_add");
             FormDlgCompanyCashLoanCharge loan = m_fx.waitForm<FormDlgCompanyCashLoanCharge>();
             m_fx.uiBegin(() => m_fx.call(loan, "searchCompany"));
-            pickCompany(2);
+            m_fx.pickCompany(2);
             Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(loan, "m_obj_select_company").company_id == 2), "the picked agency was not taken");
             m_fx.ui(() => JobFixture.get<Control>(loan, "ctr_tbx_deposit_amount").Text = "100,000");
             m_fx.click(loan, "ctr_btn_save");
