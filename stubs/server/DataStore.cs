@@ -353,7 +353,7 @@ namespace StandInServer
                 // agency's, as ccp_Company_* names it); a text key sent empty (api_auth_key "") is a new record's
                 string sent_text = Convert.ToString(sent?.Value, CultureInfo.InvariantCulture);
                 object id = long.TryParse(sent_text, out long number) || string.IsNullOrEmpty(sent_text) ? (object)number : sent_text;
-                string[] words = key.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)).ToArray();
+                string[] words = pascalWords(key);
                 string named = Enumerable.Range(0, words.Length - 1).Select(i => "ccp_" + string.Concat(words.Skip(i).Take(words.Length - 1 - i))).FirstOrDefault(t => m_procs.Keys.Any(n => n.StartsWith(t + "_")));
                 if (!(id is string) && (long)id <= 0 && (key.EndsWith("id") && (named == null || named == entity) || sent?.Value is string))
                     id = nextId(specs.SelectMany(x => x["rows"]), key);
@@ -696,7 +696,7 @@ namespace StandInServer
                     continue;
                 }
                 // a type's name (partner_type: partner_name) as the list of those types names it (ccp_ExternalPartnerType_List)
-                string types = base_name == null || id_col != null ? null : m_procs.Keys.FirstOrDefault(n => n.EndsWith(string.Concat(base_name.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1))) + "Type_List"));
+                string types = base_name == null || id_col != null ? null : m_procs.Keys.FirstOrDefault(n => n.EndsWith(string.Concat(pascalWords(base_name)) + "Type_List"));
                 if (types != null && _row[base_name + "_type"] is JValue type)
                 {
                     _row[col] = rowsOf(types).Cast<JObject>().Where(r => sameValue(r[base_name + "_type"], type.Value)).Select(r => (string)r[col]).FirstOrDefault() ?? "";
@@ -733,7 +733,7 @@ namespace StandInServer
         /// </summary>
         private IEnumerable<JObject> rowsOfObject(string _id_col)
         {
-            string[] words = _id_col.Substring(0, _id_col.Length - 3).Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)).ToArray();
+            string[] words = pascalWords(_id_col.Substring(0, _id_col.Length - 3));
             string[] tails = Enumerable.Range(0, words.Length).Select(i => string.Concat(words.Skip(i))).ToArray();
             return m_procs.Keys.OrderBy(n => tails.Select((t, i) => 3 * i + (n == "ccp_" + t + "_ObjLoad" ? 0 : n.StartsWith("ccp_" + t + "_") ? 1 : n.Contains(t) ? 2 : 3 * words.Length)).Min())
                 .Select(procFile).Distinct().Where(x => x["rows"] != null).SelectMany(x => x["rows"]).Cast<JObject>();
@@ -865,6 +865,14 @@ namespace StandInServer
         private static long nextId(IEnumerable<JToken> _rows, string _key)
         {
             return 1 + _rows.Select(r => r[_key] == null ? 0L : (long)r[_key]).DefaultIfEmpty(0L).Max();
+        }
+
+        /// <summary>
+        /// The words of a snake_case name, each capitalised (driver_order_fee: Driver, Order, Fee).
+        /// </summary>
+        private static string[] pascalWords(string _snake)
+        {
+            return _snake.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpper(w[0]) + w.Substring(1)).ToArray();
         }
 
         private static bool sameValue(JToken _v, object _want)

@@ -465,8 +465,7 @@ namespace StandInServer
         private DataTable copyOrder(string _proc, List<ProcParam> _params, string _login_key)
         {
             object src_id = param(_params, "@_order_id") ?? param(_params, "@_src_order_id");
-            Func<string, object, JObject> orderRow = (proc, id) => m_store.rowsOf(proc).Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(id));
-            JObject src = orderRow("ccp_Order_ObjLoad", src_id);
+            JObject src = m_store.rowsOf("ccp_Order_ObjLoad").Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(src_id));
             if (src == null)
                 return m_store.resultTable(_proc, 0, 0, "오더 정보가 없습니다.");
             Dictionary<string, object> values = new Dictionary<string, object> { { "order_id", 0L }, { "state_cd", 2 } };
