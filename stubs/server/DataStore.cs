@@ -658,16 +658,16 @@ namespace StandInServer
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
                 // the save's time and user (of @_login_key): reg_datetime, reg_person_name / reg_user_name when empty, upd_* always,
-                // and <x>_datetime beside the @_<x>_state sent (proc_datetime)
-                Match stamp = Regex.Match(col, "^([a-z]+)_(datetime|person_name|user_name)$");
+                // <x>_datetime beside the @_<x>_state sent (proc_datetime), and a new row's authority_mask (a new staff member's) the user's
+                Match stamp = Regex.Match(col, "^([a-z]+)_(datetime|person_name|user_name|mask)$");
                 if (stamp.Success && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
-                    || stamp.Groups[2].Value == "datetime" && paramOf(_params, stamp.Groups[1].Value + "_state") != null))
+                    || stamp.Groups[2].Value == "datetime" && paramOf(_params, stamp.Groups[1].Value + "_state") != null || stamp.Groups[2].Value == "mask" && _row[col] == null))
                 {
                     JObject user = getSession(paramOf(_params, "login_key")?.Value as string);
                     if (stamp.Groups[2].Value == "datetime")
                         _row[col] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     else if (user != null)
-                        _row[col] = (string)user["answer"]["company_user_name"];
+                        _row[col] = stamp.Groups[2].Value == "mask" ? user["answer"][col]?.DeepClone() : (string)user["answer"]["company_user_name"];
                     continue;
                 }
                 Match level = Regex.Match(col, "^(.*)company_(level_[0-9]_id)$");

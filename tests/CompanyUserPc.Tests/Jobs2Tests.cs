@@ -922,6 +922,24 @@ namespace TelsaVan.CompanyUserPc.Tests
             agencies = JobFixture.get<DevExpress.XtraTreeList.TreeList>(agencyList(), "treelist_company");
             Assert.Equal(cash_before - 5000, cash());
 
+            // 대리점▸본사 적립금충전 and ▸본사 적립금대여 입출내역 are in the menu
+            Assert.Equal(new[] { DevExpress.XtraBars.BarItemVisibility.Always, DevExpress.XtraBars.BarItemVisibility.Always },
+                m_fx.ui(() => new[] { "btn_company_cash_charge_company_level_1", "btn_company_cash_loan_list" }.Select(b => JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, b).Visibility).ToArray()));
+
+            // 본사 적립금충전: 10,000 charged to 본사, its reloaded balance in the dialog
+            int charges = m_fx.recorded("ccp_CompanyCashPoint_Charge3").Count;
+            m_fx.clickBegin(m_fx.Main, "btn_company_cash_charge_company_level_1");
+            FormDlgCompanyCashCharge charge = m_fx.waitForm<FormDlgCompanyCashCharge>();
+            Func<long> own = () => m_fx.ui(() => Convert.ToInt64(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(charge, "ctr_tbx_base_company_cash_amount").EditValue));
+            long own_before = own();
+            m_fx.ui(() => JobFixture.get<Control>(charge, "ctr_tbx_deposit_amount").Text = "10,000");
+            m_fx.ui(() => JobFixture.get<Control>(charge, "ctr_tbx_req_authority_number").Text = "123456");
+            m_fx.click(charge, "ctr_btn_save");
+            JObject charged = sent("ccp_CompanyCashPoint_Charge3", charges);
+            Assert.Equal(new[] { 1, 10000 }, new[] { (int)charged["@_company_id"], (int)charged["@_deposit_amount"] });
+            Assert.Equal(own_before + 10000, own());
+            m_fx.ui(() => charge.Close());
+
             // 본사 적립금대여 입출내역▸대여: the reloaded loan ledger shows the loan to 강남지사 and its loan balance
             m_fx.ui(() => { foreach (FormViewCompanyCashLoanList old in m_fx.Main.MdiChildren.OfType<FormViewCompanyCashLoanList>()) old.Close(); });
             long gangnam_before = m_fx.ui(() => agencies.NodesIterator.All.Where(n => Convert.ToInt32(n["company_id"]) == 2).Select(n => Convert.ToInt64(n["company_cash_amount"])).First());
@@ -1323,6 +1341,13 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job63_UserAuthority_ShowsOnlyMaskBitsAndSavesTheTicks()
         {
             int before = m_fx.recorded("ccp_CompanyUser_AuthorityDataSet").Count;
+            // a new staff member, saved by the login user
+            m_fx.call(m_fx.Main, "showDlgCompanyUser", 0);
+            FormDlgCompanyUser dlg = m_fx.waitForm<FormDlgCompanyUser>();
+            m_fx.call(dlg, "selectCompany", 1);
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_user_name").Text = "신입직원");
+            m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_login_id").Text = "staff63");
+            m_fx.click(dlg, "ctr_btn_save");
             FormViewCompanyUserAuthoritySetup view = openView<FormViewCompanyUserAuthoritySetup>("btn_company_user_authority_setup", "gridViewLeft");
             DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treeList_element");
             Func<Dictionary<int, bool>> ticks = () => m_fx.ui(() => tree.NodesIterator.All.ToDictionary(n => Convert.ToInt32(n["bit_num"]), n => n.Checked));
@@ -1330,6 +1355,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 1));
             rowClick(grid(view, "gridViewLeft"));
             Assert.False(m_fx.ui(() => JobFixture.get<Control>(view, "ctr_btn_save_user_autority").Enabled), "the login user may edit his own rights");
+            // the new member is offered the elements of the login user's mask
+            int own = m_fx.ui(() => tree.NodesIterator.All.Count());
+            Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "login_id", "staff63"), "the new member is not listed");
+            rowClick(grid(view, "gridViewLeft"));
+            Assert.True(0 < own && m_fx.waitFor(() => tree.NodesIterator.All.Count() == own), "the new member's tree is not the login user's");
 
             Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 2));
             rowClick(grid(view, "gridViewLeft"));
