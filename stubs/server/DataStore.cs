@@ -17,8 +17,9 @@ namespace StandInServer
     /// data/users.json         staff who may log in, and what the login answer gives them
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
-    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col; "col|other": col or other; x_cd: or @_x)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" when it has one)
+    ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col (or @_search_col, or @_sel_col
+    ///                                                       unless 0); "col|other": col or other; x_cd: or @_x)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" and under its "columns" when it has them)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -186,9 +187,10 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
-                // a same_as file with a filter of its own serves the other file's rows filtered by it
-                if (spec != null && m_procs.TryGetValue(_proc, out own) && own["same_as"] != null && own["filter"] != null)
-                    spec["filter"] = own["filter"].DeepClone();
+                // a same_as file with a filter (or columns) of its own serves the other file's rows filtered by it (under them)
+                if (spec != null && m_procs.TryGetValue(_proc, out own) && own["same_as"] != null)
+                    foreach (string part in new[] { "filter", "columns" }.Where(x => own[x] != null))
+                        spec[part] = own[part].DeepClone();
             }
 
             DataTable table = new DataTable(_proc);
@@ -210,10 +212,11 @@ namespace StandInServer
             {
                 foreach (string col in filter.Select(x => (string)x))
                 {
-                    // "company_id|share_company_id": either column equals @_company_id; a code column is also sent without _cd (@_target_type)
+                    // "company_id|share_company_id": either column equals @_company_id; a column is also sent as @_search_<col> (an agency
+                    // by name), a code column without _cd (@_target_type); @_sel_<col> 0 is all of them (전체대리점)
                     string[] cols = col.Split('|');
-                    ProcParam p = paramOf(_params, cols[0]) ?? (cols[0].EndsWith("_cd") ? paramOf(_params, cols[0].Substring(0, cols[0].Length - 3)) : null);
-                    if (p == null)
+                    ProcParam p = paramOf(_params, cols[0]) ?? paramOf(_params, "search_" + cols[0]) ?? (cols[0].EndsWith("_cd") ? paramOf(_params, cols[0].Substring(0, cols[0].Length - 3)) : null);
+                    if (p == null || p.Name == "@_sel_" + cols[0] && sameValue(new JValue(p.Value), 0))
                         continue;
                     string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
                     rows = rows.Where(r => cols.Any(c => r[c] != null && Convert.ToString(((JValue)r[c]).Value, CultureInfo.InvariantCulture) == want)).ToList();
@@ -363,6 +366,10 @@ namespace StandInServer
                     JArray rows = (JArray)spec["rows"];
                     // a List keyed by its own "key" is keyed within its filter columns that were sent (a share: company_id + share_company_id)
                     List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => ((string)x).Split('|')[0]).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
+                    // a list kept by position (a shop's phones by view_seq) is sent whole, from 0 on: its 0 starts the list again
+                    if (key == "view_seq" && sameValue(new JValue(id), 0))
+                        foreach (JObject r in rows.Cast<JObject>().Where(r => also.All(c => sameValue(r[c], paramOf(_params, c).Value))).ToList())
+                            r.Remove();
                     JObject row = rows.Cast<JObject>().FirstOrDefault(r => sameValue(r[key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
                     if (is_delete)
                     {
@@ -651,17 +658,19 @@ namespace StandInServer
         /// &lt;x&gt;_type with no id is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
         /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number. The time of the
         /// save and the login user's name fill reg_datetime, reg_person_name and reg_user_name when empty, upd_* always, and
-        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent.
+        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent (or, when empty, beside a &lt;x&gt;_state_cd column).
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
                 // the save's time and user (of @_login_key): reg_datetime, reg_person_name / reg_user_name when empty, upd_* always,
-                // and <x>_datetime beside the @_<x>_state sent (proc_datetime)
+                // and <x>_datetime beside the @_<x>_state sent (proc_datetime), or when empty beside a <x>_state_cd column (an imported
+                // LinkNote row's, which the save sends no state or time for)
                 Match stamp = Regex.Match(col, "^([a-z]+)_(datetime|person_name|user_name)$");
                 if (stamp.Success && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
-                    || stamp.Groups[2].Value == "datetime" && paramOf(_params, stamp.Groups[1].Value + "_state") != null))
+                    || stamp.Groups[2].Value == "datetime" && (paramOf(_params, stamp.Groups[1].Value + "_state") != null
+                        || _spec["columns"][stamp.Groups[1].Value + "_state_cd"] != null && string.IsNullOrEmpty((string)_row[col]))))
                 {
                     JObject user = getSession(paramOf(_params, "login_key")?.Value as string);
                     if (stamp.Groups[2].Value == "datetime")
@@ -798,7 +807,7 @@ namespace StandInServer
         /// (@_shop_id, @_driver_id, @_memo) adds the row, ccp_ShopDenyDriver_Delete takes it out, and
         /// ccp_ShopDenyDriverBatchWithDriver_ObjSave (@_deny_driver_id, @_deny_memo, @_shop_json [{shop_id, is_denied}]) does
         /// either for each shop. A new row takes its driver_* and shop_* columns from the rider's and the shop's ObjLoad rows
-        /// (driver_company_id: the rider's company_id).
+        /// (driver_company_id: the rider's company_id), and the time and user of the save (fillNames).
         /// </summary>
         public void denyDriver(string _proc, List<ProcParam> _params)
         {
@@ -830,7 +839,7 @@ namespace StandInServer
                     }
                     row["deny_driver_id"] = new JValue(driver);
                     row["deny_memo"] = Convert.ToString((paramOf(_params, "memo") ?? paramOf(_params, "deny_memo"))?.Value ?? "");
-                    row["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    fillNames(spec, row, _params);
                     rows.Add(row);
                 }
             }
@@ -849,13 +858,13 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// The key of an object's records: the first column its ccp_&lt;Object&gt;_ObjLoad* (_Get) filters on, or else the "key"
+        /// The key of an object's records: the first column its ccp_&lt;Object&gt;_ObjLoad* (_Get) filters on (a same_as file: by its own filter), or else the "key"
         /// of its ccp_&lt;Object&gt;_List*; null when it has neither.
         /// </summary>
         private string objectKey(string _entity)
         {
             string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + _entity + "_(ObjLoad|Get)[0-9]*$"));
-            return (load == null ? null : (string)procFile(load)["filter"]?[0])
+            return (load == null ? null : (string)(m_procs[load]["filter"] ?? procFile(load)["filter"])?[0])
                 ?? m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + _entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
         }
 

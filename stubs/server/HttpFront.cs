@@ -430,7 +430,7 @@ namespace StandInServer
 
         /// <summary>
         /// What the server fills in a new order (@_order_id 0), which the program sends as 0: its id and
-        /// number (the next order id), its company's level ids and parent (from ccp_Company_ObjLoad),
+        /// number (the next order id), its company's level ids and parent, and its name when sent empty (from ccp_Company_ObjLoad),
         /// today's business date and the saving user (from the login key).
         /// </summary>
         private List<ProcParam> newOrderFilled(List<ProcParam> _params, string _login_key)
@@ -448,6 +448,7 @@ namespace StandInServer
                 Type = p.Type,
                 Name = p.Name,
                 Value = p.Name.StartsWith("@_company_company_") ? (int?)company[p.Name.Substring("@_company_".Length)] ?? 0
+                    : p.Name == "@_company_name" && string.IsNullOrEmpty(p.Value as string) ? (string)company["company_name"] ?? ""
                     : p.Name == "@_order_biz_date" ? biz_date
                     : p.Name == "@_order_id" ? order_id : p.Name == "@_order_num" ? order_id.ToString()
                     : p.Name == "@_reg_user_id" ? (int?)user["answer"]?["company_user_id"] ?? 0

@@ -1018,7 +1018,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 path = m_fx.importSheet(dlg, new Dictionary<string, string>
                 {
-                    { "소속대리점", "강남지사" }, { "라이더 닉네임", "이영호" }, { "단말기번호", "010-2000-0202" }, { "금액", "7000" }, { "메모", "3월 정산" },
+                    // the agency by its name (ccp_Company_Find): 본사 is one of the stand-in's agencies
+                    { "소속대리점", "스탠드인 본사" }, { "라이더 닉네임", "이영호" }, { "단말기번호", "010-2000-0202" }, { "금액", "7000" }, { "메모", "3월 정산" },
                 });
                 m_fx.call(dlg, "SelectCompany", 1, true);    // the agency that pays
                 m_fx.call(dlg, "SelectCompany", 1, false);   // the agency the riders are looked up under
