@@ -453,7 +453,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 			}
 
 			// Order ids and states are read from all selected rows up front, because each
-			// DeleteRow below shifts the row handles of the rows after it.
+			// deleted row below shifts the row handles of the rows after it.
 			List<int>		lstOrderListSelectRow			= GvOrder.GetSelectedRows().ToList<int>();
 
 			//원본 Table의 Index가 Grid에서는 정렬된 주문번호로 인해 꼬일 수 있음이 방지용
@@ -521,6 +521,9 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 				// A result code of 1 means the server accepted the assignment.
 				if (1 == procRes.ResultCode)
 				{
+					// The row is taken while the handle still points at this order: OnChangeObj writes
+					// state 4 into it, the state filter hides it and the handles after it move up.
+					DataRow drOrder = GvOrder.GetDataRow(lstOrderListSelectRow[i]);
 					ObjOrder order = new ObjOrder();
 							
 					//주문 갱신
@@ -536,13 +539,12 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 					//배차주문 등록
 					DataTable dtDriverOrder = GetGridViewDriverOrderDataSource();
 
-					// The row is copied into the rider grid before DeleteRow, while the handle
-					// still points at this order.
-					dtDriverOrder.ImportRow(GvOrder.GetDataRow(lstOrderListSelectRow[i]));
+					// The row is copied into the rider grid before it is deleted.
+					dtDriverOrder.ImportRow(drOrder);
 					GcDriverOrder.DataSource = dtDriverOrder;
 					
 					//원본 배달요청목록에서 제거
-					GvOrder.DeleteRow(lstOrderListSelectRow[i]);
+					drOrder.Delete();
 
 					iOrderCountSuccess++;
 				}

@@ -670,6 +670,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job20_RiderControl3_ShowsTheCountsAndTicksAnOrder()
         {
+            // a second 접수 order beside 1002 (a copy of it)
+            TelsaVan.CompanyUserPc.Object.ObjOrder.saveNewDupplicatedOrderToDB(1002, int.Parse(DateTime.Today.ToString("yyyyMMdd")));
             // the program's own default font (Program.Main), which the labels take from the window
             System.Drawing.Font font = DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont;
             DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = new System.Drawing.Font("돋움", 9.75F);
@@ -685,7 +687,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2).Checked = true);
                 m_fx.click(pop, "ctr_btn_select");
                 GridView orders = grid(dlg, "GvOrder");
-                Assert.True(m_fx.waitFor(() => orders.RowCount > 0), "the agency's orders did not load");
+                Assert.True(m_fx.waitFor(() => orders.RowCount > 1), "the agency's orders did not load");
 
                 // the rider count label shows its number (text drawn inside the label)
                 Label count = JobFixture.get<Label>(dlg, "LbdriverAllCount");
@@ -708,6 +710,14 @@ namespace TelsaVan.CompanyUserPc.Tests
                         .Invoke(cells, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
                 });
                 Assert.Equal(new[] { 0 }, m_fx.ui(() => orders.GetSelectedRows()));
+
+                // 배차 of the ticked order to 김민수 (201): his list holds it, 접수 현황 keeps the others
+                List<long> listed = ids(orders, "order_id");
+                GridView riders = grid(dlg, "GvDriver");
+                m_fx.focusRow(riders, "driver_id", 201);
+                m_fx.ui(() => m_fx.call(dlg, "GvDriver_RowClick", riders, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), riders.FocusedRowHandle)));
+                m_fx.click(dlg, "BtnOrderBaecha");   // confirmed with Yes
+                Assert.True(m_fx.ui(() => ids(grid(dlg, "GvDriverOrder"), "order_id").Contains(listed[0]) && ids(orders, "order_id").SequenceEqual(listed.Skip(1))), "배차 moved the wrong order");
             }
             finally
             {
