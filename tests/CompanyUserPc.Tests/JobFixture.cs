@@ -256,6 +256,17 @@ namespace TelsaVan.CompanyUserPc.Tests
             });
         }
 
+        /// <summary>A mouse click (or double-click) on the focused row of a grid, as the grid reports it (without waiting: it opens a modal dialog).</summary>
+        public void rowClick(GridView _view, int _clicks = 1, bool _wait = true, MouseButtons _button = MouseButtons.Left)
+        {
+            Action click = () => typeof(GridView).GetMethod("raiseRowClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(_view, new object[] { new RowClickEventArgs(new MouseEventArgs(_button, _clicks, 0, 0, 0), _view.FocusedRowHandle) });
+            if (_wait)
+                ui(click);
+            else
+                uiBegin(click);
+        }
+
         /// <summary>Focuses the first row whose column has the value; false when there is none.</summary>
         public bool focusRow(GridView _view, string _field, object _value)
         {

@@ -661,8 +661,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             GridView shops = grid(dlg, "GvShop");
             Assert.Equal(new long[] { 101, 102 }, ids(shops, "shop_id").OrderBy(x => x));
             Assert.True(m_fx.focusRow(shops, "shop_id", 101));
-            m_fx.ui(() => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(shops, new object[] { new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), shops.FocusedRowHandle) }));
+            m_fx.rowClick(shops);
             Assert.True(m_fx.ui(() => JobFixture.get<Control>(dlg, "BtnSendShopMessage").Enabled), "메시지 보내기 stays disabled");
             m_fx.ui(() => dlg.Close());
         }
@@ -715,7 +714,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 List<long> listed = ids(orders, "order_id");
                 GridView riders = grid(dlg, "GvDriver");
                 m_fx.focusRow(riders, "driver_id", 201);
-                m_fx.ui(() => m_fx.call(dlg, "GvDriver_RowClick", riders, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), riders.FocusedRowHandle)));
+                m_fx.rowClick(riders);
                 m_fx.click(dlg, "BtnOrderBaecha");   // confirmed with Yes
                 Assert.True(m_fx.ui(() => ids(grid(dlg, "GvDriverOrder"), "order_id").Contains(listed[0]) && ids(orders, "order_id").SequenceEqual(listed.Skip(1))), "배차 moved the wrong order");
             }

@@ -56,17 +56,6 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.recorded(_proc)[_before];
         }
 
-        /// <summary>A mouse click (or double-click) on the focused row of a grid, as the grid reports it (without waiting: it opens a modal dialog).</summary>
-        private void rowClick(GridView _view, int _clicks = 1, bool _wait = true, MouseButtons _button = MouseButtons.Left)
-        {
-            Action click = () => typeof(GridView).GetMethod("raiseRowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(_view, new object[] { new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(_button, _clicks, 0, 0, 0), _view.FocusedRowHandle) });
-            if (_wait)
-                m_fx.ui(click);
-            else
-                m_fx.uiBegin(click);
-        }
-
         /// <summary>The shown toast (alert) whose text holds the text, waiting for it.</summary>
         private Form toast(string _text)
         {
@@ -254,7 +243,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Subset(new HashSet<long>(ids(view, "req_id")), new HashSet<long> { 801, 802 });   // with those saved by other tests
             int before = m_fx.recorded("ccp_ShopPaymentVanRequest_ObjSave3").Count;
             Assert.True(m_fx.focusRow(grid(view), "req_id", 801));
-            rowClick(grid(view), 2, false);
+            m_fx.rowClick(grid(view), 2, false);
             FormDlgShopVanRequest dlg = m_fx.waitForm<FormDlgShopVanRequest>();
             try
             {
@@ -659,7 +648,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(new long[] { 501, 502 }, ids(view, "customer_id").OrderBy(x => x));
 
             Assert.True(m_fx.focusRow(grid(view), "customer_id", 501));
-            rowClick(grid(view), 2);
+            m_fx.rowClick(grid(view), 2);
             FormDlgShopCustomer dlg = m_fx.waitForm<FormDlgShopCustomer>();
             Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(dlg, "ctr_tbx_customer_name").Text == "이영희"), "the customer dialog did not load customer 501");
 
@@ -1062,7 +1051,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Subset(new HashSet<long>(ids(view, "req_id")), new HashSet<long> { 501, 502 });   // with those requested by other tests
             int before = m_fx.recorded("ccp_CashPointRequest_SetProcState").Count;
             Assert.True(m_fx.focusRow(grid(view), "req_id", 501));
-            rowClick(grid(view), 2);
+            m_fx.rowClick(grid(view), 2);
             FormDlgCashPointRequestProc dlg = m_fx.waitForm<FormDlgCashPointRequestProc>();
             try
             {
@@ -1354,16 +1343,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             Func<Dictionary<int, bool>> ticks = () => m_fx.ui(() => tree.NodesIterator.All.ToDictionary(n => Convert.ToInt32(n["bit_num"]), n => n.Checked));
 
             Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 1));
-            rowClick(grid(view, "gridViewLeft"));
+            m_fx.rowClick(grid(view, "gridViewLeft"));
             Assert.False(m_fx.ui(() => JobFixture.get<Control>(view, "ctr_btn_save_user_autority").Enabled), "the login user may edit his own rights");
             // the new member is offered the elements of the login user's mask
             int own = m_fx.ui(() => tree.NodesIterator.All.Count());
             Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "login_id", "staff63"), "the new member is not listed");
-            rowClick(grid(view, "gridViewLeft"));
+            m_fx.rowClick(grid(view, "gridViewLeft"));
             Assert.True(0 < own && m_fx.waitFor(() => tree.NodesIterator.All.Count() == own), "the new member's tree is not the login user's");
 
             Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 2));
-            rowClick(grid(view, "gridViewLeft"));
+            m_fx.rowClick(grid(view, "gridViewLeft"));
             Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 2), "not only the company's (mask) bits are offered");
             Assert.Equal(new Dictionary<int, bool> { { 30, false }, { 31, true } }, ticks());
 
@@ -1380,7 +1369,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             view = openView<FormViewCompanyUserAuthoritySetup>("btn_company_user_authority_setup", "gridViewLeft");
             tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(view, "treeList_element");
             Assert.True(m_fx.focusRow(grid(view, "gridViewLeft"), "company_user_id", 2));
-            rowClick(grid(view, "gridViewLeft"));
+            m_fx.rowClick(grid(view, "gridViewLeft"));
             Assert.True(m_fx.waitFor(() => tree.NodesIterator.All.Count() == 2));
             Assert.Equal(new Dictionary<int, bool> { { 30, true }, { 31, true } }, ticks());
         }
