@@ -366,11 +366,12 @@ namespace StandInServer
                     JArray rows = (JArray)spec["rows"];
                     // a List keyed by its own "key" is keyed within its filter columns that were sent (a share: company_id + share_company_id)
                     List<string> also = (string)spec["key"] == key ? ((JArray)spec["filter"] ?? new JArray()).Select(x => ((string)x).Split('|')[0]).Where(c => c != key && paramOf(_params, c) != null).ToList() : new List<string>();
+                    Func<JObject, bool> same_owner = r => also.All(c => sameValue(r[c], paramOf(_params, c).Value));
                     // a list kept by position (a shop's phones by view_seq) is sent whole, from 0 on: its 0 starts the list again
                     if (key == "view_seq" && sameValue(new JValue(id), 0))
-                        foreach (JObject r in rows.Cast<JObject>().Where(r => also.All(c => sameValue(r[c], paramOf(_params, c).Value))).ToList())
+                        foreach (JObject r in rows.Cast<JObject>().Where(same_owner).ToList())
                             r.Remove();
-                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => sameValue(r[key], id) && also.All(c => sameValue(r[c], paramOf(_params, c).Value)));
+                    JObject row = rows.Cast<JObject>().FirstOrDefault(r => sameValue(r[key], id) && same_owner(r));
                     if (is_delete)
                     {
                         if (row != null)
