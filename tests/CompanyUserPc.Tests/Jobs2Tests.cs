@@ -1081,6 +1081,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job56_PayoutRequest_AccountHolderIsCheckedBeforeTheRequest()
         {
             int before = m_fx.recorded("ccp_CashPointRequest_ObjSave3").Count;
+            // 본사 has ACCOUNT_WITHDRAW (company_config_flag bit 4): the menu item shows
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, m_fx.ui(() => JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "btn_company_cash_point_request").Visibility));
             m_fx.clickBegin(m_fx.Main, "btn_company_cash_point_request");
             FormDlgCompanyCashPointRequest dlg = m_fx.waitForm<FormDlgCompanyCashPointRequest>();
             try
