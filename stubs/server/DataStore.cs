@@ -26,7 +26,7 @@ namespace StandInServer
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
     ///                         (unless they have their own file) and what they are sent is recorded;
-    ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
+    ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList / _Delete also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
     ///                         and the delivery setup's _CopyToOther / _CopyFromOther / _SetDefault copy its sections' rows.
     /// A procedure with neither a file nor a line in actions.txt answers an empty table.
     /// </summary>
@@ -330,17 +330,17 @@ namespace StandInServer
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
-            bool is_clear = Regex.IsMatch(_proc, "_(ClearList|ObjDelAll)$");
+            bool is_clear = Regex.IsMatch(_proc, "_(ClearList|ObjDelAll|Delete)$");
             bool is_delete = is_clear || _proc.Contains("_ObjDel");
             // the group's dong save is spelled ccp_ShopManagemnetGroupDeliveryLocate_ObjAdd, as in src
-            string entity = Regex.Replace(_proc, "_(ClearList|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
+            string entity = Regex.Replace(_proc, "_(ClearList|Delete|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
             lock (m_lock)
             {
                 // a part of an object saved on its own (ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10) is kept in the object's files
                 if (!m_procs.Keys.Any(n => n.StartsWith(entity + "_")))
                     entity = Regex.Replace(entity, "^(ccp_[A-Za-z]+_[A-Za-z]+)_[A-Za-z]+$", "$1");
                 string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
-                if (load == null && (isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
+                if (load == null && (is_clear || isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
                     return saveToList(entity, is_clear, _params);
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
                 string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
@@ -395,7 +395,8 @@ namespace StandInServer
         /// <summary>
         /// A list with no ObjLoad that is saved whole (ccp_&lt;Object&gt;_ClearList or _ObjDelAll, then one
         /// ccp_&lt;Object&gt;_ObjSave* / _ObjAdd* a row) has no key: a save adds its row to ccp_&lt;Object&gt;_List*, the
-        /// ClearList takes out the rows that match every column it was sent. Returns -1 (no id).
+        /// ClearList takes out the rows that match every column it was sent, and so does a _Delete of a List with no ObjLoad
+        /// (ccp_CompanyUser_LoginFailLog_Delete: its row). Returns -1 (no id).
         /// </summary>
         private long saveToList(string _entity, bool _is_clear, List<ProcParam> _params)
         {

@@ -212,6 +212,12 @@ namespace StandInServer
                     Log.write(string.Format("  PC certification asked: the SMS code for {0} is {1} (users.json cert_code)", login_id, user["cert_code"]));
             }
 
+            // a refused login is listed by ccp_CompanyUser_LoginFailLog_List, under the agency of that id where it has one
+            if ((int)ans["result"] == 0)
+                m_store.addRow("ccp_CompanyUser_LoginFailLog_List", new JObject { ["company_id"] = user?["answer"]?["company_id"] ?? 0, ["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                    ["login_id"] = login_id, ["app_name"] = q["atc"], ["app_version"] = q["ver"], ["device_name"] = q["dnm"], ["device_unique_id"] = device_id,
+                    ["client_ip"] = _ctx.Request.RemoteEndPoint.Address.ToString(), ["login_result_fail_message"] = ans["message"] });
+
             Log.write(string.Format("  login {0}: result={1} {2}", login_id, ans["result"], ans["message"]));
             sendJson(_ctx, ans);
         }
@@ -260,7 +266,7 @@ namespace StandInServer
             else
                 table = m_store.answer(proc, ps);
 
-            if (m_store.isAction(proc) && proc.EndsWith("_ClearList"))
+            if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(ClearList|Delete)$"))
                 m_store.saveObject(proc, ps);
             if (m_store.isAction(proc))
             {

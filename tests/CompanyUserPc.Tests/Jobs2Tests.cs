@@ -1412,6 +1412,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormViewCompanyUserLoginErrorList view = openView<FormViewCompanyUserLoginErrorList>("btn_company_user_login_error_list");
             Assert.Equal(new[] { "admin", "staff9" }, texts(view, "login_id"));
             Assert.Equal(new[] { "등록되지 않은 아이디입니다.", "비밀번호가 일치하지 않습니다." }, texts(view, "login_result_fail_message"));
+
+            // a refused login is listed; deleted, it stays out after a reload
+            m_fx.ui(() => { using (FormDlgLogin dlg = new FormDlgLogin(null)) Assert.False(dlg.requestLogin("admin", "wrong")); });
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.focusRow(grid(view), "login_result_fail_message", "아이디 또는 비밀번호가 일치하지 않습니다."), "the refused login is not listed");
+            m_fx.click(view, "ctr_btn_delete");   // confirmed with Yes
+            m_fx.click(view, "ctr_btn_search");
+            Assert.Equal(new[] { "admin", "staff9" }, texts(view, "login_id"));
         }
 
         // ---- I. notices & messages
