@@ -417,12 +417,13 @@ namespace StandInServer
 
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["state_cd"] = new_state;
-            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int
+            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int (its id, name, phone, device and agency)
             if ((new_state == 3 || new_state == 4) && driver_id > 0)
             {
                 JObject driver = m_store.rowsOf("ccp_Driver_List").Cast<JObject>().FirstOrDefault(r => (int?)r["driver_id"] == driver_id);
                 values["driver_id"] = driver_id;
-                values["driver_name"] = driver == null ? "" : (string)driver["driver_name"];
+                foreach (string col in new[] { "driver_name", "driver_contact_num", "driver_device_num" })
+                    values[col] = driver == null ? "" : (string)driver[col] ?? "";
                 values["driver_company_id"] = driver == null ? 0 : (int?)driver["company_id"] ?? 0;
             }
 
