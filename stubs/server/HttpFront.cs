@@ -465,8 +465,10 @@ namespace StandInServer
 
         /// <summary>
         /// A new order made from one of today's (ccp_Order_DupplicateNewSave @_order_id, and the operating surcharge of
-        /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row, received (state 2), saved as a new
-        /// order is (newOrderFilled: the next id and number, today, the saving user). The surcharge is bound to its source
+        /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row without its rider (driver_id, _name, _num,
+        /// _contact_num, _device_num, _company_*) and times (date_N, *_datetime), received (state 2) at the time of the copy
+        /// (call_datetime, date_2, reg_datetime), saved as a new order is (newOrderFilled: the next id and number, today, the
+        /// saving user). The surcharge is bound to its source
         /// (bind_order_id) with @_shop_cost and @_user_memo.
         /// The result's value is the new order's id.
         /// </summary>
@@ -476,14 +478,16 @@ namespace StandInServer
             JObject src = m_store.rowsOf("ccp_Order_ObjLoad").Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(src_id));
             if (src == null)
                 return m_store.resultTable(_proc, 0, 0, "오더 정보가 없습니다.");
-            Dictionary<string, object> values = new Dictionary<string, object> { { "order_id", 0L }, { "state_cd", 2 } };
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            Dictionary<string, object> values = new Dictionary<string, object> { { "order_id", 0L }, { "state_cd", 2 }, { "call_datetime", now }, { "date_2", now } };
             if (_proc == "ccp_Order_SubObjSave2")
             {
                 values["bind_order_id"] = src_id;
                 values["shop_cost"] = param(_params, "@_shop_cost");
                 values["memo"] = param(_params, "@_user_memo");
             }
-            DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
+            DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)
+                && !System.Text.RegularExpressions.Regex.IsMatch(p.Name, "^(driver_(id|name|num|contact_num|device_num|company_.+)|date_[0-9]|.+_datetime)$")).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
                 .Concat(values.Select(v => new ProcParam { Name = "@_" + v.Key, Value = v.Value })).ToList(), _login_key));
             return table;
         }
