@@ -850,7 +850,7 @@ namespace StandInServer
 
         /// <summary>
         /// The rows of the entity's ObjLoad, _Get and List files whose key column is the value sent for it take the
-        /// other @_&lt;column&gt; values sent (as a set action does).
+        /// other @_&lt;column&gt; values sent (as a set action does); the entity may be a pattern (ccp_(Shop|DriverBatchDeny)).
         /// </summary>
         public void setRow(string _entity, string _key, List<ProcParam> _params)
         {

@@ -289,9 +289,10 @@ namespace StandInServer
                 foreach (DataRow row in table.Rows)
                     row["caller"] = row["caller_id"];
             }
-            // a shop's first phone (view_seq 0) is the tel_num of its rows
+            // a shop's first phone (view_seq 0) is the tel_num of its rows, also in the batch restriction list, and the shop_tel_num of its restrictions
             if (proc == "ccp_ShopTel_ObjSave" && Convert.ToInt32(param(ps, "@_view_seq")) == 0)
-                m_store.setRow("ccp_Shop", "shop_id", ps.Where(p => p.Name == "@_shop_id" || p.Name == "@_tel_num").ToList());
+                m_store.setRow("ccp_(Shop|DriverBatchDeny|Driver_Shop_Deny)", "shop_id", ps.Where(p => p.Name == "@_shop_id" || p.Name == "@_tel_num")
+                    .Concat(new[] { new ProcParam { Name = "@_shop_tel_num", Value = param(ps, "@_tel_num") } }).ToList());
             // the batch restriction list: a shop is_denied when the rider sent has its row in ccp_Driver_Shop_Deny_List
             if (proc == "ccp_DriverBatchDeny_List")
                 foreach (DataRow row in table.Rows)
