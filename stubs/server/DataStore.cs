@@ -24,6 +24,7 @@ namespace StandInServer
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
+    /// data/files/PATH         served under the files address as it is (/files/support/doc/baemin_sample.xlsx: a LinkNote sample form)
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
     ///                         (unless they have their own file) and what they are sent is recorded;
     ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList / _Delete also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
@@ -90,6 +91,15 @@ namespace StandInServer
         public string BaseUrl
         {
             get { return "http://127.0.0.1:" + HttpPort; }
+        }
+
+        /// <summary>
+        /// The bytes of data/files/PATH (the files address), or null when there is no such file.
+        /// </summary>
+        public byte[] file(string _path)
+        {
+            string full = Path.Combine(m_dir, "files", _path);
+            return File.Exists(full) ? File.ReadAllBytes(full) : null;
         }
 
         #region login

@@ -1,5 +1,5 @@
 // Stand-in for the servers the client talks to: the HTTP side (brand lookup, version check, login,
-// the stored-procedure gateway, blank notice/map pages) and the control calls of the stand-in
+// the stored-procedure gateway, the files of data/files, blank notice/map pages) and the control calls of the stand-in
 // (sync events, phone calls).
 using System;
 using System.Collections.Generic;
@@ -99,6 +99,12 @@ namespace StandInServer
                 {
                     Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
                     bankAccountName(_ctx);
+                }
+                else if (lower.StartsWith("/files/") && m_store.file(path.Substring("/files/".Length)) is byte[] file)
+                {
+                    // a file of data/files (the LinkNote sample forms)
+                    Log.write(string.Format("HTTP {0} {1} -> data/files", req.HttpMethod, path));
+                    send(_ctx, 200, "application/octet-stream", file);
                 }
                 else if (lower.StartsWith("/_standin/push"))
                     push(_ctx);
