@@ -24,9 +24,10 @@ namespace StandInServer
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
+    /// data/files/PATH         served under the files address as it is (/files/support/doc/baemin_sample.xlsx: a LinkNote sample form)
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
     ///                         (unless they have their own file) and what they are sent is recorded;
-    ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
+    ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList / _Delete also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
     ///                         and the delivery setup's _CopyToOther / _CopyFromOther / _SetDefault copy its sections' rows.
     /// A procedure with neither a file nor a line in actions.txt answers an empty table.
     /// </summary>
@@ -90,6 +91,15 @@ namespace StandInServer
         public string BaseUrl
         {
             get { return "http://127.0.0.1:" + HttpPort; }
+        }
+
+        /// <summary>
+        /// The bytes of data/files/PATH (the files address), or null when there is no such file.
+        /// </summary>
+        public byte[] file(string _path)
+        {
+            string full = Path.Combine(m_dir, "files", _path);
+            return File.Exists(full) ? File.ReadAllBytes(full) : null;
         }
 
         #region login
@@ -330,17 +340,17 @@ namespace StandInServer
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
-            bool is_clear = Regex.IsMatch(_proc, "_(ClearList|ObjDelAll)$");
+            bool is_clear = Regex.IsMatch(_proc, "_(ClearList|ObjDelAll|Delete)$");
             bool is_delete = is_clear || _proc.Contains("_ObjDel");
             // the group's dong save is spelled ccp_ShopManagemnetGroupDeliveryLocate_ObjAdd, as in src
-            string entity = Regex.Replace(_proc, "_(ClearList|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
+            string entity = Regex.Replace(_proc, "_(ClearList|Delete|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
             lock (m_lock)
             {
                 // a part of an object saved on its own (ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10) is kept in the object's files
                 if (!m_procs.Keys.Any(n => n.StartsWith(entity + "_")))
                     entity = Regex.Replace(entity, "^(ccp_[A-Za-z]+_[A-Za-z]+)_[A-Za-z]+$", "$1");
                 string load = m_procs.Keys.FirstOrDefault(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get)[0-9]*$"));
-                if (load == null && (isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
+                if (load == null && (is_clear || isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
                     return saveToList(entity, is_clear, _params);
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
                 string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
@@ -395,7 +405,8 @@ namespace StandInServer
         /// <summary>
         /// A list with no ObjLoad that is saved whole (ccp_&lt;Object&gt;_ClearList or _ObjDelAll, then one
         /// ccp_&lt;Object&gt;_ObjSave* / _ObjAdd* a row) has no key: a save adds its row to ccp_&lt;Object&gt;_List*, the
-        /// ClearList takes out the rows that match every column it was sent. Returns -1 (no id).
+        /// ClearList takes out the rows that match every column it was sent, and so does a _Delete of a List with no ObjLoad
+        /// (ccp_CompanyUser_LoginFailLog_Delete: its row). Returns -1 (no id).
         /// </summary>
         private long saveToList(string _entity, bool _is_clear, List<ProcParam> _params)
         {
@@ -849,7 +860,7 @@ namespace StandInServer
 
         /// <summary>
         /// The rows of the entity's ObjLoad, _Get and List files whose key column is the value sent for it take the
-        /// other @_&lt;column&gt; values sent (as a set action does).
+        /// other @_&lt;column&gt; values sent (as a set action does); the entity may be a pattern (ccp_(Shop|DriverBatchDeny)).
         /// </summary>
         public void setRow(string _entity, string _key, List<ProcParam> _params)
         {

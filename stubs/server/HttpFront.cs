@@ -1,5 +1,5 @@
 // Stand-in for the servers the client talks to: the HTTP side (brand lookup, version check, login,
-// the stored-procedure gateway, blank notice/map pages) and the control calls of the stand-in
+// the stored-procedure gateway, the files of data/files, blank notice/map pages) and the control calls of the stand-in
 // (sync events, phone calls).
 using System;
 using System.Collections.Generic;
@@ -99,6 +99,12 @@ namespace StandInServer
                 {
                     Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
                     bankAccountName(_ctx);
+                }
+                else if (lower.StartsWith("/files/") && m_store.file(path.Substring("/files/".Length)) is byte[] file)
+                {
+                    // a file of data/files (the LinkNote sample forms)
+                    Log.write(string.Format("HTTP {0} {1} -> data/files", req.HttpMethod, path));
+                    send(_ctx, 200, "application/octet-stream", file);
                 }
                 else if (lower.StartsWith("/_standin/push"))
                     push(_ctx);
@@ -212,6 +218,12 @@ namespace StandInServer
                     Log.write(string.Format("  PC certification asked: the SMS code for {0} is {1} (users.json cert_code)", login_id, user["cert_code"]));
             }
 
+            // a refused login is listed by ccp_CompanyUser_LoginFailLog_List, under the agency of that id where it has one
+            if ((int)ans["result"] == 0)
+                m_store.addRow("ccp_CompanyUser_LoginFailLog_List", new JObject { ["company_id"] = user?["answer"]?["company_id"] ?? 0, ["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                    ["login_id"] = login_id, ["app_name"] = q["atc"], ["app_version"] = q["ver"], ["device_name"] = q["dnm"], ["device_unique_id"] = device_id,
+                    ["client_ip"] = _ctx.Request.RemoteEndPoint.Address.ToString(), ["login_result_fail_message"] = ans["message"] });
+
             Log.write(string.Format("  login {0}: result={1} {2}", login_id, ans["result"], ans["message"]));
             sendJson(_ctx, ans);
         }
@@ -260,7 +272,7 @@ namespace StandInServer
             else
                 table = m_store.answer(proc, ps);
 
-            if (m_store.isAction(proc) && proc.EndsWith("_ClearList"))
+            if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(ClearList|Delete)$"))
                 m_store.saveObject(proc, ps);
             if (m_store.isAction(proc))
             {
@@ -283,9 +295,10 @@ namespace StandInServer
                 foreach (DataRow row in table.Rows)
                     row["caller"] = row["caller_id"];
             }
-            // a shop's first phone (view_seq 0) is the tel_num of its rows
+            // a shop's first phone (view_seq 0) is the tel_num of its rows, also in the batch restriction list, and the shop_tel_num of its restrictions
             if (proc == "ccp_ShopTel_ObjSave" && Convert.ToInt32(param(ps, "@_view_seq")) == 0)
-                m_store.setRow("ccp_Shop", "shop_id", ps.Where(p => p.Name == "@_shop_id" || p.Name == "@_tel_num").ToList());
+                m_store.setRow("ccp_(Shop|DriverBatchDeny|Driver_Shop_Deny)", "shop_id", ps.Where(p => p.Name == "@_shop_id" || p.Name == "@_tel_num")
+                    .Concat(new[] { new ProcParam { Name = "@_shop_tel_num", Value = param(ps, "@_tel_num") } }).ToList());
             // the batch restriction list: a shop is_denied when the rider sent has its row in ccp_Driver_Shop_Deny_List
             if (proc == "ccp_DriverBatchDeny_List")
                 foreach (DataRow row in table.Rows)
@@ -411,12 +424,13 @@ namespace StandInServer
 
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["state_cd"] = new_state;
-            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int
+            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int (its id, name, phone, device and agency)
             if ((new_state == 3 || new_state == 4) && driver_id > 0)
             {
                 JObject driver = m_store.rowsOf("ccp_Driver_List").Cast<JObject>().FirstOrDefault(r => (int?)r["driver_id"] == driver_id);
                 values["driver_id"] = driver_id;
-                values["driver_name"] = driver == null ? "" : (string)driver["driver_name"];
+                foreach (string col in new[] { "driver_name", "driver_contact_num", "driver_device_num" })
+                    values[col] = driver == null ? "" : (string)driver[col] ?? "";
                 values["driver_company_id"] = driver == null ? 0 : (int?)driver["company_id"] ?? 0;
             }
 
@@ -458,8 +472,10 @@ namespace StandInServer
 
         /// <summary>
         /// A new order made from one of today's (ccp_Order_DupplicateNewSave @_order_id, and the operating surcharge of
-        /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row, received (state 2), saved as a new
-        /// order is (newOrderFilled: the next id and number, today, the saving user). The surcharge is bound to its source
+        /// ccp_Order_SubObjSave2 @_src_order_id): a copy of its ccp_Order_ObjLoad row without its rider (driver_id, _name, _num,
+        /// _contact_num, _device_num, _company_*) and times (date_N, *_datetime), received (state 2) at the time of the copy
+        /// (call_datetime, date_2, reg_datetime), saved as a new order is (newOrderFilled: the next id and number, today, the
+        /// saving user). The surcharge is bound to its source
         /// (bind_order_id) with @_shop_cost and @_user_memo.
         /// The result's value is the new order's id.
         /// </summary>
@@ -469,14 +485,16 @@ namespace StandInServer
             JObject src = m_store.rowsOf("ccp_Order_ObjLoad").Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(src_id));
             if (src == null)
                 return m_store.resultTable(_proc, 0, 0, "오더 정보가 없습니다.");
-            Dictionary<string, object> values = new Dictionary<string, object> { { "order_id", 0L }, { "state_cd", 2 } };
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            Dictionary<string, object> values = new Dictionary<string, object> { { "order_id", 0L }, { "state_cd", 2 }, { "call_datetime", now }, { "date_2", now } };
             if (_proc == "ccp_Order_SubObjSave2")
             {
                 values["bind_order_id"] = src_id;
                 values["shop_cost"] = param(_params, "@_shop_cost");
                 values["memo"] = param(_params, "@_user_memo");
             }
-            DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
+            DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)
+                && !System.Text.RegularExpressions.Regex.IsMatch(p.Name, "^(driver_(id|name|num|contact_num|device_num|company_.+)|date_[0-9]|.+_datetime)$")).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })
                 .Concat(values.Select(v => new ProcParam { Name = "@_" + v.Key, Value = v.Value })).ToList(), _login_key));
             return table;
         }
