@@ -848,6 +848,89 @@ namespace StandInServer
         }
 
         /// <summary>
+        /// An order's fee for @_shop_id, worked out from the fee settings kept (배달요금 설정): the shop's (ccp_ShopDeliveryCost*), unless it has
+        /// none or is_use_company_delivery_cost_setup, then its group's on the same rule, then its agency's (ccp_CompanyDeliveryCost*).
+        /// ccp_Shop_OrderDeliveryCostGet4 / _OrderDeliveryRouteCostGet2 take @_delivery_distance (m; 0: the straight line between the
+        /// @_dpt_ and @_arv_locate_crypt_x / _y sent, WGS84) times distance_rate; delivery_cost_type_cd 0 (거리요금제): section_cost_basic_cost up
+        /// to section_cost_basic_distance and section_cost_distance_over_cost for each started section_cost_distance_over_unit beyond, held
+        /// between the minimum and the maximum set; 1 (구간요금제): the row of its DeliveryCostByDistance_List whose arv_locate_name (도착지명) is the
+        /// arrival's name or dong (its address or level-2 code), else a row without one whose from-to holds the distance: its delivery_cost and
+        /// delivery_additional_cost, and delivery_unit_distance_add_cost for each started delivery_unit_distance_term beyond its from.
+        /// _OneclickLocateOrderDeliveryCostGet3: the delivery_cost of the agency's one-click place @_oneclick_locate_name. _OrderDeliveryFastCostGet:
+        /// the row of the owner's DeliveryShopCostByFast_List with the shortest shop_cost_fast_distance that holds @_distance (none: no row).
+        /// </summary>
+        public DataTable deliveryCost(string _proc, List<ProcParam> _params)
+        {
+            Func<string, double> sent = n => Convert.ToDouble(paramOf(_params, n)?.Value ?? 0, CultureInfo.InvariantCulture);
+            string[] owners = { "Shop", "ShopManagementGroup", "Company" }, keys = { "shop_id", "group_id", "company_id" }, whose = { "가맹점", "가맹점그룹", "대리점" };
+            JObject fee = new JObject { ["calculate_info_flag"] = (int)sent("calculate_info_flag") };
+            lock (m_lock)
+            {
+                JObject shop = rowsOf("ccp_Shop_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["shop_id"], paramOf(_params, "shop_id")?.Value)) ?? new JObject();
+                object[] ids = new[] { "shop_id", "shop_management_group_id", "company_id" }.Select(c => shop[c]).Select(x => (x as JValue)?.Value).ToArray();
+                int o = Enumerable.Range(0, 3).Where(i => rowsOf("ccp_" + owners[i] + "DeliveryCostSetup_ObjLoad").Any(r => sameValue(r[keys[i]], ids[i])
+                    && (i == 2 || ((int?)r["is_use_company_delivery_cost_setup"] ?? 0) == 0))).DefaultIfEmpty(2).First();
+                JObject setup = rowsOf("ccp_" + owners[o] + "DeliveryCostSetup_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[keys[o]], ids[o])) ?? new JObject();
+                Func<JObject, string, int> v = (r, c) => (int?)r[c] ?? 0;
+                double la1 = sent("dpt_locate_crypt_y") * Math.PI / 180, la2 = sent("arv_locate_crypt_y") * Math.PI / 180, dx = (sent("arv_locate_crypt_x") - sent("dpt_locate_crypt_x")) * Math.PI / 180;
+                int d = (int)(sent("delivery_distance") > 0 ? sent("delivery_distance") : sent("distance") > 0 ? sent("distance")
+                    : 2 * 6371000 * Math.Asin(Math.Sqrt(Math.Pow(Math.Sin((la2 - la1) / 2), 2) + Math.Cos(la1) * Math.Cos(la2) * Math.Pow(Math.Sin(dx / 2), 2))));
+                int rd = (int)Math.Round(d * ((double?)setup["distance_rate"] > 0 ? (double)setup["distance_rate"] : 1));
+                Func<int, int, int> steps = (over, unit) => over > 0 && unit > 0 ? (over + unit - 1) / unit : 0;
+                string how;
+                int cost;
+                if (_proc.Contains("Oneclick"))
+                {
+                    JObject place = rowsOf("ccp_CompanyOneclickDeliveryLocate_List").Cast<JObject>().FirstOrDefault(r => sameValue(r["company_id"], ids[2]) && sameValue(r["locate_name"], paramOf(_params, "oneclick_locate_name")?.Value));
+                    cost = place == null ? 0 : v(place, "delivery_cost");
+                    how = string.Format("원클릭 {0}: {1}", paramOf(_params, "oneclick_locate_name")?.Value, place == null ? "등록된 곳 없음" : cost.ToString("#,0") + "원");
+                }
+                else if (_proc.Contains("Fast"))
+                {
+                    JObject fast = rowsOf("ccp_" + owners[o] + "DeliveryShopCostByFast_List").Cast<JObject>().Where(r => sameValue(r[keys[o]], ids[o]) && v(r, "shop_cost_fast_distance") >= d)
+                        .OrderBy(r => v(r, "shop_cost_fast_distance")).ThenBy(r => v(r, "within_shop_cost_fast_time")).FirstOrDefault();
+                    fee = fast == null ? null : new JObject { ["shop_cost_fast_amount"] = v(fast, "shop_cost_fast_amount"), ["shop_cost_fast_time"] = v(fast, "within_shop_cost_fast_time"), ["shop_cost_fast_flag"] = v(fast, "shop_cost_fast_flag") };
+                    cost = 0;
+                    how = null;
+                }
+                else if (v(setup, "delivery_cost_type_cd") == 0)
+                {
+                    int n = steps(rd - v(setup, "section_cost_basic_distance"), v(setup, "section_cost_distance_over_unit"));
+                    cost = v(setup, "section_cost_basic_cost") + n * v(setup, "section_cost_distance_over_cost");
+                    cost = Math.Max(cost, v(setup, "section_cost_minimum_cost"));
+                    cost = v(setup, "section_cost_maximum_cost") > 0 ? Math.Min(cost, v(setup, "section_cost_maximum_cost")) : cost;
+                    how = string.Format("{0} 거리요금 {1:#,0}m: 기본 {2:#,0}원({3:#,0}m) + {5:#,0}원 × {4} = {6:#,0}원", whose[o], rd, v(setup, "section_cost_basic_cost"),
+                        v(setup, "section_cost_basic_distance"), n, v(setup, "section_cost_distance_over_cost"), cost);
+                }
+                else
+                {
+                    string name = Convert.ToString(paramOf(_params, "arv_locate_name")?.Value), address = Convert.ToString(paramOf(_params, "arv_locate_address")?.Value) ?? "";
+                    Func<JObject, bool> at = r => (string)r["arv_locate_name"] is string p && p.Length > 0
+                        && (p == name || address.StartsWith(p) || v(r, "arv_locate_level_2_code") > 0 && sameValue(r["arv_locate_level_2_code"], paramOf(_params, "arv_locate_level_2_code")?.Value));
+                    Func<JObject, bool> holds = r => v(r, "delivery_distance_from") <= rd && rd <= v(r, "delivery_distance_to");
+                    JObject row = rowsOf("ccp_" + owners[o] + "DeliveryCostByDistance_List").Cast<JObject>().Where(r => sameValue(r[keys[o]], ids[o]) && (at(r) || string.IsNullOrEmpty((string)r["arv_locate_name"]) && holds(r)))
+                        .OrderBy(r => at(r) ? 0 : 1).ThenBy(r => holds(r) ? 0 : 1).ThenBy(r => v(r, "delivery_distance_from")).FirstOrDefault() ?? new JObject();
+                    int n = steps(rd - v(row, "delivery_distance_from"), v(row, "delivery_unit_distance_term"));
+                    cost = v(row, "delivery_cost") + v(row, "delivery_additional_cost") + n * v(row, "delivery_unit_distance_add_cost");
+                    how = string.Format("{0} 구간요금 {1:#,0}m: ", whose[o], rd) + (row.Count == 0 ? "맞는 구간 없음" : string.Format("{0} {1:#,0}원 + 할증 {2:#,0}원 + {4:#,0}원 × {3} = {5:#,0}원",
+                        (string)row["arv_locate_name"] is string p2 && p2.Length > 0 ? p2 : string.Format("{0:#,0}~{1:#,0}m", v(row, "delivery_distance_from"), v(row, "delivery_distance_to")),
+                        v(row, "delivery_cost"), v(row, "delivery_additional_cost"), n, v(row, "delivery_unit_distance_add_cost"), cost));
+                }
+                if (how != null)
+                {
+                    fee["delivery_cost"] = cost;
+                    fee["delivery_distance"] = d;
+                    fee["delivery_ratio_distance"] = rd;
+                    fee["cost_info_message"] = how;
+                }
+            }
+            DataTable table = answer(_proc, _params);
+            if (fee != null)
+                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => fee[c.ColumnName] is JValue x ? valueOf(x, c.DataType) : defaultOf(c.DataType)).ToArray());
+            return table;
+        }
+
+        /// <summary>
         /// The rows of the entity's ObjLoad, _Get and List files whose key column is the value sent for it take the
         /// other @_&lt;column&gt; values sent (as a set action does).
         /// </summary>

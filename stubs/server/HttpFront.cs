@@ -253,6 +253,8 @@ namespace StandInServer
                 table = objSave(proc, ps.Select(p => p.Name != "@_memo" ? p : new ProcParam { Type = p.Type, Name = Convert.ToInt64(param(ps, "@_req_id")) > 0 ? "@_proc_memo" : "@_reg_memo", Value = p.Value }).ToList());
             else if (proc == "ccp_Order_DupplicateNewSave" || proc == "ccp_Order_SubObjSave2")
                 table = copyOrder(proc, ps, login_key);
+            else if (System.Text.RegularExpressions.Regex.IsMatch(proc, "^ccp_Shop_[A-Za-z]*OrderDelivery[A-Za-z]*CostGet[0-9]*$"))   // an order's fee from the fee settings
+                table = m_store.deliveryCost(proc, ps);
             else if (proc == "ccp_OrderDelivery_Excel_StoreFind2")   // the shops whose biz_num is the @_pno sent
                 table = m_store.answer(proc, ps.Select(p => p.Name != "@_pno" ? p : new ProcParam { Type = p.Type, Name = "@_biz_num", Value = p.Value }).ToList());
             else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
