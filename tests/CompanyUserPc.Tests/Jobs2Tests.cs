@@ -503,6 +503,38 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job44_DeliverySetup_SavedSectionsReadBackAfterReopeningAndCopy()
         {
+            // a new order of 행복치킨 to 대치동 1000 (2,683m) gets 강남지사's 거리요금: 3,300원 to 2,000m, then 500원 for each started 500m;
+            // once 강남지사's 기본요금 is saved as 3,800원, the same order asked again gets 4,800원
+            m_fx.click(m_fx.Main, "btn_order_add");
+            FormDlgOrder order = m_fx.waitForm<FormDlgOrder>();
+            object sub = m_fx.call(order, "getSelectedOrderSubForm");
+            m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_shop_name").Text = "행복");
+            m_fx.uiBegin(() => m_fx.call(sub, "ctr_tbx_shop_name_KeyDown", sub, new KeyEventArgs(Keys.Return)));
+            FormPopupShopSelect shops = m_fx.waitForm<FormPopupShopSelect>();
+            m_fx.waitFor(() => m_fx.focusRow(grid(shops), "shop_id", 101));
+            m_fx.click(shops, "ctr_btn_select");
+            Func<string> fee = () =>
+            {
+                m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_arv_locate_name").Text = "대치동 1000");
+                m_fx.click(sub, "btnArvAddressSearch");
+                GridView found = grid(JobFixture.get<FormDlgMapSearch>(order, "m_form_map_search"));
+                m_fx.waitFor(() => m_fx.focusRow(found, "name", "대치동 1000"));
+                m_fx.rowClick(found, 2);
+                return m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_shop_cost").Text);
+            };
+            Assert.Equal("4,300", fee());
+            FormViewCompanyList agencies = agencyList();
+            DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(agencies, "treelist_company");
+            m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
+            m_fx.popupClickBegin(agencies, "popupMenu", "delivery_combination_setup");
+            FormDlgCompanyDeliveryCombinationSetup agency = m_fx.waitForm<FormDlgCompanyDeliveryCombinationSetup>();
+            Form agency_cost = setupTab(agency, 3);
+            m_fx.ui(() => JobFixture.get<Control>(agency_cost, "ctr_tbx_section_cost_basic_cost").Text = "3800");
+            m_fx.click(agency_cost, "ctr_btn_save");
+            m_fx.ui(() => agency.Close());
+            Assert.Equal("4,800", fee());
+            m_fx.ui(() => order.Close());
+
             FormDlgCompanyDeliveryCombinationSetup dlg = openDeliverySetup(101);
             try
             {
