@@ -18,8 +18,10 @@ namespace StandInServer
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
     ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col (or @_search_col, or @_sel_col
-    ///                                                       unless 0); "col|other": col or other; x_cd: or @_x)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" and under its "columns" when it has them)
+    ///                                                       unless 0); "col|other": col or other; x_cd: or @_x; -1 keeps them all)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" and "search" and under its "columns"
+    ///                                                       when it has them)
+    ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -28,7 +30,8 @@ namespace StandInServer
     ///                         (unless they have their own file) and what they are sent is recorded;
     ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
     ///                         and the delivery setup's _CopyToOther / _CopyFromOther / _SetDefault copy its sections' rows.
-    /// A procedure with neither a file nor a line in actions.txt answers an empty table.
+    /// A procedure with neither a file nor a line in actions.txt answers an empty table. A list sent an agency with @_is_include_sub
+    /// answers that agency's rows (and those of the agencies under it), see answer.
     /// </summary>
     public class DataStore
     {
@@ -187,9 +190,9 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
-                // a same_as file with a filter (or columns) of its own serves the other file's rows filtered by it (under them)
+                // a same_as file with a filter (or columns, a search) of its own serves the other file's rows filtered by it (under them)
                 if (spec != null && m_procs.TryGetValue(_proc, out own) && own["same_as"] != null)
-                    foreach (string part in new[] { "filter", "columns" }.Where(x => own[x] != null))
+                    foreach (string part in new[] { "filter", "columns", "search" }.Where(x => own[x] != null))
                         spec[part] = own[part].DeepClone();
             }
 
@@ -213,14 +216,35 @@ namespace StandInServer
                 foreach (string col in filter.Select(x => (string)x))
                 {
                     // "company_id|share_company_id": either column equals @_company_id; a column is also sent as @_search_<col> (an agency
-                    // by name), a code column without _cd (@_target_type); @_sel_<col> 0 is all of them (전체대리점)
+                    // by name), a code column without _cd (@_target_type); @_sel_<col> 0 is all of them (전체대리점), and so is -1 (-전체-)
                     string[] cols = col.Split('|');
                     ProcParam p = paramOf(_params, cols[0]) ?? paramOf(_params, "search_" + cols[0]) ?? (cols[0].EndsWith("_cd") ? paramOf(_params, cols[0].Substring(0, cols[0].Length - 3)) : null);
-                    if (p == null || p.Name == "@_sel_" + cols[0] && sameValue(new JValue(p.Value), 0))
+                    if (p == null || p.Name == "@_sel_" + cols[0] && sameValue(new JValue(p.Value), 0) || sameValue(new JValue(p.Value), -1))
                         continue;
                     string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
                     rows = rows.Where(r => cols.Any(c => r[c] != null && Convert.ToString(((JValue)r[c]).Value, CultureInfo.InvariantCulture) == want)).ToList();
                 }
+            }
+
+            // "search": [ "tel_num", "shop_name", "shop_num" ]: the rows whose column of index @_search_type holds @_search_key (dashes aside)
+            ProcParam key = paramOf(_params, "search_key");
+            if (spec["search"] != null && key != null)
+            {
+                string col = (string)spec["search"][Convert.ToInt32(paramOf(_params, "search_type")?.Value ?? 0)];
+                rows = rows.Where(r => Convert.ToString((r[col] as JValue)?.Value, CultureInfo.InvariantCulture).Replace("-", "").Contains(Convert.ToString(key.Value).Replace("-", ""))).ToList();
+            }
+
+            // the agency sent to a list with @_is_include_sub (or as the @_reg_company_id of what it filed): that agency's rows (0: every
+            // agency's), with @_is_include_sub 1 also those of the agencies under it; a row's agency is its column of that name, or its rider's
+            // or shop's; a rider or shop id sent (not 0) picks the rows instead (a one-rider ledger is sent the login agency)
+            ProcParam agency = _params.FirstOrDefault(x => Regex.IsMatch(x.Name, "^@_(sel_|reg_)?company_id$")), sub = paramOf(_params, "is_include_sub");
+            ProcParam one = _params.FirstOrDefault(x => (x.Name == "@_driver_id" || x.Name == "@_shop_id") && !sameValue(new JValue(x.Value), 0));
+            if (agency != null && (sub != null || agency.Name == "@_reg_company_id") && !isAction(_proc))
+            {
+                string col = agency.Name == "@_reg_company_id" ? "reg_company_id" : "company_id";
+                List<string> under = agenciesUnder(agency.Value, sub != null && sameValue(new JValue(sub.Value), 1));
+                rows = rows.Where(r => one != null ? sameValue(r[one.Name.Substring(2)], one.Value)
+                    : sameValue(new JValue(agency.Value), 0) || !(agencyOf(r, col) is string a) || under.Contains(a)).ToList();
             }
 
             List<JObject> list = rows.ToList();
@@ -259,6 +283,28 @@ namespace StandInServer
             }
 
             return table;
+        }
+
+        /// <summary>
+        /// The agency of a row, as text: its _col (company_id), or else the company_id of its rider's or shop's row; null when it has none.
+        /// </summary>
+        private string agencyOf(JObject _row, string _col)
+        {
+            JToken id = _row[_col];
+            foreach (string x in new[] { "Driver", "Shop" }.Where(x => id == null && _row[x.ToLowerInvariant() + "_id"] is JValue))
+                id = rowsOf("ccp_" + x + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[x.ToLowerInvariant() + "_id"], ((JValue)_row[x.ToLowerInvariant() + "_id"]).Value))?["company_id"];
+            return id is JValue v && v.Value != null ? Convert.ToString(v.Value, CultureInfo.InvariantCulture) : null;
+        }
+
+        /// <summary>
+        /// The ids, as text, of the agency _top and, with _sub, of the agencies under it (whose company_parent_id or company_level_N_id
+        /// in ccp_Company_ObjLoad is _top).
+        /// </summary>
+        private List<string> agenciesUnder(object _top, bool _sub)
+        {
+            return new[] { Convert.ToString(_top, CultureInfo.InvariantCulture) }.Concat(rowsOf("ccp_Company_ObjLoad").Cast<JObject>()
+                .Where(r => _sub && r.Properties().Any(c => Regex.IsMatch(c.Name, "^company_(parent|level_[0-9])_id$") && sameValue(c.Value, _top)))
+                .Select(r => Convert.ToString(((JValue)r["company_id"]).Value, CultureInfo.InvariantCulture))).Distinct().ToList();
         }
 
         /// <summary>
@@ -495,9 +541,7 @@ namespace StandInServer
             object from = (paramOf(_params, "from_" + owner) ?? paramOf(_params, "src_" + owner))?.Value, to = (paramOf(_params, "to_" + owner) ?? paramOf(_params, "des_" + owner))?.Value;
             lock (m_lock)
             {
-                IEnumerable<long> subs = m.Groups[2].Value == "CopyOther" ? new long[0] : rowsOf("ccp_Company_ObjLoad").Cast<JObject>()
-                    .Where(r => r.Properties().Any(c => Regex.IsMatch(c.Name, "^company_(parent|level_[0-9])_id$") && sameValue(c.Value, to))).Select(r => (long)r["company_id"]);
-                foreach (long target in new[] { Convert.ToInt64(to) }.Concat(subs).Distinct().Where(t => !sameValue(new JValue(t), from)).ToList())
+                foreach (long target in agenciesUnder(to, m.Groups[2].Value != "CopyOther").Select(long.Parse).Where(t => !sameValue(new JValue(t), from)).ToList())
                 {
                     foreach (string e in new[] { entity, Regex.Replace(entity, "^ccp_([A-Za-z]+)_([A-Za-z]+)Setting$", "ccp_$1$2[A-Za-z]+") }.Distinct())
                     {
@@ -659,7 +703,7 @@ namespace StandInServer
         /// &lt;x&gt;_type with no id is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
         /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number. The time of the
         /// save and the login user's name fill reg_datetime, reg_person_name and reg_user_name when empty, upd_* always, and
-        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent (or, when empty, beside a &lt;x&gt;_state_cd column).
+        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent (or, when empty, beside a &lt;x&gt;_state_cd column). An empty &lt;x&gt;original_name is the row's &lt;x&gt;name.
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
@@ -679,6 +723,14 @@ namespace StandInServer
                         _row[col] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     else if (user != null)
                         _row[col] = stamp.Groups[2].Value == "mask" ? user["answer"][col]?.DeepClone() : (string)user["answer"]["company_user_name"];
+                    continue;
+                }
+                // a new agency's company_original_name (what the sheets of job 55 match): its company_name when none was sent
+                Match original = Regex.Match(col, "^(.*)original_name$");
+                if (original.Success)
+                {
+                    if (string.IsNullOrEmpty((string)_row[col]) && _row[original.Groups[1].Value + "name"] is JValue plain)
+                        _row[col] = plain.DeepClone();
                     continue;
                 }
                 Match level = Regex.Match(col, "^(.*)company_(level_[0-9]_id)$");

@@ -239,8 +239,8 @@ namespace StandInServer
             DataTable table;
             if (proc == "ccp_Order_StateChange3")
                 table = orderStateChange(proc, ps, login_key);
-            else if (proc == "ccp_DriverControl_ShopList2")
-                table = shopsUnder(proc, ps);
+            else if (proc == "ccp_DriverControl_ShopList2")   // the shops of the agency and of those under it, as the rider control takes its riders
+                table = m_store.answer(proc, ps.Concat(new[] { new ProcParam { Type = 1, Name = "@_is_include_sub", Value = 1 } }).ToList());
             else if (proc == "ccp_TalkMessageCompanyAndDriver_List" || proc == "ccp_TalkMessageCompanyAndShop_List")
                 table = talkThread(proc, ps);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
@@ -311,7 +311,7 @@ namespace StandInServer
             // 소속 라이더 오더 설정: the agency's riders take the settings sent (-1 leaves one as it is) and the option bits
             if (proc == "ccp_Company_DriverOrderSetupSave")
             {
-                foreach (JObject r in new[] { "ccp_Driver_ObjLoad", "ccp_Driver_List", "ccp_Driver_SelectList2" }.SelectMany(m_store.rowsOf).Cast<JObject>()
+                foreach (JObject r in new[] { "ccp_Driver_ObjLoad", "ccp_Driver_List" }.SelectMany(m_store.rowsOf).Cast<JObject>()
                     .Where(r => (int?)r["company_id"] == Convert.ToInt32(param(ps, "@_company_id"))))
                 {
                     foreach (string col in new[] { "order_max_running_count", "order_obtain_delay_sec" }.Where(c => Convert.ToInt32(param(ps, "@_" + c)) >= 0))
@@ -357,24 +357,6 @@ namespace StandInServer
         {
             ProcParam p = _params.FirstOrDefault(x => x.Name == _name);
             return p == null ? null : p.Value;
-        }
-
-        /// <summary>
-        /// The shops of the agency sent and of the agencies under it (the rows' company_level_N_id and
-        /// company_parent_id), as the rider control takes its riders (MgrDriverLocate.loadDriverLocateList).
-        /// </summary>
-        private DataTable shopsUnder(string _proc, List<ProcParam> _params)
-        {
-            int company_id = Convert.ToInt32(param(_params, "@_company_id") ?? 0);
-            string[] cols = { "company_id", "company_parent_id", "company_level_0_id", "company_level_1_id", "company_level_2_id", "company_level_3_id", "company_level_4_id" };
-            JArray rows = m_store.rowsOf(_proc);
-            DataTable table = m_store.answer(_proc, _params);
-            for (int i = rows.Count - 1; i >= 0; i--)
-            {
-                if (!cols.Any(c => (int?)rows[i][c] == company_id))
-                    table.Rows.RemoveAt(i);
-            }
-            return table;
         }
 
         /// <summary>

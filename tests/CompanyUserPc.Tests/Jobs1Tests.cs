@@ -500,7 +500,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 path = m_fx.importSheet(dlg, new Dictionary<string, string>
                 {
-                    { "가맹점 사업자번호", "1208800102" }, { "도착지 주소", "테헤란로 152" }, { "도착지 상세주소", "3층" },
+                    { "대리점(발주사)명", "강남지사" }, { "가맹점 사업자번호", "1208800102" }, { "도착지 주소", "테헤란로 152" }, { "도착지 상세주소", "3층" },
                     { "방문지명", "역삼 오피스" }, { "고객 전화번호", "010-2222-3333" },
                 });
                 m_fx.click(dlg, "btnOrderState2Save");   // 접수 등록
@@ -535,31 +535,31 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(m_fx.Main, "bar_submenu_order_cid_list");
                 Assert.True(m_fx.waitFor(() => (list = JobFixture.get<FormViewCIDList>(m_fx.Main, "m_form_cid_list")).Visible), "the call list did not open");
 
-                // a call straight after the save offers the caller's shop and opens its order
-                m_fx.push("event=call&cid=01055556666&keyphone_id=401");
+                // a call from shop 102's phone straight after the save offers the caller's shop and opens its order
+                m_fx.push("event=call&cid=025550102&keyphone_id=401");
                 FormPopupShopSelect pop = m_fx.waitForm<FormPopupShopSelect>();
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "no shop 102 to choose");
                 m_fx.click(pop, "ctr_btn_select");
                 FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
                 object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
-                Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(sub, "ctr_tbx_caller_id").Text == "010-5555-6666"), "no new order for the caller opened");
+                Assert.True(m_fx.waitFor(() => JobFixture.get<Control>(sub, "ctr_tbx_caller_id").Text == "02-555-0102"), "no new order for the caller opened");
 
                 // an order saved with a 결제금액 leaves its window to the next call, whose order starts blank
                 m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_customer_cost").Text = "18000");
                 m_fx.click(sub, "ctr_btn_add_state_2");
                 Assert.True(m_fx.waitFor(() => !dlg.Visible), "the order window stayed open");
 
-                m_fx.push("event=call&cid=01055556666&keyphone_id=401");
+                m_fx.push("event=call&cid=025550102&keyphone_id=401");
                 // the new order looks the caller up among the shops and offers what it finds
                 pop = m_fx.waitForm<FormPopupShopSelect>();
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "no shop 102 to choose");
                 m_fx.click(pop, "ctr_btn_select");
                 Assert.True(m_fx.waitFor(() => dlg.Visible
-                    && JobFixture.get<Control>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_caller_id").Text == "010-5555-6666"), "no new order for the caller opened");
+                    && JobFixture.get<Control>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_caller_id").Text == "02-555-0102"), "no new order for the caller opened");
                 Assert.Equal("0", m_fx.ui(() => JobFixture.get<Control>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_customer_cost").Text));
                 m_fx.ui(() => dlg.Close());
 
-                Assert.True(m_fx.waitFor(() => m_fx.column(grid(list), "cid").Contains("01055556666")), "the call list does not show the call");
+                Assert.True(m_fx.waitFor(() => m_fx.column(grid(list), "cid").Contains("025550102")), "the call list does not show the call");
             }
             finally
             {
@@ -826,7 +826,18 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             m_fx.click(m_fx.Main, "bar_submenu_driver_list");
             FormViewDriverList view = m_fx.waitView<FormViewDriverList>();
-            m_fx.click(view, "ctr_btn_search");
+            // 강남지사 alone lists only its riders; then 본사 with 하위 대리점 포함 (as the list opens) lists every agency's
+            foreach (int agency in new[] { 2, 1 })
+            {
+                m_fx.ui(() =>
+                {
+                    JobFixture.get<TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany>(view, "ctr_cbx_company_select").setSelectObject(agency);
+                    JobFixture.get<DevExpress.XtraEditors.CheckEdit>(view, "check_is_include_sub").Checked = agency == 1;
+                });
+                m_fx.click(view, "ctr_btn_search");
+                if (agency == 2)
+                    Assert.Equal(new[] { 2 }, m_fx.column(grid(view), "company_id").Select(Convert.ToInt32).Distinct());
+            }
             Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 3), "the riders did not show");
             // (riders that other tests save are listed too)
             Assert.Subset(new HashSet<long>(ids(grid(view), "driver_id")), new HashSet<long> { 201, 202, 203 });
@@ -997,16 +1008,17 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
-        public void Job29_RiderManagementGroup_AddsAGroupToTheOwnCompany()
+        public void Job29_RiderManagementGroup_AddsAGroupToThePickedAgency()
         {
             int before = m_fx.recorded("ccp_DriverManagementGroup_ObjSave").Count;
             m_fx.clickBegin(m_fx.Main, "btn_driver_group_setup");
             FormDlgDriverManagementGroup dlg = m_fx.waitForm<FormDlgDriverManagementGroup>();
+            m_fx.call(dlg, "selectCompany", 2);   // (what the agency picker hands back) rider 201's agency, whose riders its picker offers
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_group_name").Text = "야간조");
             m_fx.click(dlg, "ctr_btn_insert");
 
             JObject sent = m_fx.lastRecorded("ccp_DriverManagementGroup_ObjSave", before);
-            Assert.Equal(1, (int)sent["@_company_id"]);
+            Assert.Equal(2, (int)sent["@_company_id"]);
             Assert.Equal(0, (int)sent["@_group_id"]);
             Assert.Equal("야간조", (string)sent["@_group_name"]);
             // the dialog lists the company's groups again: the saved one is among them
@@ -1101,15 +1113,32 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job31_RiderCashCharge_ChargesTheChosenRider()
         {
+            // a rider saved here (under the login agency, 근무) is offered by the picker of the login agency's riders
+            m_fx.click(m_fx.Main, "btn_driver_add");
+            FormDlgDriver rider = m_fx.waitForm<FormDlgDriver>();
+            string num = "R" + DateTime.Now.ToString("HHmmssfff");
+            m_fx.ui(() =>
+            {
+                JobFixture.get<Control>(rider, "ctr_tbx_driver_name").Text = "한도윤";
+                JobFixture.get<Control>(rider, "ctr_tbx_driver_num").Text = num;
+                JobFixture.get<Control>(rider, "ctr_tbx_driver_contact_num").Text = JobFixture.get<Control>(rider, "ctr_tbx_driver_device_num").Text = "010-2000-0211";
+                Lanlabex.Utility.KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(rider, "ctr_cbx_state_cd"), "1", true);
+            });
+            m_fx.clickBegin(rider, "ctr_btn_save");
+            if (m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupStateChangeMessage>().Any(f => f.Visible), 3000))
+                m_fx.click(m_fx.waitForm<FormPopupStateChangeMessage>(), "BtnYes");   // the notice about the rider's state
+            Assert.True(m_fx.waitFor(() => !rider.Visible), "the rider window stayed open");
+
             int before = m_fx.recorded("ccp_DriverCashPoint_Charge4").Count;
             m_fx.clickBegin(m_fx.Main, "btn_driver_cash_charge");
             FormDlgDriverCharge dlg = m_fx.waitForm<FormDlgDriverCharge>();
             // Enter in the rider box opens the rider picker
             m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_driver_select_KeyDown", dlg, new KeyEventArgs(Keys.Return)));
             FormPopupDriverSelect popup = m_fx.waitForm<FormPopupDriverSelect>();
-            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "driver_id", 201)), "no rider 201 to choose");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "driver_num", num)), "the saved rider is not offered");
+            int id = m_fx.ui(() => Convert.ToInt32(grid(popup).GetFocusedRowCellValue("driver_id")));
             m_fx.click(popup, "ctr_btn_select");
-            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == 201), "the chosen rider was not taken");
+            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjDriver>(dlg, "m_obj_driver").driver_id == id), "the chosen rider was not taken");
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_deposit_amount").Text = "10000");
             Func<int> balance = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_driver_cash_amount").EditValue));
             Func<int> paying = () => m_fx.ui(() => Convert.ToInt32(JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_base_company_cash_amount").EditValue));
@@ -1117,7 +1146,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(dlg, "ctr_btn_save");
 
             JObject sent = m_fx.lastRecorded("ccp_DriverCashPoint_Charge4", before);
-            Assert.Equal(201, (int)sent["@_driver_id"]);
+            Assert.Equal(id, (int)sent["@_driver_id"]);
             Assert.Equal(1, (int)sent["@_base_company_id"]);
             Assert.Equal(10000, (int)sent["@_deposit_amount"]);
             // the rider loaded again after the charge has 10,000 more, and the paying agency (본사) 10,000 less
@@ -1241,6 +1270,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             m_fx.click(m_fx.Main, "btn_driver_cash_point_list");
             FormViewDriverCashPointList view = m_fx.waitView<FormViewDriverCashPointList>();
+            m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(view, "check_is_include_sub").Checked = true);   // the riders of 본사's agencies
             m_fx.click(view, "ctr_btn_search");
             Assert.True(m_fx.waitFor(() => grid(view).RowCount >= 2), "the ledger did not show");
             List<long> nids = ids(grid(view), "nid");   // with the charges and moves of other tests

@@ -37,16 +37,24 @@ namespace TelsaVan.CompanyUserPc.Tests
             return JobFixture.get<GridView>(_owner, _name);
         }
 
-        /// <summary>Opens a view from its menu item and waits until its grid shows rows.</summary>
-        private T openView<T>(string _menu_item, string _grid = "gridView", string _search_button = "ctr_btn_search") where T : Form
+        /// <summary>Opens a view from its menu item (set up by _before_search) and waits until its grid shows rows.</summary>
+        private T openView<T>(string _menu_item, string _grid = "gridView", string _search_button = "ctr_btn_search", Action<Form> _before_search = null) where T : Form
         {
             m_fx.ui(() => { foreach (T old in m_fx.Main.MdiChildren.OfType<T>()) old.Close(); });
             m_fx.clearMessages();
             m_fx.click(m_fx.Main, _menu_item);
             T view = m_fx.waitView<T>();
+            if (_before_search != null)
+                m_fx.ui(() => _before_search(view));
             m_fx.click(view, _search_button);
             Assert.True(m_fx.waitFor(() => grid(view, _grid).RowCount > 0), typeof(T).Name + " shows no rows; " + string.Join(" / ", m_fx.Messages));
             return view;
+        }
+
+        /// <summary>하위 대리점 포함 ticked: a view lists the rows of the agencies under the login agency (본사) too.</summary>
+        private static void includeSub(Form _view)
+        {
+            JobFixture.get<DevExpress.XtraEditors.CheckEdit>(_view, "check_is_include_sub").Checked = true;
         }
 
         /// <summary>The call of the procedure recorded after the first _before ones; fails with the message boxes shown.</summary>
@@ -232,7 +240,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job38_ShopWorkReport_ShowsPerShopTotals()
         {
-            FormViewShopWorkReportList view = openView<FormViewShopWorkReportList>("btn_shop_work_report_list", "gridView_shop");
+            FormViewShopWorkReportList view = openView<FormViewShopWorkReportList>("btn_shop_work_report_list", "gridView_shop", _before_search: includeSub);
             Assert.Equal(new[] { "튼튼피자", "행복치킨" }, texts(view, "shop_name", "gridView_shop"));
         }
 
@@ -396,6 +404,9 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgShopCharge dlg = m_fx.waitForm<FormDlgShopCharge>();
             try
             {
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_shop_company_select").Text = "");   // the shop's agency, whose shops the picker offers
+                m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany", false));
+                m_fx.pickCompany(2);
                 m_fx.uiBegin(() => m_fx.call(dlg, "searchShop", true));   // Enter in the shop box
                 FormPopupShopSelect pop = m_fx.waitForm<FormPopupShopSelect>();
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "the picker does not offer shop 102");
@@ -531,6 +542,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
                 Form copy = setupTab(dlg, 8);   // 설정 복사: 배달대행요금 to shop 102
                 m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(copy, "ChkOrderCost").Checked = true);
+                m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(copy, "ChkIsIncludeSub").Checked = true);   // the shops under the login agency
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(copy, "GridViewTargetList"), "shop_id", 102)), "shop 102 is not offered");
                 m_fx.ui(() => grid(copy, "GridViewTargetList").SetFocusedRowCellValue("is_copy", 1));
                 m_fx.click(copy, "BtnSave");
@@ -639,6 +651,9 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             m_fx.click(m_fx.Main, "btn_shop_customer_list");
             FormViewShopCustomerList view = m_fx.waitView<FormViewShopCustomerList>();
+            m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_shop_company_select").Text = "");   // the shop's agency, whose shops the picker offers
+            m_fx.uiBegin(() => m_fx.call(view, "searchCompany"));
+            m_fx.pickCompany(2);
             m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_shop_select").Text = "행복");
             m_fx.uiBegin(() => m_fx.call(view, "ctr_tbx_shop_select_KeyDown", view, new KeyEventArgs(Keys.Return)));
             FormPopupShopSelect popup = m_fx.waitForm<FormPopupShopSelect>();
@@ -956,7 +971,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job53_AgencyCashLedger_ShowsTheMoves()
         {
-            FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list");
+            FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list", _before_search: includeSub);
             Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초대리점" });   // and the moves of other tests
         }
 
@@ -1111,7 +1126,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job57_ShopTaxData_ShowsPerShopRows()
         {
-            FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company");
+            FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company", _before_search: includeSub);
             Assert.Equal(new[] { "튼튼피자", "행복치킨" }, texts(view, "shop_name", "gridView_company"));
             // 라이더 세무자료 lists the riders, to be ticked
             FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search");
