@@ -19,9 +19,11 @@ namespace StandInServer
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
     ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col (or @_search_col, or @_sel_col
     ///                                                       unless 0); "col|other": col or other; x_cd: or @_x; -1 keeps them all)
-    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter" and "search" and under its "columns"
-    ///                                                       when it has them)
+    ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter", "search" and "report" and under
+    ///                                                       its "columns" when it has them)
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
+    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col" }
+    ///                                                      (optional: OTHER's rows counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
@@ -190,9 +192,9 @@ namespace StandInServer
                 }
                 if (spec != null)
                     spec = (JObject)spec.DeepClone();
-                // a same_as file with a filter (or columns, a search) of its own serves the other file's rows filtered by it (under them)
+                // a same_as file with a filter (or columns, a search, a report) of its own serves the other file's rows filtered by it (under them)
                 if (spec != null && m_procs.TryGetValue(_proc, out own) && own["same_as"] != null)
-                    foreach (string part in new[] { "filter", "columns", "search" }.Where(x => own[x] != null))
+                    foreach (string part in new[] { "filter", "columns", "search", "report" }.Where(x => own[x] != null))
                         spec[part] = own[part].DeepClone();
             }
 
@@ -209,6 +211,8 @@ namespace StandInServer
             }
 
             IEnumerable<JObject> rows = ((JArray)spec["rows"] ?? new JArray()).Cast<JObject>();
+            if (spec["report"] != null)
+                rows = reportRows(rows, (JObject)spec["report"], columns, _params);
 
             JArray filter = (JArray)spec["filter"];
             if (filter != null)
@@ -283,6 +287,43 @@ namespace StandInServer
             }
 
             return table;
+        }
+
+        /// <summary>
+        /// A "report" of a same_as file, over the other file's rows: those whose columns have its "where" values (state_cd 6: the done
+        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, or @_search_df to @_search_dt); by its "by"
+        /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
+        /// first row, done_count the group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
+        /// sums of the positive / negative values of its "in_out" column.
+        /// </summary>
+        private IEnumerable<JObject> reportRows(IEnumerable<JObject> _rows, JObject _report, JObject _columns, List<ProcParam> _params)
+        {
+            Func<JToken, string> ymd = t => t == null || t.Type == JTokenType.Null ? "" : new string((t.Type == JTokenType.Date ? ((DateTime)t).ToString("yyyyMMdd")
+                : (string)valueOf(t, typeof(string))).Where(char.IsDigit).Take(8).ToArray());
+            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df"))?.Value ?? "0"));
+            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt"))?.Value ?? "99999999"));
+            string date = (string)_report["date"];
+            List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => sameValue(r[p.Name], ((JValue)p.Value).Value))
+                && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), to) <= 0)).ToList();
+            string[] by = ((JArray)_report["by"])?.Select(x => (string)x).ToArray();
+            if (by == null)
+                return rows;
+            return rows.GroupBy(r => string.Join("|", by.Select(c => Convert.ToString((r[c] as JValue)?.Value, CultureInfo.InvariantCulture)))).Select(g =>
+            {
+                JObject row = (JObject)g.First().DeepClone();
+                foreach (JProperty p in rowsOfObject(by[0]).FirstOrDefault(r => sameValue(r[by[0]], (row[by[0]] as JValue)?.Value))?.Properties() ?? Enumerable.Empty<JProperty>())
+                    row[p.Name] = p.Value.DeepClone();
+                row["done_count"] = g.Count();
+                foreach (string col in _columns.Properties().Select(c => c.Name).Where(c => c.StartsWith("sum_")))
+                {
+                    Match in_out = Regex.Match(col, "^sum_(in|out)_");
+                    string x = in_out.Success && _report["in_out"] != null ? (string)_report["in_out"] : col.Substring(4);
+                    if (g.Any(r => r[x] is JValue))
+                        row[col] = g.Select(r => Convert.ToDecimal((r[x] as JValue)?.Value ?? 0, CultureInfo.InvariantCulture))
+                            .Where(v => !in_out.Success || (in_out.Groups[1].Value == "in" ? v > 0 : v < 0)).Sum();
+                }
+                return row;
+            }).ToList();
         }
 
         /// <summary>

@@ -1259,10 +1259,20 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             m_fx.click(m_fx.Main, "btn_driver_work_report_list");
             FormViewDriverWorkReportList view = m_fx.waitView<FormViewDriverWorkReportList>();
-            m_fx.click(view, "ctr_btn_search");
             GridView riders = grid(view, "gridView_driver");
-            Assert.True(m_fx.waitFor(() => riders.RowCount == 2), "the statistics did not show");
-            Assert.Equal(new object[] { 12, 7 }, m_fx.column(riders, "done_count").Select(x => (object)Convert.ToInt32(x)).ToArray());
+            // 김민수's (201) 완료 count and 요금 sum, searched again once an order of his is done (a copy of 1002, 4,000원)
+            Func<int[]> totals = () =>
+            {
+                m_fx.click(view, "ctr_btn_search");
+                return m_fx.focusRow(riders, "driver_id", 201) ? m_fx.ui(() => new[] { "done_count", "sum_shop_cost" }.Select(c => Convert.ToInt32(riders.GetFocusedRowCellValue(c))).ToArray()) : new[] { 0, 0 };
+            };
+            int[] before = totals();
+            long id = TelsaVan.CompanyUserPc.Object.ObjOrder.saveNewDupplicatedOrderToDB(1002, int.Parse(DateTime.Today.ToString("yyyyMMdd"))).ResultValue;
+            m_fx.push("event=order_state&order_id=" + id + "&state_cd=4&driver_id=201");
+            m_fx.push("event=order_state&order_id=" + id + "&state_cd=6");
+            Assert.Equal(new[] { before[0] + 1, before[1] + 4000 }, totals());
+            // the focused row's order list holds the order
+            Assert.True(m_fx.waitFor(() => ids(grid(view, "gridView_detail"), "order_id").Contains(id)), "the rider's order list does not hold the done order");
         }
 
         [Fact]

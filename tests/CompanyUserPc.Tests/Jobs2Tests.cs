@@ -57,6 +57,13 @@ namespace TelsaVan.CompanyUserPc.Tests
             JobFixture.get<DevExpress.XtraEditors.CheckEdit>(_view, "check_is_include_sub").Checked = true;
         }
 
+        /// <summary>Today as a statistics view's period (it opens on yesterday; the stand-in's orders are today's).</summary>
+        private static void today(Form _view)
+        {
+            foreach (string date in new[] { "ctr_dte_from", "ctr_dte_to" })
+                JobFixture.get<DevExpress.XtraEditors.BaseEdit>(_view, date).EditValue = DateTime.Today;
+        }
+
         /// <summary>The call of the procedure recorded after the first _before ones; fails with the message boxes shown.</summary>
         private JObject sent(string _proc, int _before)
         {
@@ -240,8 +247,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job38_ShopWorkReport_ShowsPerShopTotals()
         {
-            FormViewShopWorkReportList view = openView<FormViewShopWorkReportList>("btn_shop_work_report_list", "gridView_shop", _before_search: includeSub);
-            Assert.Equal(new[] { "튼튼피자", "행복치킨" }, texts(view, "shop_name", "gridView_shop"));
+            FormViewShopWorkReportList view = openView<FormViewShopWorkReportList>("btn_shop_work_report_list", "gridView_shop", _before_search: v => { includeSub(v); today(v); });
+            Assert.Contains("명동칼국수 역삼점", texts(view, "shop_name", "gridView_shop"));   // its done order 1005 (and those of other tests)
         }
 
         [Fact]
@@ -864,8 +871,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job50_AgencyWorkReport_ShowsPerAgencyTotals()
         {
-            FormViewCompanyWorkReportList view = openView<FormViewCompanyWorkReportList>("btn_company_work_report_list", "gridView_company");
-            Assert.Equal(new long[] { 2, 3 }, ids(view, "company_id", "gridView_company").OrderBy(x => x));
+            FormViewCompanyWorkReportList view = openView<FormViewCompanyWorkReportList>("btn_company_work_report_list", "gridView_company", _before_search: today);
+            Assert.Contains(2L, ids(view, "company_id", "gridView_company"));   // 강남지사's done order 1005 (and those of other tests)
         }
 
         [Fact]
