@@ -414,6 +414,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_shop_company_select").Text = "");   // the shop's agency, whose shops the picker offers
                 m_fx.uiBegin(() => m_fx.call(dlg, "searchCompany", false));
                 m_fx.pickCompany(2);
+                Assert.True(m_fx.waitFor(() => m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(dlg, "m_obj_shop_company").company_id) == 2), "the picked agency was not taken");
                 m_fx.uiBegin(() => m_fx.call(dlg, "searchShop", true));   // Enter in the shop box
                 FormPopupShopSelect pop = m_fx.waitForm<FormPopupShopSelect>();
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(pop), "shop_id", 102)), "the picker does not offer shop 102");
@@ -693,6 +694,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_shop_company_select").Text = "");   // the shop's agency, whose shops the picker offers
             m_fx.uiBegin(() => m_fx.call(view, "searchCompany"));
             m_fx.pickCompany(2);
+            Assert.True(m_fx.waitFor(() => m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(view, "m_obj_shop_company").company_id) == 2), "the picked agency was not taken");
             m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_shop_select").Text = "행복");
             m_fx.uiBegin(() => m_fx.call(view, "ctr_tbx_shop_select_KeyDown", view, new KeyEventArgs(Keys.Return)));
             FormPopupShopSelect popup = m_fx.waitForm<FormPopupShopSelect>();
