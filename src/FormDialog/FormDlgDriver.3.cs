@@ -224,6 +224,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
             switch (e.Button.Kind)
             {
+                case ButtonPredefines.Ellipsis:
                 case ButtonPredefines.Search:
                     searchCompany();
                     break;

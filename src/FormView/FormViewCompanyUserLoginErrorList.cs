@@ -37,7 +37,9 @@ namespace TelsaVan.CompanyUserPc.FormView
             gv.OptionsView.ColumnAutoWidth = false;
 
             KnDevexpressFunc.gridviewColumnClearAll(gv);
-            KnDevexpressFunc.gridviewColumnAdd(gv, "일시", "reg_datetime", 130, true, HorzAlignment.Center, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(gv, "일시", "reg_datetime", 160, true, HorzAlignment.Center, true, false);
+            gv.Columns["reg_datetime"].DisplayFormat.FormatType = FormatType.DateTime;
+            gv.Columns["reg_datetime"].DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
             KnDevexpressFunc.gridviewColumnAdd(gv, "로그인아이디", "login_id", 110, true, HorzAlignment.Default, true, false);
             KnDevexpressFunc.gridviewColumnAdd(gv, "프로그램", "app_name", 100, true, HorzAlignment.Default, true, false);
             KnDevexpressFunc.gridviewColumnAdd(gv, "버전", "app_version", 70, true, HorzAlignment.Center, true, false);
