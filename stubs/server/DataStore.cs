@@ -22,11 +22,11 @@ namespace StandInServer
     ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter", "search" and "report" and under
     ///                                                       its "columns" when it has them)
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
-    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col" }
+    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... } }
     ///                                                      (optional: OTHER's rows counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
-    ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
+    ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date ("$today_ym": its yyyyMM as an int).
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
     /// data/files/PATH         served under the files address as it is (/files/support/doc/baemin_sample.xlsx: a LinkNote sample form)
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
@@ -301,30 +301,39 @@ namespace StandInServer
 
         /// <summary>
         /// A "report" of a same_as file, over the other file's rows: those whose columns have its "where" values (state_cd 6: the done
-        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, or @_search_df to @_search_dt); by its "by"
+        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, @_search_df to @_search_dt, or @_search_dt_f to
+        /// @_search_dt_t; a yyyyMM end takes its whole month); by its "by"
         /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
         /// first row, done_count the group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
-        /// sums of the positive / negative values of its "in_out" column.
+        /// sums of the positive / negative values of its "in_out" column. Its "as" gives a column the value of another (or of a sum_&lt;x&gt;):
+        /// the names the view reads ("col_31": "sum_shop_cost", "driver_comapny_name": "driver_company_name").
         /// </summary>
         private IEnumerable<JObject> reportRows(IEnumerable<JObject> _rows, JObject _report, JObject _columns, List<ProcParam> _params)
         {
             Func<JToken, string> ymd = t => t == null || t.Type == JTokenType.Null ? "" : new string((t.Type == JTokenType.Date ? ((DateTime)t).ToString("yyyyMMdd")
                 : (string)valueOf(t, typeof(string))).Where(char.IsDigit).Take(8).ToArray());
-            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df"))?.Value ?? "0"));
-            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt"))?.Value ?? "99999999"));
+            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df") ?? paramOf(_params, "search_dt_f"))?.Value ?? "0"));
+            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt") ?? paramOf(_params, "search_dt_t"))?.Value ?? "99999999"));
             string date = (string)_report["date"];
             List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => sameValue(r[p.Name], ((JValue)p.Value).Value))
-                && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), to) <= 0)).ToList();
+                && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), 0, to, 0, to.Length) <= 0)).ToList();
             string[] by = ((JArray)_report["by"])?.Select(x => (string)x).ToArray();
+            JProperty[] named = ((JObject)_report["as"])?.Properties().ToArray() ?? new JProperty[0];
+            Func<JObject, JObject> rename = r =>
+            {
+                foreach (JProperty p in named.Where(p => r[(string)p.Value] is JValue))
+                    r[p.Name] = r[(string)p.Value].DeepClone();
+                return r;
+            };
             if (by == null)
-                return rows;
+                return rows.Select(rename).ToList();
             return rows.GroupBy(r => string.Join("|", by.Select(c => Convert.ToString((r[c] as JValue)?.Value, CultureInfo.InvariantCulture)))).Select(g =>
             {
                 JObject row = (JObject)g.First().DeepClone();
                 foreach (JProperty p in rowsOfObject(by[0]).FirstOrDefault(r => sameValue(r[by[0]], (row[by[0]] as JValue)?.Value))?.Properties() ?? Enumerable.Empty<JProperty>())
                     row[p.Name] = p.Value.DeepClone();
                 row["done_count"] = g.Count();
-                foreach (string col in _columns.Properties().Select(c => c.Name).Where(c => c.StartsWith("sum_")))
+                foreach (string col in _columns.Properties().Select(c => c.Name).Concat(named.Select(p => (string)p.Value)).Where(c => c.StartsWith("sum_")).Distinct())
                 {
                     Match in_out = Regex.Match(col, "^sum_(in|out)_");
                     string x = in_out.Success && _report["in_out"] != null ? (string)_report["in_out"] : col.Substring(4);
@@ -332,7 +341,7 @@ namespace StandInServer
                         row[col] = g.Select(r => Convert.ToDecimal((r[x] as JValue)?.Value ?? 0, CultureInfo.InvariantCulture))
                             .Where(v => !in_out.Success || (in_out.Groups[1].Value == "in" ? v > 0 : v < 0)).Sum();
                 }
-                return row;
+                return rename(row);
             }).ToList();
         }
 
@@ -1155,7 +1164,7 @@ namespace StandInServer
                 {
                     DateTime dt = dateToken(s);
                     if (_type == typeof(DateTime)) return dt;
-                    if (_type == typeof(int)) return int.Parse(dt.ToString("yyyyMMdd"));
+                    if (_type == typeof(int)) return int.Parse(dt.ToString(s == "$today_ym" ? "yyyyMM" : "yyyyMMdd"));
                     if (_type == typeof(long)) return dt.Ticks;
                     if (_type == typeof(string)) return s.Contains(" ") || s == "$now" ? dt.ToString("yyyy-MM-dd HH:mm:ss") : dt.ToString("yyyy-MM-dd");
                 }
@@ -1171,7 +1180,7 @@ namespace StandInServer
             if (_s == "$now")
                 return DateTime.Now;
 
-            // "$today", "$today_ymd", "$today 09:30:00"
+            // "$today", "$today_ymd", "$today_ym", "$today 09:30:00"
             DateTime today = DateTime.Today;
             int space = _s.IndexOf(' ');
             if (space > 0)

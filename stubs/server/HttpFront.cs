@@ -251,7 +251,7 @@ namespace StandInServer
             DataTable table;
             if (proc == "ccp_Order_StateChange3")
                 table = orderStateChange(proc, ps, login_key);
-            else if (proc == "ccp_DriverControl_ShopList2")   // the shops of the agency and of those under it, as the rider control takes its riders
+            else if (proc == "ccp_DriverControl_ShopList2" || proc == "ccp_EmploymentInsurance_Driver_List")   // the shops (riders) of the agency and of those under it, as the rider control takes its riders
                 table = m_store.answer(proc, ps.Concat(new[] { new ProcParam { Type = 1, Name = "@_is_include_sub", Value = 1 } }).ToList());
             else if (proc == "ccp_TalkMessageCompanyAndDriver_List" || proc == "ccp_TalkMessageCompanyAndShop_List")
                 table = talkThread(proc, ps);
@@ -312,6 +312,10 @@ namespace StandInServer
                     new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
             if (proc == "ccp_ShopCustomer_StateChange")
                 m_store.changeRow("ccp_ShopCustomer_List", "customer_id", param(ps, "@_customer_id"), new Dictionary<string, object> { { "state_cd", param(ps, "@_state_cd") } });
+            // 자동 환급 of a month's insurance row (its nid): asked (server_refund_proc_cd 1), of the kind sent (@_is_vat_only 1: 부가세 처리주문)
+            if (System.Text.RegularExpressions.Regex.IsMatch(proc, "^ccp_ReportCompanyDriver(Accident|Employment)Insurance_ProcMonthlyRefund[0-9]*$"))
+                m_store.changeRow("ccp_ReportCompanyDriverEmploymentInsurance_Daily", "nid", param(ps, "@_nid"), new Dictionary<string, object> { { "server_refund_proc_cd", 1 },
+                    { "server_refund_type_cd", param(ps, "@_is_vat_only") }, { "server_refund_type", Convert.ToInt32(param(ps, "@_is_vat_only")) == 1 ? "부가세 처리주문 환급" : "전체주문 환급" } });
             // a dong marked or cleared as undeliverable (배달 불가능동): that bit of locate_flag in the agency's row of the dong
             if (proc == "ccp_CompanyDeliveryLocateFlagSet")
             {
@@ -408,14 +412,15 @@ namespace StandInServer
 
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["state_cd"] = new_state;
-            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int (its id, name, phone, device and agency)
+            // states 3 (provisional dispatch) and 4 (dispatch) take the rider sent in @_extra_data_int (its id, name, number, phone, device and agency)
             if ((new_state == 3 || new_state == 4) && driver_id > 0)
             {
                 JObject driver = m_store.rowsOf("ccp_Driver_List").Cast<JObject>().FirstOrDefault(r => (int?)r["driver_id"] == driver_id);
                 values["driver_id"] = driver_id;
-                foreach (string col in new[] { "driver_name", "driver_contact_num", "driver_device_num" })
+                foreach (string col in new[] { "driver_name", "driver_num", "driver_contact_num", "driver_device_num" })
                     values[col] = driver == null ? "" : (string)driver[col] ?? "";
                 values["driver_company_id"] = driver == null ? 0 : (int?)driver["company_id"] ?? 0;
+                values["driver_company_name"] = driver == null ? "" : (string)driver["company_name"] ?? "";
             }
 
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);

@@ -1169,8 +1169,13 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job57_ShopTaxData_ShowsPerShopRows()
         {
-            FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company", _before_search: includeSub);
-            Assert.Equal(new[] { "튼튼피자", "행복치킨" }, texts(view, "shop_name", "gridView_company"));
+            // an order of 행복치킨 강남점 (101) done today: a row of its shop, and listed in its tax detail
+            long id = TelsaVan.CompanyUserPc.Object.ObjOrder.saveNewDupplicatedOrderToDB(1001, int.Parse(DateTime.Today.ToString("yyyyMMdd"))).ResultValue;
+            m_fx.push("event=order_state&order_id=" + id + "&state_cd=4&driver_id=201");
+            m_fx.push("event=order_state&order_id=" + id + "&state_cd=6");
+            FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company", _before_search: v => { includeSub(v); today(v); });
+            Assert.True(m_fx.focusRow(grid(view, "gridView_company"), "shop_id", 101), "행복치킨 강남점 has no row");
+            Assert.True(m_fx.waitFor(() => ids(view, "order_id", "gridView_detail").Contains(id)), "the shop's tax detail does not list the done order");
             // 라이더 세무자료 lists the riders, to be ticked
             FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search");
             Assert.Equal(new[] { "김민수", "박지훈", "이영호" }, texts(riders, "driver_name", "gridViewDriver"));
@@ -1180,7 +1185,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job58_DailyEmploymentInsurance_ShowsTheRiders()
         {
             FormViewDailyDriverEmploymentInsurance view = openView<FormViewDailyDriverEmploymentInsurance>("btn_daily_driver_employment_insurance");
-            Assert.Equal(new[] { "D201", "D202" }, texts(view, "driver_num"));
+            Assert.Equal(new[] { "R201", "R202" }, texts(view, "driver_num"));
         }
 
         [Fact]
