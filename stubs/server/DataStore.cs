@@ -22,7 +22,7 @@ namespace StandInServer
     ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter", "search" and "report" and under
     ///                                                       its "columns" when it has them)
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
-    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col" }
+    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... } }
     ///                                                      (optional: OTHER's rows counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "rows": [ { "col": value, ... }, ... ] }
@@ -248,15 +248,18 @@ namespace StandInServer
                 rows = rows.Where(r => Convert.ToString((r[col] as JValue)?.Value, CultureInfo.InvariantCulture).Replace("-", "").Contains(Convert.ToString(key.Value).Replace("-", ""))).ToList();
             }
 
-            // the agency sent to a list with @_is_include_sub (or as the @_reg_company_id of what it filed): that agency's rows (0: every
-            // agency's), with @_is_include_sub 1 also those of the agencies under it; a row's agency is its column of that name, or its rider's
-            // or shop's; a rider or shop id sent (not 0) picks the rows instead (a one-rider ledger is sent the login agency)
-            ProcParam agency = _params.FirstOrDefault(x => Regex.IsMatch(x.Name, "^@_(sel_|reg_)?company_id$")), sub = paramOf(_params, "is_include_sub");
+            // the agency sent to a list with @_is_include_sub (or @_include_sub_company, or as the @_reg_company_id of what it filed): that
+            // agency's rows (0: every agency's), with @_is_include_sub 1 also those of the agencies under it, and with
+            // @_is_always_show_login_company 1 (the rider pickers) also the login user's agency's; a row's agency is its column of that name, or
+            // its rider's or shop's; a rider or shop id sent (not 0) picks the rows instead (a one-rider ledger is sent the login agency)
+            ProcParam agency = _params.FirstOrDefault(x => Regex.IsMatch(x.Name, "^@_(sel_|reg_)?company_id$")), sub = paramOf(_params, "is_include_sub") ?? paramOf(_params, "include_sub_company");
             ProcParam one = _params.FirstOrDefault(x => (x.Name == "@_driver_id" || x.Name == "@_shop_id") && !sameValue(new JValue(x.Value), 0));
             if (agency != null && (sub != null || agency.Name == "@_reg_company_id") && !isAction(_proc))
             {
                 string col = agency.Name == "@_reg_company_id" ? "reg_company_id" : "company_id";
                 List<string> under = agenciesUnder(agency.Value, sub != null && sameValue(new JValue(sub.Value), 1));
+                if (paramOf(_params, "is_always_show_login_company") is ProcParam always && sameValue(new JValue(always.Value), 1))
+                    under.Add((string)getSession(paramOf(_params, "login_key")?.Value as string)?["answer"]?["company_id"]);
                 rows = rows.Where(r => one != null ? sameValue(r[one.Name.Substring(2)], one.Value)
                     : sameValue(new JValue(agency.Value), 0) || !(agencyOf(r, col) is string a) || under.Contains(a)).ToList();
             }
@@ -304,7 +307,8 @@ namespace StandInServer
         /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, or @_search_df to @_search_dt); by its "by"
         /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
         /// first row, done_count the group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
-        /// sums of the positive / negative values of its "in_out" column.
+        /// sums of the positive / negative values of its "in_out" column, and search_term the period sent; its "as" names the column of OTHER's
+        /// rows that a column of its own is.
         /// </summary>
         private IEnumerable<JObject> reportRows(IEnumerable<JObject> _rows, JObject _report, JObject _columns, List<ProcParam> _params)
         {
@@ -316,6 +320,9 @@ namespace StandInServer
             List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => sameValue(r[p.Name], ((JValue)p.Value).Value))
                 && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), to) <= 0)).ToList();
             string[] by = ((JArray)_report["by"])?.Select(x => (string)x).ToArray();
+            // "as": { "deposit_memo": "memo" }: a column that is another column of OTHER's rows (입출통계's detail: the ledger's memo)
+            foreach (JProperty a in ((JObject)_report["as"] ?? new JObject()).Properties())
+                rows.ForEach(r => r[a.Name] = r[(string)a.Value]?.DeepClone());
             if (by == null)
                 return rows;
             return rows.GroupBy(r => string.Join("|", by.Select(c => Convert.ToString((r[c] as JValue)?.Value, CultureInfo.InvariantCulture)))).Select(g =>
@@ -324,6 +331,8 @@ namespace StandInServer
                 foreach (JProperty p in rowsOfObject(by[0]).FirstOrDefault(r => sameValue(r[by[0]], (row[by[0]] as JValue)?.Value))?.Properties() ?? Enumerable.Empty<JProperty>())
                     row[p.Name] = p.Value.DeepClone();
                 row["done_count"] = g.Count();
+                if (_columns["search_term"] != null)   // 조회 기간: the period sent
+                    row["search_term"] = string.Join(" ~ ", new[] { from, to }.Select(d => d.Length == 8 ? d.Insert(6, "-").Insert(4, "-") : d));
                 foreach (string col in _columns.Properties().Select(c => c.Name).Where(c => c.StartsWith("sum_")))
                 {
                     Match in_out = Regex.Match(col, "^sum_(in|out)_");
@@ -958,8 +967,9 @@ namespace StandInServer
         /// @_dpt_ and @_arv_locate_crypt_x / _y sent, WGS84) times distance_rate; delivery_cost_type_cd 0 (거리요금제): section_cost_basic_cost up
         /// to section_cost_basic_distance and section_cost_distance_over_cost for each started section_cost_distance_over_unit beyond, held
         /// between the minimum and the maximum set; 1 (구간요금제): the row of its DeliveryCostByDistance_List whose arv_locate_name (도착지명) is the
-        /// arrival's name or dong (its address or level-2 code), else a row without one whose from-to holds the distance: its delivery_cost and
-        /// delivery_additional_cost, and delivery_unit_distance_add_cost for each started delivery_unit_distance_term beyond its from.
+        /// arrival's name, a word of its name or address (its dong: 역삼동 of 서울 강남구 역삼동 858) or its level-2 code, else a row without one
+        /// whose from-to holds the distance: its delivery_cost and delivery_additional_cost, and delivery_unit_distance_add_cost for each started
+        /// delivery_unit_distance_term beyond its from.
         /// _OneclickLocateOrderDeliveryCostGet3: the delivery_cost of the agency's one-click place @_oneclick_locate_name. _OrderDeliveryFastCostGet:
         /// the row of the owner's DeliveryShopCostByFast_List with the shortest shop_cost_fast_distance that holds @_distance (none: no row).
         /// </summary>
@@ -1010,7 +1020,7 @@ namespace StandInServer
                 {
                     string name = Convert.ToString(paramOf(_params, "arv_locate_name")?.Value), address = Convert.ToString(paramOf(_params, "arv_locate_address")?.Value) ?? "";
                     Func<JObject, bool> at = r => (string)r["arv_locate_name"] is string p && p.Length > 0
-                        && (p == name || address.StartsWith(p) || v(r, "arv_locate_level_2_code") > 0 && sameValue(r["arv_locate_level_2_code"], paramOf(_params, "arv_locate_level_2_code")?.Value));
+                        && (p == name || (name + " " + address).Split(' ').Contains(p) || v(r, "arv_locate_level_2_code") > 0 && sameValue(r["arv_locate_level_2_code"], paramOf(_params, "arv_locate_level_2_code")?.Value));
                     Func<JObject, bool> holds = r => v(r, "delivery_distance_from") <= rd && rd <= v(r, "delivery_distance_to");
                     JObject row = rowsOf("ccp_" + owners[o] + "DeliveryCostByDistance_List").Cast<JObject>().Where(r => sameValue(r[keys[o]], ids[o]) && (at(r) || string.IsNullOrEmpty((string)r["arv_locate_name"]) && holds(r)))
                         .OrderBy(r => at(r) ? 0 : 1).ThenBy(r => holds(r) ? 0 : 1).ThenBy(r => v(r, "delivery_distance_from")).FirstOrDefault() ?? new JObject();

@@ -276,6 +276,19 @@ namespace StandInServer
 
             if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(ClearList|Delete)$"))
                 m_store.saveObject(proc, ps);
+            // a payout request takes its amount off the requesting agency's balance with a ledger row of type 51 (출금요청), as a charge
+            // moves it, and its 환급 (7) or 취소 (8) puts it back, once
+            if (proc == "ccp_CashPointRequest_ObjSave3" && Convert.ToInt64(param(ps, "@_req_id")) == 0 || proc == "ccp_CashPointRequest_SetProcState")
+            {
+                bool is_new = proc.EndsWith("ObjSave3");
+                int state = Convert.ToInt32(param(ps, "@_proc_state") ?? 0);
+                JObject request = m_store.rowsOf("ccp_CashPointRequest_ObjLoad").Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["req_id"]) == Convert.ToString(is_new ? table.Rows[0]["result_value"] : param(ps, "@_req_id")));
+                if (request?["reg_company_id"] is JValue agency && (is_new || (state == 7 || state == 8) && !new int?[] { 7, 8 }.Contains((int?)request["proc_state"])))
+                    m_store.moveBalance("ccp_CompanyCashPoint_Charge", new List<ProcParam> { new ProcParam { Name = "@_login_key", Value = param(ps, "@_login_key") },
+                        new ProcParam { Name = "@_company_id", Value = agency.Value }, new ProcParam { Name = "@_deposit_amount", Value = (is_new ? -1 : 1) * ((long?)request["req_cash_point_amount"] ?? 0) },
+                        new ProcParam { Name = "@_deposit_type_cd", Value = 51 }, new ProcParam { Name = "@_deposit_type_name", Value = "출금요청" },
+                        new ProcParam { Name = "@_memo", Value = is_new ? "출금요청" : state == 7 ? "출금요청 환급" : "출금요청 취소" } });
+            }
             if (m_store.isAction(proc))
             {
                 m_store.copySetup(proc, ps);
@@ -417,10 +430,17 @@ namespace StandInServer
                     values[col] = driver == null ? "" : (string)driver[col] ?? "";
                 values["driver_company_id"] = driver == null ? 0 : (int?)driver["company_id"] ?? 0;
             }
+            // state 7 (취소) keeps the type sent in @_extra_data_int, the reason in @_extra_data_var and the login id as its canceller
+            JObject user = m_store.getSession(_login_key);
+            if (new_state == 7)
+            {
+                values["cancel_type_code"] = driver_id;
+                values["cancel_reason"] = Convert.ToString(param(_params, "@_extra_data_var") ?? "");
+                values["cancel_user_login_id"] = user == null ? "" : (string)user["login_id"];
+            }
 
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
             m_store.changeRow("ccp_Order_ObjLoad", "order_id", order_id, values);
-            JObject user = m_store.getSession(_login_key);
             m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
 
             return m_store.answer(_proc, _params);

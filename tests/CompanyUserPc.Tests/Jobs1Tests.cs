@@ -320,13 +320,16 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job12_ChangeState_ToDispatch_AsksForRiderAndSendsIt()
         {
+            // a rider saved under the login agency (본사) is offered for 1001, an order of 강남지사
+            string num = "H" + DateTime.Now.ToString("HHmmssfff");
+            m_fx.ui(() => new TelsaVan.CompanyUserPc.Object.ObjDriver { company_id = 1, driver_name = "정하늘", driver_num = num, state_cd = 1 }.saveToDB("", ""));
             FormViewOrderTodayList view = todayBoard();
             int before = m_fx.recorded("ccp_Order_StateChange3").Count;
             Assert.True(m_fx.focusRow(grid(view), "order_id", 1001));
 
             m_fx.popupClickBegin(view, "popupMenu", "popup_btn_state_4");
             FormPopupDriverSelect popup = m_fx.waitForm<FormPopupDriverSelect>();
-            Assert.True(m_fx.waitFor(() => grid(popup).RowCount > 0), "no riders to choose from");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "driver_num", num)), "the login agency's rider is not offered");
             Assert.True(m_fx.focusRow(grid(popup), "driver_id", 201));
             m_fx.click(popup, "ctr_btn_select");
 

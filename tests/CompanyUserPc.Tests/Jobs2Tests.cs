@@ -523,7 +523,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job44_DeliverySetup_SavedSectionsReadBackAfterReopeningAndCopy()
         {
             // a new order of 행복치킨 to 대치동 1000 (2,683m) gets 강남지사's 거리요금: 3,300원 to 2,000m, then 500원 for each started 500m;
-            // once 강남지사's 기본요금 is saved as 3,800원, the same order asked again gets 4,800원
+            // once 강남지사's 기본요금 is saved as 3,800원, the same order asked again gets 4,800원; once 행복치킨 has its 구간요금제 with a row
+            // for the dong 역삼동 (3,100원), an order to 역삼동 858 gets that row
             m_fx.click(m_fx.Main, "btn_order_add");
             FormDlgOrder order = m_fx.waitForm<FormDlgOrder>();
             object sub = m_fx.call(order, "getSelectedOrderSubForm");
@@ -532,16 +533,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormPopupShopSelect shops = m_fx.waitForm<FormPopupShopSelect>();
             m_fx.waitFor(() => m_fx.focusRow(grid(shops), "shop_id", 101));
             m_fx.click(shops, "ctr_btn_select");
-            Func<string> fee = () =>
+            Func<string, string> fee = place =>
             {
-                m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_arv_locate_name").Text = "대치동 1000");
+                m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_arv_locate_name").Text = place);
                 m_fx.click(sub, "btnArvAddressSearch");
                 GridView found = grid(JobFixture.get<FormDlgMapSearch>(order, "m_form_map_search"));
-                m_fx.waitFor(() => m_fx.focusRow(found, "name", "대치동 1000"));
+                m_fx.waitFor(() => m_fx.focusRow(found, "name", place));
                 m_fx.rowClick(found, 2);
                 return m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_shop_cost").Text);
             };
-            Assert.Equal("4,300", fee());
+            Assert.Equal("4,300", fee("대치동 1000"));
             FormViewCompanyList agencies = agencyList();
             DevExpress.XtraTreeList.TreeList tree = JobFixture.get<DevExpress.XtraTreeList.TreeList>(agencies, "treelist_company");
             m_fx.ui(() => tree.FocusedNode = tree.NodesIterator.All.First(n => Convert.ToInt32(n["company_id"]) == 2));
@@ -551,8 +552,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => JobFixture.get<Control>(agency_cost, "ctr_tbx_section_cost_basic_cost").Text = "3800");
             m_fx.click(agency_cost, "ctr_btn_save");
             m_fx.ui(() => agency.Close());
-            Assert.Equal("4,800", fee());
-            m_fx.ui(() => order.Close());
+            Assert.Equal("4,800", fee("대치동 1000"));
 
             FormDlgCompanyDeliveryCombinationSetup dlg = openDeliverySetup(101);
             try
@@ -576,6 +576,9 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(cost, "ctr_radio_delivery_cost_type_1").Checked = true);
                 m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_distance_to").Text = "2500");
                 m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_cost").Text = "4000");
+                m_fx.click(cost, "ctr_btn_add_cost_by_distance");
+                m_fx.ui(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjLocateSearchResult>(cost, "m_obj_sel_locate_search").m_locate_name = JobFixture.get<Control>(cost, "ctr_tbx_arv_locate_name").Text = "역삼동");   // as 동검색 picks it
+                m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_cost").Text = "3100");
                 m_fx.click(cost, "ctr_btn_add_cost_by_distance");
                 m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(cost, "ctr_cbx_distance_rate"), "1.0", true));   // 거리계산 배율
                 m_fx.click(cost, "ctr_btn_save");
@@ -614,6 +617,8 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => dlg.Close());
             }
+            Assert.Equal("3,100", fee("역삼동 858"));
+            m_fx.ui(() => order.Close());
         }
 
         [Fact]
@@ -1157,8 +1162,17 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal(before, m_fx.recorded("ccp_CashPointRequest_ObjSave3").Count);
 
                 m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_account_person_name").Text = "김대표");
+                int cash = JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjCompany>(dlg, "m_obj_company").company_cash_amount;
                 m_fx.click(dlg, "ctr_btn_save");
                 Assert.Equal("김대표", (string)sent("ccp_CashPointRequest_ObjSave3", before)["@_account_person_name"]);
+
+                // the request takes the 50,000 off 본사's balance, and its 취소 puts it back
+                Func<int> balance = () => m_fx.ui(() => { TelsaVan.CompanyUserPc.Object.ObjCompany c = new TelsaVan.CompanyUserPc.Object.ObjCompany(); c.loadFromDB(1); return c.company_cash_amount; });
+                Assert.Equal(cash - 50000, balance());
+                FormViewCashPointRequestList list = openView<FormViewCashPointRequestList>("btn_company_cash_point_request_list");
+                long id = ids(list, "req_id").Max();
+                m_fx.ui(() => new TelsaVan.CompanyUserPc.Object.ObjCashPointRequest { req_id = id }.setProcState(8, 1, 1));
+                Assert.Equal(cash, balance());
             }
             finally
             {
@@ -1172,14 +1186,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company", _before_search: includeSub);
             Assert.Equal(new[] { "튼튼피자", "행복치킨" }, texts(view, "shop_name", "gridView_company"));
             // 라이더 세무자료 lists the riders, to be ticked
-            FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search");
+            FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search", includeSub);
             Assert.Equal(new[] { "김민수", "박지훈", "이영호" }, texts(riders, "driver_name", "gridViewDriver"));
         }
 
         [Fact]
         public void Job58_DailyEmploymentInsurance_ShowsTheRiders()
         {
-            FormViewDailyDriverEmploymentInsurance view = openView<FormViewDailyDriverEmploymentInsurance>("btn_daily_driver_employment_insurance");
+            FormViewDailyDriverEmploymentInsurance view = openView<FormViewDailyDriverEmploymentInsurance>("btn_daily_driver_employment_insurance", _before_search: includeSub);
             Assert.Equal(new[] { "D201", "D202" }, texts(view, "driver_num"));
         }
 
