@@ -25,10 +25,12 @@ namespace StandInServer
     ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col" }
     ///                                                      (optional: OTHER's rows counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
+    ///                           "log": "ccp_X"             (optional: a save or delete of a row of ccp_X adds the row as it was, see saveObject)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date.
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
-    /// data/files/PATH         served under the files address as it is (/files/support/doc/baemin_sample.xlsx: a LinkNote sample form)
+    /// data/files/PATH         served under the files address as it is (/files/support/doc/baemin_sample.xlsx: a LinkNote sample form),
+    ///                         and so are the files uploaded there while the stand-in runs (kept in memory, see keepFile)
     /// data/actions.txt        save/action procedures: they answer the one-row result of data/result.json
     ///                         (unless they have their own file) and what they are sent is recorded;
     ///                         ccp_X_ObjSave* / _ObjAdd* / _Set* / _ObjDel* / _ClearList / _Delete also change ccp_X_ObjLoad* (_Get) / ccp_X_List* in memory,
@@ -44,6 +46,7 @@ namespace StandInServer
         private readonly HashSet<string> m_actions = new HashSet<string>(StringComparer.Ordinal);
         private readonly Dictionary<string, JObject> m_sessions = new Dictionary<string, JObject>();
         private readonly HashSet<string> m_certified_devices = new HashSet<string>();
+        private readonly Dictionary<string, byte[]> m_uploads = new Dictionary<string, byte[]>();
 
         public JObject Brand;
         public JObject AppVersion;
@@ -99,12 +102,22 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// The bytes of data/files/PATH (the files address), or null when there is no such file.
+        /// The bytes of data/files/PATH or of a file uploaded to PATH (the files address), or null when there is no such file.
         /// </summary>
         public byte[] file(string _path)
         {
             string full = Path.Combine(m_dir, "files", _path);
-            return File.Exists(full) ? File.ReadAllBytes(full) : null;
+            lock (m_lock)
+                return File.Exists(full) ? File.ReadAllBytes(full) : m_uploads.TryGetValue(_path, out byte[] kept) ? kept : null;
+        }
+
+        /// <summary>
+        /// Keeps an uploaded file in memory under PATH of the files address (the data folder is not written).
+        /// </summary>
+        public void keepFile(string _path, byte[] _bytes)
+        {
+            lock (m_lock)
+                m_uploads[_path] = _bytes;
         }
 
         #region login
@@ -418,19 +431,19 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// ccp_&lt;Object&gt;_ObjSave* (_ObjAdd*, _Set*) kept in memory: the @_&lt;column&gt; values it was sent go into the rows
-        /// of its siblings ccp_&lt;Object&gt;_ObjLoad* (_Get), ccp_&lt;Object&gt;_List* and ccp_&lt;Object&gt;_List_Today_Page,
+        /// ccp_&lt;Object&gt;_ObjSave* (_ObjAdd*, _Set*, _&lt;Word&gt;Save) kept in memory: the @_&lt;column&gt; values it was sent go into the rows
+        /// of its siblings ccp_&lt;Object&gt;_ObjLoad* (_Get), ccp_&lt;Object&gt;_(Image)List* and ccp_&lt;Object&gt;_List_Today_Page,
         /// in the row whose key (the first column the ObjLoad filters on, or the List's "key") is the id sent, or in a
         /// new row with the next id when that is 0, empty or not sent (a code key, such as partner_type, is kept as sent).
-        /// ccp_&lt;Object&gt;_ObjDel* takes the row out. Returns the id (0 for a code), or -1 when the object has no
-        /// ObjLoad file or List "key" to name its key.
+        /// ccp_&lt;Object&gt;_ObjDel* takes the row out; the row as it was goes into the object's logs (logRow). Returns the id (0 for a code),
+        /// or -1 when the object has no ObjLoad file or List "key" to name its key.
         /// </summary>
         public long saveObject(string _proc, List<ProcParam> _params)
         {
             bool is_clear = Regex.IsMatch(_proc, "_(ClearList|ObjDelAll|Delete)$");
             bool is_delete = is_clear || _proc.Contains("_ObjDel");
             // the group's dong save is spelled ccp_ShopManagemnetGroupDeliveryLocate_ObjAdd, as in src
-            string entity = Regex.Replace(_proc, "_(ClearList|Delete|Obj[A-Za-z]+[0-9]*|Set[0-9]*)$", "").Replace("Managemnet", "Management");
+            string entity = Regex.Replace(_proc, "_(ClearList|Delete|Obj[A-Za-z]+[0-9]*|Set[0-9]*|[A-Z][a-z]+Save)$", "").Replace("Managemnet", "Management");
             lock (m_lock)
             {
                 // a part of an object saved on its own (ccp_Shop_OrderRegistrationSetting_CallSetup_ObjSave10) is kept in the object's files
@@ -440,13 +453,13 @@ namespace StandInServer
                 if (load == null && (is_clear || isAction(entity + "_ClearList") || isAction(entity + "_ObjDelAll")))
                     return saveToList(entity, is_clear, _params);
                 JArray filter = load == null ? null : (JArray)procFile(load)["filter"];
-                string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
+                string list_key = m_procs.Where(kv => Regex.IsMatch(kv.Key, "^" + entity + "_(Image)?List[0-9]*$")).Select(kv => (string)kv.Value["key"]).FirstOrDefault(k => k != null);
                 ProcParam sent = paramOf(_params, filter == null ? list_key : (string)filter[0]);
                 if (sent == null && list_key == null)
                     return -1;
 
                 string key = sent == null || filter == null ? list_key : (string)filter[0];
-                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
+                List<JObject> specs = m_procs.Keys.Where(n => Regex.IsMatch(n, "^" + entity + "_(ObjLoad|Get|(Image)?List(_Today)?(_Page)?)[0-9]*$")).Select(procFile)
                     .Distinct().Where(x => x != null && x["rows"] != null && x["columns"][key] != null).ToList();
                 // a key may be a code (partner_type "BAEMIN"); a number key of 0, empty or none is a new record's, but a key
                 // that is no id (a phone's view_seq) keeps its 0, and so does an id of another object (share_company_id: an
@@ -457,6 +470,13 @@ namespace StandInServer
                 string named = Enumerable.Range(0, words.Length - 1).Select(i => "ccp_" + string.Concat(words.Skip(i).Take(words.Length - 1 - i))).FirstOrDefault(t => m_procs.Keys.Any(n => n.StartsWith(t + "_")));
                 if (!(id is string) && (long)id <= 0 && (key.EndsWith("id") && (named == null || named == entity) || sent?.Value is string))
                     id = nextId(specs.SelectMany(x => x["rows"]), key);
+                // the record as it was, for its logs (a column that its rows leave out: 0 or "", a date null)
+                List<JObject> found = specs.SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], id)).ToList();
+                JObject before = new JObject();
+                foreach (JProperty col in specs.SelectMany(x => ((JObject)x["columns"]).Properties()).Where(c => found.Count > 0 && before[c.Name] == null))
+                    before[col.Name] = found.Select(r => r[col.Name]).FirstOrDefault(v => v != null)?.DeepClone() ?? new JValue(defaultOf(typeOf((string)col.Value)) is DBNull ? null : defaultOf(typeOf((string)col.Value)));
+                if (found.Count > 0)
+                    logRow(entity, before, is_delete, _params);
 
                 foreach (JObject spec in specs)
                 {
@@ -486,6 +506,29 @@ namespace StandInServer
                     fillNames(spec, row, _params);
                 }
                 return id as long? ?? 0;
+            }
+        }
+
+        /// <summary>
+        /// The row that a save of a record that exists or its delete leaves in each List whose "log" names its object
+        /// (ccp_DriverDeductPrivateSettingLog_List: ccp_DriverDeductPrivateSetting, ccp_LogDriverDataUpdateHistory_List: ccp_Driver):
+        /// the record as it was under the log's columns, with log_head the columns that the save changes ("삭제": a delete) and
+        /// log_body each as "column: old → new" (a date as yyyy-MM-dd HH:mm:ss, of year 1: none), and the time and user of the save
+        /// (reg_datetime, reg_person_name).
+        /// </summary>
+        private void logRow(string _entity, JObject _before, bool _is_delete, List<ProcParam> _params)
+        {
+            Func<object, string> text = v => v is DateTime || v is string t && t.StartsWith("$") ? (v as DateTime? ?? dateToken((string)v)).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(v, CultureInfo.InvariantCulture);
+            Func<object, string> shown = v => text(v).StartsWith("0001-01-01") ? "" : text(v);
+            Func<ProcParam, JValue> old = p => _before[p.Name.Substring(2)] as JValue;
+            List<ProcParam> changed = _params.Where(p => !_is_delete && old(p) != null && shown(old(p).Value) != shown(p.Value)).ToList();
+            foreach (JObject spec in m_procs.Values.Where(x => (string)x["log"] == _entity))
+            {
+                JObject row = new JObject(((JObject)spec["columns"]).Properties().Where(c => _before[c.Name] != null && !c.Name.StartsWith("reg_")).Select(c => new JProperty(c.Name, _before[c.Name].DeepClone())));
+                row["log_head"] = _is_delete ? "삭제" : string.Join(", ", changed.Select(p => p.Name.Substring(2)));
+                row["log_body"] = string.Join(", ", changed.Select(p => string.Format("{0}: {1} → {2}", p.Name.Substring(2), shown(old(p).Value), shown(p.Value))));
+                fillNames(spec, row, _params);
+                ((JArray)spec["rows"]).Add(row);
             }
         }
 
@@ -754,24 +797,24 @@ namespace StandInServer
         /// &lt;x&gt;company_level_1_id its id (an agency's own: its parent's, and its own id at its level); &lt;x&gt;_name beside a
         /// &lt;x&gt;_type with no id is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
         /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number. The time of the
-        /// save and the login user's name fill reg_datetime, reg_person_name and reg_user_name when empty, upd_* always, and
+        /// save and the login user's name fill reg_datetime (reg_date), reg_person_name (reg_person_user_name) and reg_user_name when empty, upd_* always, and
         /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent (or, when empty, beside a &lt;x&gt;_state_cd column). An empty &lt;x&gt;original_name is the row's &lt;x&gt;name.
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
             foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
             {
-                // the save's time and user (of @_login_key): reg_datetime, reg_person_name / reg_user_name when empty, upd_* always,
+                // the save's time and user (of @_login_key): reg_datetime (reg_date: a photo's), reg_person_name / reg_user_name when empty, upd_* always,
                 // <x>_datetime beside the @_<x>_state sent (proc_datetime), or when empty beside a <x>_state_cd column (an imported
                 // LinkNote row's, which the save sends no state or time for), and a new row's authority_mask (a new staff member's) the user's
-                Match stamp = Regex.Match(col, "^([a-z]+)_(datetime|person_name|user_name|mask)$");
+                Match stamp = Regex.Match(col, "^([a-z]+)_(date(time)?|(person_(user_)?|user_)name|mask)$");
                 if (stamp.Success && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
                     || stamp.Groups[2].Value == "datetime" && (paramOf(_params, stamp.Groups[1].Value + "_state") != null
                         || _spec["columns"][stamp.Groups[1].Value + "_state_cd"] != null && string.IsNullOrEmpty((string)_row[col]))
                     || stamp.Groups[2].Value == "mask" && _row[col] == null))
                 {
                     JObject user = getSession(paramOf(_params, "login_key")?.Value as string);
-                    if (stamp.Groups[2].Value == "datetime")
+                    if (stamp.Groups[2].Value.StartsWith("date"))
                         _row[col] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     else if (user != null)
                         _row[col] = stamp.Groups[2].Value == "mask" ? user["answer"][col]?.DeepClone() : (string)user["answer"]["company_user_name"];
@@ -1031,6 +1074,32 @@ namespace StandInServer
             DataTable table = answer(_proc, _params);
             if (fee != null)
                 table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => fee[c.ColumnName] is JValue x ? valueOf(x, c.DataType) : defaultOf(c.DataType)).ToArray());
+            return table;
+        }
+
+        /// <summary>
+        /// ccp_Locate_GetLocateCodeByAddress (@_locate_address): the levels of ccp_Locate_List that the address names, each under the
+        /// one before (서울 강남구 역삼동 736: 서울특별시, 강남구, 역삼동), as locate_level_N_code and _name; a level's name is named by
+        /// a word of the address that it starts with (서울: 서울특별시). No row when the address names no level 0.
+        /// </summary>
+        public DataTable locateCodes(string _proc, List<ProcParam> _params)
+        {
+            string[] words = Convert.ToString(paramOf(_params, "locate_address")?.Value).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            JObject found = new JObject();
+            object parent = 0;
+            lock (m_lock)
+            {
+                for (int level = 0; rowsOf("ccp_Locate_List").Cast<JObject>().FirstOrDefault(r => sameValue(r["locate_level"], level) && sameValue(r["parent_code"], parent)
+                    && words.Any(w => ((string)r["locate_name"]).StartsWith(w))) is JObject place; level++)
+                {
+                    found["locate_level_" + level + "_code"] = place["locate_code"].DeepClone();
+                    found["locate_level_" + level + "_name"] = place["locate_name"].DeepClone();
+                    parent = ((JValue)place["locate_code"]).Value;
+                }
+            }
+            DataTable table = answer(_proc, _params);
+            if (found.Count > 0)
+                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => found[c.ColumnName] is JValue x ? valueOf(x, c.DataType) : defaultOf(c.DataType)).ToArray());
             return table;
         }
 

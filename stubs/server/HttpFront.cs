@@ -1,5 +1,5 @@
 // Stand-in for the servers the client talks to: the HTTP side (brand lookup, version check, login,
-// the stored-procedure gateway, the files of data/files, blank notice/map pages) and the control calls of the stand-in
+// the stored-procedure gateway, the files of data/files and the uploads, blank notice/map pages) and the control calls of the stand-in
 // (sync events, phone calls).
 using System;
 using System.Collections.Generic;
@@ -100,9 +100,11 @@ namespace StandInServer
                     Log.write(string.Format("HTTP {0} {1}", req.HttpMethod, path));
                     bankAccountName(_ctx);
                 }
+                else if (lower.StartsWith("/files/upload/") && req.HttpMethod == "POST")
+                    upload(_ctx, path.Substring("/files/".Length));
                 else if (lower.StartsWith("/files/") && m_store.file(path.Substring("/files/".Length)) is byte[] file)
                 {
-                    // a file of data/files (the LinkNote sample forms)
+                    // a file of data/files (the LinkNote sample forms) or one uploaded (an order photo, a VAN request's attachment)
                     Log.write(string.Format("HTTP {0} {1} -> data/files", req.HttpMethod, path));
                     send(_ctx, 200, "application/octet-stream", file);
                 }
@@ -133,6 +135,44 @@ namespace StandInServer
                 {
                 }
             }
+        }
+
+        /// <summary>
+        /// An upload to the files address (an order photo: upload/order_done/order_done.aspx; a VAN request's attachment:
+        /// upload/van_req/van_req_file_set.aspx): of the body (a photo's user id and report flag, 4 bytes each, an attachment's req_id,
+        /// 8 bytes, and file_id, 4; then the name, the extension and the file, each after its 4-byte length) the file is kept in memory
+        /// under the page's files/ folder, a photo as NAME.EXT (its report_text), an attachment as REQID_FILEID.EXT (its file_url, a row
+        /// of ccp_ShopPaymentVanRequestFile_List). The answer is what the program reads: a photo's {"ret_cd":1} (0: no file was sent),
+        /// an attachment's kept name after its 4-byte length (nothing: no file).
+        /// </summary>
+        private void upload(HttpListenerContext _ctx, string _page)
+        {
+            byte[] body;
+            using (MemoryStream ms = new MemoryStream())
+            {
+                _ctx.Request.InputStream.CopyTo(ms);
+                body = ms.ToArray();
+            }
+            bool van = _page.Contains("/van_req/");
+            string kept = null;
+            if (body.Length > 0)
+            {
+                using (BinaryReader br = new BinaryReader(new MemoryStream(body)))
+                {
+                    long head = van ? br.ReadInt64() : br.ReadInt32();
+                    int seq = br.ReadInt32();
+                    string name = Encoding.UTF8.GetString(br.ReadBytes(br.ReadInt32())), ext = Encoding.UTF8.GetString(br.ReadBytes(br.ReadInt32()));
+                    kept = van ? string.Format("{0}_{1}{2}", head, seq, ext) : name + "." + ext;
+                    m_store.keepFile(_page.Substring(0, _page.LastIndexOf('/') + 1) + "files/" + kept, br.ReadBytes(br.ReadInt32()));
+                    if (van)
+                        m_store.addRow("ccp_ShopPaymentVanRequestFile_List", new JObject { ["req_id"] = head, ["file_id"] = seq, ["file_name"] = name, ["file_ext_name"] = ext, ["file_url"] = kept });
+                }
+            }
+            Log.write(string.Format("HTTP POST {0} ({1} bytes) -> {2}", _page, body.Length, kept ?? "no file"));
+            if (van)
+                send(_ctx, 200, "application/octet-stream", kept == null ? new byte[0] : BitConverter.GetBytes(Encoding.UTF8.GetByteCount(kept)).Concat(Encoding.UTF8.GetBytes(kept)).ToArray());
+            else
+                sendJson(_ctx, new JObject(new JProperty("ret_cd", kept == null ? 0 : 1)));
         }
 
         #region brand, version, login
@@ -269,7 +309,9 @@ namespace StandInServer
                 table = m_store.deliveryCost(proc, ps);
             else if (proc == "ccp_OrderDelivery_Excel_StoreFind2")   // the shops whose biz_num is the @_pno sent
                 table = m_store.answer(proc, ps.Select(p => p.Name != "@_pno" ? p : new ProcParam { Type = p.Type, Name = "@_biz_num", Value = p.Value }).ToList());
-            else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9])"))
+            else if (proc == "ccp_Locate_GetLocateCodeByAddress")   // the dong codes of a point's address
+                table = m_store.locateCodes(proc, ps);
+            else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9]|[A-Z][a-z]+Save$)"))
                 table = objSave(proc, ps);
             else
                 table = m_store.answer(proc, ps);

@@ -72,6 +72,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 AppCore.Instance.setAppKey(brand_info.app_key);
                 AppCore.Instance.setWebRestBaseUri(brand_info.brand_rest_base_url);
                 AppCore.Instance.setWebThirdpartyUri(brand_info.brand_thirdparty_base_url);
+                AppCore.Instance.setWebFilesBaseUrl(brand_info.brand_file_base_url);
 
                 using (FormDlgLogin dlg = new FormDlgLogin(null))
                 {

@@ -588,6 +588,26 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.call(view, "showDlgModifyObj", 1002L);   // what a double-click on the row does
             FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
             object sub = m_fx.call(dlg, "getSelectedOrderSubForm");
+
+            // 사진 확인: a photo added and saved is uploaded, and the window opened again lists it
+            m_fx.clearMessages();
+            string photo = Path.Combine(Path.GetTempPath(), "tests3_" + Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(40, 30))
+                bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+            m_fx.click(sub, "btnPicture");
+            FormDlgPicture pic = m_fx.waitForm<FormDlgPicture>();
+            m_fx.clickBegin(pic, "btnPictureAdd");
+            m_fx.openFile(JobFixture.get<OpenFileDialog>(pic, "openFileDialog"), photo);
+            Assert.True(m_fx.waitFor(() => JobFixture.get<PictureBox>(pic, "pbxImage").Image != null), "the photo was not added");
+            m_fx.clickBegin(pic, "btnPictureSave");   // confirmed with Yes
+            Assert.True(m_fx.waitFor(() => m_fx.Messages.Contains("저장 하였습니다.")), "the photo was not saved; " + string.Join(" / ", m_fx.Messages));
+            m_fx.ui(() => pic.Close());
+            m_fx.click(sub, "btnPicture");
+            pic = m_fx.waitForm<FormDlgPicture>();
+            Assert.True(m_fx.ui(() => JobFixture.get<PictureBox>(pic, "pbxImage").Image != null && JobFixture.get<Control>(pic, "lbRegPersonName").Text == "관리자"), "the saved photo is not listed");
+            m_fx.ui(() => pic.Close());
+            File.Delete(photo);
+
             m_fx.ui(() => JobFixture.get<Control>(sub, "ctr_tbx_order_memo").Text = "문 앞에 놓아 주세요");
             m_fx.click(sub, "ctr_btn_add_state_2");
 
@@ -1108,6 +1128,20 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.click(m_fx.waitForm<FormPopupDeductPrivateConfirm>(), "ctr_btn_ok");
             Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(sub), "memo", "헬멧 대여")), "the deduction is not listed");
             Assert.Equal("강남지사", m_fx.ui(() => grid(sub).GetFocusedRowCellValue("target_user_name")));
+
+            // changed to 5,000, 이전내용 복원 offers it as it was (3,000) and saves that back
+            m_fx.ui(() => JobFixture.get<Control>(sub, "tbxDeductAmount").Text = "5,000");
+            m_fx.clickBegin(sub, "btnSettingUpdate");
+            m_fx.click(m_fx.waitForm<FormPopupDeductPrivateConfirm>(), "ctr_btn_ok");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(sub), "deduct_amount", 5000)), "the change is not listed");
+            int saves = m_fx.recorded("ccp_DriverDeductPrivateSetting_ObjSave2").Count;
+            m_fx.clickBegin(sub, "btnBeforeDataRestore");
+            FormDlgDeductPrivateSettingLogList log = m_fx.waitForm<FormDlgDeductPrivateSettingLogList>();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(log), "deduct_amount", 3000)), "the deduction as it was is not offered");
+            m_fx.clickBegin(log, "btnRestore");
+            m_fx.click(m_fx.waitForm<FormPopupDeductPrivateConfirm>(), "ctr_btn_ok");
+            Assert.Equal(3000, (int)m_fx.lastRecorded("ccp_DriverDeductPrivateSetting_ObjSave2", saves)["@_deduct_amount"]);
+            m_fx.ui(() => log.Close());
         }
 
         [Fact]
