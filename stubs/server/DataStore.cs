@@ -817,7 +817,8 @@ namespace StandInServer
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
-            foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null).ToList())
+            // (a place's level names are its codes', even when sent: the program sends the alternative dong's name empty)
+            foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null || c.StartsWith("locate_level_")).ToList())
             {
                 // the save's time and user (of @_login_key): reg_datetime (reg_date: a photo's), reg_person_name / reg_user_name when empty, upd_* always,
                 // <x>_datetime beside the @_<x>_state sent (proc_datetime), or when empty beside a <x>_state_cd column (an imported
@@ -841,6 +842,13 @@ namespace StandInServer
                 {
                     if (string.IsNullOrEmpty((string)_row[col]) && _row[original.Groups[1].Value + "name"] is JValue plain)
                         _row[col] = plain.DeepClone();
+                    continue;
+                }
+                // a place's level name (locate_level_2_name beside locate_level_2_code, the alternative's too) as ccp_Locate_List names that code
+                if (col.StartsWith("locate_level_") && col.EndsWith("_name") && _row[col.Replace("_name", "_code")] is JValue place)
+                {
+                    if (rowsOf("ccp_Locate_List").Cast<JObject>().FirstOrDefault(r => sameValue(r["locate_code"], place.Value)) is JObject named)
+                        _row[col] = named["locate_name"].DeepClone();
                     continue;
                 }
                 Match level = Regex.Match(col, "^(.*)company_(level_[0-9]_id)$");
