@@ -299,20 +299,26 @@ namespace StandInServer
             }
 
             foreach (JObject r in list)
-            {
-                DataRow row = table.NewRow();
-                foreach (DataColumn col in table.Columns)
-                {
-                    JToken v = r[col.ColumnName];
-                    if (v == null)
-                        row[col] = defaultOf(col.DataType);   // not given: 0 or "" (dates and bytes: null)
-                    else
-                        row[col] = v.Type == JTokenType.Null ? DBNull.Value : valueOf(v, col.DataType);
-                }
-                table.Rows.Add(row);
-            }
+                addTableRow(table, r);
 
             return table;
+        }
+
+        /// <summary>
+        /// Adds _row to _table, each column as its type (not given: 0 or "", dates and bytes null).
+        /// </summary>
+        private void addTableRow(DataTable _table, JObject _row)
+        {
+            DataRow row = _table.NewRow();
+            foreach (DataColumn col in _table.Columns)
+            {
+                JToken v = _row[col.ColumnName];
+                if (v == null)
+                    row[col] = defaultOf(col.DataType);   // not given: 0 or "" (dates and bytes: null)
+                else
+                    row[col] = v.Type == JTokenType.Null ? DBNull.Value : valueOf(v, col.DataType);
+            }
+            _table.Rows.Add(row);
         }
 
         /// <summary>
@@ -487,11 +493,13 @@ namespace StandInServer
                     id = nextId(specs.SelectMany(x => x["rows"]), key);
                 // the record as it was, for its logs (a column that its rows leave out: 0 or "", a date null)
                 List<JObject> found = specs.SelectMany(x => x["rows"]).Cast<JObject>().Where(r => sameValue(r[key], id)).ToList();
-                JObject before = new JObject();
-                foreach (JProperty col in specs.SelectMany(x => ((JObject)x["columns"]).Properties()).Where(c => found.Count > 0 && before[c.Name] == null))
-                    before[col.Name] = found.Select(r => r[col.Name]).FirstOrDefault(v => v != null)?.DeepClone() ?? new JValue(defaultOf(typeOf((string)col.Value)) is DBNull ? null : defaultOf(typeOf((string)col.Value)));
                 if (found.Count > 0)
+                {
+                    JObject before = new JObject();
+                    foreach (JProperty col in specs.SelectMany(x => ((JObject)x["columns"]).Properties()).Where(c => before[c.Name] == null))
+                        before[col.Name] = found.Select(r => r[col.Name]).FirstOrDefault(v => v != null)?.DeepClone() ?? new JValue(defaultOf(typeOf((string)col.Value)) is DBNull ? null : defaultOf(typeOf((string)col.Value)));
                     logRow(entity, before, is_delete, _params);
+                }
 
                 foreach (JObject spec in specs)
                 {
@@ -1097,7 +1105,7 @@ namespace StandInServer
             }
             DataTable table = answer(_proc, _params);
             if (fee != null)
-                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => fee[c.ColumnName] is JValue x ? valueOf(x, c.DataType) : defaultOf(c.DataType)).ToArray());
+                addTableRow(table, fee);
             return table;
         }
 
@@ -1123,7 +1131,7 @@ namespace StandInServer
             }
             DataTable table = answer(_proc, _params);
             if (found.Count > 0)
-                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => found[c.ColumnName] is JValue x ? valueOf(x, c.DataType) : defaultOf(c.DataType)).ToArray());
+                addTableRow(table, found);
             return table;
         }
 
