@@ -27,7 +27,8 @@ namespace StandInServer
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "log": "ccp_X"             (optional: a save or delete of a row of ccp_X adds the row as it was, see saveObject)
     ///                           "rows": [ { "col": value, ... }, ... ] }
-    ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date ("$today_ym": its yyyyMM as an int).
+    ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date ("$today_ym": its yyyyMM as an int);
+    ///                         "-N" after the name is N days before today ("$today-3 10:00:00", "$today_ymd-3").
     ///                         a column a row leaves out is 0 or "" (dates and bytes: null).
     /// data/files/PATH         served under the files address as it is (/files/support/doc/baemin_sample.xlsx: a LinkNote sample form),
     ///                         and so are the files uploaded there while the stand-in runs (kept in memory, see keepFile)
@@ -1256,7 +1257,7 @@ namespace StandInServer
                 {
                     DateTime dt = dateToken(s);
                     if (_type == typeof(DateTime)) return dt;
-                    if (_type == typeof(int)) return int.Parse(dt.ToString(s == "$today_ym" ? "yyyyMM" : "yyyyMMdd"));
+                    if (_type == typeof(int)) return int.Parse(dt.ToString(Regex.IsMatch(s, @"^\$today_ym\b") ? "yyyyMM" : "yyyyMMdd"));
                     if (_type == typeof(long)) return dt.Ticks;
                     if (_type == typeof(string)) return s.Contains(" ") || s == "$now" ? dt.ToString("yyyy-MM-dd HH:mm:ss") : dt.ToString("yyyy-MM-dd");
                 }
@@ -1272,12 +1273,10 @@ namespace StandInServer
             if (_s == "$now")
                 return DateTime.Now;
 
-            // "$today", "$today_ymd", "$today_ym", "$today 09:30:00"
-            DateTime today = DateTime.Today;
-            int space = _s.IndexOf(' ');
-            if (space > 0)
-                return today.Add(TimeSpan.Parse(_s.Substring(space + 1), CultureInfo.InvariantCulture));
-            return today;
+            // "$today", "$today_ymd", "$today_ym", "$today 09:30:00"; "$today-3 09:30:00", "$today_ymd-3": 3 days before
+            Match m = Regex.Match(_s, @"^\$[a-z_]+(?:-([0-9]+))?(?: (.+))?$");
+            DateTime day = DateTime.Today.AddDays(m.Groups[1].Success ? -int.Parse(m.Groups[1].Value) : 0);
+            return m.Groups[2].Success ? day.Add(TimeSpan.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture)) : day;
         }
 
         #endregion
