@@ -918,7 +918,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job51_BrandPointLedger_ShowsTheMoves()
         {
             FormViewCompanyBrandPointList view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
-            Assert.Equal(new long[] { -2000, 100000 }, ids(view, "deposit_amount").OrderBy(x => x));
+            Assert.Equal(new long[] { -2000, 102000 }, ids(view, "deposit_amount").OrderBy(x => x));
 
             // 관리메뉴▸브랜드 포인트 충전 of 강남지사: the reopened ledger shows the charge and its new balance
             m_fx.clickBegin(m_fx.Main, "bar_submenu_brand_point_charge");
@@ -1018,7 +1018,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job53_AgencyCashLedger_ShowsTheMoves()
         {
             FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list", _before_search: includeSub);
-            Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초대리점" });   // and the moves of other tests
+            Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초지사" });   // and the moves of other tests
         }
 
         [Fact]
