@@ -22,8 +22,8 @@ namespace StandInServer
     ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter", "search" and "report" and under
     ///                                                       its "columns" when it has them)
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
-    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... } }
-    ///                                                      (optional: OTHER's rows counted and summed, see reportRows)
+    ///                           "report": { "where": {..}, "date": "col" | { "date_type=1": "col", ... }, "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... } }
+    ///                                                      (optional: the rows (OTHER's) of the period sent, counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "log": "ccp_X"             (optional: a save or delete of a row of ccp_X adds the row as it was, see saveObject)
     ///                           "rows": [ { "col": value, ... }, ... ] }
@@ -323,9 +323,10 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// A "report" of a same_as file, over the other file's rows: those whose columns have its "where" values (state_cd 6: the done
-        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, @_search_df to @_search_dt, or @_search_dt_f to
-        /// @_search_dt_t; a yyyyMM end takes its whole month); by its "by"
+        /// A "report" of a file (of a same_as file, over the other file's rows): those whose columns have its "where" values (state_cd 6: the done
+        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, @_search_df to @_search_dt, @_search_dt_f to
+        /// @_search_dt_t, @_from_date, _datetime, _ymd or _biz_date to @_to_*, @_date_from to @_date_to, or @_begin_date to @_end_date; a yyyyMM end
+        /// takes its whole month; "a|b": either column; an object picks the columns by what was sent, as @_date_type); by its "by"
         /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
         /// first row, done_count the group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
         /// sums of the positive / negative values of its "in_out" column, and search_term the period sent. Its "as" gives a column the value
@@ -336,11 +337,16 @@ namespace StandInServer
         {
             Func<JToken, string> ymd = t => t == null || t.Type == JTokenType.Null ? "" : new string((t.Type == JTokenType.Date ? ((DateTime)t).ToString("yyyyMMdd")
                 : (string)valueOf(t, typeof(string))).Where(char.IsDigit).Take(8).ToArray());
-            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df") ?? paramOf(_params, "search_dt_f"))?.Value ?? "0"));
-            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt") ?? paramOf(_params, "search_dt_t"))?.Value ?? "99999999"));
-            string date = (string)_report["date"];
+            string[] froms = { "from_dt", "search_df", "search_dt_f", "from_date", "from_datetime", "from_ymd", "from_biz_date", "date_from", "begin_date" };
+            string[] tos = { "to_dt", "search_dt", "search_dt_t", "to_date", "to_datetime", "to_ymd", "to_biz_date", "date_to", "end_date" };
+            string from = ymd(new JValue(froms.Select(n => paramOf(_params, n)).FirstOrDefault(p => p != null)?.Value ?? "0"));
+            string to = ymd(new JValue(tos.Select(n => paramOf(_params, n)).FirstOrDefault(p => p != null)?.Value ?? "99999999"));
+            // "date": a column ("a|b": either in the period), or the columns that what was sent picks ({ "date_type=1": "reg_datetime" }: by @_date_type;
+            // { "is_end_false=1|is_end_true=1": "..." }: by a ticked box); none picked: no period
+            string[] dates = (_report["date"] is JObject picks ? picks.Properties().Where(p => p.Name.Split('|').Any(c => sameValue(new JValue(paramOf(_params, c.Split('=')[0])?.Value), c.Split('=')[1])))
+                .Select(p => (string)p.Value) : new[] { (string)_report["date"] }).Where(d => d != null).SelectMany(d => d.Split('|')).ToArray();
             List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => sameValue(r[p.Name], ((JValue)p.Value).Value))
-                && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), 0, to, 0, to.Length) <= 0)).ToList();
+                && (dates.Length == 0 || dates.Any(d => string.CompareOrdinal(ymd(r[d]), from) >= 0 && string.CompareOrdinal(ymd(r[d]), 0, to, 0, to.Length) <= 0))).ToList();
             string[] by = ((JArray)_report["by"])?.Select(x => (string)x).ToArray();
             JProperty[] named = ((JObject)_report["as"])?.Properties().ToArray() ?? new JProperty[0];
             Func<JObject, JObject> rename = r =>

@@ -1019,6 +1019,16 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list", _before_search: includeSub);
             Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초지사" });   // and the moves of other tests
+            // the view opens on today: today's rows, not 강남지사's charge of three days ago (900); searched over last week, only that one
+            Assert.Subset(new HashSet<long>(ids(view, "nid")), new HashSet<long> { 901, 902, 903, 904, 905, 906 });
+            Assert.DoesNotContain(900L, ids(view, "nid"));
+            m_fx.ui(() =>
+            {
+                JobFixture.get<DevExpress.XtraEditors.BaseEdit>(view, "ctr_date_search_f").EditValue = DateTime.Today.AddDays(-7);
+                JobFixture.get<DevExpress.XtraEditors.BaseEdit>(view, "ctr_date_search_t").EditValue = DateTime.Today.AddDays(-1);
+            });
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => ids(view, "nid").SequenceEqual(new long[] { 900 })), "last week's search lists " + string.Join(", ", ids(view, "nid")));
         }
 
         [Fact]
