@@ -918,7 +918,7 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job51_BrandPointLedger_ShowsTheMoves()
         {
             FormViewCompanyBrandPointList view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
-            Assert.Equal(new long[] { -2000, 100000 }, ids(view, "deposit_amount").OrderBy(x => x));
+            Assert.Equal(new long[] { -2000, 102000 }, ids(view, "deposit_amount").OrderBy(x => x));
 
             // 관리메뉴▸브랜드 포인트 충전 of 강남지사: the reopened ledger shows the charge and its new balance
             m_fx.clickBegin(m_fx.Main, "bar_submenu_brand_point_charge");
@@ -1018,7 +1018,17 @@ namespace TelsaVan.CompanyUserPc.Tests
         public void Job53_AgencyCashLedger_ShowsTheMoves()
         {
             FormViewCompanyCashPointList view = openView<FormViewCompanyCashPointList>("btn_company_cash_point_list", _before_search: includeSub);
-            Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초대리점" });   // and the moves of other tests
+            Assert.Subset(new HashSet<string>(texts(view, "company_name")), new HashSet<string> { "강남지사", "서초지사" });   // and the moves of other tests
+            // the view opens on today: today's rows, not 강남지사's charge of three days ago (900); searched over last week, only that one
+            Assert.Subset(new HashSet<long>(ids(view, "nid")), new HashSet<long> { 901, 902, 903, 904, 905, 906 });
+            Assert.DoesNotContain(900L, ids(view, "nid"));
+            m_fx.ui(() =>
+            {
+                JobFixture.get<DevExpress.XtraEditors.BaseEdit>(view, "ctr_date_search_f").EditValue = DateTime.Today.AddDays(-7);
+                JobFixture.get<DevExpress.XtraEditors.BaseEdit>(view, "ctr_date_search_t").EditValue = DateTime.Today.AddDays(-1);
+            });
+            m_fx.click(view, "ctr_btn_search");
+            Assert.True(m_fx.waitFor(() => ids(view, "nid").SequenceEqual(new long[] { 900 })), "last week's search lists " + string.Join(", ", ids(view, "nid")));
         }
 
         [Fact]
