@@ -18,11 +18,11 @@ namespace StandInServer
     /// data/procs/NAME.json    the table procedure NAME answers:
     ///                         { "columns": { "col": "int|long|string|double|decimal|datetime|bool|bytes|short|byte|float", ... },
     ///                           "filter": [ "col", ... ]   (optional: keep rows whose col equals parameter @_col (or @_search_col, or @_sel_col
-    ///                                                       unless 0); "col|other": col or other; x_cd: or @_x; -1 keeps them all)
+    ///                                                       unless 0); "col|other": col or other; x_cd: or @_x; -1 keeps them all, 0 too for "col|0")
     ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter", "search" and "report" and under
-    ///                                                       its "columns" when it has them)
+    ///                                                       its "columns" when it has them; OTHER's own report first when it has one)
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
-    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... } }
+    ///                           "report": { "where": {..}, "date": "col", "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... }, "rate": {..} }
     ///                                                      (optional: OTHER's rows counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "log": "ccp_X"             (optional: a save or delete of a row of ccp_X adds the row as it was, see saveObject)
@@ -204,7 +204,7 @@ namespace StandInServer
         /// </summary>
         public DataTable answer(string _proc, List<ProcParam> _params)
         {
-            JObject spec, own;
+            JObject spec, own = null;
             lock (m_lock)
             {
                 spec = procFile(_proc);
@@ -235,6 +235,9 @@ namespace StandInServer
             }
 
             IEnumerable<JObject> rows = ((JArray)spec["rows"] ?? new JArray()).Cast<JObject>();
+            // a report over a report: the rows of the other file's own report first (the insurance views over …EmploymentInsurance_Daily's rider days)
+            if (own?["same_as"] != null && m_procs[(string)own["same_as"]]["report"] is JObject mid)
+                rows = reportRows(rows, mid, (JObject)m_procs[(string)own["same_as"]]["columns"], _params);
             if (spec["report"] != null)
                 rows = reportRows(rows, (JObject)spec["report"], columns, _params);
 
@@ -244,10 +247,11 @@ namespace StandInServer
                 foreach (string col in filter.Select(x => (string)x))
                 {
                     // "company_id|share_company_id": either column equals @_company_id; a column is also sent as @_search_<col> (an agency
-                    // by name), a code column without _cd (@_target_type); @_sel_<col> 0 is all of them (전체대리점), and so is -1 (-전체-)
+                    // by name), a code column without _cd (@_target_type); @_sel_<col> 0 is all of them (전체대리점), and so is -1 (-전체-), and
+                    // 0 for "col|0" (일일보험 차감내역's 전체 type)
                     string[] cols = col.Split('|');
                     ProcParam p = paramOf(_params, cols[0]) ?? paramOf(_params, "search_" + cols[0]) ?? (cols[0].EndsWith("_cd") ? paramOf(_params, cols[0].Substring(0, cols[0].Length - 3)) : null);
-                    if (p == null || p.Name == "@_sel_" + cols[0] && sameValue(new JValue(p.Value), 0) || sameValue(new JValue(p.Value), -1))
+                    if (p == null || (p.Name == "@_sel_" + cols[0] || cols.Contains("0")) && sameValue(new JValue(p.Value), 0) || sameValue(new JValue(p.Value), -1))
                         continue;
                     string want = Convert.ToString(p.Value, CultureInfo.InvariantCulture);
                     rows = rows.Where(r => cols.Any(c => r[c] != null && Convert.ToString(((JValue)r[c]).Value, CultureInfo.InvariantCulture) == want)).ToList();
@@ -324,40 +328,60 @@ namespace StandInServer
 
         /// <summary>
         /// A "report" of a same_as file, over the other file's rows: those whose columns have its "where" values (state_cd 6: the done
-        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, @_search_df to @_search_dt, or @_search_dt_f to
-        /// @_search_dt_t; a yyyyMM end takes its whole month); by its "by"
+        /// orders; "not 0": a value other than 0, a missing one being 0) and whose "date" column is in the period sent (@_from_dt to @_to_dt,
+        /// @_search_df to @_search_dt, @_search_dt_f to @_search_dt_t, or @_from_date to @_to_date; a yyyyMM end takes its whole month); by its "by"
         /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
-        /// first row, done_count the group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
+        /// first row and, for the columns it still lacks, that of a later code column (bohum_type_cd: the insurance type's), done_count the
+        /// group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
         /// sums of the positive / negative values of its "in_out" column, and search_term the period sent. Its "as" gives a column the value
         /// of another (or of a sum_&lt;x&gt;): the names the view reads ("deposit_memo": "memo", "col_31": "sum_shop_cost",
-        /// "driver_comapny_name": "driver_company_name").
+        /// "driver_comapny_name": "driver_company_name"). Its "rate" then gives a column, on each row before the grouping and after it, the
+        /// whole part of the sum of other columns each times its factor, a number or another column ("shop_cost_tax_amount": { "shop_cost": 0.1 },
+        /// the seconds from 픽업 to 완료 { "date_6": 1, "date_5": -1 } (a date counts as its seconds, "$today_ymd" as yyyyMMdd), the month of
+        /// a yyyyMMdd { "order_biz_date": 0.01 }, a deduction { "done_count": "bohum_cost_per_order" }), none when one of them is missing, or a
+        /// value of its own ("text_11": 3).
         /// </summary>
         private IEnumerable<JObject> reportRows(IEnumerable<JObject> _rows, JObject _report, JObject _columns, List<ProcParam> _params)
         {
             Func<JToken, string> ymd = t => t == null || t.Type == JTokenType.Null ? "" : new string((t.Type == JTokenType.Date ? ((DateTime)t).ToString("yyyyMMdd")
                 : (string)valueOf(t, typeof(string))).Where(char.IsDigit).Take(8).ToArray());
-            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df") ?? paramOf(_params, "search_dt_f"))?.Value ?? "0"));
-            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt") ?? paramOf(_params, "search_dt_t"))?.Value ?? "99999999"));
+            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df") ?? paramOf(_params, "search_dt_f") ?? paramOf(_params, "from_date"))?.Value ?? "0"));
+            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt") ?? paramOf(_params, "search_dt_t") ?? paramOf(_params, "to_date"))?.Value ?? "99999999"));
             string date = (string)_report["date"];
-            List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => sameValue(r[p.Name], ((JValue)p.Value).Value))
-                && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), 0, to, 0, to.Length) <= 0)).ToList();
+            Func<JToken, decimal?> num = t => !(t is JValue v) || v.Value == null ? (decimal?)null : t.Type == JTokenType.Date || t.Type == JTokenType.String && !Regex.IsMatch((string)t, @"^(\$today_ym|-?[0-9.]+$)")
+                ? ((DateTime)valueOf(t, typeof(DateTime))).Ticks / 10000000m : Convert.ToDecimal(t.Type == JTokenType.String && ((string)t).StartsWith("$") ? valueOf(t, typeof(int)) : v.Value, CultureInfo.InvariantCulture);
+            Func<JObject, JObject> rate = r =>
+            {
+                foreach (JProperty p in ((JObject)_report["rate"])?.Properties() ?? Enumerable.Empty<JProperty>())
+                {
+                    decimal?[] terms = (p.Value as JObject)?.Properties().Select(x => num(r[x.Name]) * (x.Value.Type == JTokenType.String ? num(r[(string)x.Value]) : (decimal)x.Value)).ToArray();
+                    if (terms == null || terms.All(x => x != null))
+                        r[p.Name] = terms == null ? p.Value.DeepClone() : new JValue((long)Math.Floor(terms.Sum().Value));
+                }
+                return r;
+            };
+            List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => ((string)p.Value).StartsWith("not ")
+                    ? !sameValue(r[p.Name] ?? new JValue(0), ((string)p.Value).Substring(4)) : sameValue(r[p.Name], ((JValue)p.Value).Value))
+                && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), 0, to, 0, to.Length) <= 0)).Select(rate).ToList();
             string[] by = ((JArray)_report["by"])?.Select(x => (string)x).ToArray();
             JProperty[] named = ((JObject)_report["as"])?.Properties().ToArray() ?? new JProperty[0];
             Func<JObject, JObject> rename = r =>
             {
                 foreach (JProperty p in named.Where(p => r[(string)p.Value] is JValue))
                     r[p.Name] = r[(string)p.Value].DeepClone();
-                return r;
+                return rate(r);
             };
             if (by == null)
                 return rows.Select(rename).ToList();
             return rows.GroupBy(r => string.Join("|", by.Select(c => Convert.ToString((r[c] as JValue)?.Value, CultureInfo.InvariantCulture)))).Select(g =>
             {
                 JObject row = (JObject)g.First().DeepClone();
-                foreach (JProperty p in rowsOfObject(by[0]).FirstOrDefault(r => sameValue(r[by[0]], (row[by[0]] as JValue)?.Value))?.Properties() ?? Enumerable.Empty<JProperty>())
-                    row[p.Name] = p.Value.DeepClone();
+                foreach (string c in by.Where((c, i) => i == 0 || c.EndsWith("_cd")))
+                    foreach (JProperty p in rowsOfObject(c).FirstOrDefault(r => sameValue(r[c], (row[c] as JValue)?.Value))?.Properties() ?? Enumerable.Empty<JProperty>())
+                        if (c == by[0] || row[p.Name] == null)
+                            row[p.Name] = p.Value.DeepClone();
                 row["done_count"] = g.Count();
-                if (_columns["search_term"] != null)   // 조회 기간: the period sent
+                if (_columns["search_term"] != null || named.Any(p => (string)p.Value == "search_term"))   // 조회 기간: the period sent
                     row["search_term"] = string.Join(" ~ ", new[] { from, to }.Select(d => d.Length == 8 ? d.Insert(6, "-").Insert(4, "-") : d));
                 foreach (string col in _columns.Properties().Select(c => c.Name).Concat(named.Select(p => (string)p.Value)).Where(c => c.StartsWith("sum_")).Distinct())
                 {

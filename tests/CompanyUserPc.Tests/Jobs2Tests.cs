@@ -1183,16 +1183,26 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job57_ShopTaxData_ShowsPerShopRows()
         {
-            // an order of 행복치킨 강남점 (101) done today: a row of its shop, and listed in its tax detail
+            // 라이더 세무자료 of today: 김민수's (201) 건수 and 배달료합, searched again once an order of his is done
+            FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search", v => { includeSub(v); today(v); });
+            Func<int[]> totals = () =>
+            {
+                m_fx.click(riders, "ctr_btn_driver_search");
+                return m_fx.focusRow(grid(riders, "gridViewDriver"), "driver_id", 201)
+                    ? m_fx.ui(() => new[] { "run_count", "run_shop_cost" }.Select(c => Convert.ToInt32(grid(riders, "gridViewDriver").GetFocusedRowCellValue(c))).ToArray()) : new[] { 0, 0 };
+            };
+            int[] before = totals();
+            // an order of 행복치킨 강남점 (101, 3,500원) done today: a row of its shop, and listed in its tax detail
             long id = TelsaVan.CompanyUserPc.Object.ObjOrder.saveNewDupplicatedOrderToDB(1001, int.Parse(DateTime.Today.ToString("yyyyMMdd"))).ResultValue;
             m_fx.push("event=order_state&order_id=" + id + "&state_cd=4&driver_id=201");
             m_fx.push("event=order_state&order_id=" + id + "&state_cd=6");
             FormViewCompanyTaxReportShop view = openView<FormViewCompanyTaxReportShop>("btn_tax_report_shop", "gridView_company", _before_search: v => { includeSub(v); today(v); });
             Assert.True(m_fx.focusRow(grid(view, "gridView_company"), "shop_id", 101), "행복치킨 강남점 has no row");
             Assert.True(m_fx.waitFor(() => ids(view, "order_id", "gridView_detail").Contains(id)), "the shop's tax detail does not list the done order");
-            // 라이더 세무자료 lists the riders, to be ticked
-            FormViewCompanyTaxReportDriver riders = openView<FormViewCompanyTaxReportDriver>("btn_tax_report_driver", "gridViewDriver", "ctr_btn_driver_search", includeSub);
-            Assert.Equal(new[] { "김민수", "박지훈", "이영호" }, texts(riders, "driver_name", "gridViewDriver"));
+            // 김민수's row counts it, and his tax list (a double-click on his row) lists it
+            Assert.Equal(new[] { before[0] + 1, before[1] + 3500 }, totals());
+            m_fx.call(riders, "searchViewData");
+            Assert.True(m_fx.waitFor(() => ids(riders, "order_id").Contains(id)), "the rider's tax list does not list the done order");
         }
 
         [Fact]
