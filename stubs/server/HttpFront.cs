@@ -367,10 +367,14 @@ namespace StandInServer
                     new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
             if (proc == "ccp_ShopCustomer_StateChange")
                 m_store.changeRow("ccp_ShopCustomer_List", "customer_id", param(ps, "@_customer_id"), new Dictionary<string, object> { { "state_cd", param(ps, "@_state_cd") } });
-            // 자동 환급 of a month's insurance row (its nid): asked (server_refund_proc_cd 1), of the kind sent (@_is_vat_only 1: 부가세 처리주문)
+            // 자동 환급 of a month's insurance row: asked (server_refund_proc_cd 1), of the kind sent (@_is_vat_only 1: 부가세 처리주문), each
+            // insurance's apart (accident_ / employment_server_refund_*) in the order the row names (its nid: its month's first order)
             if (System.Text.RegularExpressions.Regex.IsMatch(proc, "^ccp_ReportCompanyDriver(Accident|Employment)Insurance_ProcMonthlyRefund[0-9]*$"))
-                m_store.changeRow("ccp_ReportCompanyDriverEmploymentInsurance_Daily", "nid", param(ps, "@_nid"), new Dictionary<string, object> { { "server_refund_proc_cd", 1 },
-                    { "server_refund_type_cd", param(ps, "@_is_vat_only") }, { "server_refund_type", Convert.ToInt32(param(ps, "@_is_vat_only")) == 1 ? "부가세 처리주문 환급" : "전체주문 환급" } });
+            {
+                string kind = proc.Contains("Accident") ? "accident_" : "employment_";
+                m_store.changeRow("ccp_Order_ObjLoad", "order_id", param(ps, "@_nid"), new Dictionary<string, object> { { kind + "server_refund_proc_cd", 1 },
+                    { kind + "server_refund_type_cd", param(ps, "@_is_vat_only") }, { kind + "server_refund_type", Convert.ToInt32(param(ps, "@_is_vat_only")) == 1 ? "부가세 처리주문 환급" : "전체주문 환급" } });
+            }
             // a dong marked or cleared as undeliverable (배달 불가능동): that bit of locate_flag in the agency's row of the dong
             if (proc == "ccp_CompanyDeliveryLocateFlagSet")
             {
