@@ -324,8 +324,8 @@ namespace StandInServer
 
         /// <summary>
         /// A "report" of a same_as file, over the other file's rows: those whose columns have its "where" values (state_cd 6: the done
-        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, @_search_df to @_search_dt, or @_search_dt_f to
-        /// @_search_dt_t; a yyyyMM end takes its whole month); by its "by"
+        /// orders) and whose "date" column is in the period sent (@_from_dt to @_to_dt, @_search_df to @_search_dt, @_search_dt_f to
+        /// @_search_dt_t, or @_from_ymd to @_to_ymd; a yyyyMM end takes its whole month); by its "by"
         /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
         /// first row, done_count the group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
         /// sums of the positive / negative values of its "in_out" column, and search_term the period sent. Its "as" gives a column the value
@@ -336,8 +336,8 @@ namespace StandInServer
         {
             Func<JToken, string> ymd = t => t == null || t.Type == JTokenType.Null ? "" : new string((t.Type == JTokenType.Date ? ((DateTime)t).ToString("yyyyMMdd")
                 : (string)valueOf(t, typeof(string))).Where(char.IsDigit).Take(8).ToArray());
-            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df") ?? paramOf(_params, "search_dt_f"))?.Value ?? "0"));
-            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt") ?? paramOf(_params, "search_dt_t"))?.Value ?? "99999999"));
+            string from = ymd(new JValue((paramOf(_params, "from_dt") ?? paramOf(_params, "search_df") ?? paramOf(_params, "search_dt_f") ?? paramOf(_params, "from_ymd"))?.Value ?? "0"));
+            string to = ymd(new JValue((paramOf(_params, "to_dt") ?? paramOf(_params, "search_dt") ?? paramOf(_params, "search_dt_t") ?? paramOf(_params, "to_ymd"))?.Value ?? "99999999"));
             string date = (string)_report["date"];
             List<JObject> rows = _rows.Where(r => ((JObject)_report["where"] ?? new JObject()).Properties().All(p => sameValue(r[p.Name], ((JValue)p.Value).Value))
                 && (date == null || string.CompareOrdinal(ymd(r[date]), from) >= 0 && string.CompareOrdinal(ymd(r[date]), 0, to, 0, to.Length) <= 0)).ToList();

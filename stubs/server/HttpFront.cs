@@ -394,13 +394,16 @@ namespace StandInServer
                 }
             }
 
-            // an order added or changed: the sync clients get its today row (1201), as for a pushed order
+            // an order added or changed: the sync clients get its today row (1201), as for a pushed order; a new one (a copy, a surcharge,
+            // or a save sent order id 0) has its 등록 row in its log
             if (new[] { "ccp_Order_ObjSave", "ccp_Order_ExtraFlagSet", "ccp_Order_SubObjSave2", "ccp_Order_SubObjLink", "ccp_Order_DupplicateNewSave" }.Contains(proc))
             {
                 object id = param(ps, "@_sub_order_id") ?? (proc == "ccp_Order_ExtraFlagSet" ? param(ps, "@_order_id") : table.Rows[0]["result_value"]);
                 JObject row = m_store.rowsOf(ORDER_TODAY_PROC).Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(id));
                 if (row != null)
                     m_sync.pushOrderAdd(row);
+                if (row != null && (proc == "ccp_Order_SubObjSave2" || proc == "ccp_Order_DupplicateNewSave" || proc == "ccp_Order_ObjSave" && Convert.ToInt64(param(ps, "@_order_id") ?? 0L) == 0))
+                    orderLog(row, 0, "등록", login_key);
             }
 
             if (m_store.isAction(proc))
@@ -489,8 +492,24 @@ namespace StandInServer
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
             m_store.changeRow("ccp_Order_ObjLoad", "order_id", order_id, values);
             m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
+            orderLog(after, (int?)before["state_cd"] ?? 0, "상태", _login_key);
 
             return m_store.answer(_proc, _params);
+        }
+
+        private static readonly string[] STATE_NAMES = { "콜보류", "예약", "접수", "배차", "픽업", "배송중", "완료", "취소", "배차대기", "낙찰" };
+
+        /// <summary>
+        /// A row of the order's log (ccp_OrderLog_List): its state before and now, log_head, log_body the new state's name as the program
+        /// names it (ObjOrder.getStateString) with the order's rider while it has one (배차 to 완료), the time and the login user's id.
+        /// </summary>
+        private void orderLog(JObject _order, int _old_state, string _head, string _login_key)
+        {
+            int state = (int?)_order["state_cd"] ?? 0;
+            string rider = state >= 3 && state <= 6 ? (string)_order["driver_name"] : null;
+            m_store.addRow("ccp_OrderLog_List", new JObject { ["order_id"] = _order["order_id"], ["old_state_cd"] = _old_state, ["new_state_cd"] = state, ["log_head"] = _head,
+                ["log_body"] = STATE_NAMES[state] + (string.IsNullOrEmpty(rider) ? "" : " (" + rider + ")"), ["reg_person_name"] = (string)m_store.getSession(_login_key)?["login_id"] ?? "",
+                ["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
         }
 
         /// <summary>

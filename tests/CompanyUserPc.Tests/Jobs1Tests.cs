@@ -383,14 +383,23 @@ namespace TelsaVan.CompanyUserPc.Tests
         [Fact]
         public void Job17_OrderLog_ShowsTheOrdersHistory()
         {
+            // a copy of 1002 (접수), dispatched here to 김민수 (201): its log lists its 등록 and the change, each by the login user
+            long id = TelsaVan.CompanyUserPc.Object.ObjOrder.saveNewDupplicatedOrderToDB(1002, int.Parse(DateTime.Today.ToString("yyyyMMdd"))).ResultValue;
             FormViewOrderTodayList view = todayBoard();
-            Assert.True(m_fx.focusRow(grid(view), "order_id", 1003));
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "order_id", id)), "the copy is not on the board");
+            m_fx.popupClickBegin(view, "popupMenu", "popup_btn_state_4");
+            FormPopupDriverSelect popup = m_fx.waitForm<FormPopupDriverSelect>();
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(popup), "driver_id", 201)), "rider 201 is not offered");
+            m_fx.click(popup, "ctr_btn_select");
+            Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(view), "order_id", id) && m_fx.ui(() => Convert.ToInt32(grid(view).GetFocusedRowCellValue("state_cd"))) == 4), "the board does not show the dispatch");
+
             m_fx.popupClickBegin(view, "popupMenu", "order_log");
             FormDlgOrderLog dlg = m_fx.waitForm<FormDlgOrderLog>();
             GridView log = (GridView)m_fx.ui(() => JobFixture.get<DevExpress.XtraGrid.GridControl>(dlg, "gridControl").MainView);
             Assert.True(m_fx.waitFor(() => log.RowCount == 2), "the log rows did not show");
-            // newest first
-            Assert.Equal(new object[] { "배차 (김민수)", "접수 처리" }, m_fx.column(log, "log_body"));
+            Assert.Equal(new[] { "0→2 접수 admin", "2→4 픽업 (김민수) admin" }, m_fx.ui(() => Enumerable.Range(0, log.RowCount)
+                .Select(i => string.Format("{0}→{1} {2} {3}", log.GetRowCellValue(i, "old_state_cd"), log.GetRowCellValue(i, "new_state_cd"), log.GetRowCellValue(i, "log_body"), log.GetRowCellValue(i, "reg_person_name")))
+                .OrderBy(x => x).ToArray()));
             m_fx.ui(() => dlg.Close());
         }
 
