@@ -291,8 +291,10 @@ namespace StandInServer
             DataTable table;
             if (proc == "ccp_Order_StateChange3")
                 table = orderStateChange(proc, ps, login_key);
-            else if (proc == "ccp_DriverControl_ShopList2" || proc == "ccp_EmploymentInsurance_Driver_List")   // the shops (riders) of the agency and of those under it, as the rider control takes its riders
+            else if (proc == "ccp_DriverControl_ShopList2" || proc == "ccp_EmploymentInsurance_Driver_List" || proc == "ccp_DriverLocateManagerLoad")   // the shops (riders) of the agency and of those under it, as the rider control takes its riders
                 table = m_store.answer(proc, ps.Concat(new[] { new ProcParam { Type = 1, Name = "@_is_include_sub", Value = 1 } }).ToList());
+            else if (proc == "ccp_OrderTodayCompanyCash" || proc == "ccp_CompanyUser_MainWindowInfoGet" || proc == "ccp_CompanyUser_BrandPointGet")   // sent only the login key: the login user's agency's row
+                table = m_store.answer(proc, ps.Concat(new[] { new ProcParam { Type = 1, Name = "@_company_id", Value = (int?)m_store.getSession(login_key)?["answer"]?["company_id"] ?? 0 } }).ToList());
             else if (proc == "ccp_TalkMessageCompanyAndDriver_List" || proc == "ccp_TalkMessageCompanyAndShop_List")
                 table = talkThread(proc, ps);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
@@ -365,6 +367,29 @@ namespace StandInServer
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
                     new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
+            // a shop customer's order counts are those of the kept orders that name it (customer_id): all of them (접수), done (6) and cancelled (7)
+            if (proc == "ccp_ShopCustomer_List")
+                foreach (DataRow row in table.Rows)
+                {
+                    List<JObject> orders = m_store.rowsOf("ccp_Order_ObjLoad").Cast<JObject>().Where(r => (int?)r["customer_id"] == Convert.ToInt32(row["customer_id"])).ToList();
+                    row["order_count_accept"] = orders.Count;
+                    row["order_count_done"] = orders.Count(r => (int?)r["state_cd"] == 6);
+                    row["order_count_cancel"] = orders.Count(r => (int?)r["state_cd"] == 7);
+                }
+            // the login notices are the kept ones that are shown (state 0, 정상: not 임시 or 삭제) and in their display period (show_flag 1: from
+            // show_begin_datetime, 2: to show_end_datetime) that the login agency has not marked read (a ccp_NoticeBoard_ObjRead of that nid sent
+            // by a user of that agency)
+            if (proc == "ccp_NoticeBoard_PopupList2")
+            {
+                string agency = (string)m_store.getSession(login_key)?["answer"]?["company_id"];
+                List<JObject> read;
+                lock (m_recorded)
+                    read = m_recorded.Where(r => (string)r["procedure"] == "ccp_NoticeBoard_ObjRead" && (string)m_store.getSession((string)r["params"]["@_login_key"])?["answer"]?["company_id"] == agency).ToList();
+                foreach (DataRow row in table.Select().Where(r => Convert.ToInt32(r["state_cd"]) != 0 || read.Any(x => (int?)x["params"]["@_notice_nid"] == Convert.ToInt32(r["nid"]))
+                    || (Convert.ToInt32(r["show_flag"]) & 1) != 0 && r["show_begin_datetime"] is DateTime begin && begin > DateTime.Now
+                    || (Convert.ToInt32(r["show_flag"]) & 2) != 0 && r["show_end_datetime"] is DateTime end && end < DateTime.Now))
+                    table.Rows.Remove(row);
+            }
             if (proc == "ccp_ShopCustomer_StateChange")
                 m_store.changeRow("ccp_ShopCustomer_List", "customer_id", param(ps, "@_customer_id"), new Dictionary<string, object> { { "state_cd", param(ps, "@_state_cd") } });
             // 자동 환급 of a month's insurance row (its nid): asked (server_refund_proc_cd 1), of the kind sent (@_is_vat_only 1: 부가세 처리주문)

@@ -1539,6 +1539,9 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             m_fx.click(dlg, "ctr_btn_close");
             Assert.Equal(712, (int)sent("ccp_NoticeBoard_ObjRead", before + 1)["@_notice_nid"]);
+            // (then a notice another test wrote, job 65's) the last one closes the window
+            for (int i = 0; i < 5 && m_fx.ui(() => dlg.Visible); i++)
+                m_fx.click(dlg, "ctr_btn_close");
             Assert.False(m_fx.ui(() => dlg.Visible));
         }
 
