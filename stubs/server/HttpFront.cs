@@ -291,8 +291,10 @@ namespace StandInServer
             DataTable table;
             if (proc == "ccp_Order_StateChange3")
                 table = orderStateChange(proc, ps, login_key);
-            else if (proc == "ccp_DriverControl_ShopList2" || proc == "ccp_EmploymentInsurance_Driver_List")   // the shops (riders) of the agency and of those under it, as the rider control takes its riders
+            else if (proc == "ccp_DriverControl_ShopList2" || proc == "ccp_EmploymentInsurance_Driver_List" || proc == "ccp_DriverLocateManagerLoad")   // the shops (riders) of the agency and of those under it, as the rider control takes its riders
                 table = m_store.answer(proc, ps.Concat(new[] { new ProcParam { Type = 1, Name = "@_is_include_sub", Value = 1 } }).ToList());
+            else if (proc == "ccp_OrderTodayCompanyCash" || proc == "ccp_CompanyUser_MainWindowInfoGet" || proc == "ccp_CompanyUser_BrandPointGet")   // sent only the login key: the login user's agency's row
+                table = m_store.answer(proc, ps.Concat(new[] { new ProcParam { Type = 1, Name = "@_company_id", Value = (int?)m_store.getSession(login_key)?["answer"]?["company_id"] ?? 0 } }).ToList());
             else if (proc == "ccp_TalkMessageCompanyAndDriver_List" || proc == "ccp_TalkMessageCompanyAndShop_List")
                 table = talkThread(proc, ps);
             else if (proc == "ccp_CompanyUser_ConfirmCertification")
@@ -365,6 +367,29 @@ namespace StandInServer
             if (proc == "ccp_ExternalPartnerOrderDailySummary_StateChange")
                 m_store.changeRow("ccp_ExternalPartnerOrderDailySummary_List", "partner_order_summary_id", param(ps, "@_partner_order_summary_id"),
                     new Dictionary<string, object> { { "proc_state_cd", param(ps, "@_new_state_cd") } });
+            // a shop customer's order counts are those of the kept orders that name it (customer_id): all of them (접수), done (6) and cancelled (7)
+            if (proc == "ccp_ShopCustomer_List")
+                foreach (DataRow row in table.Rows)
+                {
+                    List<JObject> orders = m_store.rowsOf("ccp_Order_ObjLoad").Cast<JObject>().Where(r => (int?)r["customer_id"] == Convert.ToInt32(row["customer_id"])).ToList();
+                    row["order_count_accept"] = orders.Count;
+                    row["order_count_done"] = orders.Count(r => (int?)r["state_cd"] == 6);
+                    row["order_count_cancel"] = orders.Count(r => (int?)r["state_cd"] == 7);
+                }
+            // the login notices are the kept ones that are shown (state 0, 정상: not 임시 or 삭제) and in their display period (show_flag 1: from
+            // show_begin_datetime, 2: to show_end_datetime) that the login agency has not marked read (a ccp_NoticeBoard_ObjRead of that nid sent
+            // by a user of that agency)
+            if (proc == "ccp_NoticeBoard_PopupList2")
+            {
+                string agency = (string)m_store.getSession(login_key)?["answer"]?["company_id"];
+                List<JObject> read;
+                lock (m_recorded)
+                    read = m_recorded.Where(r => (string)r["procedure"] == "ccp_NoticeBoard_ObjRead" && (string)m_store.getSession((string)r["params"]["@_login_key"])?["answer"]?["company_id"] == agency).ToList();
+                foreach (DataRow row in table.Select().Where(r => Convert.ToInt32(r["state_cd"]) != 0 || read.Any(x => (int?)x["params"]["@_notice_nid"] == Convert.ToInt32(r["nid"]))
+                    || (Convert.ToInt32(r["show_flag"]) & 1) != 0 && r["show_begin_datetime"] is DateTime begin && begin > DateTime.Now
+                    || (Convert.ToInt32(r["show_flag"]) & 2) != 0 && r["show_end_datetime"] is DateTime end && end < DateTime.Now))
+                    table.Rows.Remove(row);
+            }
             if (proc == "ccp_ShopCustomer_StateChange")
                 m_store.changeRow("ccp_ShopCustomer_List", "customer_id", param(ps, "@_customer_id"), new Dictionary<string, object> { { "state_cd", param(ps, "@_state_cd") } });
             // 자동 환급 of a month's insurance row: asked (server_refund_proc_cd 1), of the kind sent (@_is_vat_only 1: 부가세 처리주문), each
@@ -398,13 +423,16 @@ namespace StandInServer
                 }
             }
 
-            // an order added or changed: the sync clients get its today row (1201), as for a pushed order
+            // an order added or changed: the sync clients get its today row (1201), as for a pushed order; a new one (a copy, a surcharge,
+            // or a save sent order id 0) has its 등록 row in its log
             if (new[] { "ccp_Order_ObjSave", "ccp_Order_ExtraFlagSet", "ccp_Order_SubObjSave2", "ccp_Order_SubObjLink", "ccp_Order_DupplicateNewSave" }.Contains(proc))
             {
                 object id = param(ps, "@_sub_order_id") ?? (proc == "ccp_Order_ExtraFlagSet" ? param(ps, "@_order_id") : table.Rows[0]["result_value"]);
                 JObject row = m_store.rowsOf(ORDER_TODAY_PROC).Cast<JObject>().FirstOrDefault(r => Convert.ToString(r["order_id"]) == Convert.ToString(id));
                 if (row != null)
                     m_sync.pushOrderAdd(row);
+                if (row != null && (proc == "ccp_Order_SubObjSave2" || proc == "ccp_Order_DupplicateNewSave" || proc == "ccp_Order_ObjSave" && Convert.ToInt64(param(ps, "@_order_id") ?? 0L) == 0))
+                    orderLog(row, 0, "등록", login_key);
             }
 
             if (m_store.isAction(proc))
@@ -493,8 +521,24 @@ namespace StandInServer
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
             m_store.changeRow("ccp_Order_ObjLoad", "order_id", order_id, values);
             m_sync.pushOrderStateChange(before, after, user == null ? "" : (string)user["login_id"]);
+            orderLog(after, (int?)before["state_cd"] ?? 0, "상태", _login_key);
 
             return m_store.answer(_proc, _params);
+        }
+
+        private static readonly string[] STATE_NAMES = { "콜보류", "예약", "접수", "배차", "픽업", "배송중", "완료", "취소", "배차대기", "낙찰" };
+
+        /// <summary>
+        /// A row of the order's log (ccp_OrderLog_List): its state before and now, log_head, log_body the new state's name as the program
+        /// names it (ObjOrder.getStateString) with the order's rider while it has one (배차 to 완료), the time and the login user's id.
+        /// </summary>
+        private void orderLog(JObject _order, int _old_state, string _head, string _login_key)
+        {
+            int state = (int?)_order["state_cd"] ?? 0;
+            string rider = state >= 3 && state <= 6 ? (string)_order["driver_name"] : null;
+            m_store.addRow("ccp_OrderLog_List", new JObject { ["order_id"] = _order["order_id"], ["old_state_cd"] = _old_state, ["new_state_cd"] = state, ["log_head"] = _head,
+                ["log_body"] = STATE_NAMES[state] + (string.IsNullOrEmpty(rider) ? "" : " (" + rider + ")"), ["reg_person_name"] = (string)m_store.getSession(_login_key)?["login_id"] ?? "",
+                ["reg_datetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
         }
 
         /// <summary>
