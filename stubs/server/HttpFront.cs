@@ -485,6 +485,9 @@ namespace StandInServer
                 values["cancel_reason"] = Convert.ToString(param(_params, "@_extra_data_var") ?? "");
                 values["cancel_user_login_id"] = user == null ? "" : (string)user["login_id"];
             }
+            // states 1 to 7 stamp their time (date_1 .. date_7) now, the time the push carries
+            if (new_state >= 1 && new_state <= 7)
+                values["date_" + new_state] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
             m_store.changeRow("ccp_Order_ObjLoad", "order_id", order_id, values);
@@ -496,7 +499,8 @@ namespace StandInServer
         /// <summary>
         /// What the server fills in a new order (@_order_id 0), which the program sends as 0: its id and
         /// number (the next order id), its company's level ids and parent, and its name when sent empty (from ccp_Company_ObjLoad),
-        /// today's business date and the saving user (from the login key).
+        /// today's business date and the saving user (from the login key), and its call time (call_datetime) and the time of its
+        /// state (date_2 of a 접수) now where they are sent as year 1 (a 예약's date_1 is the program's).
         /// </summary>
         private List<ProcParam> newOrderFilled(List<ProcParam> _params, string _login_key)
         {
@@ -508,6 +512,7 @@ namespace StandInServer
             int biz_date = int.Parse(DateTime.Today.ToString("yyyyMMdd"));
             long order_id = 1 + new[] { ORDER_TODAY_PROC, "ccp_Order_ObjLoad" }.SelectMany(m_store.rowsOf).Max(r => (long?)r["order_id"] ?? 0L);
             JObject user = m_store.getSession(_login_key) ?? new JObject();
+            string now_date = "@_date_" + param(_params, "@_state_cd");
             return _params.Select(p => new ProcParam
             {
                 Type = p.Type,
@@ -517,7 +522,8 @@ namespace StandInServer
                     : p.Name == "@_order_biz_date" ? biz_date
                     : p.Name == "@_order_id" ? order_id : p.Name == "@_order_num" ? order_id.ToString()
                     : p.Name == "@_reg_user_id" ? (int?)user["answer"]?["company_user_id"] ?? 0
-                    : p.Name == "@_reg_user_login_id" ? (string)user["login_id"] ?? "" : p.Value,
+                    : p.Name == "@_reg_user_login_id" ? (string)user["login_id"] ?? ""
+                    : (p.Name == "@_call_datetime" || p.Name == now_date) && Convert.ToString(p.Value).StartsWith("0001-") ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : p.Value,
             }).ToList();
         }
 

@@ -138,7 +138,8 @@ namespace StandInServer
             writeXString(bw, str(_after, "obtain_company_name"));
             foreach (string col in new[] { "obtain_company_level_1_id", "obtain_company_level_2_id", "obtain_company_level_3_id", "obtain_company_level_4_id", "obtain_company_parent_id", "obtain_company_price", "obtain_company_order_fee", "obtain_company_order_flag" })
                 bw.Write(i32(_after, col));
-            bw.Write(DateTime.Now.Ticks);
+            JToken at = _after["date_" + i32(_after, "state_cd")];   // the change's time: the new state's, as the order keeps it
+            bw.Write(at == null || at.Type == JTokenType.Null ? DateTime.Now.Ticks : ((DateTime)DataStore.valueOf(at, typeof(DateTime))).Ticks);
             bw.Write(i32(_after, "driver_id"));
             writeXString(bw, "");
             writeXString(bw, _user_login_id);

@@ -325,6 +325,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => new TelsaVan.CompanyUserPc.Object.ObjDriver { company_id = 1, driver_name = "정하늘", driver_num = num, state_cd = 1 }.saveToDB("", ""));
             FormViewOrderTodayList view = todayBoard();
             int before = m_fx.recorded("ccp_Order_StateChange3").Count;
+            DateTime start = DateTime.Now.AddSeconds(-1);
             Assert.True(m_fx.focusRow(grid(view), "order_id", 1001));
 
             m_fx.popupClickBegin(view, "popupMenu", "popup_btn_state_4");
@@ -338,11 +339,23 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(4, (int)sent["@_req_new_state_cd"]);
             Assert.Equal(201, (int)sent["@_extra_data_int"]);
 
-            // the order opened again (a double-click) is the dispatched one
+            // the order opened again (a double-click) is the dispatched one, with the time of the change
             m_fx.call(view, "showDlgModifyObj", 1001L);
             FormDlgOrder dlg = m_fx.waitForm<FormDlgOrder>();
-            Assert.True(m_fx.waitFor(() => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjOrder>(m_fx.call(dlg, "getSelectedOrderSubForm"), "m_obj_order").state_cd == 4), "the reopened order is not dispatched");
+            Func<TelsaVan.CompanyUserPc.Object.ObjOrder> reopened = () => JobFixture.get<TelsaVan.CompanyUserPc.Object.ObjOrder>(m_fx.call(dlg, "getSelectedOrderSubForm"), "m_obj_order");
+            Assert.True(m_fx.waitFor(() => reopened().state_cd == 4), "the reopened order is not dispatched");
+            Assert.InRange(m_fx.ui(() => reopened().date_4), start, DateTime.Now);
             m_fx.ui(() => dlg.Close());
+
+            // today's orders loaded anew keep the times: an order saved now (접수) its date_2, and 1001 the date_4 of its change
+            long saved = m_fx.ui(() => new TelsaVan.CompanyUserPc.Object.ObjOrder { company_id = 2, shop_id = 101, state_cd = 2, arv_locate_name = "접수 시간" }.saveToDB(0, 0).ResultValue);
+            m_fx.ui(() => { view.Close(); AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID()); });
+            view = todayBoard();
+            foreach (Tuple<long, string> kept in new[] { Tuple.Create(saved, "date_2"), Tuple.Create(1001L, "date_4") })
+            {
+                Assert.True(m_fx.focusRow(grid(view), "order_id", kept.Item1), "order " + kept.Item1 + " is not listed");
+                Assert.InRange(m_fx.ui(() => Convert.ToDateTime(grid(view).GetFocusedRowCellValue(kept.Item2))), start, DateTime.Now);
+            }
 
             // 포장완료: the board's row, loaded again from the server, has the flag; a second click clears it
             GridView rows = grid(view);
