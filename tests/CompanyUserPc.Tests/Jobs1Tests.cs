@@ -448,14 +448,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             JObject sent = m_fx.lastRecorded("ccp_Order_SubObjLink", before);
             Assert.Equal(1003, (long)sent["@_sub_order_id"]);
             Assert.Equal(1001, (long)sent["@_base_order_id"]);
-            Assert.Equal("010-3000-1001", (string)sent["@_caller"]);
+            Assert.Equal("01030001001", (string)sent["@_caller"]);
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the dialog stayed open");
 
             // today's orders loaded anew show 1003 linked to 1001, with 1001's caller
             m_fx.ui(() => { view.Close(); AppCore.Instance.getManagerOrder().loadOrderList(AppCore.Instance.getLoginUserCompanyID()); });
             view = todayBoard();
             Assert.True(m_fx.focusRow(grid(view), "order_id", 1003));
-            Assert.Equal(new object[] { 1001L, "010-3000-1001" }, m_fx.ui(() => new object[] { Convert.ToInt64(grid(view).GetFocusedRowCellValue("bind_order_id")), grid(view).GetFocusedRowCellValue("caller_id") }));
+            Assert.Equal(new object[] { 1001L, "01030001001" }, m_fx.ui(() => new object[] { Convert.ToInt64(grid(view).GetFocusedRowCellValue("bind_order_id")), grid(view).GetFocusedRowCellValue("caller_id") }));
         }
 
         [Fact]
