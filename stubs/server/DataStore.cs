@@ -538,7 +538,7 @@ namespace StandInServer
         /// (ccp_DriverDeductPrivateSettingLog_List: ccp_DriverDeductPrivateSetting, ccp_LogDriverDataUpdateHistory_List: ccp_Driver):
         /// the record as it was under the log's columns, with log_head the columns that the save changes ("삭제": a delete) and
         /// log_body each as "column: old → new" (a date as yyyy-MM-dd HH:mm:ss, of year 1: none), and the time and user of the save
-        /// (reg_datetime, reg_person_name).
+        /// (reg_datetime, reg_person_name), and a rider's (ccp_DriverDeductPrivateSettingLog_List) its agency (company_id).
         /// </summary>
         private void logRow(string _entity, JObject _before, bool _is_delete, List<ProcParam> _params)
         {
@@ -551,6 +551,9 @@ namespace StandInServer
                 JObject row = new JObject(((JObject)spec["columns"]).Properties().Where(c => _before[c.Name] != null && !c.Name.StartsWith("reg_")).Select(c => new JProperty(c.Name, _before[c.Name].DeepClone())));
                 row["log_head"] = _is_delete ? "삭제" : string.Join(", ", changed.Select(p => p.Name.Substring(2)));
                 row["log_body"] = string.Join(", ", changed.Select(p => string.Format("{0}: {1} → {2}", p.Name.Substring(2), shown(old(p).Value), shown(p.Value))));
+                // a rider's log row names the rider's agency (company_id), which the rider's record has not
+                if (row["company_id"] == null && spec["columns"]["company_id"] != null && _before["driver_id"] is JValue rider)
+                    row["company_id"] = rowsOf("ccp_Driver_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["driver_id"], rider.Value))?["company_id"]?.DeepClone() ?? 0;
                 fillNames(spec, row, _params);
                 ((JArray)spec["rows"]).Add(row);
             }
