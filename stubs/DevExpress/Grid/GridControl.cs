@@ -999,6 +999,7 @@ namespace DevExpress.XtraGrid
             using (var cache = new GraphicsCache(g))
             {
                 var args = new RowCellCustomDrawEventArgs(cache, b, a, h, col, value, text);
+                Color back = a.BackColor;
                 if (view.hasCustomDrawCell)
                 {
                     // Handlers draw inside Bounds: start from the cell's background.
@@ -1007,7 +1008,9 @@ namespace DevExpress.XtraGrid
                 }
                 if (!args.Handled)
                 {
-                    using (var br = new SolidBrush(a.BackColor)) g.FillRectangle(br, b);
+                    // (after a handler that kept the colour, the background is the one filled before it: what it drew stays under the default text)
+                    if (!view.hasCustomDrawCell || a.BackColor != back)
+                        using (var br = new SolidBrush(a.BackColor)) g.FillRectangle(br, b);
                     if (isCheckCell(view, h, col)) drawCheck(g, b, isChecked(col, value));
                     else
                     {
