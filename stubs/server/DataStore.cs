@@ -403,11 +403,12 @@ namespace StandInServer
         }
 
         /// <summary>
-        /// The agency of a row, as text: its _col (company_id), or else the company_id of its rider's or shop's row; null when it has none.
+        /// The agency of a row, as text: its _col (company_id), or the agency that filed it (reg_company_id: a payout request's), or else the
+        /// company_id of its rider's or shop's row; null when it has none.
         /// </summary>
         private string agencyOf(JObject _row, string _col)
         {
-            JToken id = _row[_col];
+            JToken id = _row[_col] ?? _row["reg_company_id"];
             foreach (string x in new[] { "Driver", "Shop" }.Where(x => id == null && _row[x.ToLowerInvariant() + "_id"] is JValue))
                 id = rowsOf("ccp_" + x + "_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r[x.ToLowerInvariant() + "_id"], ((JValue)_row[x.ToLowerInvariant() + "_id"]).Value))?["company_id"];
             return id is JValue v && v.Value != null ? Convert.ToString(v.Value, CultureInfo.InvariantCulture) : null;
