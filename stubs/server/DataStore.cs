@@ -584,8 +584,8 @@ namespace StandInServer
                 row["log_head"] = _is_delete ? "삭제" : string.Join(", ", changed.Select(p => p.Name.Substring(2)));
                 row["log_body"] = string.Join(", ", changed.Select(p => string.Format("{0}: {1} → {2}", p.Name.Substring(2), shown(old(p).Value), shown(p.Value))));
                 // a rider's log row names the rider's agency (company_id), which the rider's record has not
-                if (row["company_id"] == null && spec["columns"]["company_id"] != null && _before["driver_id"] is JValue rider)
-                    row["company_id"] = rowsOf("ccp_Driver_ObjLoad").Cast<JObject>().FirstOrDefault(r => sameValue(r["driver_id"], rider.Value))?["company_id"]?.DeepClone() ?? 0;
+                if (row["company_id"] == null && spec["columns"]["company_id"] != null && agencyOf(_before, "company_id") is string agency)
+                    row["company_id"] = long.Parse(agency);
                 fillNames(spec, row, _params);
                 ((JArray)spec["rows"]).Add(row);
             }
