@@ -42,6 +42,7 @@ namespace StandInServer
     public class DataStore
     {
         private readonly string m_dir;
+        private static DateTime s_started;   // when the stand-in started: "$start-Nm" counts back from it
         private readonly object m_lock = new object();
         private readonly Dictionary<string, JObject> m_procs = new Dictionary<string, JObject>(StringComparer.Ordinal);
         private readonly HashSet<string> m_actions = new HashSet<string>(StringComparer.Ordinal);
@@ -64,6 +65,7 @@ namespace StandInServer
         public DataStore(string _dir)
         {
             m_dir = _dir;
+            s_started = DateTime.Now;
 
             Brand = readJson("brand.json");
             AppVersion = readJson("app_version.json");
@@ -1294,7 +1296,7 @@ namespace StandInServer
                     if (_type == typeof(DateTime)) return dt;
                     if (_type == typeof(int)) return int.Parse(dt.ToString(Regex.IsMatch(s, @"^\$today_ym\b") ? "yyyyMM" : "yyyyMMdd"));
                     if (_type == typeof(long)) return dt.Ticks;
-                    if (_type == typeof(string)) return s.Contains(" ") || s == "$now" ? dt.ToString("yyyy-MM-dd HH:mm:ss") : dt.ToString("yyyy-MM-dd");
+                    if (_type == typeof(string)) return s.Contains(" ") || !s.StartsWith("$today") ? dt.ToString("yyyy-MM-dd HH:mm:ss") : dt.ToString("yyyy-MM-dd");
                 }
                 if (_type == typeof(DateTime))
                     return DateTime.Parse(s, CultureInfo.InvariantCulture);
@@ -1309,9 +1311,12 @@ namespace StandInServer
                 return DateTime.Now;
 
             // "$today", "$today_ymd", "$today_ym", "$today 09:30:00"; "$today-3 09:30:00", "$today_ymd-3": 3 days before
-            Match m = Regex.Match(_s, @"^\$[a-z_]+(?:-([0-9]+))?(?: (.+))?$");
+            // "$start-70m": 70 minutes before the stand-in started (the seed orders' times: in the past at any hour)
+            Match m = Regex.Match(_s, @"^\$[a-z_]+(?:-([0-9]+)(m)?)?(?: (.+))?$");
+            if (m.Groups[2].Success)
+                return s_started.AddMinutes(-int.Parse(m.Groups[1].Value));
             DateTime day = DateTime.Today.AddDays(m.Groups[1].Success ? -int.Parse(m.Groups[1].Value) : 0);
-            return m.Groups[2].Success ? day.Add(TimeSpan.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture)) : day;
+            return m.Groups[3].Success ? day.Add(TimeSpan.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture)) : day;
         }
 
         #endregion

@@ -517,8 +517,8 @@ namespace StandInServer
                 values["cancel_reason"] = Convert.ToString(param(_params, "@_extra_data_var") ?? "");
                 values["cancel_user_login_id"] = user == null ? "" : (string)user["login_id"];
             }
-            // states 1 to 7 stamp their time (date_1 .. date_7) now, the time the push carries
-            if (new_state >= 1 && new_state <= 7)
+            // states 0 to 7 stamp their time (date_0 .. date_7) now, the time the push carries
+            if (new_state >= 0 && new_state <= 7)
                 values["date_" + new_state] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
@@ -548,7 +548,8 @@ namespace StandInServer
         /// What the server fills in a new order (@_order_id 0), which the program sends as 0: its id and
         /// number (the next order id), its company's level ids and parent, and its name when sent empty (from ccp_Company_ObjLoad),
         /// today's business date and the saving user (from the login key), and its call time (call_datetime) and the time of its
-        /// state (date_2 of a 접수) now where they are sent as year 1 (a 예약's date_1 is the program's).
+        /// state (date_2 of a 접수) now where they are sent as year 1 (a 예약's date_1 is the program's; a 콜보류's date_0, which the
+        /// program does not send, as sent year 1).
         /// </summary>
         private List<ProcParam> newOrderFilled(List<ProcParam> _params, string _login_key)
         {
@@ -561,7 +562,7 @@ namespace StandInServer
             long order_id = 1 + new[] { ORDER_TODAY_PROC, "ccp_Order_ObjLoad" }.SelectMany(m_store.rowsOf).Max(r => (long?)r["order_id"] ?? 0L);
             JObject user = m_store.getSession(_login_key) ?? new JObject();
             string now_date = "@_date_" + param(_params, "@_state_cd");
-            return _params.Select(p => new ProcParam
+            return _params.Concat(param(_params, now_date) == null ? new[] { new ProcParam { Type = 11, Name = now_date, Value = "0001-01-01 00:00:00" } } : new ProcParam[0]).Select(p => new ProcParam
             {
                 Type = p.Type,
                 Name = p.Name,
