@@ -22,7 +22,7 @@ namespace StandInServer
     ///                           "same_as": "OTHER"         (optional: serve OTHER's file, by this file's "filter", "search" and "report" and under
     ///                                                       its "columns" when it has them; OTHER's own report first when it has one)
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
-    ///                           "report": { "where": {..}, "date": "col" | { "date_type=1": "col", ... }, "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... }, "rate": {..} }
+    ///                           "report": { "where": {..}, "date": "col" | { "date_type=1": "col", ... }, "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... }, "under": {..}, "rate": {..} }
     ///                                                      (optional: the rows (OTHER's) of the period sent, counted and summed, see reportRows)
     ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
     ///                           "log": "ccp_X"             (optional: a save or delete of a row of ccp_X adds the row as it was, see saveObject)
@@ -332,14 +332,16 @@ namespace StandInServer
         /// @_search_df to @_search_dt, @_search_dt_f to @_search_dt_t, @_from_date, _datetime, _ymd or _biz_date to @_to_*, @_date_from to
         /// @_date_to, or @_begin_date to @_end_date; a yyyyMM end takes its whole month; "a|b": either column; an object picks the columns by
         /// what was sent, as @_date_type); by its "by"
-        /// columns, one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
+        /// columns (each as its type in the file's columns), one row a group of them: the row of the object that the first names (the rider's, shop's or agency's) over the group's
         /// first row and, for the columns it still lacks, that of a later code column (bohum_type_cd: the insurance type's), done_count the
         /// group's count, each sum_&lt;x&gt; column the sum of &lt;x&gt;, and sum_in_&lt;x&gt; / sum_out_&lt;x&gt; the
         /// sums of the positive / negative values of its "in_out" column, and search_term the period sent. Its "as" gives a column the value
         /// of another (or of a sum_&lt;x&gt;): the names the view reads ("deposit_memo": "memo", "col_31": "sum_shop_cost",
-        /// "driver_comapny_name": "driver_company_name"). Its "rate" then gives a column, on each row before the grouping and after it, the
+        /// "driver_comapny_name": "driver_company_name"), and its "under" a column the sum of the balances it names over the kept agencies, riders and
+        /// shops of the row's agency and those under it (적립금대여's 소속 전체적립금: { "sub_all_cash_point_amunt": [ "company_cash_amount",
+        /// "driver_cash_amount", "shop_cash_amount" ] }). Its "rate" then gives a column, on each row before the grouping and after it, the
         /// whole part of the sum of other columns each times its factor, a number or another column ("shop_cost_tax_amount": { "shop_cost": 0.1 },
-        /// the seconds from 픽업 to 완료 { "date_6": 1, "date_5": -1 } (a date counts as its seconds, "$today_ymd" as yyyyMMdd), the month of
+        /// the seconds from 픽업 to 완료 { "date_6": 1, "date_4": -1 } (a date counts as its seconds, one of year 1 as missing, "$today_ymd" as yyyyMMdd), the month of
         /// a yyyyMMdd { "order_biz_date": 0.01 }, a deduction { "done_count": "bohum_cost_per_order" }), none when one of them is missing, or a
         /// value of its own ("text_11": 3).
         /// </summary>
@@ -356,7 +358,7 @@ namespace StandInServer
             string[] dates = (_report["date"] is JObject picks ? picks.Properties().Where(p => p.Name.Split('|').Any(c => sameValue(new JValue(paramOf(_params, c.Split('=')[0])?.Value), c.Split('=')[1])))
                 .Select(p => (string)p.Value) : new[] { (string)_report["date"] }).Where(d => d != null).SelectMany(d => d.Split('|')).ToArray();
             Func<JToken, decimal?> num = t => !(t is JValue v) || v.Value == null ? (decimal?)null : t.Type == JTokenType.Date || t.Type == JTokenType.String && !Regex.IsMatch((string)t, @"^(\$today_ym|-?[0-9.]+$)")
-                ? ((DateTime)valueOf(t, typeof(DateTime))).Ticks / 10000000m : Convert.ToDecimal(t.Type == JTokenType.String && ((string)t).StartsWith("$") ? valueOf(t, typeof(int)) : v.Value, CultureInfo.InvariantCulture);
+                ? (valueOf(t, typeof(DateTime)) is DateTime d && d.Year > 1 ? d.Ticks / 10000000m : (decimal?)null) : Convert.ToDecimal(t.Type == JTokenType.String && ((string)t).StartsWith("$") ? valueOf(t, typeof(int)) : v.Value, CultureInfo.InvariantCulture);
             Func<JObject, JObject> rate = r =>
             {
                 foreach (JProperty p in ((JObject)_report["rate"])?.Properties() ?? Enumerable.Empty<JProperty>())
@@ -376,11 +378,19 @@ namespace StandInServer
             {
                 foreach (JProperty p in named.Where(p => r[(string)p.Value] is JValue))
                     r[p.Name] = r[(string)p.Value].DeepClone();
+                // "under": the balances named summed over the kept agencies, riders and shops (ccp_Company_ObjLoad, …) of the row's agency and those under it
+                foreach (JProperty p in ((JObject)_report["under"])?.Properties() ?? Enumerable.Empty<JProperty>())
+                {
+                    List<string> under = agenciesUnder(((JValue)r["company_id"]).Value, true);
+                    r[p.Name] = p.Value.Select(c => (string)c).Sum(c => rowsOf("ccp_" + pascalWords(c)[0] + "_ObjLoad").Cast<JObject>().Where(x => under.Contains(agencyOf(x, "company_id"))).Sum(x => (long?)x[c] ?? 0));
+                }
                 return rate(r);
             };
             if (by == null)
                 return rows.Select(rename).ToList();
-            return rows.GroupBy(r => string.Join("|", by.Select(c => Convert.ToString((r[c] as JValue)?.Value, CultureInfo.InvariantCulture)))).Select(g =>
+            // (a value as its column's type, so "$today_ymd" and 20261215 are one business day)
+            return rows.GroupBy(r => string.Join("|", by.Select(c => Convert.ToString(r[c] is JValue v && v.Value != null && _columns[c] != null
+                ? valueOf(v, typeOf((string)_columns[c])) : (r[c] as JValue)?.Value, CultureInfo.InvariantCulture)))).Select(g =>
             {
                 JObject row = (JObject)g.First().DeepClone();
                 foreach (string c in by.Where((c, i) => i == 0 || c.EndsWith("_cd")))
@@ -857,27 +867,33 @@ namespace StandInServer
         /// &lt;x&gt;_type with no id is the name that the list of those types gives it, and beside a &lt;x&gt;_type of COM, DRV or SHP the agency's, rider's or shop's name. Names that were sent stay,
         /// and so does a List's own name that a row has (beside its "key"); an id sent as text counts as the number. The time of the
         /// save and the login user's name fill reg_datetime (reg_date), reg_person_name (reg_person_user_name) and reg_user_name when empty, upd_* always, and
-        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent (or, when empty, beside a &lt;x&gt;_state_cd column). An empty &lt;x&gt;original_name is the row's &lt;x&gt;name.
+        /// &lt;x&gt;_datetime beside a @_&lt;x&gt;_state sent (or, when empty, beside a &lt;x&gt;_state_cd column); a save that sets @_state_cd 9 (삭제, 탈퇴)
+        /// fills the empty del_datetime and deleting user (del_user_id, _login_id, _name), even when sent empty. An empty &lt;x&gt;original_name is the row's &lt;x&gt;name.
         /// </summary>
         private void fillNames(JObject _spec, JObject _row, List<ProcParam> _params)
         {
-            // (a place's level names are its codes', even when sent: the program sends the alternative dong's name empty)
-            foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null || c.StartsWith("locate_level_")).ToList())
+            // (a place's level names are its codes', even when sent: the program sends the alternative dong's name empty; so are a delete's
+            // del_* columns: a notice's @_del_user_id is sent 0)
+            bool deleting = sameValue(new JValue(paramOf(_params, "state_cd")?.Value), 9);
+            foreach (string col in ((JObject)_spec["columns"]).Properties().Select(c => c.Name).Where(c => paramOf(_params, c) == null || c.StartsWith("locate_level_") || deleting && c.StartsWith("del_")).ToList())
             {
                 // the save's time and user (of @_login_key): reg_datetime (reg_date: a photo's), reg_person_name / reg_user_name when empty, upd_* always,
                 // <x>_datetime beside the @_<x>_state sent (proc_datetime), or when empty beside a <x>_state_cd column (an imported
-                // LinkNote row's, which the save sends no state or time for), and a new row's authority_mask (a new staff member's) the user's
-                Match stamp = Regex.Match(col, "^([a-z]+)_(date(time)?|(person_(user_)?|user_)name|mask)$");
-                if (stamp.Success && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
+                // LinkNote row's, which the save sends no state or time for), a new row's authority_mask (a new staff member's) the user's,
+                // and a delete's (state 9: a notice's, an agency's) empty del_datetime and del_user_id / _login_id / _name
+                Match stamp = Regex.Match(col, "^([a-z]+)_(date(time)?|(person_(user_)?|user_)name|user_(login_)?id|mask)$");
+                if (stamp.Success && (deleting && stamp.Groups[1].Value == "del" && new[] { null, "", "0" }.Contains((string)_row[col])
+                    || !stamp.Groups[2].Value.EndsWith("id") && (stamp.Groups[1].Value == "upd" || stamp.Groups[1].Value == "reg" && string.IsNullOrEmpty((string)_row[col])
                     || stamp.Groups[2].Value == "datetime" && (paramOf(_params, stamp.Groups[1].Value + "_state") != null
                         || _spec["columns"][stamp.Groups[1].Value + "_state_cd"] != null && string.IsNullOrEmpty((string)_row[col]))
-                    || stamp.Groups[2].Value == "mask" && _row[col] == null))
+                    || stamp.Groups[2].Value == "mask" && _row[col] == null)))
                 {
                     JObject user = getSession(paramOf(_params, "login_key")?.Value as string);
                     if (stamp.Groups[2].Value.StartsWith("date"))
                         _row[col] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     else if (user != null)
-                        _row[col] = stamp.Groups[2].Value == "mask" ? user["answer"][col]?.DeepClone() : (string)user["answer"]["company_user_name"];
+                        _row[col] = stamp.Groups[2].Value == "mask" ? user["answer"][col]?.DeepClone() : stamp.Groups[2].Value == "user_id" ? user["answer"]["company_user_id"].DeepClone()
+                            : stamp.Groups[2].Value == "user_login_id" ? user["login_id"].DeepClone() : (string)user["answer"]["company_user_name"];
                     continue;
                 }
                 // a new agency's company_original_name (what the sheets of job 55 match): its company_name when none was sent

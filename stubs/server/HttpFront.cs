@@ -581,7 +581,7 @@ namespace StandInServer
         /// _contact_num, _device_num, _company_*) and times (date_N, *_datetime), received (state 2) at the time of the copy
         /// (call_datetime, date_2, reg_datetime), saved as a new order is (newOrderFilled: the next id and number, today, the
         /// saving user). The surcharge is bound to its source
-        /// (bind_order_id) with @_shop_cost and @_user_memo.
+        /// (bind_order_id) with @_shop_cost and @_user_memo, and none of the source's 요금지원 (shop_cost_company_support_amount*).
         /// The result's value is the new order's id.
         /// </summary>
         private DataTable copyOrder(string _proc, List<ProcParam> _params, string _login_key)
@@ -597,6 +597,7 @@ namespace StandInServer
                 values["bind_order_id"] = src_id;
                 values["shop_cost"] = param(_params, "@_shop_cost");
                 values["memo"] = param(_params, "@_user_memo");
+                values["shop_cost_company_support_amount"] = values["shop_cost_company_support_amount_in_add_amt"] = 0;
             }
             DataTable table = objSave("ccp_Order_ObjSave", newOrderFilled(src.Properties().Where(p => !values.ContainsKey(p.Name)
                 && !System.Text.RegularExpressions.Regex.IsMatch(p.Name, "^(driver_(id|name|num|contact_num|device_num|company_.+)|date_[0-9]|.+_datetime)$")).Select(p => new ProcParam { Name = "@_" + p.Name, Value = ((JValue)p.Value).Value })

@@ -1223,6 +1223,28 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job58_DailyInsuranceDeduction_CountsThePickupToCompletion()
+        {
+            // 일일보험 차감내역 of today (전체): 김민수's (201) 수행시간(초) 합계 (0: no row), searched again once an order saved as the
+            // program saves it (no 배송중 time: year 1) is picked up and, a second later, done
+            FormViewDriverBohumDeductList view = openView<FormViewDriverBohumDeductList>("btn_driver_bohum_deduct_list",
+                _before_search: v => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(v, "ctr_check_is_include_sub").Checked = true);
+            Func<int> seconds = () =>
+            {
+                m_fx.click(view, "ctr_btn_search");
+                return m_fx.focusRow(grid(view), "driver_num", "R201") ? m_fx.ui(() => Convert.ToInt32(grid(view).GetFocusedRowCellValue("driver_running_total_sec_sum"))) : 0;
+            };
+            int before = seconds();
+            long id = m_fx.ui(() => new TelsaVan.CompanyUserPc.Object.ObjOrder { company_id = 2, shop_id = 101, state_cd = 2 }.saveToDB(0, 0).ResultValue);
+            m_fx.push("event=order_state&order_id=" + id + "&state_cd=4&driver_id=201");
+            System.Threading.Thread.Sleep(1100);
+            m_fx.push("event=order_state&order_id=" + id + "&state_cd=6");
+            TelsaVan.CompanyUserPc.Object.ObjOrder done = new TelsaVan.CompanyUserPc.Object.ObjOrder();
+            Assert.True(m_fx.ui(() => done.loadFromDB(id)) && done.date_4.Year > 1 && done.date_5.Year == 1);
+            Assert.Equal(before + (int)(done.date_6 - done.date_4).TotalSeconds, seconds());
+        }
+
+        [Fact]
         public void Job59_OrderShare_EditSavesTheAgencysShare()
         {
             int before = m_fx.recorded("ccp_CompanyOrderShare_ObjSave9").Count;
