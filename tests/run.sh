@@ -18,7 +18,8 @@ log=$(mktemp)
 # The program under test leaves foreground threads behind (timers, sockets), so the runner may not
 # exit by itself: once its report is written it gets a few seconds, then it is stopped.
 # Now and then Mono aborts inside libgdiplus (a font freed on the GC's finalizer thread while the UI
-# thread lays out text) and the runner hangs without its report: the tests are then run once more.
+# thread lays out text) and the runner hangs without its report, or Mono's X11 message loop throws (a timer
+# stopped on another thread, XplatUIX11.KillTimer) and the runner dies without it: the tests are then run once more.
 for attempt in 1 2; do
     "${run[@]}" > "$log" 2>&1 &
     pid=$!
@@ -29,8 +30,8 @@ for attempt in 1 2; do
     pkill -f "$PWD/$out/StandInServer.exe" 2>/dev/null
     wait "$pid"
     cat "$log"
-    if grep -q "</assemblies>" "$xml" 2>/dev/null || ! grep -q "Native Crash Reporting" "$log"; then break; fi
-    echo "the test runner crashed in native code; running the tests once more"
+    if grep -q "</assemblies>" "$xml" 2>/dev/null || ! grep -q "Native Crash Reporting\|at System.Windows.Forms.XplatUIX11" "$log"; then break; fi
+    echo "the test runner crashed inside Mono; running the tests once more"
 done
 total=$(grep -o 'total="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
 failed=$(grep -o 'failed="[0-9]*"' "$xml" | head -1 | grep -o '[0-9]*')
