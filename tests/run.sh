@@ -5,6 +5,9 @@ set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 export FONTCONFIG_FILE="$PWD/stubs/fonts/fonts.conf"
+# Mono's file dialogs fall back to the desktop folder when the folder they last showed is gone
+# (~/.mono/mwf_config), and refuse to open a file while that folder is missing, as it is on a new machine
+mkdir -p "$HOME/Desktop"
 if ! dotnet build CompanyUserPc.sln -c Release -v q -nologo; then
     echo "0 passed, 1 failed"
     exit 1

@@ -37,6 +37,8 @@ fi
 
 export MONO_IOMAP=all
 export FONTCONFIG_FILE="$root/stubs/fonts/fonts.conf"
+# Mono's file dialogs fall back to the desktop folder, which a new machine lacks (see tests/run.sh)
+mkdir -p "$HOME/Desktop"
 
 mkdir -p "$log_dir"
 mono "$server_dir/StandInServer.exe" --log "$log_dir" > "$log_dir/stdout.txt" 2>&1 &
