@@ -1164,6 +1164,22 @@ namespace StandInServer
         }
 
         /// <summary>
+        /// A duplicate check (ccp_CompanyUser_LoginID_Check, ccp_Driver_Num_Check, ccp_ShopUser_LoginID_Check2, ccp_Company_Num_Check, ...):
+        /// result 1 when no kept record of its object (ccp_&lt;Object&gt;_ObjLoad; a ShopUser's: its shop's) holds the value sent (the last
+        /// parameter, named as its column; dashes aside), else 0. The record whose id is sent (the parameter before it) is not counted; a login
+        /// id or an agency's number counts over all agencies, the other numbers among the records of the agency sent.
+        /// </summary>
+        public DataTable duplicateCheck(string _proc, List<ProcParam> _params)
+        {
+            ProcParam value = _params[_params.Count - 1], id = _params[_params.Count - 2];
+            Func<object, string> bare = v => Convert.ToString(v, CultureInfo.InvariantCulture).Replace("-", "");
+            bool all = value.Name == "@_login_id" || id.Name == "@_company_id";
+            bool taken = rowsOf("ccp_" + _proc.Split('_')[1].Replace("ShopUser", "Shop") + "_ObjLoad").Cast<JObject>().Any(r => !sameValue(r[id.Name.Substring(2)], id.Value)
+                && (all || sameValue(r["company_id"], paramOf(_params, "company_id").Value)) && bare((r[value.Name.Substring(2)] as JValue)?.Value) == bare(value.Value));
+            return resultTable(_proc, taken ? 0 : 1, 0, taken ? "이미 사용 중입니다." : "사용 가능합니다.");
+        }
+
+        /// <summary>
         /// ccp_Locate_GetLocateCodeByAddress (@_locate_address): the levels of ccp_Locate_List that the address names, each under the
         /// one before (서울 강남구 역삼동 736: 서울특별시, 강남구, 역삼동), as locate_level_N_code and _name; a level's name is named by
         /// a word of the address that it starts with (서울: 서울특별시). No row when the address names no level 0.

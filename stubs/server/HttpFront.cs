@@ -313,6 +313,8 @@ namespace StandInServer
                 table = m_store.answer(proc, ps.Select(p => p.Name != "@_pno" ? p : new ProcParam { Type = p.Type, Name = "@_biz_num", Value = p.Value }).ToList());
             else if (proc == "ccp_Locate_GetLocateCodeByAddress")   // the dong codes of a point's address
                 table = m_store.locateCodes(proc, ps);
+            else if (System.Text.RegularExpressions.Regex.IsMatch(proc, "_Check[0-9]*$"))   // a duplicate check, from the kept records
+                table = m_store.duplicateCheck(proc, ps);
             else if (m_store.isAction(proc) && System.Text.RegularExpressions.Regex.IsMatch(proc, "_(Obj(Save|Del|Add)|Set[0-9]|[A-Z][a-z]+Save$)"))
                 table = objSave(proc, ps);
             else
@@ -517,9 +519,9 @@ namespace StandInServer
                 values["cancel_reason"] = Convert.ToString(param(_params, "@_extra_data_var") ?? "");
                 values["cancel_user_login_id"] = user == null ? "" : (string)user["login_id"];
             }
-            // states 0 to 7 stamp their time (date_0 .. date_7) now, the time the push carries
+            // states 0 to 7 stamp their time (date_0 .. date_7) now, a 예약 (1) today at the time sent in @_extra_data_int (HHmm); the push carries it
             if (new_state >= 0 && new_state <= 7)
-                values["date_" + new_state] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                values["date_" + new_state] = (new_state == 1 ? DateTime.Today.AddHours(driver_id / 100).AddMinutes(driver_id % 100) : DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss");
 
             JObject after = m_store.changeRow(ORDER_TODAY_PROC, "order_id", order_id, values);
             m_store.changeRow("ccp_Order_ObjLoad", "order_id", order_id, values);

@@ -1425,6 +1425,27 @@ namespace TelsaVan.CompanyUserPc.Tests
         }
 
         [Fact]
+        public void Job62_LoginIdCheck_RefusesAnIdOfAnotherAgencysStaffAndAcceptsANewOne()
+        {
+            m_fx.call(m_fx.Main, "showDlgCompanyUser", 0);
+            FormDlgCompanyUser dlg = m_fx.waitForm<FormDlgCompanyUser>();
+            try
+            {
+                foreach (string[] check in new[] { new[] { "staff2", "입력하신 ID는 이미 사용 중입니다." }, new[] { "staff65", "입력하신 ID는 사용 가능합니다." } })
+                {
+                    m_fx.clearMessages();
+                    m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_login_id").Text = check[0]);
+                    m_fx.click(dlg, "ctr_btn_login_id_check");
+                    Assert.True(m_fx.waitFor(() => m_fx.Messages.Contains(check[1])), check[0] + ": " + string.Join(" / ", m_fx.Messages));
+                }
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
+        }
+
+        [Fact]
         public void Job63_AuthorityLevel_SavesTheTickedBits()
         {
             int before = m_fx.recorded("ccp_CompanyUserAuthorityLevel_ObjSave").Count;
