@@ -536,7 +536,7 @@ namespace TelsaVan.CompanyUserPc.AppMain
 
                 try
                 {
-                    fs = new FileStream(app_key_path, FileMode.Open);
+                    fs = new FileStream(app_key_path, FileMode.Open, FileAccess.Read);
                 }
                 catch (IOException)
                 {
@@ -1110,7 +1110,13 @@ namespace TelsaVan.CompanyUserPc.AppMain
             {
                 // The temp export folder is removed before the application exits. Any exception
                 // here or from Exit is swallowed, so exiting never throws.
-                deInit();
+                try
+                {
+                    deInit();
+                }
+                catch
+                {
+                }
 
                 // Clearing the singleton means any later Instance call builds a new AppCore with
                 // empty state.
