@@ -91,6 +91,11 @@ namespace TelsaVan.CompanyUserPc.AppMain
                 }
             }
 
+            if (string_table == null)
+            {
+                m_culture = null;
+            }
+
             m_string_dictionary.Clear();
 
             if (string_table != null && 0 < string_table.Rows.Count)
