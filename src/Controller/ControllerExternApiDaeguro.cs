@@ -70,10 +70,8 @@ namespace TelsaVan.CompanyUserPc.Controller
                 httpWebReq.Headers.Add("__d2", headerData03Val);            }
 
             StringBuilder postData = new StringBuilder();
-            // Values are joined into the form body without URL encoding, so a name holding '&' or
-            // '=' would split into extra fields.
-            postData.Append("SHOP_REG_NO=" + _SHOP_REG_NO);
-            postData.Append("&SHOP_NM=" + _SHOP_NM);
+            postData.Append("SHOP_REG_NO=" + formValue(_SHOP_REG_NO));
+            postData.Append("&SHOP_NM=" + formValue(_SHOP_NM));
 
             byte[] request_bytes = Encoding.UTF8.GetBytes(postData.ToString());
                         
@@ -176,12 +174,12 @@ namespace TelsaVan.CompanyUserPc.Controller
             // MAPPING_GBN is "1" to map and "2" to cancel; the same request shape serves both
             // directions.
             postData.Append("MAPPING_GBN=" + (_is_cancel_mapping ? "2" : "1"));
-            postData.Append("&SHOP_CODE=" + _req_data.SHOP_CODE);
-            postData.Append("&SHOP_NAME=" + _req_data.SHOP_NAME);
-            postData.Append("&SHOP_REG_NO=" + _req_data.SHOP_REG_NO);
+            postData.Append("&SHOP_CODE=" + formValue(_req_data.SHOP_CODE));
+            postData.Append("&SHOP_NAME=" + formValue(_req_data.SHOP_NAME));
+            postData.Append("&SHOP_REG_NO=" + formValue(_req_data.SHOP_REG_NO));
             // The form field is MAPPING_CODE, but its value comes from SHOP_MAPPING_CODE.
-            postData.Append("&MAPPING_CODE=" + _req_data.SHOP_MAPPING_CODE);
-            postData.Append("&POS_NO=" + _req_data.POS_NO);
+            postData.Append("&MAPPING_CODE=" + formValue(_req_data.SHOP_MAPPING_CODE));
+            postData.Append("&POS_NO=" + formValue(_req_data.POS_NO));
             
             byte[] request_bytes = Encoding.UTF8.GetBytes(postData.ToString());
 
@@ -198,6 +196,11 @@ namespace TelsaVan.CompanyUserPc.Controller
             }
             catch (Exception) { }
             return null;
-        }       
+        }
+
+        private static string formValue(object _value)
+        {
+            return WebUtility.UrlEncode(Convert.ToString(_value));
+        }
     }
 }
