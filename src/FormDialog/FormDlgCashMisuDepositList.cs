@@ -438,6 +438,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // These hidden columns exist so that setViewFilter can filter on them. Width 0 and not
             // visible keep them off screen.
             KnDevexpressFunc.gridviewColumnAdd(view, "충전타입", "charge_type", 0, false, DevExpress.Utils.HorzAlignment.Default, true, false);
+            KnDevexpressFunc.gridviewColumnAdd(view, "대상타입", "deposit_user_type", 0, false, DevExpress.Utils.HorzAlignment.Default, true, false);
             KnDevexpressFunc.gridviewColumnAdd(view, "보내야 할 적립금(차감) ID", "charge_user_id", 0, false, DevExpress.Utils.HorzAlignment.Default, true, false);
             KnDevexpressFunc.gridviewColumnAdd(view, "받아야 할 적립금(충전)", "deposit_user_id", 0, false, DevExpress.Utils.HorzAlignment.Default, true, false);
             view.ClearSorting();
