@@ -155,7 +155,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             if ( m_dic_able_deduct_group.ContainsKey(m_obj_company.company_cash_deduct_group_id) == true )
             {
                 // 수수료그룹 에디트박스 수정가능처리.
-                ctr_cbx_cash_deduct_group.ReadOnly = false;
+                ctr_cbx_cash_deduct_group.ReadOnly = m_obj_company.company_id == AppCore.Instance.getLoginUserCompanyID();
 
                 for (int i = 0; i < m_dic_able_deduct_group.Count; i++)
                 {
