@@ -154,6 +154,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 {
                     this.m_obj_company.company_num = "";
                     KnDevexpressFunc.showMessage("입력하신 대리점번호는 이미 사용 중입니다.", MessageBoxIcon.Hand);
+                    return false;
                 }
             }
 

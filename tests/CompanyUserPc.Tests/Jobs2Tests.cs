@@ -860,6 +860,15 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
             m_fx.call(dlg, "selectParentCompany", 1);
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "역삼지사");
+
+            // a number another agency holds (C003, 서초지사) stops the save
+            m_fx.clearMessages();
+            m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_company_num").EditValue = "C003");
+            m_fx.click(dlg, "ctr_btn_save");
+            Assert.True(m_fx.waitFor(() => m_fx.Messages.Contains("입력하신 대리점번호는 이미 사용 중입니다.")), string.Join(" / ", m_fx.Messages));
+            Assert.Equal(before, m_fx.recorded("ccp_Company_ObjSave").Count);
+
+            m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_company_num").EditValue = "");
             m_fx.click(dlg, "ctr_btn_save");
             sent("ccp_Company_ObjSave", before);
 
