@@ -40,6 +40,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         private int failCount = 0;
         private Dictionary<int, string> failDict;
         private bool isAlreadyChargeSave = false;
+        private bool isChargeSaveRunning = false;
 
         /// <summary>
         /// This is the minimum wait in minutes between auth code requests.
@@ -329,6 +330,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
                         this.lblExcelPath.Text = this.openFileDialog.FileName;
                         this.btnResultListExportExcel.Visible = false;
+                        this.isAlreadyChargeSave = false;
                     }
                 }
                 catch (Exception e1)
@@ -346,7 +348,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 if (0 < this.gridView.RowCount)
                 {
                     this.btnChargeSave.Enabled = true;
-                    this.isAlreadyChargeSave = false;
                 }
                 else
                 {
@@ -438,6 +439,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         //------------------------ [진행 : ThreadStart/ThreadStop.. ...]
         private void ThreadStart()
         {
+            this.isChargeSaveRunning = true;
             this.btnExcelImport.Enabled = false;
             this.btnChargeSave.Enabled = false;
             this.btnSaveStop.Enabled = true;
@@ -456,6 +458,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 return;
             }
 
+            this.isChargeSaveRunning = false;
             this.btnExcelImport.Enabled = true;
             this.btnChargeSave.Enabled = true;
             this.btnSaveStop.Enabled = false;
@@ -714,14 +717,19 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
         private void BtnExportExcelForm_Click(object sender, EventArgs e)
         {
+            if (this.isChargeSaveRunning)
+            {
+                return;
+            }
+
             ExportExcelForm();
         }
 
         private void ExportExcelForm()
         {
             // The grid is unbound so the template exports only headers and no data rows. The table
-            // is rebound only inside the try after a successful export, so cancelling the dialog
-            // or a failed export leaves the grid empty.
+            // is rebound after the dialog closes, whether the export succeeded, failed or was
+            // cancelled.
             DataTable dt = (DataTable)this.gridControl.DataSource;
             gridControl.DataSource = null;
 
@@ -748,9 +756,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         gridControl.ExportToXlsx(path, exportOptions1);
                         System.Diagnostics.Process.Start(path);
                         gridView.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(GridView_RowCellStyle);
-
-                        gridControl.DataSource = dt;
-                        SetGridViewColumn(PROC_TYPE.EXCEL_EXPORT_FORM_FINISH);
                     }
                     catch (Exception e1)
                     {
@@ -758,6 +763,9 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     }
                 }
             }
+
+            gridControl.DataSource = dt;
+            SetGridViewColumn(PROC_TYPE.EXCEL_EXPORT_FORM_FINISH);
         }    
 
         private void CtrBtnReqAuthorityNumSend_Click(object sender, EventArgs e)
