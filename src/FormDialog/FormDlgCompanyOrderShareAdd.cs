@@ -185,11 +185,15 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     ctr_tbx_company_select.Text = objOrderShareInfoList.Count.ToString() + "개 대리점";
 
                 }
+                else if (1 == objOrderShareInfoList.Count)
+                {
+                    ctr_tbx_company_select.Text = objOrderShareInfoList[0].share_company_name;
+                }
                 else
                 {
-                    // When the popup returns OK with no active company, this index fails on the
-                    // empty list.
-                    ctr_tbx_company_select.Text = objOrderShareInfoList[0].share_company_name;
+                    // When the popup returns OK with no active company, the box is cleared as the
+                    // delete button does.
+                    ctr_tbx_company_select.Text = "";
                 }
                 // The opt-out is cleared after every new selection, so it never carries over to a
                 // different set of partners.
