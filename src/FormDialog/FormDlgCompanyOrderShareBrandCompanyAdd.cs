@@ -241,10 +241,12 @@ namespace TelsaVan.CompanyUserPc.FormDialog {
                 ctr_tbx_company_source.Text = objSourceCompany.company_name;
                 ctr_tbx_company_source_level_1_name.Text = objSourceCompany.company_level_1_name;
 
-                // The target boxes here are filled from the source object's target fields, not
-                // from objTargetCompanyList.
-                ctr_tbx_company_target.Text = objSourceCompany.target_company_name;
-                ctr_tbx_company_target_level_1_name.Text = objSourceCompany.target_company_level_1_name;
+                // While no target is picked, the target boxes here are filled from the source
+                // object's target fields; otherwise they keep the text for objTargetCompanyList.
+                if (0 == objTargetCompanyList.Count) {
+                    ctr_tbx_company_target.Text = objSourceCompany.target_company_name;
+                    ctr_tbx_company_target_level_1_name.Text = objSourceCompany.target_company_level_1_name;
+                }
             }else {
                 ctr_tbx_company_source.Text = "";                
 
