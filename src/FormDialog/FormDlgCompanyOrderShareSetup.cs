@@ -253,8 +253,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 gridView.RefreshData();
 
                 // A reload drops the checkbox selection, so the count restarts at 0 to match. The
-                // remembered company names are not cleared here.
+                // remembered company names are cleared as well.
                 selectRowCount = 0;
+                selectCompanyName["company_name"] = "";
+                selectCompanyName["share_company_name"] = "";
 
                 setFocusedRowChange();
             }
