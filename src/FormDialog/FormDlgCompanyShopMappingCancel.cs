@@ -212,9 +212,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         // the grid read the table while it is still being changed.
                         this.Invoke(new Action(delegate
                         {
-                            // m_fail_list_dt is never cleared between runs, while m_fail_count is
-                            // reset to zero. On a second run the old rows stay in the grid and the
-                            // new rows number from 1 again, so display_index repeats.
+                            // m_fail_list_dt is cleared together with m_fail_count before each
+                            // run, so the grid shows only the rows of the latest run.
                             gridControl.DataSource = m_fail_list_dt;
                             ctr_tbx_fail_count.Text = m_fail_count.ToString();
                             lb_process_state.Text = "작업 완료";
@@ -441,9 +440,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     ObjExternApiBydBetweenRequestRes.SendPostStoreMappingRes byd_between_shop_mapping_res =
                         controller_byd.requestStoreMapping(obj_byd_shop.storeId, obj_byd_shop.agencyCode, false);
 
-                    // When the remote request does not return status 200, nothing is recorded in
-                    // the fail list. Only a failed local save after a 200 is reported, so a
-                    // remote-side failure for this platform stays silent.
+                    // When the remote request does not return status 200, a fail row is recorded.
+                    // A failed local save after a 200 is reported as well.
                     if (byd_between_shop_mapping_res != null && byd_between_shop_mapping_res.statusCode == 200)
                     {
                         obj_byd_shop.isMapping = 0;
@@ -453,6 +451,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         {
                             addFailRow(_comapny_name, _shop_name, "비욘드");
                         }
+                    }
+                    else
+                    {
+                        addFailRow(_comapny_name, _shop_name, "비욘드");
                     }
                 }
             }
@@ -732,9 +734,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             bool is_level_1_comapny = m_obj_company.isLevel_1_Company();
             if (confirmMappingCancel(is_level_1_comapny))
             {
-                // The counters are reset before each run; the fail table is not.
+                // The counters and the fail table are reset before each run.
                 m_process_count = 0;
                 m_fail_count = 0;
+                m_fail_list_dt.Clear();
                 mappingCancelAsync();
             }
         }
