@@ -182,23 +182,34 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 }
 
                 // 전체 삭제
+                DataTable dt_clear = null;
                 using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
                 {
                     if (conn.openDB())
                     {
                         conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
                         conn.addParameter("@_company_id", m_obj_selected_company.company_id);
-                        conn.execDatatableProcedure("ccp_CompanyStanardText_ClearList");
+                        dt_clear = conn.execDatatableProcedure("ccp_CompanyStanardText_ClearList");
                     }
+                }
+
+                // A failed clear is reported and nothing is written over the stored texts.
+                if (null == dt_clear)
+                {
+                    KnDevexpressFunc.showMessage("저장을 실패하였습니다.", "실패", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
 
                 // 입력
                 ObjCompanyStanardText obj_cst = new ObjCompanyStanardText();
                 int view_index = 0;
+                int fail_count = 0;
 
                 int cur_standard_type_cd = m_filter_standard_type_cd;
 
                 gridView.BeginUpdate();
+                try
+                {
 
                 // Each group is saved in turn by switching the grid filter, so rows keep their
                 // on-screen order inside a group. The groups follow the enum order, and the grid's
@@ -222,21 +233,34 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         // all three. Two common rows, then three customer rows, then one shop row
                         // are stored with seq 0-1, 2-4 and 5.
                         obj_cst.m_view_seq = view_index++;
-                        obj_cst.saveToDB();
+                        if (1 != obj_cst.saveToDB().ResultCode)
+                        {
+                            fail_count++;
+                        }
                     }
                 }
 
-                this.setGridViewFilter(cur_standard_type_cd);
-                gridView.EndUpdate();
+                }
+                finally
+                {
+                    this.setGridViewFilter(cur_standard_type_cd);
+                    gridView.EndUpdate();
+                }
+
+                // Success is shown only when clearing and every insert have completed.
+                if (0 < fail_count)
+                {
+                    KnDevexpressFunc.showMessage("저장을 실패하였습니다.", "실패", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+                else
+                {
+                    KnDevexpressFunc.showMessage("저장 하였습니다.", "성공", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
             }
             catch (Exception ex)
             {
-                AppCore.detectException(ex.Message, false, false);
+                AppCore.detectException(ex.Message, true, false);
             }
-
-            // This message runs after the catch too, so it also appears when clearing or inserting
-            // has thrown.
-            KnDevexpressFunc.showMessage("저장 하였습니다.", "성공", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void ctr_btn_close_Click(object sender, EventArgs e)
