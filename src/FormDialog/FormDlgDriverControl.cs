@@ -119,7 +119,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog {
             _dicDriverStateCd.Add(ChkDriverDone.Name, true);
 
             GridView gv = (GridView)GcDriver.MainView;
-            GcDriver.DataSource = null;
+            GcDriver.DataSource = GetGridViewDataSource();
             gridviewSetCommonStyle(gv, Font);
             gv.OptionsView.ColumnAutoWidth = true;          // view port 가득 채우기
             gv.OptionsView.EnableAppearanceOddRow = false;  // 짝수행 색상
