@@ -199,6 +199,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rt = new Rectangle(e.Bounds.X + startX, e.Bounds.Y, e.Bounds.Width - startX, e.Bounds.Height);
                                 e.Appearance.ForeColor = fontColor;
                                 e.Appearance.DrawString(e.Cache, stateString, rt);
+                                e.Handled = true;
                             }
                             else if (6 == state_cd)
                             {
@@ -211,6 +212,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rt = new Rectangle(e.Bounds.X + startX, e.Bounds.Y, e.Bounds.Width - startX, e.Bounds.Height);
                                 e.Appearance.ForeColor = fontColor;
                                 e.Appearance.DrawString(e.Cache, stateString, rt);
+                                e.Handled = true;
                             }
                             else
                                 e.DisplayText = "";
