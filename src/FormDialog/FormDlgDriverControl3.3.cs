@@ -134,6 +134,11 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     .ToDictionary(d => d.Key, d => d.Count());
                 if (0 == dresult.Count)
                 {
+                    LbOrderState0Count.Text = "0";
+                    LbOrderState2Count.Text = "0";
+                    LbOrderState4Count.Text = "0";
+                    LbOrderState5Count.Text = "0";
+                    LbOrderState6Count.Text = "0";
                     return;
                 }
                 LbOrderState0Count.Text = ((dresult.ContainsKey(0) ? dresult[0] : 0) + (dresult.ContainsKey(1) ? dresult[1] : 0)).ToString();
@@ -346,8 +351,11 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             }
             finally
             {
-                // Runs however the selection above ended, including when it threw.
-                SetGvDriverFilter();
+                // On the UI thread, runs however the selection above ended, including when it threw.
+                if (!InvokeRequired)
+                {
+                    SetGvDriverFilter();
+                }
             }
         }
 
