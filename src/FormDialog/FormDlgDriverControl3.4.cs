@@ -186,6 +186,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rt = new Rectangle(e.Bounds.X + imageSize, e.Bounds.Y, e.Bounds.Width - imageSize, e.Bounds.Height);
                                 e.Appearance.ForeColor = color;
                                 e.Appearance.DrawString(e.Cache, elapsed, rt);
+                                e.Handled = true;
                             }
                             else
                             {
@@ -228,6 +229,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rt = new Rectangle(e.Bounds.X + imageSize, e.Bounds.Y, e.Bounds.Width - imageSize, e.Bounds.Height);
                                 e.Appearance.ForeColor = color;
                                 e.Appearance.DrawString(e.Cache, info, rt);
+                                e.Handled = true;
                             }
                             else if (6 == iState)
                             {
@@ -239,6 +241,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rt = new Rectangle(e.Bounds.X + imageSize, e.Bounds.Y, e.Bounds.Width - imageSize, e.Bounds.Height);
                                 e.Appearance.ForeColor = color;
                                 e.Appearance.DrawString(e.Cache, info, rt);
+                                e.Handled = true;
                             }
                             else
                             {
