@@ -542,7 +542,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.BtnAreaBoundarySave.Enabled = false;
             // This calls the script directly instead of going through DrawMapRequest, so there is
             // no check that the document has loaded.
-            this.WebMap.Document.InvokeScript("startAreaSelect");
+            this.WebMap.Document.InvokeScript(MapRequestName.StartAreaSelect.ToString());
 
             KnDevexpressFunc.showMessage(
                     "\r\n지역선택 그리기를 시작 합니다. \r\n다음 내용을 참고하여 그리고자 하는 영역에 마우스 왼쪽버튼을 클릭 하세요.\r\n\r\n1) 최대 40각 다각형 그리기를 지원합니다.\r\n\r\n2) 지도 위에서 시작점을 마우스 왼쪽 버튼으로 클릭한 후, 지역을 순차 클릭하여 주십시오.\r\n   두개이상의 면이 겹치는 형태는 지원되지 않습니다.\r\n\r\n3) 그리기 종료시, 마우스 오른쪽 버튼을 클릭하여 주십시오.",
