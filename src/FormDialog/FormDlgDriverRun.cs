@@ -475,7 +475,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             int l_old_state_cd = l_obj.state_cd;
             int l_owner_company_id = l_obj.company_id;
 
-            int l_driver_id = 0;
+            int l_driver_id = _extra_data_int;
 
             // Permission is checked on the order's company chains, not only on the authority
             // flags. When this fails, no confirmation or driver picker is shown.
@@ -508,7 +508,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 case ObjOrder.STATE_TYPE.ORDER_STATE_3:
                 case ObjOrder.STATE_TYPE.ORDER_STATE_4:
                     {
-                        FormPopupDriverSelect l_dlg = new FormPopupDriverSelect(this, l_owner_company_id, ObjDriver.STATE_TYPE.RUNNING, false, false, false, true, false);
+                        FormPopupDriverSelect l_dlg = (0 < l_driver_id) ? null : new FormPopupDriverSelect(this, l_owner_company_id, ObjDriver.STATE_TYPE.RUNNING, false, false, false, true, false);
                         if (l_dlg != null)
                         {
                             l_dlg.StartPosition = FormStartPosition.CenterScreen;
@@ -553,8 +553,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         l_dbcon.addParameter("@_req_old_state_cd", l_old_state_cd);
                         l_dbcon.addParameter("@_req_new_state_cd", _new_state_cd);
 
-                        // This gets the driver chosen in the picker for states 3 and 4, and 0 for
-                        // every other target state.
+                        // This gets the passed driver id, or the driver chosen in the picker for
+                        // states 3 and 4, and 0 otherwise.
                         l_dbcon.addParameter("@_extra_data_int", l_driver_id);
                         l_dbcon.addParameter("@_extra_data_var", _extra_data_var);
 
@@ -1214,6 +1214,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
                                 e.Appearance.ForeColor = l_elapsed_col;
                                 e.Appearance.DrawString(e.Cache, l_elapsed_text, e.Bounds);
+                                e.Handled = true;
                             }
                             else
                             {
