@@ -391,6 +391,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 return;
             }
 
+            TbxCompanySelect.Enabled = true;
+            CbPartnerType.Enabled = true;
             BtnExcelSelect.Enabled = true;
             BtnOrderSave.Enabled = true;
             BtnOrderCancel.Enabled = false;
@@ -787,6 +789,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         private void ThreadStart()
         {
             TbxCompanySelect.Enabled = false;
+            CbPartnerType.Enabled = false;
+            BtnOrderCancel.Enabled = true;
             BtnExcelSelect.Enabled = false;
             BtnOrderSave.Enabled = false;
 
