@@ -241,6 +241,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             int i_sel_lev_0 = KnUtil.parseInt32(KnDevexpressFunc.ComboBoxGetSelectedItemKey(ctr_cbx_locate_lev_0));
 
             ctr_cbx_locate_lev_1.Properties.Items.Clear();
+            ctr_cbx_locate_lev_1.EditValue = null;
             // A key that is 0 or does not parse counts as no region. The district combo is then
             // emptied, made read-only and cleared, so it cannot keep a filter for another region.
             if (0 < i_sel_lev_0)
