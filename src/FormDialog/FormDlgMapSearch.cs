@@ -394,7 +394,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     }
                     else
                     {
-                        return 1;
+                        return (_b != null && _b.x != 0d && _b.y != 0d) ? 1 : 0;
                     }
                 });
 
