@@ -83,9 +83,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // for each one. With a count of 3 the loop runs for i = 1 and 2, giving three saves in
             // total with the first.
             this.orderOperationExtraCost.isConfirm = System.Convert.ToInt32(true);
-            // Only the last save's result is kept, so an earlier failed save inside this loop is
-            // not reported when the last one succeeds.
-            for (int i = 1; i < this.nudOverloadingCount.Value; i++)
+            // The loop stops at the first save that does not succeed, so that result is the one
+            // reported.
+            for (int i = 1; i < this.nudOverloadingCount.Value
+                && 0 < result.ResultCode && SP_INSERT_ID_AGAIN_REQUIRED != result.ResultCode; i++)
             {
                 result = this.orderOperationExtraCost.saveToDB();
             }
