@@ -240,7 +240,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
         /// <summary>
         /// Uploads every entry and writes its record. It returns false only when an exception stops
-        /// the loop; per-item failures are reported to the user instead.
+        /// the loop; that and per-item failures are reported to the user.
         /// </summary>
         private bool PicturesSave ()
         {
@@ -252,8 +252,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 foreach ( var pic in _pictures.Values )
                 {
                     // Every entry is sent again, including unchanged ones loaded from the server.
-                    // An entry whose saveToWeb returns false is counted neither as success nor as
-                    // failure, so the result message can show fewer items than exist.
+                    // A loaded entry has no local file, so its saveToWeb returns false and it is
+                    // skipped; a picked one (reportDataNid 0) whose upload fails is a failure.
                     if ( pic.saveToWeb () )
                     {
                         var result = pic.saveToDB();
@@ -265,11 +265,15 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         else
                             errorCount ++;
                     }
+                    else if ( 0 == pic.reportDataNid )
+                        errorCount ++;
                 }
             }
-            catch ( Exception )
+            catch ( Exception ex )
             {
                 Cursor = Cursors.Default;
+
+                KnDevexpressFunc.showMessage ( "저장이 실패 하였습니다.\n" + ex.Message , "실패" , MessageBoxButtons.OK , MessageBoxIcon.Error );
 
                 return false;
             }
@@ -326,17 +330,13 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                             {
                                 try
                                 {
-                                    // The bitmap is rendered from the picture box, not from
-                                    // pic.image. It takes the image's pixel size, but it is filled
-                                    // with what the box draws in zoom mode at its client size. The
-                                    // saved file is therefore a screen capture, with borders and
-                                    // scaling, not the original bytes.
-                                    using (Bitmap bmp = new Bitmap(pbxImage.Image.Width, pbxImage.Image.Height))
+                                    // The original image is saved in its own format, not the
+                                    // scaled view shown in the picture box. A copy is encoded,
+                                    // because a loaded image's source stream is already closed.
+                                    Image img = _pictures[KnDevexpressFunc.ComboBoxGetSelectedItemKey(cbReportFlag)].image;
+                                    using (Bitmap bmp = new Bitmap(img))
                                     {
-                                        pbxImage.DrawToBitmap(bmp, pbxImage.ClientRectangle);
-                                        // Bitmap.Save with only a path writes PNG, whatever
-                                        // extension the user chose.
-                                        bmp.Save(strFilePath);
+                                        bmp.Save(strFilePath, img.RawFormat);
                                     }
 
                                     KnDevexpressFunc.showMessage("파일을 저장했습니다.", "성공", MessageBoxButtons.OK, MessageBoxIcon.Information);
