@@ -261,6 +261,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // The manager group query uses m_obj_selected_company.company_id, so it runs last,
             // after setDlgControlData_Base has selected the company.
             this.setShopManagerGroup();
+            KnDevexpressFunc.ComboBoxSetSelectByKey(this.cbxShopManagerGroup, this.m_obj_shop.shop_manager_group_id.ToString(), true);
         }
 
         // Base 데이터 찾기 / 세팅
