@@ -268,7 +268,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     return;
                 }
             }
-            if( 0 < this.m_obj_shopcustomer.shop_id )
+            if( 0 < this.m_obj_shopcustomer.customer_id )
             {
                 if (false == AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.SHOP_CUSTOMER_OBJ_EDIT))
                 {
