@@ -277,11 +277,15 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
                     if (0 < this.m_obj_shop_payment_van_request.req_id)
                     {
-                        // The result of fileUpload is not checked, so the success message follows
-                        // whatever happened to each file.
-                        this.fileUpload(this.m_obj_shop_payment_van_request.req_id);
-
-                        KnDevexpressFunc.showMessage("저장 하였습니다.", "성공", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        // The success message is shown only when every file was uploaded.
+                        if (true == this.fileUpload(this.m_obj_shop_payment_van_request.req_id))
+                        {
+                            KnDevexpressFunc.showMessage("저장 하였습니다.", "성공", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        }
+                        else
+                        {
+                            KnDevexpressFunc.showMessage("요청은 저장 하였으나 일부 첨부파일 업로드에 실패 하였습니다.", "실패", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                         DialogResult = DialogResult.OK;
                         this.Close();
                     }
@@ -622,6 +626,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         {
             DataTable dt = this.getGridViewDataSource();
             ObjShopPaymentVanRequestFile l_obj_file = null;
+            bool ret_val = true;
 
             if ((null != dt) && (0 < _req_id))
             {
@@ -635,11 +640,16 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     l_obj_file.req_id = _req_id;
                     l_obj_file.file_id = rowId++;
 
-                    l_obj_file.saveToWeb();
+                    // A stored attachment (req_id already set in its row) has no local file and
+                    // sends nothing, so only a newly added file counts when its upload fails.
+                    if ("" == l_obj_file.saveToWeb() && 0 == KnUtil.getDataRowInt64(dr, "req_id"))
+                    {
+                        ret_val = false;
+                    }
                 }
             }
-            // This always returns true, because per-file upload results are not collected.
-            return true;
+            // This returns false when any per-file upload failed.
+            return ret_val;
         }
 
         private void ctr_btn_van_login_id_change_Click(object sender, EventArgs e)
