@@ -113,7 +113,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
             this.ctr_tbx_search_all.Properties.NullValuePrompt = "전체 검색어";
             this.ctr_tbx_search_all.Properties.NullValuePromptShowForEmptyValue = true;
-            this.ctr_tbx_search_all.Size = new System.Drawing.Size(800, 20);
+            this.ctr_tbx_search_all.Size = new System.Drawing.Size(612, 20);
             this.ctr_tbx_search_all.TabIndex = 12;
             this.ctr_tbx_search_all.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ctr_tbx_search_all_ButtonClick);
             this.ctr_tbx_search_all.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctr_tbx_search_all_KeyDown);
