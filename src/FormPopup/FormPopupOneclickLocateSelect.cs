@@ -212,9 +212,10 @@ namespace TelsaVan.CompanyUserPc.FormPopup
         }
         private void gridView_DoubleClick(object sender, EventArgs e)
         {
-            // Double-clicking outside a data row leaves a negative focused handle, and nothing is
-            // picked.
-            if (gridView.FocusedRowHandle < 0)
+            // Double-clicking outside a data row, such as on a header or the empty area, picks
+            // nothing.
+            GridHitInfo hit_info = gridView.CalcHitInfo(gridControl.PointToClient(Control.MousePosition));
+            if (!hit_info.InRow || hit_info.RowHandle < 0 || gridView.FocusedRowHandle < 0)
             {
                 return;
             }
