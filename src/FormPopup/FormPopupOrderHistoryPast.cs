@@ -513,10 +513,10 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                 if (hi.InRow || hi.InRowCell) {
                     // The two request-message columns hand their text back with id 0; every other
                     // cell hands back the row's order_id with empty text.
-                    if (hi.Column.FieldName.Equals("cust_req_msg_0")) {
+                    if ((hi.Column != null) && hi.Column.FieldName.Equals("cust_req_msg_0")) {
                         this.m_my_callback(CALLBACK_TYPE.CLICK_RIBBON_LEFT_TEXT, 0L, this.gridView.GetDataRow(hi.RowHandle)["cust_req_msg_0"].ToString());
                     }
-                    else if (hi.Column.FieldName.Equals("cust_req_msg_1")) {
+                    else if ((hi.Column != null) && hi.Column.FieldName.Equals("cust_req_msg_1")) {
                         this.m_my_callback(CALLBACK_TYPE.CLICK_RIBBON_RIGHT_TEXT, 0L, this.gridView.GetDataRow(hi.RowHandle)["cust_req_msg_1"].ToString());
                     } else {
                         long orderId = KnUtil.parseInt64(this.gridView.GetDataRow(hi.RowHandle)["order_id"].ToString());
