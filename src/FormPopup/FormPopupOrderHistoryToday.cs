@@ -660,10 +660,10 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
             if (info.InRow || info.InRowCell) {
                 // Double-clicking a request-text column sends that text with data 0. Any other
                 // cell sends the row's order_id with empty text.
-                if (info.Column.FieldName.Equals("cust_req_msg_0")) {
+                if (null != info.Column && info.Column.FieldName.Equals("cust_req_msg_0")) {
                     m_my_callback.Invoke(CALLBACK_TYPE.CLICK_RIBBON_LEFT_TEXT, 0, gridView.GetDataRow(info.RowHandle)["cust_req_msg_0"].ToString());
                 }
-                else if (info.Column.FieldName.Equals("cust_req_msg_1")) {
+                else if (null != info.Column && info.Column.FieldName.Equals("cust_req_msg_1")) {
                     m_my_callback.Invoke(CALLBACK_TYPE.CLICK_RIBBON_RIGHT_TEXT, 0, gridView.GetDataRow(info.RowHandle)["cust_req_msg_1"].ToString());
                 }
                 else {
