@@ -502,7 +502,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
                 //기존내역
                 ObjCompanyDeductPrivateSetting _objSetting = new ObjCompanyDeductPrivateSetting();
                 _objSetting.SetObj(GvList.GetFocusedDataRow());
-                FormPopup.FormPopupDeductPrivateConfirm.DeductPrivateData _curData = BuildDataForCompany(_objSetting, CbxTargetCompanySelect.UCSelectedObject.company_name);
+                FormPopup.FormPopupDeductPrivateConfirm.DeductPrivateData _curData = BuildDataForCompany(_objSetting);
 
                 // For a delete, the existing row is passed as the "before" data and no "after"
                 // data is passed.
