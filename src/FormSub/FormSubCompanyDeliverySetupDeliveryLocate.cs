@@ -294,8 +294,14 @@ namespace TelsaVan.CompanyUserPc.FormSub {
 
         private void ctr_cbx_locate_lev2_SelectedIndexChanged(object sender, EventArgs e) {
             int locateLev2 = KnUtil.parseInt32(KnDevexpressFunc.ComboBoxGetSelectedItemKey(ctr_cbx_locate_lev2));
-            // With the placeholder chosen, the left grid keeps the level-2 list already shown.
-            if (0 >= locateLev2) return;
+            // With the placeholder chosen, the left grid shows the level-2 list again.
+            if (0 >= locateLev2) {
+                int locateLev1 = KnUtil.parseInt32(KnDevexpressFunc.ComboBoxGetSelectedItemKey(ctr_cbx_locate_lev1));
+                if (0 < locateLev1) {
+                    setGridViewLeftLocateList(AppCore.Instance.getManagerLocate().getLocateLev2(locateLev1));
+                }
+                return;
+            }
 
             Dictionary<int, ObjLocate> list_locate = AppCore.Instance.getManagerLocate().getLocateLev3(locateLev2);
             setGridViewLeftLocateList(list_locate);
