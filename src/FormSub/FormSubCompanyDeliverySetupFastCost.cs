@@ -506,6 +506,10 @@ namespace TelsaVan.CompanyUserPc.FormSub
 
                     foreach (DataRow dr in getGridViewDataSourceShopCostByFast().Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         ObjShopCostByFast   obj = new ObjShopCostByFast();
                         obj.setObj(dr);
                         // owner_id is always overwritten with the current owner, so each row is
@@ -529,11 +533,13 @@ namespace TelsaVan.CompanyUserPc.FormSub
                     }
 
                     // This message follows the loop whenever no exception was thrown. An exception
-                    // skips it, and the catch below shows nothing.
+                    // skips it, and the catch below shows the error instead.
                     KnDevexpressFunc.showMessage("설정하신 내용을 저장 하였습니다.", MessageBoxIcon.Information);
                 }
-                catch (System.Exception)
-                {                    
+                catch (System.Exception ex)
+                {
+                    AppCore.detectException(ex.Message);
+                    KnDevexpressFunc.showMessage(ex.Message, MessageBoxIcon.Error);
                 }
             }
         }
@@ -713,7 +719,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
 
             // 중복체크한다
             DataRow[] duple_data = getGridViewDataSourceShopCostByFast().Select(string.Format("shop_cost_fast_distance = {0} and within_shop_cost_fast_time = {1}", obj.shop_cost_fast_distance, obj.within_shop_cost_fast_time));
-            if (duple_data != null && duple_data.Length > 0)
+            if (duple_data != null && duple_data.Length > 0 && !(duple_data.Length == 1 && duple_data[0] == this.gridViewShopCostByFast.GetFocusedDataRow()))
             {
                 KnDevexpressFunc.showMessage("동일한 설정이 이미 존재 합니다.");
                 return;
