@@ -238,6 +238,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
 
             // The controller list is what saveList persists, so it has to be updated together with
             // the grid.
+            delListObjByLocateName(_sel_object.locate_name);
             m_controller_oneclick_delivery_setup.getObjOneclickDeliveryLocateList().addObj(_sel_object);
             addGridViewDataRow(_sel_object);
         }
@@ -262,8 +263,14 @@ namespace TelsaVan.CompanyUserPc.FormSub
 
             // Edit works as delete-then-add. The selected rows are removed from both the grid and
             // the controller list, and then the edited object is added again. When nothing is
-            // selected, only a message is shown and the add below still runs.
+            // selected, only a message is shown and nothing is changed.
+            if (gridView.GetSelectedRows().Count() == 0)
+            {
+                KnDevexpressFunc.showMessage("선택 된 정보가 없습니다.", MessageBoxIcon.Error);
+                return;
+            }
             delGridViewDataRow();
+            delListObjByLocateName(_sel_object.locate_name);
 
             m_controller_oneclick_delivery_setup.getObjOneclickDeliveryLocateList().addObj(_sel_object);
             addGridViewDataRow(_sel_object);
@@ -399,6 +406,18 @@ namespace TelsaVan.CompanyUserPc.FormSub
             // GetSelectedRows are read while the rows still exist.
             _gridview.DeleteSelectedRows();
             gridControl.Refresh();
+        }
+
+        private void delListObjByLocateName(string _locate_name)
+        {
+            DataTable _data_set = getGridViewDataSource();
+            if (_data_set == null) return;
+            foreach (DataRow _rw in _data_set.Select(string.Format("locate_name='{0}'", (_locate_name ?? "").Replace("'", "''"))))
+            {
+                ObjOneclickDeliveryLocate _old_obj = _rw["source_object"] as ObjOneclickDeliveryLocate;
+                if (_old_obj != null)
+                    m_controller_oneclick_delivery_setup.getObjOneclickDeliveryLocateList().delObj(_old_obj);
+            }
         }
 
         /// <summary>
