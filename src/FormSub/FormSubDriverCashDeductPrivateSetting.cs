@@ -531,10 +531,9 @@ namespace TelsaVan.CompanyUserPc.FormSub {
             if (0 <= this.gridView.FocusedRowHandle && this.gridView.GetFocusedDataRow() != null) {
                 ObjDriverDeductPrivateSetting info = new ObjDriverDeductPrivateSetting();
                 info.setObj(this.gridView.GetFocusedDataRow());
-                // For delete, the target name and direction come from the current form controls,
-                // not from the row. They match the row only after it has been clicked and loaded
-                // into the form.
-                FormPopupDeductPrivateConfirm.DeductPrivateData ConfirmData = BuildDriverData(info, LbDeductDirection.Text);
+                // For delete, the target name and direction come from the row itself, not from
+                // the current form controls, so they always match the row being deleted.
+                FormPopupDeductPrivateConfirm.DeductPrivateData ConfirmData = BuildDriverData(info);
 
                 using (FormPopupDeductPrivateConfirm form = new FormPopupDeductPrivateConfirm(this, FormPopupDeductPrivateConfirm.DeductPrivateActionType.Delete, ConfirmData, null)) {
                     if (DialogResult.OK != form.ShowDialog()) {
@@ -731,7 +730,7 @@ namespace TelsaVan.CompanyUserPc.FormSub {
             }
 
             // The label text is also passed as the direction shown in the confirmation popup, so
-            // it must be current before insert or delete.
+            // it must be current before insert or update.
             LbDeductDirection.Text = strDirectionText;
         }
 
