@@ -262,10 +262,21 @@ namespace TelsaVan.CompanyUserPc.FormSub
             // back, so the blank text is what it reads in that case.
             ctr_lbl_shop_cost_tax_amount.Text = (0 < m_obj_order.shop_cost_tax_amount) ? m_obj_order.shop_cost_tax_amount.ToString() : "";
 
-            ctr_check_order_extra_flag_fast_delivery.Checked = m_obj_order.getOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_FAST_DELIVERY);
+            // Matches setDlgControlOrderCompanyData: a company without fast delivery keeps the box
+            // unchecked and the labels blank.
+            bool l_fast_delivery_blocked = (0 < m_obj_company.company_id) &&
+                !m_obj_company.getShopConfigFlag(ObjCompany.SHOP_CONFIG_FLAG.IS_USE_FAST_DELIVERY);
 
-            ctr_lbl_shop_cost_fast_time.Text = (0 < m_obj_order.shop_cost_fast_time) ? m_obj_order.shop_cost_fast_time.ToString() : "";
-            ctr_lbl_shop_cost_fast_amount.Text = (0 < m_obj_order.shop_cost_fast_amount) ? KnUtil.formatMoney(m_obj_order.shop_cost_fast_amount) : "";
+            ctr_check_order_extra_flag_fast_delivery.Checked = !l_fast_delivery_blocked && m_obj_order.getOrderExtraFlag(ObjOrder.ORDER_EXTRA_FLAG.EXTRA_INFO_FLAG_FAST_DELIVERY);
+            // An already clear box raises no CheckedChanged, so the flag loaded from the order is
+            // cleared here the way unchecking it would.
+            if (l_fast_delivery_blocked)
+            {
+                ChangeShopFastAmount();
+            }
+
+            ctr_lbl_shop_cost_fast_time.Text = (!l_fast_delivery_blocked && 0 < m_obj_order.shop_cost_fast_time) ? m_obj_order.shop_cost_fast_time.ToString() : "";
+            ctr_lbl_shop_cost_fast_amount.Text = (!l_fast_delivery_blocked && 0 < m_obj_order.shop_cost_fast_amount) ? KnUtil.formatMoney(m_obj_order.shop_cost_fast_amount) : "";
         }
 
         private void setDlgControlDataDriverOrderFee()
