@@ -333,7 +333,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
                 ctr_tbx_caller_id.Text = KnUtil.formatTelNumber(m_obj_shop.tel_num);
 
                 setDlgControlDataOrderReqLocate();
-                setDlgControlOrderCompanyData();
+                setDlgControlDataOrderDptLocate();
                 setDlgControlDataShop();
 
                 calculateOrderDeliveryCost();
