@@ -371,7 +371,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
                             obj_final_route.route_dpt_locate_alternative_address = m_obj_order.dpt_locate_alternative_address;
 
                             // 거리 계산
-                            if (0 != src_crypt_x && 0 != m_obj_order.arv_locate_crypt_x)
+                            if (0 != src_crypt_x && 0 != src_crypt_y && 0 != obj_final_route.route_arv_locate_crypt_x && 0 != obj_final_route.route_arv_locate_crypt_y)
                             {
                                 locate_distance = (int)KnUtil.getDistanceBetweenPoints(src_crypt_y, src_crypt_x, obj_final_route.route_arv_locate_crypt_y, obj_final_route.route_arv_locate_crypt_x);
                             }
