@@ -605,7 +605,7 @@ namespace TelsaVan.CompanyUserPc.FormView
 
         private void gridView_RowClick(object sender, RowClickEventArgs e)
         {
-            if (0 > gridView.FocusedRowHandle && sender.GetType() != typeof(GridView))
+            if (0 > e.RowHandle || sender.GetType() != typeof(GridView))
             {
                 return;
             }
