@@ -260,13 +260,17 @@ namespace TelsaVan.CompanyUserPc.FormView
                                 gridView.OptionsPrint.AutoWidth = false;
                                 // 엑셀 응용 프로그램 객체를 선언합니다.
                                 Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
-                                Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Add();
-                                Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
+                                Microsoft.Office.Interop.Excel.Workbook workbook = null;
+                                Microsoft.Office.Interop.Excel.Worksheet worksheet = null;
+                                try
+                                {
+                                workbook = excelApp.Workbooks.Add();
+                                worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
                                 for (int i = 0; i < gridView.Columns.Count; i++)
                                 {
                                     // Row 1 of each sheet holds the column headers. Data rows
                                     // start at row 2.
-                                    worksheet.Cells[1, i + 1] = gridView.Columns[i];
+                                    worksheet.Cells[1, i + 1] = gridView.Columns[i].Caption;
                                     if (gridView.Columns[i].Name == "driver_social_num")
                                     {
                                         worksheet[Convert.ToChar(65 + i).ToString() + ":" + Convert.ToChar(65 + i).ToString()].NumberFormat = "@";
@@ -294,7 +298,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                                                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
                                                 for (int i2 = 0; i2 < gridView.Columns.Count; i2++)
                                                 {
-                                                    worksheet.Cells[1, i2 + 1] = gridView.Columns[i2];
+                                                    worksheet.Cells[1, i2 + 1] = gridView.Columns[i2].Caption;
                                                 }
                                                 foo = 0;
                                             }
@@ -315,14 +319,6 @@ namespace TelsaVan.CompanyUserPc.FormView
                                     // without saving and quitting Excel afterwards stops the Excel
                                     // process from staying open with the workbook.
                                     workbook.SaveAs(saveFileDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Microsoft.Office.Interop.Excel.XlSaveConflictResolution.xlLocalSessionChanges, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                                    workbook.Close(false, Missing.Value, Missing.Value);
-
-                                    excelApp.Quit();
-                                    // COM references are released after Quit so the Excel process
-                                    // can end.
-                                    ReleaseObject(worksheet);
-                                    ReleaseObject(workbook);
-                                    ReleaseObject(excelApp);
                                 }
                                 else
                                 {
@@ -362,6 +358,18 @@ namespace TelsaVan.CompanyUserPc.FormView
                                         return;
                                     };
                                     gridView.ExportToXlsx(path, options);
+                                }
+                                }
+                                finally
+                                {
+                                    if (workbook != null) workbook.Close(false, Missing.Value, Missing.Value);
+
+                                    excelApp.Quit();
+                                    // COM references are released after Quit so the Excel process
+                                    // can end.
+                                    if (worksheet != null) ReleaseObject(worksheet);
+                                    if (workbook != null) ReleaseObject(workbook);
+                                    ReleaseObject(excelApp);
                                 }
                                 // Opens the saved file with the default program for .xlsx.
                                 Process.Start(path);
