@@ -498,7 +498,7 @@ namespace TelsaVan.CompanyUserPc.FormView
         {
             // Discards unsaved checks by rebuilding the tree from the values loaded for the
             // selected user; nothing is written to the database here.
-            m_obj_authority_data.setAuthorityData(this.m_obj_company_user.m_authority_mask, this.m_obj_company_user.m_authority_mask);
+            m_obj_authority_data.setAuthorityData(this.m_obj_company_user.m_authority_mask, this.m_obj_company_user.m_authority_data);
             redrawRightObjList();
         }
 
