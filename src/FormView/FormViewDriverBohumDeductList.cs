@@ -227,7 +227,7 @@ namespace TelsaVan.CompanyUserPc.FormView
         {
             // Both the button and F11 reach this check, so it also gates the shortcut when the
             // button is hidden.
-            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.DRIVER_EXCEL_EXPORT) == false)
+            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.COMPANY_EXCEL_EXPORT) == false)
             {
                 return;
             }
