@@ -136,9 +136,10 @@ namespace TelsaVan.CompanyUserPc.FormView
                             string stTime = ObjOrder.getOrderRunningTimeString(dt2, dt6);
 
                             e.Appearance.ForeColor = lc;
-                            // Handled is not set in this case, so the grid also paints DisplayText
-                            // after this custom string is drawn.
+                            // Handled is set in this case, so the grid does not paint DisplayText
+                            // over this custom string.
                             e.Appearance.DrawString(e.Cache, stTime, e.Bounds);
+                            e.Handled = true;
                         }
                         else
                         {
