@@ -25,7 +25,7 @@ namespace TelsaVan.CompanyUserPc.FormView
             object sender, 
             DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
-            if (0 > this.gridView.FocusedRowHandle && sender.GetType() != typeof(DevExpress.XtraGrid.Views.Grid.GridView)) { return; }
+            if (0 > e.RowHandle) { return; }
 
             // The cell value is unboxed directly as Int64, so the order_id column must hold Int64
             // values. It is recorded before the button is examined, so left and right clicks both
@@ -345,7 +345,15 @@ namespace TelsaVan.CompanyUserPc.FormView
                     }
                     // Filtering happens only when not both types are shown, so the list holds at
                     // most one code. For example, only 10 on gives "[order_type_cd] in (10)".
-                    this.gridView.Columns["order_type_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[order_type_cd] in (" + order_type + ")");
+                    // With no type shown, the list is empty and no row matches.
+                    if (0 == order_type.Length)
+                    {
+                        this.gridView.Columns["order_type_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[order_type_cd] is null and [order_type_cd] is not null");
+                    }
+                    else
+                    {
+                        this.gridView.Columns["order_type_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[order_type_cd] in (" + order_type + ")");
+                    }
                 }
                 else
                 {
