@@ -178,8 +178,8 @@ namespace TelsaVan.CompanyUserPc.FormView
         private void ExportToExcel()
         {
             // Without this authority the export returns silently; F11 goes through the same check.
-            if (!AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.SHOP_EXCEL_EXPROT))
-            {   // 가맹점 엑셀 출력 권한
+            if (!AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.SHOP_CUSTOMER_EXCEL_EXPORT))
+            {   // 가맹점 고객 엑셀 출력 권한
                 return;
             }
 
