@@ -234,9 +234,9 @@ namespace TelsaVan.CompanyUserPc.FormView
                             if (null == this.gridView.GetRowCellValue(gridView.FocusedRowHandle, "shop_id")) break;
                             int shop_id = KnUtil.parseInt32(gridView.GetRowCellValue(gridView.FocusedRowHandle, "shop_id").ToString());
                             if (0 >= shop_id) break;
-                            // The authority checked here is ORDER_MESSAGE_TO_DRIVER, while the
-                            // menu item was created under ORDER_MESSAGE_TO_SHOP.
-                            if (!AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_TO_DRIVER)) break;
+                            // The authority checked here is ORDER_MESSAGE_TO_SHOP, the same one
+                            // the menu item was created under.
+                            if (!AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_TO_SHOP)) break;
                             FormDlgTalkMessageToShop dlg = new FormDlgTalkMessageToShop(this, shop_id);
                             dlg.Show();
                         }
@@ -246,7 +246,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                             if (null == this.gridView.GetRowCellValue(gridView.FocusedRowHandle, "shop_id")) break;
                             int shop_id = KnUtil.parseInt32(gridView.GetRowCellValue(gridView.FocusedRowHandle, "shop_id").ToString());
                             if (0 >= shop_id) break;
-                            if (!AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_FROM_DRIVER)) break;
+                            if (!AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_FROM_SHOP)) break;
                             FormDlgTalkMessageFromShop dlg = new FormDlgTalkMessageFromShop(this, shop_id);
                             dlg.Show();
                         }
@@ -326,13 +326,18 @@ namespace TelsaVan.CompanyUserPc.FormView
                                             conn.addParameter("@_memo", memo);
                                             DataTable dt = conn.execDatatableProcedure("ccp_ShopDenyDriver_Add");
                                             procedure_result.setResult(dt);
+                                            if (1 != procedure_result.ResultCode)
+                                            {
+                                                KnDevexpressFunc.showMessage(procedure_result.ResultMessage, MessageBoxIcon.Error);
+                                            }
                                         }
                                     }
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
                                 this.Cursor = Cursors.Default;
+                                KnDevexpressFunc.showMessage(ex.Message, MessageBoxIcon.Error);
                             }
                             this.Cursor = Cursors.Default;
                         }
@@ -1491,9 +1496,9 @@ namespace TelsaVan.CompanyUserPc.FormView
                         value += 2.ToString();
                     }
 
-                    // With none of the three states checked, value stays empty and the expression
-                    // becomes "in ()". The catch below handles an exception that this might raise.
-                    gridView.Columns["state_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[state_cd] in (" + value + ")");
+                    // With none of the three states checked, value stays empty and a filter that
+                    // matches no row is used.
+                    gridView.Columns["state_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(0 < value.Length ? "[state_cd] in (" + value + ")" : "1 = 0");
                 }
                 else
                 {
