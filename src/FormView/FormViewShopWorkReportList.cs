@@ -959,8 +959,8 @@ namespace TelsaVan.CompanyUserPc.FormView
 
         if (true == is_apply_filter)
         {
-          // Only RUNNING and STOP are added to the IN list; a checked ready button adds nothing.
-          // If neither running nor stop is checked, the filter text becomes "[state_cd] in ()".
+          // Each checked state button adds its state to the IN list.
+          // If no state is checked, a filter that matches no row is used.
           if (true == m_is_show_shop_state_running)
           {
             if (0 < filter_string.Length) filter_string += ",";
@@ -971,8 +971,13 @@ namespace TelsaVan.CompanyUserPc.FormView
             if (0 < filter_string.Length) filter_string += ",";
             filter_string += (int)ObjShop.SHOP_STATE.STOP;
           }
+          if (true == m_is_show_shop_state_ready)
+          {
+            if (0 < filter_string.Length) filter_string += ",";
+            filter_string += (int)ObjShop.STATE_TYPE.READY;
+          }
           
-          gridView_shop.Columns["state_cd"].FilterInfo = new ColumnFilterInfo("[state_cd] in (" + filter_string + ")");
+          gridView_shop.Columns["state_cd"].FilterInfo = new ColumnFilterInfo(0 < filter_string.Length ? "[state_cd] in (" + filter_string + ")" : "1 = 0");
         }
         else
         {
