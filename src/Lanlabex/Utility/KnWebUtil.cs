@@ -26,6 +26,8 @@ namespace Lanlabex.Utility
 
                     string temp = "";
                     byte[] data = new byte[8192];
+                    Decoder decoder = Encoding.UTF8.GetDecoder();
+                    char[] chars = new char[Encoding.UTF8.GetMaxCharCount(data.Length)];
 
                     StringBuilder sb = new StringBuilder();
 
@@ -37,12 +39,14 @@ namespace Lanlabex.Utility
 
                         if (size != 0)
                         {
-                            // Each 8192-byte chunk is decoded on its own, so a multibyte UTF-8
-                            // character split across two reads becomes replacement characters.
-                            temp = Encoding.UTF8.GetString(data, 0, size);
+                            // The decoder keeps state between 8192-byte chunks, so a multibyte UTF-8
+                            // character split across two reads is decoded whole.
+                            int charCount = decoder.GetChars(data, 0, size, chars, 0);
+                            temp = new string(chars, 0, charCount);
                             sb.Append(temp);
                         }
                     } while (size > 0);
+                    sb.Append(chars, 0, decoder.GetChars(data, 0, 0, chars, 0, true));
                     
                     res = sb.ToString();
                 }
