@@ -63,17 +63,17 @@ namespace TelsaVan.CompanyUserPc.Manager
         }
 
         /// <summary>
-        /// The counts are reset before any earlier thread is stopped. That Stop therefore reports
-        /// the new, empty counts and sets them to null.
+        /// Any earlier thread is stopped before the counts are reset. That Stop therefore reports
+        /// the earlier counts, and the new run starts with fresh ones.
         /// </summary>
         public void Start()
         {
-            resultCount = new CompanyCashMoveResultCount();
-            isRunning = true;
             if (thread != null)
             {
                 Stop();
             }
+            resultCount = new CompanyCashMoveResultCount();
+            isRunning = true;
             thread = new System.Threading.Thread(new ThreadStart(CompanyCashMoveSave));
             thread.Start();
         }
@@ -86,11 +86,13 @@ namespace TelsaVan.CompanyUserPc.Manager
         public void Stop()
         {
             isRunning = false;
+            var _thread = thread;
+            thread = null;
             try
             {
-                if (thread != null)
+                if (_thread != null)
                 {
-                    thread.Abort();
+                    _thread.Abort();
                 }
             }
             catch (Exception)
@@ -139,6 +141,7 @@ namespace TelsaVan.CompanyUserPc.Manager
         /// </summary>
         private void CompanyCashMoveSave()
         {
+            var resultCount = this.resultCount;
             try
             {
                 int totalCount = dt.Rows.Count;
@@ -321,7 +324,10 @@ namespace TelsaVan.CompanyUserPc.Manager
                     ReturnExcelLastIndex();
                 }
 
-                Stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    Stop();
+                }
             }
         }
 
