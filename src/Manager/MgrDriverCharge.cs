@@ -54,13 +54,13 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         public void Start()
         {
-            resultCount = new DriverChargeResultCount();
-
-            isRunning = true;
             if (thread != null)
             {
                 Stop();
             }
+            resultCount = new DriverChargeResultCount();
+
+            isRunning = true;
             thread = new Thread(new ThreadStart(DriverChargeSave));
             thread.Start();
         }
@@ -72,12 +72,14 @@ namespace TelsaVan.CompanyUserPc.Manager
         public void Stop()
         {
             this.isRunning = false;
+            var _thread = thread;
+            thread = null;
 
             try
             {
-                if (thread != null)
+                if (_thread != null)
                 {
-                    thread.Abort();
+                    _thread.Abort();
                 }
             }
             catch (Exception)
@@ -119,6 +121,7 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         private void DriverChargeSave()
         {
+            var resultCount = this.resultCount;
             try
             {
                 // An empty sheet passes the cash check with a total of 0, and the loop never
@@ -298,7 +301,10 @@ namespace TelsaVan.CompanyUserPc.Manager
                 {
                     ReturnExcelLastIndex();
                 }
-                Stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    Stop();
+                }
             }
         }
 
