@@ -66,24 +66,24 @@ namespace TelsaVan.CompanyUserPc.Manager
         }
 
         /// <summary>
-        /// The counter is replaced before any running thread is stopped. A Notify raised by that
-        /// stop therefore reports the new, empty counter rather than the old one.
+        /// Any running thread is stopped before the counter is replaced. A Notify raised by that
+        /// stop therefore reports the old counter rather than the new, empty one.
         /// </summary>
         public void start()
         {
-            resultCount = new DriverResultCount();
-            isRunning = true;
             if (thread != null)
             {
                 stop();
             }
+            resultCount = new DriverResultCount();
+            isRunning = true;
             thread = new Thread(new ThreadStart(driverSave));
             thread.Start();
         }
 
         /// <summary>
-        /// Notify is raised even when no thread was running. Afterwards resultCount is null, so a
-        /// later driverSave step that still counts would throw.
+        /// Notify is raised once per run, with that run's counter. Afterwards resultCount is null,
+        /// and a second stop of the same run raises nothing.
         /// </summary>
         public void stop()
         {
@@ -103,11 +103,11 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             finally
             {
-                if (Notify != null)
+                DriverResultCount finishedCount = Interlocked.Exchange(ref resultCount, null);
+                if (Notify != null && finishedCount != null)
                 {
-                    Notify(resultCount);
+                    Notify(finishedCount);
                 }
-                resultCount = null;
                 thread = null;
             }
         }
@@ -298,11 +298,18 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             catch (Exception)
             {
-                resultCount.failureCount++;
+                DriverResultCount failedCount = resultCount;
+                if (failedCount != null)
+                {
+                    failedCount.failureCount++;
+                }
             }
             finally
             {
-                stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    stop();
+                }
             }
         }
 
