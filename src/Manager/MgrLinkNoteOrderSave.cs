@@ -50,12 +50,12 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         public void Start()
         {
-            resultCount = new LinkNoteOrderResultCount();
-            isRunning = true;
             if (thread != null)
             {
                 Stop();
             }
+            resultCount = new LinkNoteOrderResultCount();
+            isRunning = true;
             thread = new System.Threading.Thread(new ThreadStart(ExternalPartnerOrderSave));
             thread.Start();
         }
@@ -63,11 +63,24 @@ namespace TelsaVan.CompanyUserPc.Manager
         public void Stop()
         {
             isRunning = false;
+            Thread t;
+            LinkNoteOrderResultCount rc;
+            lock (stopLock)
+            {
+                t = thread;
+                rc = resultCount;
+                thread = null;
+                resultCount = null;
+            }
+            if (t == null)
+            {
+                return;
+            }
             try
             {
-                if (thread != null)
+                if (t != Thread.CurrentThread)
                 {
-                    thread.Abort();
+                    t.Abort();
                 }
             }
             catch (Exception)
@@ -76,11 +89,11 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             finally
             {
-                Notify?.Invoke(resultCount);
-                resultCount = null;
-                thread = null;
+                Notify?.Invoke(rc);
             }
         }
+
+        private readonly object stopLock = new object();
 
         /// <summary>
         /// There is no balance check here. Every row is saved on its own, so a failure does not
@@ -88,6 +101,7 @@ namespace TelsaVan.CompanyUserPc.Manager
         /// </summary>
         private void ExternalPartnerOrderSave()
         {
+            LinkNoteOrderResultCount resultCount = this.resultCount;
             try
             {
                 int totalCount = dt.Rows.Count;
@@ -145,7 +159,10 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             finally
             {
-                Stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    Stop();
+                }
             }
         }
 
