@@ -262,6 +262,8 @@ private bool m_is_running;
                     {
                         foreach (ObjOrder rv in m_dic_order.Values)
                         {
+                            is_given = false;
+
                             // Zero ids are removed from the order's chain before matching, so a
                             // requested id must be positive to match.
                             var objCompanyIdList = new List<int> 
@@ -992,16 +994,18 @@ private bool m_is_running;
         }
 
         /// <summary>
-        /// The counts are indexed by state_cd. The shop and driver arrays skip states outside 0..9,
-        /// while m_order_count is indexed directly. The shop and driver lists hold the same
-        /// ObjOrder instances as m_dic_order.
+        /// The counts are indexed by state_cd. All of them skip states outside 0..9. The shop and
+        /// driver lists hold the same ObjOrder instances as m_dic_order.
         /// </summary>
         private void updateOrderHaveInfo(ObjOrder _obj, UPDATE_WHAT _what, int _old_state_cd, int _new_state_cd, int _old_driver_id, int _new_driver_id)
         {
             switch (_what)
             {
                 case UPDATE_WHAT.INSERT:
-                        ++m_order_count[_new_state_cd];
+                        if (0 <= _new_state_cd && _new_state_cd < m_order_count.Length)
+                        {
+                            ++m_order_count[_new_state_cd];
+                        }
 
                         if (0 < _obj.shop_id)
                         {
@@ -1047,7 +1051,10 @@ private bool m_is_running;
                 case UPDATE_WHAT.DELETE:
                         // DELETE uses the old state and old driver, because the caller may already
                         // have overwritten the order's fields.
-                        --m_order_count[_old_state_cd];
+                        if (0 <= _old_state_cd && _old_state_cd < m_order_count.Length)
+                        {
+                            --m_order_count[_old_state_cd];
+                        }
 
                         if (0 < _obj.shop_id)
                         {
@@ -1096,8 +1103,14 @@ private bool m_is_running;
                     {
                         if (_old_state_cd != _new_state_cd)
                         {
-                            --m_order_count[_old_state_cd];
-                            ++m_order_count[_new_state_cd];
+                            if (0 <= _old_state_cd && _old_state_cd < m_order_count.Length)
+                            {
+                                --m_order_count[_old_state_cd];
+                            }
+                            if (0 <= _new_state_cd && _new_state_cd < m_order_count.Length)
+                            {
+                                ++m_order_count[_new_state_cd];
+                            }
                            
 
                             // Shop membership is not moved. Only the shop's per-state counts
