@@ -66,17 +66,17 @@ namespace TelsaVan.CompanyUserPc.Manager
         }
 
         /// <summary>
-        /// The counter is replaced before any running thread is stopped, so a Notify raised by that
-        /// stop reports the new, empty counter.
+        /// Any running thread is stopped before the counter is replaced, so a Notify raised by that
+        /// stop reports the previous run's counter.
         /// </summary>
         public void start()
         {
-            resultCount = new ResultCount();
-            isRunning = true;
             if (thread != null)
             {
                 stop();
             }
+            resultCount = new ResultCount();
+            isRunning = true;
             thread = new Thread(new ThreadStart(orderSave));
             thread.Start();
         }
@@ -88,7 +88,9 @@ namespace TelsaVan.CompanyUserPc.Manager
             {
                 if (thread != null)
                 {
-                    thread.Abort();
+                    Thread t = thread;
+                    thread = null;
+                    t.Abort();
                 }
             }
             catch (Exception)
@@ -107,6 +109,7 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         private void orderSave()
         {
+            ResultCount resultCount = this.resultCount;
             try
             {
                 int totalSeq = dt.Rows.Count;
@@ -307,7 +310,10 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             finally
             {
-                stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    stop();
+                }
             }
         }
 
