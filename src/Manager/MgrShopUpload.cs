@@ -50,13 +50,13 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         public void start()
         {
-            resultCount = new ShopResultCount();
-
-            isRunning = true;
             if (thread != null)
             {
                 stop();
             }
+            resultCount = new ShopResultCount();
+
+            isRunning = true;
             thread = new Thread(new ThreadStart(shopSave));
             thread.Start();
         }
@@ -64,12 +64,14 @@ namespace TelsaVan.CompanyUserPc.Manager
         public void stop()
         {
             this.isRunning = false;
+            var _thread = thread;
+            thread = null;
 
             try
             {
-                if (thread != null)
+                if (_thread != null)
                 {
-                    thread.Abort();
+                    _thread.Abort();
                 }
             }
             catch (Exception)
@@ -291,7 +293,7 @@ namespace TelsaVan.CompanyUserPc.Manager
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception) when (thread == Thread.CurrentThread)
             {
                 // No failDict entry is added here, only the count. Rows after this one are not
                 // tried.
@@ -300,7 +302,10 @@ namespace TelsaVan.CompanyUserPc.Manager
             finally
             {
                 // stop raises Notify with the counts of this run.
-                stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    stop();
+                }
             }
         }
 

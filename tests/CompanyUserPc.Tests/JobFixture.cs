@@ -351,7 +351,8 @@ namespace TelsaVan.CompanyUserPc.Tests
         /// <summary>Closes an upload dialog once its save thread has reported back, and deletes the sheet.</summary>
         public void closeUpload(Form _dlg, string _path)
         {
-            Assert.True(waitFor(() => get<System.Threading.Thread>(get<object>(_dlg, "mgr"), "thread") == null, 60000), "the save thread did not end");
+            // the manager lets go of its thread before it reports; the report turns the import button on again
+            Assert.True(waitFor(() => get<System.Threading.Thread>(get<object>(_dlg, "mgr"), "thread") == null && ui(() => get<Control>(_dlg, "btnExcelImport").Enabled), 60000), "the save thread did not end");
             ui(() => _dlg.Close());
             if (_path != null)
                 File.Delete(_path);
