@@ -39,7 +39,7 @@ namespace TelsaVan.CompanyUserPc.Manager
         public Dictionary<int, string> vanDict = null;
 
         /// <summary>
-        /// Public, but Stop sets it to null once Notify has run.
+        /// Public, but Stop sets it to null and passes the previous value to Notify.
         /// </summary>
         public ShopVanResultCount resultCount = null;
         private int progressCount = 0;
@@ -53,12 +53,12 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         public void Start()
         {
-            resultCount = new ShopVanResultCount();
-            isRunning = true;
             if (thread != null)
             {
                 Stop();
             }
+            resultCount = new ShopVanResultCount();
+            isRunning = true;
             thread = new System.Threading.Thread(new ThreadStart(ShopChargeSave));
             thread.Start();
         }
@@ -79,8 +79,11 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             finally
             {
-                Notify?.Invoke(resultCount);
-                resultCount = null;
+                ShopVanResultCount result = Interlocked.Exchange(ref resultCount, null);
+                if (result != null)
+                {
+                    Notify?.Invoke(result);
+                }
                 thread = null;
             }
         }
@@ -91,6 +94,7 @@ namespace TelsaVan.CompanyUserPc.Manager
         /// </summary>
         private void ShopChargeSave()
         {
+            ShopVanResultCount resultCount = this.resultCount;
             try
             {
                 int totalCount = dt.Rows.Count;
@@ -265,11 +269,21 @@ namespace TelsaVan.CompanyUserPc.Manager
             catch (Exception)
             {
                 resultCount.failCount++;
-                resultCount.failDict.Add(progressCount, "작업 도중 에러가 발생했습니다. 실제 변경 내용을 확인하시기 바랍니다.");
+                if (resultCount.failDict.ContainsKey(progressCount))
+                {
+                    resultCount.failDict[progressCount] += ", 작업 도중 에러가 발생했습니다. 실제 변경 내용을 확인하시기 바랍니다.";
+                }
+                else
+                {
+                    resultCount.failDict.Add(progressCount, "작업 도중 에러가 발생했습니다. 실제 변경 내용을 확인하시기 바랍니다.");
+                }
             }
             finally
             {
-                Stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    Stop();
+                }
             }
         }
 
