@@ -158,7 +158,7 @@ namespace TelsaVan.CompanyUserPc.Model
                         m_recv_head_packet.data_len = m_recv_body_buffer.Length;
 
                     _recv_len = receiveUntil(m_conn_socket, m_recv_body_buffer, m_recv_body_length, m_recv_head_packet.data_len - m_recv_body_length);
-                    if (0 >= _recv_len) break;
+                    if (0 > _recv_len) break;
 
                     m_recv_body_length += _recv_len;
 
@@ -202,8 +202,8 @@ namespace TelsaVan.CompanyUserPc.Model
 
         /// <summary>
         /// Repeats Receive until _read_length bytes arrive, because TCP can return fewer per call.
-        /// Returns -1 when the peer closes and 0 when _read_length is 0; callers end the loop on
-        /// both.
+        /// Returns -1 when the peer closes and 0 when _read_length is 0; the body read ends the
+        /// loop only on -1.
         /// </summary>
         public int receiveUntil(Socket _read_socket, byte[] _buffer, int _offset, int _read_length)
         {
