@@ -154,7 +154,7 @@ namespace TelsaVan.CompanyUserPc.Model
                     }
 
                     _recv_len = receiveUntil(m_conn_socket, m_recv_body_buffer, m_recv_body_length, m_recv_head_packet.data_len - m_recv_body_length);
-                    if (0 >= _recv_len) break;
+                    if (0 > _recv_len) break;
 
                     m_recv_body_length += _recv_len;
 
@@ -196,7 +196,7 @@ namespace TelsaVan.CompanyUserPc.Model
         /// <summary>
         /// Repeats Receive until _read_length bytes arrive, because TCP can return fewer per call.
         /// Returns -1 when the peer closes and 0 when _read_length is 0; callers end the loop on
-        /// both.
+        /// -1, and an empty body read is accepted.
         /// </summary>
         public int receiveUntil(Socket _read_socket, byte[] _buffer, int _offset, int _read_length)
         {
