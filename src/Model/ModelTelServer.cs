@@ -185,9 +185,9 @@ namespace TelsaVan.CompanyUserPc.Model
                         // bytes.
                         if (mRecvBodyBuffer.Length < mRecvHeadPacket.data_len) mRecvHeadPacket.data_len = (ushort)mRecvBodyBuffer.Length;
                         // A data_len of 0 requests 0 bytes, so receiveUntil returns 0 and the
-                        // check below ends the loop.
+                        // empty packet is still dispatched; only -1 (peer closed) ends the loop.
                         read_size = receiveUntil(m_conn_socket, mRecvBodyBuffer, mRecvBodyLength, mRecvHeadPacket.data_len - mRecvBodyLength);
-                        if (0 >= read_size) break;
+                        if (0 > read_size) break;
                         mRecvBodyLength = mRecvBodyLength + read_size;
                         // The body buffer is cleared right after dispatch, so handlers must copy
                         // out anything they keep.
