@@ -774,9 +774,11 @@ namespace TelsaVan.CompanyUserPc.Object
 
                     if (0 < total_size)
                     {
-                        JObject responseObj = JObject.Parse(Encoding.UTF8.GetString(buffer, 0, total_size));
-
                         List<string> error_list = new List<string>();
+
+                        try
+                        {
+                        JObject responseObj = JObject.Parse(Encoding.UTF8.GetString(buffer, 0, total_size));
 
                         // Expects "errors" to hold properties whose values are arrays of message
                         // strings. error.First takes each property's value, and every message in
@@ -790,6 +792,12 @@ namespace TelsaVan.CompanyUserPc.Object
                                     error_list.Add(errorMsg.ToString());
                                 }
                             }
+                        }
+                        }
+                        catch (Exception)
+                        {
+                            // A body that is not JSON or lacks the errors shape falls back to the
+                            // generic failure text below.
                         }
 
                         if (0 < error_list.Count)
