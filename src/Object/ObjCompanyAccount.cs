@@ -160,10 +160,10 @@ namespace TelsaVan.CompanyUserPc.Object
         /// </summary>
         public bool addObj(ObjCompanyAccount _obj)
         {
-            if (getSameValueObj(_obj) == null)
+            ObjCompanyAccount copy = new ObjCompanyAccount(_obj);
+            copy.m_company_id = m_company_id;
+            if (getSameValueObj(copy) == null)
             {
-                ObjCompanyAccount copy = new ObjCompanyAccount(_obj);
-                copy.m_company_id = m_company_id;
                 m_list.Add(copy);
                 return true;
             }
