@@ -160,6 +160,7 @@ namespace TelsaVan.CompanyUserPc.Object
             KnUtil.insureTableColumn(ref _des_table, "account_num"          , typeof(String     ));
             KnUtil.insureTableColumn(ref _des_table, "authority_level_id"   , typeof(Int32      ));
             KnUtil.insureTableColumn(ref _des_table, "authority_level_name" , typeof(String     ));
+            KnUtil.insureTableColumn(ref _des_table, "authority_mask"       , typeof(Byte[]     ));
             KnUtil.insureTableColumn(ref _des_table, "authority_data"       , typeof(Byte[]     ));
             KnUtil.insureTableColumn(ref _des_table, "memo"                 , typeof(String     ));
             KnUtil.insureTableColumn(ref _des_table, "join_datetime"        , typeof(DateTime   ));
@@ -174,6 +175,8 @@ namespace TelsaVan.CompanyUserPc.Object
             KnUtil.insureTableColumn(ref _des_table, "my_level_1_company_config_flag", typeof(Int32));
             KnUtil.insureTableColumn(ref _des_table, "my_level_1_company_config_extend_flag", typeof(Int64));
             KnUtil.insureTableColumn(ref _des_table, "is_dormant_state"           , typeof(Int32));
+            KnUtil.insureTableColumn(ref _des_table, "show_contact_to_driver"     , typeof(Int32));
+            KnUtil.insureTableColumn(ref _des_table, "withdrawal_limit"           , typeof(Int64));
         }
 
         /// <summary>
