@@ -95,10 +95,9 @@ namespace TelsaVan.CompanyUserPc.Object
             Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "nid", typeof(long));
             Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "manager_name", typeof(string));
             Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "manager_tel_num", typeof(string));
-            // Schema columns for the working hours are typed as DateTime, while the fields hold
-            // int.
-            Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "work_time_start", typeof(System.DateTime));
-            Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "work_time_end", typeof(System.DateTime));
+            // Schema columns for the working hours are typed as int, matching the fields.
+            Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "work_time_start", typeof(int));
+            Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "work_time_end", typeof(int));
             Lanlabex.Utility.KnUtil.insureTableColumn(ref dt, "view_seq", typeof(int));
         }
 
