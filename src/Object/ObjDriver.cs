@@ -504,6 +504,7 @@ namespace TelsaVan.CompanyUserPc.Object
             KnUtil.insureTableColumn(ref _des_table, "driver_order_fee", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "driver_order_fee_add_amount", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "driver_reorder_penalty_point", typeof(int));
+            KnUtil.insureTableColumn(ref _des_table, "driver_reorder_state_4_penalty_point", typeof(int));
 
             KnUtil.insureTableColumn(ref _des_table, "order_max_running_count", typeof(int));
             KnUtil.insureTableColumn(ref _des_table, "order_obtain_delay_sec", typeof(int));
@@ -892,6 +893,7 @@ namespace TelsaVan.CompanyUserPc.Object
                 my_level_4_company_config_flag = KnUtil.getDataRowInt32(_dr, "my_level_4_company_config_flag");
                 my_parent_company_config_flag = KnUtil.getDataRowInt32(_dr, "my_parent_company_config_flag");    // 상위 업체에 대한 직원 설정 권한 완화
                 my_company_config_flag = KnUtil.getDataRowInt32(_dr, "my_company_config_flag");           // 소속 업체에 대한 직원 설정 권한 완화
+                my_level_1_company_order_config_flag = KnUtil.getDataRowInt32(_dr, "my_level_1_company_order_config_flag"); // 자기 레벨1 업체에 대한 주문 설정권한 완화
 
                 woori_mbr_no = KnUtil.getDataRowString(_dr, "woori_mbr_no");
                 woori_is_use = KnUtil.getDataRowString(_dr, "woori_is_use");
