@@ -189,8 +189,8 @@ namespace TelsaVan.CompanyUserPc.Object {
 
     /// <summary>
     /// Reply layout: a 4-byte little-endian length, then that many UTF-8 bytes. A prefix of 5
-    /// followed by 5 text bytes yields that 5-byte string. A reply shorter than 4 bytes, or a
-    /// length past the buffer, makes this throw.
+    /// followed by 5 text bytes yields that 5-byte string. A length past the buffer returns an
+    /// empty string.
     /// </summary>
     private string parsingRestResult(byte[] _recv_buf, int _recv_len) {
       if(_recv_len == 0) { return ""; }
@@ -198,6 +198,7 @@ namespace TelsaVan.CompanyUserPc.Object {
 
       int _length = BitConverter.ToInt32(_recv_buf, _index);
       _index += 4;
+      if(_length < 0 || _length > _recv_buf.Length - _index) { return ""; }
 
       string _result = System.Text.Encoding.UTF8.GetString(_recv_buf, _index, _length);
       _index += _length;
