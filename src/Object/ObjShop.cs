@@ -696,6 +696,9 @@ namespace TelsaVan.CompanyUserPc.Object
             shop_manager_group_name = _obj.shop_manager_group_name;
 
             fanchise_company_id = _obj.fanchise_company_id;
+
+            is_card_charge = _obj.is_card_charge;
+            company_shop_config_flag = _obj.company_shop_config_flag;
         }
 
         /// <summary>
