@@ -73,9 +73,12 @@ namespace TelsaVan.CompanyUserPc.Object
 		public void delAll()
 		{
 			m_is_change = true;
-			// Clearing drops entries without marking them deleted, so a later saveListToDB sends
-			// no delete for them.
-			m_list.Clear();
+			// Entries are marked deleted rather than dropped, so a later saveListToDB sends a
+			// delete for each of them.
+			foreach (ObjShopPaymentVanSetting _t_obj in m_list)
+			{
+				_t_obj.SetDeleted(true);
+			}
 		}
 
 		/// <summary>
