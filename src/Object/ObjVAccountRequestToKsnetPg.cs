@@ -36,12 +36,12 @@ namespace TelsaVan.CompanyUserPc.Object
             string url = AppCore.Instance.getWebThirdpartyUri() + "/vacc/ksnetpg/v1/vaccount/assign";
 
             StringBuilder sb = new StringBuilder();
-            // Values are joined raw without URL encoding, so a name containing & or = changes the
-            // form fields.
+            // The user name is URL-encoded before joining, so a name containing & or = stays in
+            // its form field.
             sb.Append("reqVaccountAgencyCode=" + vaccountAgencyCd.ToString());
             sb.Append("&bankCode=" + bankCode);
             sb.Append("&vaccountNum=" + vaccountNum);
-            sb.Append("&userName=" + assignUserName);
+            sb.Append("&userName=" + Uri.EscapeDataString(assignUserName ?? ""));
 
             byte[] reqDataBuf = Encoding.UTF8.GetBytes(sb.ToString());
 
