@@ -199,7 +199,9 @@ namespace TelsaVan.CompanyUserPc.Object
             // as the balance.
             if (obj_response != null && obj_response.res_data != null && 0 < obj_response.res_data.Length)
             {
-                JObject objRoot = JObject.Parse( obj_response.res_data );
+                JObject objRoot = null;
+                try { objRoot = JObject.Parse( obj_response.res_data ); }
+                catch (Exception e) { m_last_error_message = e.Message; }
                 if (objRoot != null && objRoot["balanceTotAmt"] != null )
                 {
                     return KnUtil.parseInt32( objRoot["balanceTotAmt"].ToString() );
