@@ -175,9 +175,12 @@ namespace TelsaVan.CompanyUserPc.UserControl
             ctr_lbl_driver_state.Text       = ObjDriver.getStateString(m_object_driver.state_cd);
             ctr_lbl_driver_state.ImageOptions.Image = ObjDriver.getStateImage(m_object_driver.state_cd);
 
-            // Unlike the ObjDriver overload, this path neither reapplies the filter nor updates
-            // the count label.
+            // As in the ObjDriver overload, the filter is reapplied and the count label updated
+            // after reloading.
             loadReportControlData();
+
+            setViewFilter();
+            ctr_lbl_count.Text = string.Format("{0:#,##0}건", gridView.RowCount);
         }
 
         public void SetDriver(ObjDriver _driver_object)
