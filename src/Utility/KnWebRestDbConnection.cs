@@ -136,7 +136,7 @@ namespace TelsaVan.CompanyUserPc.Utility
 		#region openDB
 		public bool openDB()
 		{
-            m_memory_stream = new System.IO.MemoryStream(m_param_buf, 0, m_param_buf.Length);
+            m_memory_stream = new System.IO.MemoryStream(m_param_buf.Length);
             m_binary_writer = new System.IO.BinaryWriter(m_memory_stream, System.Text.Encoding.Default);
 
             return true;
@@ -198,7 +198,7 @@ namespace TelsaVan.CompanyUserPc.Utility
 
                 using (Stream v_request_stream = v_request.GetRequestStream())
                 {
-                    v_request_stream.Write(m_param_buf, 0, m_param_len);
+                    v_request_stream.Write(m_memory_stream != null ? m_memory_stream.GetBuffer() : m_param_buf, 0, m_param_len);
                 }
 
                 using (HttpWebResponse v_response = (HttpWebResponse)v_request.GetResponse())
