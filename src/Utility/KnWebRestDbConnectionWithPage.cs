@@ -45,6 +45,7 @@ namespace TelsaVan.CompanyUserPc.Utility
             m_result_thread_delegate = _result_thread_delegate;
             m_limit_count_per_page = _limit_count_per_page;
             m_is_load_all = _load_all;
+            m_page_num = 1;
 
             startExecProcedureThread();
 
@@ -178,7 +179,7 @@ namespace TelsaVan.CompanyUserPc.Utility
 				}
 
 
-				if (v_dt_page == null || v_dt_page.Rows.Count == 0 || m_is_load_all == true)
+				if (v_dt_page == null || v_dt_page.Rows.Count == 0 || (m_is_load_all == true && m_limit_count_per_page <= 0))
                     break;
 
                 v_read_count += v_dt_page.Rows.Count;
