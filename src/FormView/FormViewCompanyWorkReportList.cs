@@ -1557,7 +1557,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                         filter_expr += 0.ToString();
                     }
 
-                    gridView_company.Columns["state_cd"].FilterInfo = new ColumnFilterInfo("[state_cd] in (" + filter_expr + ")");
+                    gridView_company.Columns["state_cd"].FilterInfo = new ColumnFilterInfo(0 < filter_expr.Length ? "[state_cd] in (" + filter_expr + ")" : "1 = 0");
                 }
                 else
                 {
