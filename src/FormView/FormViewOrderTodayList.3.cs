@@ -657,7 +657,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                         // Joins the checked states 0 to 8 into one IN list. For example, with
                         // states 0, 2 and 4 checked the filter is "[state_cd] in (0,2,4)". State 9
                         // has no flag here.
-                        gridView.Columns["state_cd"].FilterInfo = new ColumnFilterInfo("[state_cd] in (" + filter_state_view + ")");
+                        gridView.Columns["state_cd"].FilterInfo = new ColumnFilterInfo(0 < filter_state_view.Length ? "[state_cd] in (" + filter_state_view + ")" : "1 = 0");
                     }
                     else
                     {
