@@ -442,8 +442,8 @@ namespace TelsaVan.CompanyUserPc.FormView
                         {
                             int tmpShopId = KnUtil.parseInt32(gridView.GetRowCellValue(gridView.FocusedRowHandle, "shop_id").ToString());
 
-                            // The shop send dialog is gated by ORDER_MESSAGE_TO_DRIVER.
-                            if ((0 < tmpShopId) && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_TO_DRIVER))
+                            // The shop send dialog is gated by ORDER_MESSAGE_TO_SHOP.
+                            if ((0 < tmpShopId) && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_TO_SHOP))
                             {
                                 FormDlgTalkMessageToShop dlg = new FormDlgTalkMessageToShop(this, tmpShopId);
                                 dlg.Show();
@@ -456,8 +456,8 @@ namespace TelsaVan.CompanyUserPc.FormView
                         {
                             int tmpShopId = KnUtil.parseInt32(gridView.GetRowCellValue(gridView.FocusedRowHandle, "shop_id").ToString());
 
-                            // The shop receive dialog is gated by ORDER_MESSAGE_FROM_DRIVER.
-                            if((0 < tmpShopId) && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_FROM_DRIVER))
+                            // The shop receive dialog is gated by ORDER_MESSAGE_FROM_SHOP.
+                            if((0 < tmpShopId) && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_FROM_SHOP))
                             {
                                 FormDlgTalkMessageFromShop FormDlgTalkMessageFromShop = new FormDlgTalkMessageFromShop(this, tmpShopId);
                                 FormDlgTalkMessageFromShop.Show();
