@@ -501,7 +501,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                         {
                             Int32 shop_id = 0;
                             shop_id = KnUtil.parseInt32(this.gridView.GetRowCellValue(this.gridView.FocusedRowHandle, "shop_id").ToString());
-                            if (0 < shop_id && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_TO_DRIVER))
+                            if (0 < shop_id && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_TO_SHOP))
                             {
                                 FormDlgTalkMessageToShop frmDlg = new FormDlgTalkMessageToShop(this, shop_id);
                                 frmDlg.Show();
@@ -515,7 +515,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                             shop_id = KnUtil.parseInt32(this.gridView.GetRowCellValue(this.gridView.FocusedRowHandle, "shop_id").ToString());
                             // As with riders, a missing shop or a missing authority both end with
                             // no message.
-                            if (0 < shop_id && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_FROM_DRIVER))
+                            if (0 < shop_id && AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.ORDER_MESSAGE_FROM_SHOP))
                             {
                                 FormDlgTalkMessageFromShop frmDlg = new FormDlgTalkMessageFromShop(this, shop_id);
                                 frmDlg.Show();
