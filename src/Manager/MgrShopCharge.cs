@@ -51,12 +51,12 @@ namespace TelsaVan.CompanyUserPc.Manager
 
         public void Start()
         {
-            resultCount = new ShopChargeResultCount();
-            isRunning = true;
             if (thread != null)
             {
                 Stop();
             }
+            resultCount = new ShopChargeResultCount();
+            isRunning = true;
             thread = new System.Threading.Thread(new ThreadStart(ShopChargeSave));
             thread.Start();
         }
@@ -64,11 +64,13 @@ namespace TelsaVan.CompanyUserPc.Manager
         public void Stop()
         {
             isRunning = false;
+            var _thread = thread;
+            thread = null;
             try
             {
-                if (thread != null)
+                if (_thread != null)
                 {
-                    thread.Abort();
+                    _thread.Abort();
                 }
             }
             catch (Exception)
@@ -115,6 +117,7 @@ namespace TelsaVan.CompanyUserPc.Manager
         /// </summary>
         private void ShopChargeSave()
         {
+            var resultCount = this.resultCount;
             try
             {
                 int totalCount = dt.Rows.Count;
@@ -303,7 +306,10 @@ namespace TelsaVan.CompanyUserPc.Manager
             {
                 // There is no step to return an authorization number here, unlike in the cash
                 // move.
-                Stop();
+                if (thread == Thread.CurrentThread)
+                {
+                    Stop();
+                }
             }
         }
 
