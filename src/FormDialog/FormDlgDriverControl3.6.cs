@@ -189,6 +189,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rtBounds = new Rectangle(e.Bounds.X + offset, e.Bounds.Y, e.Bounds.Width - offset, e.Bounds.Height);
                                 e.Appearance.ForeColor = fontColor;
                                 e.Appearance.DrawString(e.Cache, sRealTime, rtBounds);
+                                e.Handled = true;
                             }
                             else
                             {
@@ -237,6 +238,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rtBounds = new Rectangle(e.Bounds.X + offset, e.Bounds.Y, e.Bounds.Width - offset, e.Bounds.Height);
                                 e.Appearance.ForeColor = fontColor;
                                 e.Appearance.DrawString(e.Cache, sElapsedTime, rtBounds);
+                                e.Handled = true;
                             }
                             else if (6 == stateCode)
                             {
@@ -246,6 +248,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                                 Rectangle rtBounds = new Rectangle(e.Bounds.X + offset, e.Bounds.Y, e.Bounds.Width - offset, e.Bounds.Height);
                                 e.Appearance.ForeColor = fontColor;
                                 e.Appearance.DrawString(e.Cache, sElapsedTime, rtBounds);
+                                e.Handled = true;
                             }
                             else
                             {
