@@ -237,6 +237,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                                 Rectangle _rect = new Rectangle(e.Bounds.X + _image_width, e.Bounds.Y, e.Bounds.Width - _image_width, e.Bounds.Height);
                                 e.Appearance.ForeColor = text_color;
                                 e.Appearance.DrawString(e.Cache, _text, _rect);
+                                e.Handled = true;
                             }
                             else if (6 == state_cd)
                             {
@@ -248,6 +249,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                                 Rectangle _rect = new Rectangle(e.Bounds.X + _image_width, e.Bounds.Y, e.Bounds.Width - _image_width, e.Bounds.Height);
                                 e.Appearance.ForeColor = text_color;
                                 e.Appearance.DrawString(e.Cache, _text, _rect);
+                                e.Handled = true;
                             }
                             else
                             {
