@@ -332,6 +332,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                         }
                         this.lblExcelPath.Text = openFileDialog.FileName;
                         btnResultListExportExcel.Visible = false;
+                        isAlreadyChargeSave = false;
                     }
                 }
                 catch (Exception ex)
@@ -344,12 +345,11 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     Cursor = Cursors.Default;
                 }
 
-                // Sending is re-enabled for a newly loaded list, and the "already sent" warning is
-                // cleared. This runs whether or not the load succeeded.
+                // Sending is enabled when the grid has rows. This runs whether or not the load
+                // succeeded; the "already sent" warning is cleared only for a newly loaded list.
                 if (0 < this.gridView.RowCount)
                 {
                     this.btnChargeSave.Enabled = true;
-                    isAlreadyChargeSave = false;
                 }
                 else
                 {
@@ -437,6 +437,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // 버튼 비활성화
             btnExcelImport.Enabled = false;
             btnChargeSave.Enabled = false;
+            btnExportExcelForm.Enabled = false;
 
             btnSaveStop.Enabled = true;
 
@@ -458,6 +459,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 // 버튼 활성화
                 btnExcelImport.Enabled = true;
                 btnChargeSave.Enabled = true;
+                btnExportExcelForm.Enabled = true;
 
                 btnSaveStop.Enabled = false;
 
