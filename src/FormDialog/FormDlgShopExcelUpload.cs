@@ -425,6 +425,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             btnExcelImport.Enabled = false;
             btnShopSave.Enabled = false;
             btnSaveStop.Enabled = true;
+            btnExportExcelForm.Enabled = false;
             ShowPanelControl();
         }
 
@@ -444,6 +445,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             btnExcelImport.Enabled = true;
             btnShopSave.Enabled = true;
             btnSaveStop.Enabled = false;
+            btnExportExcelForm.Enabled = true;
             panelControl.Hide();
 
             lblSuccessCount.Text = "성공 : " + successCount.ToString();
