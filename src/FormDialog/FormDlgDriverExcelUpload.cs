@@ -434,6 +434,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             btnExcelImport.Enabled = false;
             btnDriverSave.Enabled = false;
             btnSaveStop.Enabled = true;
+            btnExportExcelForm.Enabled = false;
             
             ShowPanelControl();
         }
@@ -453,6 +454,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             btnExcelImport.Enabled = true;
             btnDriverSave.Enabled = true;
             btnSaveStop.Enabled = false;
+            btnExportExcelForm.Enabled = true;
 
             panelControl.Hide();
             lblSuccessCount.Text = "성공 : " + successCount;
