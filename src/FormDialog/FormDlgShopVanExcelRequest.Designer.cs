@@ -452,6 +452,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.btnExcelImport.Enabled = false;
             this.btnVanSave.Enabled = false;
             this.btnSaveStop.Enabled = true;
+            this.btnExportExcelForm.Enabled = false;
             ShowPanelControl();
         }
 
@@ -470,6 +471,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.btnExcelImport.Enabled = true;
             this.btnVanSave.Enabled = true;
             this.btnSaveStop.Enabled = false;
+            this.btnExportExcelForm.Enabled = true;
             this.panelControl.Hide();
             this.btnResultListExportExcel.Visible = true;
 
