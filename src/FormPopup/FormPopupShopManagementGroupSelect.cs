@@ -130,7 +130,8 @@ namespace TelsaVan.CompanyUserPc.FormPopup
 
         private void gridView_DoubleClick(object sender, EventArgs e)
         {
-            if (0 <= gridView.FocusedRowHandle)
+            // A double-click on a header or the empty area below the rows picks nothing.
+            if (0 <= gridView.FocusedRowHandle && gridView.CalcHitInfo(gridControl.PointToClient(Control.MousePosition)).InRow)
                 setSelectedData();
         }
 
