@@ -285,7 +285,8 @@ namespace TelsaVan.CompanyUserPc.FormPopup
 
         private void gridView_DoubleClick(object sender, EventArgs e)
         {
-            if (gridView.FocusedRowHandle >= 0)
+            // A double-click on a header or the empty area below the rows picks nothing.
+            if (gridView.FocusedRowHandle >= 0 && gridView.CalcHitInfo(gridControl.PointToClient(Control.MousePosition)).InRow)
             {
                 // Double-click only confirms in single mode so that clicking in multi mode is left
                 // to checkbox selection.
