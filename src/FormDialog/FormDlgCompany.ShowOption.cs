@@ -7,7 +7,7 @@ using TelsaVan.CompanyUserPc.Object;
 namespace TelsaVan.CompanyUserPc.FormDialog {
     /// <summary>
     /// FormDlgCompany : Dialog Form - 업체 등록
-    /// FormDlgCompany.16.cs : 업체 선택 옵션 설정 정보를 컨트롤에 표시 (FormDlgCompany.Option.cs 의 반대 방향)
+    /// FormDlgCompany.ShowOption.cs : 업체 선택 옵션 설정 정보를 컨트롤에 표시 (FormDlgCompany.Option.cs 의 반대 방향)
     /// </summary>
     public partial class FormDlgCompany : FormDlgBase {
         // object 의 업체 설정 정보를 업체선택 설정 컨트롤에 표시
