@@ -13,7 +13,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 {
     /// <summary>
     /// FormDlgDriverControl2 : 배차 기사 목록, 가맹점 목록 및 지도
-    /// FormDlgDriverControl2.10.cs : 멤버, 컨트롤 선언, 생성자 (FormDlgDriverControl3 와 같은 구성)
+    /// FormDlgDriverControl2.Members.cs : 멤버, 컨트롤 선언, 생성자 (FormDlgDriverControl3 와 같은 구성)
     /// </summary>
     public partial class FormDlgDriverControl2 : FormDlgBase
     {
@@ -81,7 +81,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         private readonly Dictionary<long, ObjDriverControlArvLocate> _webDicOrderLine = new Dictionary<long, ObjDriverControlArvLocate>();
         #endregion
 
-        #region 컨트롤 (InitializeComponent 는 FormDlgDriverControl2.8.cs)
+        #region 컨트롤 (InitializeComponent 는 FormDlgDriverControl2.Layout.cs)
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraGrid.GridControl GcOrder;
