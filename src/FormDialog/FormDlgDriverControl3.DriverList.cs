@@ -14,7 +14,7 @@ using TelsaVan.CompanyUserPc.Protocol;
 namespace TelsaVan.CompanyUserPc.FormDialog
 {
     /// <summary>
-    /// FormDlgDriverControl3.10.cs : 선택 대리점 라이더 목록 로드, 라이더 선택, 지도 이동, 주문 목록,
+    /// FormDlgDriverControl3.DriverList.cs : 선택 대리점 라이더 목록 로드, 라이더 선택, 지도 이동, 주문 목록,
     /// 라이더 건수 / 위치 갱신, 배차대기 변경, 설정 저장
     /// (FormDlgDriverControl2 의 같은 이름 함수를 이 창의 컨트롤과 다건 대리점 선택에 맞춘 것)
     /// </summary>
