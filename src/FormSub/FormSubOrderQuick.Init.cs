@@ -11,7 +11,7 @@ namespace TelsaVan.CompanyUserPc.FormSub
 {
     /// <summary>
     /// FormSubOrderQuick : 퀵 주문 (의뢰지 -> 출발지 -> 도착지)
-    /// FormSubOrderQuick.5.cs : 멤버, 생성자, 컨트롤 초기화, 이벤트 (FormSubOrderDelivery 와 같은 구성)
+    /// FormSubOrderQuick.Init.cs : 멤버, 생성자, 컨트롤 초기화, 이벤트 (FormSubOrderDelivery 와 같은 구성)
     /// </summary>
     public partial class FormSubOrderQuick : FormSubOrderBase
     {
