@@ -14,7 +14,7 @@ using TelsaVan.CompanyUserPc.Object;
 namespace TelsaVan.CompanyUserPc.FormView
 {
     /// <summary>
-    /// FormViewOrderPastList.8.cs : 그리드 데이터 공급, 검색 필터, 상태별 건수, 페이지 로딩 결과
+    /// FormViewOrderPastList.DataAndFilters.cs : 그리드 데이터 공급, 검색 필터, 상태별 건수, 페이지 로딩 결과
     /// (FormViewOrderTodayList.3/.4.cs 와 같은 구성, 과거 주문의 상태 6~9 만 다룬다)
     /// </summary>
     public partial class FormViewOrderPastList : FormViewBase
@@ -50,7 +50,7 @@ namespace TelsaVan.CompanyUserPc.FormView
 
         /// <summary>
         /// Called from the paging thread for every page; a null table marks the end of the load.
-        /// The page is handed to the UI thread through callbackMergeLoadDataTable (.7.cs).
+        /// The page is handed to the UI thread through callbackMergeLoadDataTable (.Delegates.cs).
         /// </summary>
         private void loadThreadResult(DataTable _result_dt, int _total_count)
         {
