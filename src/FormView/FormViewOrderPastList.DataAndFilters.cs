@@ -15,7 +15,7 @@ namespace TelsaVan.CompanyUserPc.FormView
 {
     /// <summary>
     /// FormViewOrderPastList.DataAndFilters.cs : 그리드 데이터 공급, 검색 필터, 상태별 건수, 페이지 로딩 결과
-    /// (FormViewOrderTodayList.3/.4.cs 와 같은 구성, 과거 주문의 상태 6~9 만 다룬다)
+    /// (FormViewOrderTodayList.DataAndFilters/.ClearFilterAndExcel.cs 와 같은 구성, 과거 주문의 상태 6~9 만 다룬다)
     /// </summary>
     public partial class FormViewOrderPastList : FormViewBase
     {
