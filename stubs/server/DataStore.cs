@@ -898,7 +898,7 @@ namespace StandInServer
                             : stamp.Groups[2].Value == "user_login_id" ? user["login_id"].DeepClone() : (string)user["answer"]["company_user_name"];
                     continue;
                 }
-                // a new agency's company_original_name (what the sheets of job 55 match): its company_name when none was sent
+                // a new agency's company_original_name (what the bulk remittance sheets match): its company_name when none was sent
                 Match original = Regex.Match(col, "^(.*)original_name$");
                 if (original.Success)
                 {

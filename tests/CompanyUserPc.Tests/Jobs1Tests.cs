@@ -18,7 +18,7 @@ using Xunit;
 namespace TelsaVan.CompanyUserPc.Tests
 {
     /// <summary>
-    /// Jobs 1-34 and 71-74 of the job table, through the program as it joins them (menus of the
+    /// The start, orders, riders and the live servers, through the program as it joins them (menus of the
     /// main window, the views' and dialogs' own handlers) against the stand-in server.
     /// </summary>
     [Collection("jobs")]

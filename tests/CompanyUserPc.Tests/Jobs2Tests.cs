@@ -17,7 +17,7 @@ using Xunit;
 namespace TelsaVan.CompanyUserPc.Tests
 {
     /// <summary>
-    /// Jobs 35-70 of the job table (shops, agencies and money, staff, notices, group admin),
+    /// Shops, agencies and money, staff, notices and group admin,
     /// through the main window's menus and the views' and dialogs' own handlers, against the stand-in.
     /// </summary>
     [Collection("jobs")]
@@ -1076,7 +1076,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => dlg.Close());
             }
 
-            // 대리점 개별차감 of 강남지사 (the job 30 view's agency twin): picked again, the agency lists its deduction
+            // 대리점 개별차감 of 강남지사 (the agency twin of the rider deduction view): picked again, the agency lists its deduction
             m_fx.ui(() => { foreach (FormViewCompanyCashDeductPrivateSetting old in m_fx.Main.MdiChildren.OfType<FormViewCompanyCashDeductPrivateSetting>()) old.Close(); });
             m_fx.click(m_fx.Main, "btn_company_cash_deduct_private_setting");
             Form sub = JobFixture.get<Form>(m_fx.waitView<FormViewCompanyCashDeductPrivateSetting>(), "m_sub_dlg_setting");
@@ -1611,7 +1611,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             m_fx.click(dlg, "ctr_btn_close");
             Assert.Equal(712, (int)sent("ccp_NoticeBoard_ObjRead", before + 1)["@_notice_nid"]);
-            // (then a notice another test wrote, job 65's) the last one closes the window
+            // (then the notice that Job65_NewNotice_ToTheAgencyAndItsSubAgencies wrote) the last one closes the window
             for (int i = 0; i < 5 && m_fx.ui(() => dlg.Visible); i++)
                 m_fx.click(dlg, "ctr_btn_close");
             Assert.False(m_fx.ui(() => dlg.Visible));
