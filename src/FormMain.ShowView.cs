@@ -456,10 +456,10 @@ namespace TelsaVan.CompanyUserPc
                 // shows nothing.
                 if (data_table != null && 0 < data_table.Rows.Count)
                 {
-                    FormDialog.FormDlgLoadNotice node = new FormDialog.FormDlgLoadNotice(this, data_table);
+                    FormDialog.FormDlgLoadNotice dlg = new FormDialog.FormDlgLoadNotice(this, data_table);
                     // The dialog is shown modeless, so the main window stays usable while it is
                     // open.
-                    node.Show();
+                    dlg.Show();
                 }
             }
             catch (Exception ex)

@@ -160,7 +160,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog {
             parameter[(int)OrderLineArray.state_cd] = orderLine.state_cd;
             // Whole minutes since order.date_2, truncated toward zero, so 12.7 minutes is sent as
             // 12.
-            parameter[(int)OrderLineArray.odor_flg] = KnUtil.parseInt32(Math.Truncate((DateTime.Now - order.date_2).TotalMinutes).ToString());
+            parameter[(int)OrderLineArray.elapsed_time] = KnUtil.parseInt32(Math.Truncate((DateTime.Now - order.date_2).TotalMinutes).ToString());
 
 
             parameter[(int)OrderLineArray.is_show] = this.ChkMapShowArrivalName.Checked;

@@ -61,7 +61,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         /// shop_style_name_class 14), so new members belong at the end.
         /// </summary>
         private enum OrderLineArray { order_id, dpt_locate_crypt_x, dpt_locate_crypt_y, arv_locate_crypt_x, arv_locate_crypt_y, state_cd,
-            odor_flg,
+            elapsed_time,
             is_show,
             arv_locate_address,
             is_shop_show, shop_id,

@@ -309,12 +309,12 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 locateY = 37.56702804565430;
                 locateX = 126.97808074951172;
             }
-            var ddd = 5;
+            var zoomLevel = 5;
             var webMapDriverControlNewUrl = AppCore.Instance.GetWebMapDriverControlNewUrl();
             // The rnd value changes on every load, so the browser cannot serve a cached copy of
             // the map page. The coordinates are written into the query string with the current
             // culture's number format.
-            var targetUrl = $"{webMapDriverControlNewUrl}?{"lat"}={locateY}&{"lng"}={locateX}&{"lev"}={ddd}&rnd={DateTime.Now.Ticks}";
+            var targetUrl = $"{webMapDriverControlNewUrl}?{"lat"}={locateY}&{"lng"}={locateX}&{"lev"}={zoomLevel}&rnd={DateTime.Now.Ticks}";
             WebMap.Url = new Uri(targetUrl);
             // Dropping a file on the control, the browser context menu and browser shortcuts are
             // all disabled, so the user cannot navigate the control away from the map page.

@@ -120,7 +120,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
             // Setting this raises RbCourtroom_CheckedChanged, which fills the level 0 combo box
             // with legal-district names.
-            this.RbCourtroom.Checked = true;
+            this.RbLegalDong.Checked = true;
 
             this.InitGridView();
         }
@@ -671,7 +671,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
         /// <summary>
         /// Appends names to the combo box for the given level; it does not clear it first. Callers
-        /// clear it through ClearPnTopData. area_type is 0 when legal districts (RbCourtroom) are
+        /// clear it through ClearPnTopData. area_type is 0 when legal districts (RbLegalDong) are
         /// selected and 1 otherwise.
         /// </summary>
         private void LoadAreaBoundaryNameList(ObjAreaBoundary.AREA_LEVEL levelType, int areaParentCd)
@@ -683,7 +683,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     sqlCn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
 
                     sqlCn.addParameter("@_area_level", (int)levelType);
-                    sqlCn.addParameter("@_area_type", RbCourtroom.Checked ? 0 : 1);
+                    sqlCn.addParameter("@_area_type", RbLegalDong.Checked ? 0 : 1);
                     sqlCn.addParameter("@_area_parent_cd", areaParentCd);
 
                     DataTable dt = sqlCn.execDatatableProcedure("ccp_AreaBoundary_NameList");
@@ -733,7 +733,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     sqlCn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
 
                     sqlCn.addParameter("@_area_level", (int)areaLevel);
-                    sqlCn.addParameter("@_area_type", RbCourtroom.Checked ? 0 : 1);
+                    sqlCn.addParameter("@_area_type", RbLegalDong.Checked ? 0 : 1);
                     sqlCn.addParameter("@_area_cd", areaCd);
 
                     DataTable dt = sqlCn.execDatatableProcedure("ccp_AreaBoundary_ObjLoad");
@@ -871,14 +871,14 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 CbAreaBoundaryLevel0.SelectedIndex = -1;
             }
 
-            if (control == RbCourtroom || control == RbAdministrative)
+            if (control == RbLegalDong || control == RbAdministrative)
                 return;
 
             // With a null control, all four boxes are emptied without resetting the radio buttons.
             if (control == null)
                 return;
 
-            RbCourtroom.Checked = true;
+            RbLegalDong.Checked = true;
             // Called directly because the radio button may already be checked, in which case
             // setting Checked raises no event and level 0 would stay empty.
             RbCourtroom_CheckedChanged(null, null);
@@ -1033,7 +1033,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.CbAreaBoundaryLevel1 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.CbAreaBoundaryLevel0 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.BtnAreaBoundarySearch = new System.Windows.Forms.Button();
-            this.RbCourtroom = new System.Windows.Forms.RadioButton();
+            this.RbLegalDong = new System.Windows.Forms.RadioButton();
             this.RbAdministrative = new System.Windows.Forms.RadioButton();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GcList)).BeginInit();
@@ -1288,7 +1288,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.PnTop.Controls.Add(this.CbAreaBoundaryLevel1);
             this.PnTop.Controls.Add(this.CbAreaBoundaryLevel0);
             this.PnTop.Controls.Add(this.BtnAreaBoundarySearch);
-            this.PnTop.Controls.Add(this.RbCourtroom);
+            this.PnTop.Controls.Add(this.RbLegalDong);
             this.PnTop.Controls.Add(this.RbAdministrative);
             this.PnTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.PnTop.Location = new System.Drawing.Point(267, 50);
@@ -1364,16 +1364,16 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.BtnAreaBoundarySearch.UseVisualStyleBackColor = true;
             this.BtnAreaBoundarySearch.Click += new System.EventHandler(this.BtnAreaBoundarySearch_Click);
             // 
-            // RbCourtroom
+            // RbLegalDong
             // 
-            this.RbCourtroom.AutoSize = true;
-            this.RbCourtroom.Location = new System.Drawing.Point(6, 4);
-            this.RbCourtroom.Name = "RbCourtroom";
-            this.RbCourtroom.Size = new System.Drawing.Size(64, 17);
-            this.RbCourtroom.TabIndex = 1;
-            this.RbCourtroom.Text = "법정동";
-            this.RbCourtroom.UseVisualStyleBackColor = true;
-            this.RbCourtroom.CheckedChanged += new System.EventHandler(this.RbCourtroom_CheckedChanged);
+            this.RbLegalDong.AutoSize = true;
+            this.RbLegalDong.Location = new System.Drawing.Point(6, 4);
+            this.RbLegalDong.Name = "RbLegalDong";
+            this.RbLegalDong.Size = new System.Drawing.Size(64, 17);
+            this.RbLegalDong.TabIndex = 1;
+            this.RbLegalDong.Text = "법정동";
+            this.RbLegalDong.UseVisualStyleBackColor = true;
+            this.RbLegalDong.CheckedChanged += new System.EventHandler(this.RbCourtroom_CheckedChanged);
             // 
             // RbAdministrative
             // 
@@ -1455,7 +1455,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         private DevExpress.XtraEditors.ComboBoxEdit CbAreaBoundaryLevel1;
         private DevExpress.XtraEditors.ComboBoxEdit CbAreaBoundaryLevel0;
         private System.Windows.Forms.Button BtnAreaBoundarySearch;
-        private System.Windows.Forms.RadioButton RbCourtroom;
+        private System.Windows.Forms.RadioButton RbLegalDong;
         private System.Windows.Forms.RadioButton RbAdministrative;
     }
 }

@@ -599,8 +599,8 @@ namespace TelsaVan.CompanyUserPc.FormView
             if (null == treelist_company.FocusedNode) return;
             if (treelist_company.FocusedNode.Id < 0 && sender.GetType() != typeof(TreeList)) return;
 
-            var mouth = e.Button;
-            if (mouth != MouseButtons.Left) return;
+            var button = e.Button;
+            if (button != MouseButtons.Left) return;
                 
             // Only a left double-click opens the editor. A row without company_id passes 0, which
             // shows the "no branch selected" message instead.

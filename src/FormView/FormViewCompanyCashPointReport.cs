@@ -505,8 +505,8 @@ namespace TelsaVan.CompanyUserPc.FormView
             int search_df = KnUtil.getIntDateYMD(ctr_dte_from.DateTime);
             int search_dt = KnUtil.getIntDateYMD(ctr_dte_to.DateTime);
 
-            object tetx = gridView_company.GetFocusedDataRow();
-            if (tetx != null)
+            object focusedRow = gridView_company.GetFocusedDataRow();
+            if (focusedRow != null)
             {
                 this.Cursor = Cursors.WaitCursor;
                 

@@ -276,11 +276,11 @@ namespace TelsaVan.CompanyUserPc.FormView
                                         worksheet[Convert.ToChar(65 + i).ToString() + ":" + Convert.ToChar(65 + i).ToString()].NumberFormat = "@";
                                     }
                                 }
-                                // Each sheet holds at most 500000 data rows. Once foo reaches that
-                                // count, a new sheet is added with its own header row and foo
+                                // Each sheet holds at most 500000 data rows. Once sheetRow reaches that
+                                // count, a new sheet is added with its own header row and sheetRow
                                 // restarts at 0.
                                 int intLimit=500000;
-                                int foo = 0;
+                                int sheetRow = 0;
                                 if(gridViewDriver.GetSelectedRows().Count() > 1)
                                 {
                                     foreach (var item in gridViewDriver.GetSelectedRows())
@@ -293,25 +293,25 @@ namespace TelsaVan.CompanyUserPc.FormView
                                         searchViewData();
                                         for (int i = 0; i < gridView.RowCount; i++)
                                         {
-                                            if(foo == intLimit)
+                                            if(sheetRow == intLimit)
                                             {
                                                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
                                                 for (int i2 = 0; i2 < gridView.Columns.Count; i2++)
                                                 {
                                                     worksheet.Cells[1, i2 + 1] = gridView.Columns[i2].Caption;
                                                 }
-                                                foo = 0;
+                                                sheetRow = 0;
                                             }
-                                            // foo is incremented before it is written, so data
-                                            // rows go to foo + 1. The first data row is therefore
+                                            // sheetRow is incremented before it is written, so data
+                                            // rows go to sheetRow + 1. The first data row is therefore
                                             // 2, under the header.
-                                            foo += 1;
+                                            sheetRow += 1;
                                             for (int j = 0; j < gridView.Columns.Count; j++)
                                             {
                                                 // Display text is written, so values appear as they
                                                 // look in the grid, with number formatting and dates
                                                 // like yyyy.MM.dd.
-                                                worksheet.Cells[foo + 1, j + 1] = gridView.GetRowCellDisplayText(i, gridView.Columns[j]);
+                                                worksheet.Cells[sheetRow + 1, j + 1] = gridView.GetRowCellDisplayText(i, gridView.Columns[j]);
                                             }
                                         }
                                     }

@@ -74,11 +74,11 @@ namespace TelsaVan.CompanyUserPc.Object
         /// </summary>
         public ObjDriverDeductGroup getSameValueObj(Int64 _group_id)
         {
-            foreach (ObjDriverDeductGroup dev in this.m_list)
+            foreach (ObjDriverDeductGroup obj in this.m_list)
             {
-                if (dev.group_id == _group_id)
+                if (obj.group_id == _group_id)
                 {
-                    return dev;
+                    return obj;
                 }
             }
             return null;

@@ -216,7 +216,7 @@ namespace TelsaVan.CompanyUserPc.Object
             if (!File.Exists(this.file_url))
                 return null;
 
-            byte[] arrImageBfutilsBinary = null;
+            byte[] arrImageBinary = null;
             int imgLen = 0;
 
             // Images over 900 pixels on their longer side are scaled so that side becomes 900; for
@@ -224,19 +224,19 @@ namespace TelsaVan.CompanyUserPc.Object
             // branch.
             if (900 < this.image.Width && this.image.Width > this.image.Height)
             {
-                arrImageBfutilsBinary = AppUtil.getImageFixedWidthBinaryData(900, this.image.Height, this.image);
+                arrImageBinary = AppUtil.getImageFixedWidthBinaryData(900, this.image.Height, this.image);
             }
             else if (900 < this.image.Height && this.image.Width < this.image.Height)
             {
-                arrImageBfutilsBinary = AppUtil.getImageFixedHeightBinaryData(this.image.Width, 900, this.image);
+                arrImageBinary = AppUtil.getImageFixedHeightBinaryData(this.image.Width, 900, this.image);
             }
             else
             {
-                arrImageBfutilsBinary = AppUtil.convertImageToBinary(this.image);
+                arrImageBinary = AppUtil.convertImageToBinary(this.image);
             }
 
             // The length is written before the bytes so the receiver knows where the image ends.
-            imgLen = arrImageBfutilsBinary.Length;
+            imgLen = arrImageBinary.Length;
 
             //바이너리 출력b 선언
             using (MemoryStream ms = new MemoryStream())
@@ -260,7 +260,7 @@ namespace TelsaVan.CompanyUserPc.Object
                     bw.Write(img_ext_b.Length);
                     bw.Write(img_ext_b);     //확장명
                     bw.Write(imgLen);
-                    bw.Write(arrImageBfutilsBinary);
+                    bw.Write(arrImageBinary);
 
                 }
                 // ToArray is called after the writer is disposed, which flushes all writes into
