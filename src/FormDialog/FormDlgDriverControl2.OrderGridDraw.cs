@@ -116,7 +116,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                             // The express-fee marker is drawn only when bit value 4 is set in
                             // extra_flag. Otherwise the cell falls back to the grid's default
                             // text.
-                            if (0 >= (4 & extra_flag))
+                            if (0 >= ((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_REQUEST_FAST & extra_flag))
                                 break;
 
                             int state_cd = KnUtil.parseInt32(GvOrder.GetRowCellValue(e.RowHandle, "state_cd").ToString());
@@ -166,8 +166,8 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                             // shows the elapsed time but without the icon.
                             if (0 < state_cd && state_cd < 5)
                             {
-                                int showOrive = KnUtil.parseInt32(GvOrder.GetRowCellValue(e.RowHandle, "extra_flag").ToString());
-                                imgFile = ObjOrder.getExtraFlagImage(showOrive, 1);
+                                int extraFlag = KnUtil.parseInt32(GvOrder.GetRowCellValue(e.RowHandle, "extra_flag").ToString());
+                                imgFile = ObjOrder.getExtraFlagImage(extraFlag, 1);
                             }
 
                             if (imgFile != null)
@@ -329,7 +329,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                             // The standby marker reuses the extra-flag value 16384, so the same
                             // image, text and colour helpers as extra_flag can draw it. 0 means
                             // the row is not on standby.
-                            int fillDyeFlag = (GvOrder.GetDataRow(e.RowHandle)["baecha_standby"].ToString() == "True" ? 16384 : 0);
+                            int standbyFlag = (GvOrder.GetDataRow(e.RowHandle)["baecha_standby"].ToString() == "True" ? (int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY : 0);
 
                             int state_cd = KnUtil.parseInt32(e.CellValue.ToString());
 
@@ -339,10 +339,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                             // The standby icon replaces the state icon only for state_cd 0 or 2.
                             // In every other state, baecha_standby is ignored and the normal state
                             // image is drawn.
-                            if (0 < fillDyeFlag && (0 == state_cd || 2 == state_cd))
+                            if (0 < standbyFlag && (0 == state_cd || 2 == state_cd))
                             {
-                                stateString = ObjOrder.getOrderExtraFlagString(fillDyeFlag);
-                                imgFile = ObjOrder.getExtraFlagImage(fillDyeFlag, 0);
+                                stateString = ObjOrder.getOrderExtraFlagString(standbyFlag);
+                                imgFile = ObjOrder.getExtraFlagImage(standbyFlag, 0);
                             }
                             else
                             {
@@ -625,7 +625,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 // Row colour follows the same rule as the state_cd cell: standby rows in state 0
                 // or 2 take the standby colour, and all others take the colour of their state.
                 if (row["baecha_standby"].ToString() == "True" && (row["state_cd"].ToString() == "0" || row["state_cd"].ToString() == "2"))
-                    bkColor = ObjOrder.getExtraFlagColor(16384, true);
+                    bkColor = ObjOrder.getExtraFlagColor((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, true);
                 else if (row != null && row.Table.Columns.Contains("state_cd"))
                     bkColor = ObjOrder.getStateColor(KnUtil.parseInt32(row["state_cd"].ToString()), true);
                 else

@@ -40,7 +40,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     // This entry sits between states 2 and 3 in the menu, but it sets an extra
                     // flag on the order through ChangeOrderStandby rather than a state number.
                     // Keep its name in step with the matching case below.
-                    menus.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getOrderExtraFlagString(16384) + " 상태로 변경", "popup_btn_baecha_standby", ObjOrder.getExtraFlagImage(16384, 0), PmOrder_ItemClick, false));
+                    menus.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getOrderExtraFlagString((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY) + " 상태로 변경", "popup_btn_baecha_standby", ObjOrder.getExtraFlagImage((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, 0), PmOrder_ItemClick, false));
                     menus.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getStateString(3) + " 상태로 변경", "popup_btn_state_3", ObjOrder.getStateImage(3), PmOrder_ItemClick, false));
                     menus.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getStateString(4) + " 상태로 변경", "popup_btn_state_4", ObjOrder.getStateImage(4), PmOrder_ItemClick, false));
 

@@ -539,7 +539,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     // takes precedence over the state colour.
                     if (row["baecha_standby"].ToString() == "True")
                     {
-                        color = ObjOrder.getExtraFlagColor(16384, true);
+                        color = ObjOrder.getExtraFlagColor((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, true);
 
                     }
                     else if (null != row && row.Table.Columns.Contains("state_cd"))

@@ -488,7 +488,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             ctr_color_state_2.Color = ObjOrder.getStateColor(2, true);
             // The extra-flag value 16384 must match the number used in the
             // "order_extra_flag_16384_color" key written on save.
-            cpColorBaechaStandby.Color = ObjOrder.getExtraFlagColor(16384, true);
+            cpColorBaechaStandby.Color = ObjOrder.getExtraFlagColor((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, true);
             ctr_color_state_3.Color = ObjOrder.getStateColor(3, true);
             ctr_color_state_4.Color = ObjOrder.getStateColor(4, true);
             ctr_color_state_5.Color = ObjOrder.getStateColor(5, true);
@@ -546,7 +546,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             ctr_color_state_0.Color = ObjOrder.getStateColor(0, false);
             ctr_color_state_1.Color = ObjOrder.getStateColor(1, false);
             ctr_color_state_2.Color = ObjOrder.getStateColor(2, false);
-            cpColorBaechaStandby.Color = ObjOrder.getExtraFlagColor(16384, false);
+            cpColorBaechaStandby.Color = ObjOrder.getExtraFlagColor((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, false);
             ctr_color_state_3.Color = ObjOrder.getStateColor(3, false);
             ctr_color_state_4.Color = ObjOrder.getStateColor(4, false);
             ctr_color_state_5.Color = ObjOrder.getStateColor(5, false);

@@ -458,7 +458,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                         int extra_flag = KnUtil.parseInt32(gridView.GetRowCellValue(e.RowHandle, "extra_flag").ToString());
                         // Bit 2 of extra_flag marks an urgent-delivery order. Without it the cell
                         // is left to default drawing.
-                        if (0 < (extra_flag & (1 << 2))) {
+                        if (0 < (extra_flag & (int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_REQUEST_FAST)) {
                             int orderStateCd = KnUtil.parseInt32(gridView.GetRowCellValue(e.RowHandle, "state_cd").ToString());
                             int cost = KnUtil.parseInt32(e.CellValue.ToString());
                             int imageSizeX = 0;

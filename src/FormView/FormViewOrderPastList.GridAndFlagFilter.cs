@@ -97,11 +97,11 @@ namespace TelsaVan.CompanyUserPc.FormView
                         // Bit 4 of extra_flag enables the icon-and-amount drawing. When it is
                         // clear, the cell falls back to the grid's default text. For example,
                         // extra_flag 5 (binary 101) draws, while extra_flag 3 does not.
-                        if (0 >= (4 & extra_flag))
+                        if (0 >= ((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_REQUEST_FAST & extra_flag))
                             break;
                         int state_cd = KnUtil.parseInt32(gridView.GetRowCellValue(e.RowHandle , "state_cd").ToString());
                         int shop_fast_amount = KnUtil.parseInt32(e.CellValue.ToString());
-                        int btu = 0;            // '후불정산(x)' 이미지의 폭
+                        int imageOffsetX = 0;            // '후불정산(x)' 이미지의 폭
                         Image imgFastShop = null;
                         // The success image is chosen only when the order is in state 6 and the
                         // amount is positive. A zero amount in state 6 still gets the non-success
@@ -113,13 +113,13 @@ namespace TelsaVan.CompanyUserPc.FormView
                         {
                             // The text is shifted by the image width plus a 2-pixel gap. The image
                             // itself sits 1 pixel in from the left edge.
-                            btu += imgFastShop.Width + 2;
+                            imageOffsetX += imgFastShop.Width + 2;
                             pt.X = e.Bounds.Location.X + 1;
                             pt.Y = e.Bounds.Location.Y + ((e.Bounds.Height - imgFastShop.Height) / 2);
                             e.Graphics.DrawImage(imgFastShop, pt.X, pt.Y, imgFastShop.Width, imgFastShop.Height);
                         }
                         Color lcr = Color.Black;
-                        rtText = new Rectangle(e.Bounds.X + btu, e.Bounds.Y, e.Bounds.Width - btu, e.Bounds.Height);
+                        rtText = new Rectangle(e.Bounds.X + imageOffsetX, e.Bounds.Y, e.Bounds.Width - imageOffsetX, e.Bounds.Height);
                         e.Appearance.ForeColor = lcr;
                         e.Appearance.DrawString(e.Cache, KnUtil.formatMoney(shop_fast_amount), rtText);
                         e.Handled = true;

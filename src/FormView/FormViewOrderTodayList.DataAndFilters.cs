@@ -61,7 +61,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                     {
                         // Bit 16384 of extra_flag sets baecha_standby. For example, 16385 gives
                         // True and 1 gives False. The text is written into a bool column.
-                        if (0 < (KnUtil.parseInt32(row["extra_flag"].ToString()) & 16384))
+                        if (0 < (KnUtil.parseInt32(row["extra_flag"].ToString()) & (int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY))
                             row["baecha_standby"] = "True";
                         else
                             row["baecha_standby"] = "False";
@@ -158,7 +158,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                     {
                         // Bit 16384 of extra_flag decides baecha_standby, which setFilterState
                         // filters on.
-                        if (0 < (KnUtil.parseInt32(dr["extra_flag"].ToString()) & 16384))
+                        if (0 < (KnUtil.parseInt32(dr["extra_flag"].ToString()) & (int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY))
                             dr["baecha_standby"] = "True";
                         else
                             dr["baecha_standby"] = "False";

@@ -128,7 +128,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                     // of its state colour. Standby rows in any other state fall through to the
                     // state colour.
                     if ("True" == dr["baecha_standby"].ToString() && ("0" == dr["state_cd"].ToString() || "2" == dr["state_cd"].ToString())) {
-                        backcolor = ObjOrder.getExtraFlagColor(16384, true);
+                        backcolor = ObjOrder.getExtraFlagColor((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, true);
                     }
                     else if (null != dr && dr.Table.Columns.Contains("state_cd"))
                     {

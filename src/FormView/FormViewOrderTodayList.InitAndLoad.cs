@@ -176,7 +176,7 @@ namespace TelsaVan.CompanyUserPc.FormView
 					// The two extra-flag items come after state 2 and before state 3 in the menu
 					// order.
 					popupmenu_items.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getOrderExtraFlagString(1) + " 상태로 변경", "popup_btn_packeage_ready", ObjOrder.getExtraFlagImage(1, 0), popupMenu_ItemClick, false));
-					popupmenu_items.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getOrderExtraFlagString(16384) + " 상태로 변경", "popup_btn_baecha_standby", ObjOrder.getExtraFlagImage(16384, 0), popupMenu_ItemClick, false));
+					popupmenu_items.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getOrderExtraFlagString((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY) + " 상태로 변경", "popup_btn_baecha_standby", ObjOrder.getExtraFlagImage((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY, 0), popupMenu_ItemClick, false));
 					popupmenu_items.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getStateString(3) + " 상태로 변경", "popup_btn_state_3", ObjOrder.getStateImage(3), popupMenu_ItemClick, false));
 					popupmenu_items.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getStateString(4) + " 상태로 변경", "popup_btn_state_4", ObjOrder.getStateImage(4), popupMenu_ItemClick, false));
 					popupmenu_items.Add(KnDevexpressFunc.createPopupmenuButton(ObjOrder.getStateString(5) + " 상태로 변경", "popup_btn_state_5", ObjOrder.getStateImage(5), popupMenu_ItemClick, false));

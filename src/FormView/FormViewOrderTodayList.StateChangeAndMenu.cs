@@ -615,7 +615,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                                 if (link.Item.Name == "popup_btn_baecha_standby")
                                 {
                                     link.Visible = true;
-                                    link.Caption = ObjOrder.getOrderExtraFlagString(16384) + " 상태로 변경";
+                                    link.Caption = ObjOrder.getOrderExtraFlagString((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY) + " 상태로 변경";
                                 }
                             }
                         }
@@ -626,7 +626,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                                 if (link.Item.Name == "popup_btn_baecha_standby")
                                 {
                                     link.Visible = true;
-                                    link.Caption = ObjOrder.getOrderExtraFlagString(16384) + " 취소 상태로 변경";
+                                    link.Caption = ObjOrder.getOrderExtraFlagString((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_BAECHA_STANDBY) + " 취소 상태로 변경";
                                 }
                             }
                         }

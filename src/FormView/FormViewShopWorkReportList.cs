@@ -633,7 +633,7 @@ namespace TelsaVan.CompanyUserPc.FormView
               Int32 extra_flag = KnUtil.parseInt32(gridView_detail.GetRowCellValue(e.RowHandle, "extra_flag").ToString());
               // Bit 4 of extra_flag marks the fast-delivery extra; without it the cell falls
               // through to default drawing, and no icon is drawn.
-              if (0 >= (4 & extra_flag))
+              if (0 >= ((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_REQUEST_FAST & extra_flag))
               {
                 break;
               }
