@@ -426,7 +426,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     {
                         string m_Caption = "상태변경";
                         string m_Body = string.Format("선택하신 주문을 [{0}] 상태로 변경 하시겠습니까?",
-                            ObjOrder.getStateString((int)newStateCd));
+                            ObjOrder.getStateString(newStateCd));
                         if (DialogResult.Yes != KnDevexpressFunc.showMessage(m_Body, m_Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                         {
                             return false;

@@ -426,7 +426,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                             // With no image the text is indented 4 px. With an image it moves
                             // right by the image width plus 4, leaving a 2 px gap on each side of
                             // the icon.
-                            Rectangle rt = new Rectangle(e.Bounds.X + (int)imageSizeX, e.Bounds.Y, e.Bounds.Width - (int)imageSizeX, e.Bounds.Height);
+                            Rectangle rt = new Rectangle(e.Bounds.X + imageSizeX, e.Bounds.Y, e.Bounds.Width - imageSizeX, e.Bounds.Height);
                             e.Appearance.DrawString(e.Cache, strText, rt);
                             e.Handled = true;
 
@@ -448,7 +448,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                                 e.Graphics.DrawImage(img, st.X, st.Y, img.Width, img.Height);
                             }
 
-                            Rectangle rt = new Rectangle(e.Bounds.X + (int)imageSizeX, e.Bounds.Y, e.Bounds.Width - (int)imageSizeX, e.Bounds.Height);
+                            Rectangle rt = new Rectangle(e.Bounds.X + imageSizeX, e.Bounds.Y, e.Bounds.Width - imageSizeX, e.Bounds.Height);
                             e.Appearance.DrawString(e.Cache, strText, rt);
                             e.Handled = true;
 
@@ -627,7 +627,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                                 e.Graphics.DrawImage(img, st.X, st.Y, img.Width, img.Height);
                             }
 
-                            Rectangle rt = new Rectangle(e.Bounds.X + (int)imageSizeX, e.Bounds.Y, e.Bounds.Width - (int)imageSizeX, e.Bounds.Height);
+                            Rectangle rt = new Rectangle(e.Bounds.X + imageSizeX, e.Bounds.Y, e.Bounds.Width - imageSizeX, e.Bounds.Height);
                             e.Appearance.DrawString(e.Cache, strText, rt);
                             e.Handled = true;
 

@@ -581,7 +581,7 @@ namespace TelsaVan.CompanyUserPc.FormView
 								// and remainder. For example, 20240315 gives 2024-3-15. The month
 								// and day are not zero-padded, so 20240305 shows as 2024-3-5. An
 								// empty or non-numeric value keeps the "-" set above.
-								e.DisplayText =  String.Format("{0}-{1}-{2}", (int)(i_date/10000) ,(i_date % 10000) /100, (i_date % 100));
+								e.DisplayText =  String.Format("{0}-{1}-{2}", i_date / 10000 ,(i_date % 10000) /100, (i_date % 100));
 							}
 						}
 						break;

@@ -573,9 +573,9 @@ namespace TelsaVan.CompanyUserPc.FormView
                 Int32 d_date = KnUtil.parseInt32(e.CellValue.ToString());
                 // The business date is an int in yyyyMMdd form and is split by arithmetic;
                 // 20240305 gives 2024, 3 and 5 and is shown as "2024-3-5" without zero padding.
-                Int32 d_year = (Int32)(d_date / 10000);
-                Int32 d_month = (Int32)((d_date % 10000) / 100);
-                Int32 d_day = (Int32)(d_date % 100);
+                Int32 d_year = d_date / 10000;
+                Int32 d_month = (d_date % 10000) / 100;
+                Int32 d_day = d_date % 100;
                 e.DisplayText = String.Format("{0}-{1}-{2}", d_year, d_month, d_day);
               }
             }

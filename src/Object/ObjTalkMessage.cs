@@ -92,20 +92,20 @@ namespace TelsaVan.CompanyUserPc.Object
         }
         public void initObj()
         {
-            nid = (long)0;
-            from_id = (int)0;
-            from_user_id = (int)0;
-            to_id = (int)0;
-            to_company_id = (int)0;
+            nid = 0;
+            from_id = 0;
+            from_user_id = 0;
+            to_id = 0;
+            to_company_id = 0;
 
             message_type_cd = 0;
             message_head = "";
             message_body = "";
-            is_read = (int)0;
-            read_user_id = (int)0;
+            is_read = 0;
+            read_user_id = 0;
             read_user_name = "";
             read_datetime = DateTime.MinValue;
-            reg_user_id = (int)0;
+            reg_user_id = 0;
             reg_user_name = "";
             reg_datetime = DateTime.MinValue;
         }

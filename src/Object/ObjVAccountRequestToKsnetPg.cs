@@ -143,7 +143,7 @@ namespace TelsaVan.CompanyUserPc.Object
                         if (0 < readLen)
                         {
                             Array.Copy(this.m_temp_buf, 0, _recv_buf, recvLen, readLen);
-                            recvLen += (int)readLen;
+                            recvLen += readLen;
                         }
                     }
                     while (0 < readLen);
@@ -156,7 +156,7 @@ namespace TelsaVan.CompanyUserPc.Object
                 return 0;
             }
 
-            return (int)recvLen;
+            return recvLen;
         }   
     }
 }
