@@ -96,7 +96,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => !dlg.Visible), "the phone setup stayed open");
         }
 
-        // ---- A. start-up & session
+        // ---- start-up & session
 
         [Fact]
         public void Job03_UpdateWindow_LaterGoesOnToTheMainWindow()
@@ -178,7 +178,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
-        // ---- B. program menu & workspace
+        // ---- program menu & workspace
 
         [Fact]
         public void Job10_SaveOpenWindows_RemembersTheTabs()
@@ -308,7 +308,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
-        // ---- C. orders
+        // ---- orders
 
         [Fact]
         public void Job11_TodayBoard_ShowsTodaysOrders()
@@ -683,7 +683,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(new object[] { "SPC-240001", "SPC-240002" }, m_fx.column(grid(view), "spc_call_num").OrderBy(x => x));
         }
 
-        // ---- D. dispatch / operations control
+        // ---- dispatch / operations control
 
         [Fact]
         public void Job20_RiderControl_ListsThePickedAgencysRiders()
@@ -864,7 +864,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             m_fx.ui(() => dlg.Close());
         }
 
-        // ---- E. riders
+        // ---- riders
 
         [Fact]
         public void Job24_RiderList_ShowsTheRiders()
@@ -1348,7 +1348,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(times.OrderByDescending(x => x), times);
         }
 
-        // ---- K. background jobs
+        // ---- background jobs
 
         [Fact]
         public void Job71_SyncStateChange_ReachesTheOpenBoard()

@@ -102,7 +102,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.column(grid(_owner, _grid), _field).Select(Convert.ToInt64).ToList();
         }
 
-        // ---- F. shops
+        // ---- shops
 
         [Fact]
         public void Job35_ShopList_ShowsTheShopsAndStopsTheSelectedOnes()
@@ -725,7 +725,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => m_fx.column(grid(view), "customer_name").SequenceEqual(new object[] { "박준호" })), "the blocked customer still shows as running");
         }
 
-        // ---- G. agencies & money
+        // ---- agencies & money
 
         [Fact]
         public void Job48_AgencyList_ShowsBranchesUnderTheHeadOffice()
@@ -1414,7 +1414,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
-        // ---- H. staff & security
+        // ---- staff & security
 
         [Fact]
         public void Job62_StaffEdit_SavesTheNewAuthorityLevel()
@@ -1569,7 +1569,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(new[] { "admin", "staff9" }, texts(view, "login_id"));
         }
 
-        // ---- I. notices & messages
+        // ---- notices & messages
 
         [Fact]
         public void Job65_NewNotice_ToTheAgencyAndItsSubAgencies()
@@ -1685,7 +1685,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.False(m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupSystemMessage>().Any(f => f.Visible), 3000), "a message for another company or the app popped up");
         }
 
-        // ---- J. group admin
+        // ---- group admin
 
         [Fact]
         public void Job69_VirtualAccountDeposits_ShowsTheDeposits()

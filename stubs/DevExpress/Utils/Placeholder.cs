@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: the DevExpress.Utils namespace is filled by Core/ (part 1).
+// Stand-in for DevExpress: the DevExpress.Utils namespace is filled by Core/.
 namespace DevExpress.Utils
 {
 }
