@@ -426,7 +426,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                             // With no image the text is indented 4 px. With an image it moves
                             // right by the image width plus 4, leaving a 2 px gap on each side of
                             // the icon.
-                            Rectangle rt = new Rectangle(e.Bounds.X + (int)imageSizeX, e.Bounds.Y, e.Bounds.Width - (int)imageSizeX, e.Bounds.Height);
+                            Rectangle rt = new Rectangle(e.Bounds.X + imageSizeX, e.Bounds.Y, e.Bounds.Width - imageSizeX, e.Bounds.Height);
                             e.Appearance.DrawString(e.Cache, strText, rt);
                             e.Handled = true;
 
@@ -448,7 +448,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                                 e.Graphics.DrawImage(img, st.X, st.Y, img.Width, img.Height);
                             }
 
-                            Rectangle rt = new Rectangle(e.Bounds.X + (int)imageSizeX, e.Bounds.Y, e.Bounds.Width - (int)imageSizeX, e.Bounds.Height);
+                            Rectangle rt = new Rectangle(e.Bounds.X + imageSizeX, e.Bounds.Y, e.Bounds.Width - imageSizeX, e.Bounds.Height);
                             e.Appearance.DrawString(e.Cache, strText, rt);
                             e.Handled = true;
 
@@ -458,7 +458,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                         int extra_flag = KnUtil.parseInt32(gridView.GetRowCellValue(e.RowHandle, "extra_flag").ToString());
                         // Bit 2 of extra_flag marks an urgent-delivery order. Without it the cell
                         // is left to default drawing.
-                        if (0 < (extra_flag & (1 << 2))) {
+                        if (0 < (extra_flag & (int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_REQUEST_FAST)) {
                             int orderStateCd = KnUtil.parseInt32(gridView.GetRowCellValue(e.RowHandle, "state_cd").ToString());
                             int cost = KnUtil.parseInt32(e.CellValue.ToString());
                             int imageSizeX = 0;
@@ -627,7 +627,7 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
                                 e.Graphics.DrawImage(img, st.X, st.Y, img.Width, img.Height);
                             }
 
-                            Rectangle rt = new Rectangle(e.Bounds.X + (int)imageSizeX, e.Bounds.Y, e.Bounds.Width - (int)imageSizeX, e.Bounds.Height);
+                            Rectangle rt = new Rectangle(e.Bounds.X + imageSizeX, e.Bounds.Y, e.Bounds.Width - imageSizeX, e.Bounds.Height);
                             e.Appearance.DrawString(e.Cache, strText, rt);
                             e.Handled = true;
 
@@ -660,10 +660,10 @@ namespace TelsaVan.CompanyUserPc.FormPopup {
             if (info.InRow || info.InRowCell) {
                 // Double-clicking a request-text column sends that text with data 0. Any other
                 // cell sends the row's order_id with empty text.
-                if (info.Column.FieldName.Equals("cust_req_msg_0")) {
+                if (null != info.Column && info.Column.FieldName.Equals("cust_req_msg_0")) {
                     m_my_callback.Invoke(CALLBACK_TYPE.CLICK_RIBBON_LEFT_TEXT, 0, gridView.GetDataRow(info.RowHandle)["cust_req_msg_0"].ToString());
                 }
-                else if (info.Column.FieldName.Equals("cust_req_msg_1")) {
+                else if (null != info.Column && info.Column.FieldName.Equals("cust_req_msg_1")) {
                     m_my_callback.Invoke(CALLBACK_TYPE.CLICK_RIBBON_RIGHT_TEXT, 0, gridView.GetDataRow(info.RowHandle)["cust_req_msg_1"].ToString());
                 }
                 else {

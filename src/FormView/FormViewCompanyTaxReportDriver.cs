@@ -260,23 +260,27 @@ namespace TelsaVan.CompanyUserPc.FormView
                                 gridView.OptionsPrint.AutoWidth = false;
                                 // 엑셀 응용 프로그램 객체를 선언합니다.
                                 Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
-                                Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Add();
-                                Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
+                                Microsoft.Office.Interop.Excel.Workbook workbook = null;
+                                Microsoft.Office.Interop.Excel.Worksheet worksheet = null;
+                                try
+                                {
+                                workbook = excelApp.Workbooks.Add();
+                                worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
                                 for (int i = 0; i < gridView.Columns.Count; i++)
                                 {
                                     // Row 1 of each sheet holds the column headers. Data rows
                                     // start at row 2.
-                                    worksheet.Cells[1, i + 1] = gridView.Columns[i];
+                                    worksheet.Cells[1, i + 1] = gridView.Columns[i].Caption;
                                     if (gridView.Columns[i].Name == "driver_social_num")
                                     {
                                         worksheet[Convert.ToChar(65 + i).ToString() + ":" + Convert.ToChar(65 + i).ToString()].NumberFormat = "@";
                                     }
                                 }
-                                // Each sheet holds at most 500000 data rows. Once foo reaches that
-                                // count, a new sheet is added with its own header row and foo
+                                // Each sheet holds at most 500000 data rows. Once sheetRow reaches that
+                                // count, a new sheet is added with its own header row and sheetRow
                                 // restarts at 0.
                                 int intLimit=500000;
-                                int foo = 0;
+                                int sheetRow = 0;
                                 if(gridViewDriver.GetSelectedRows().Count() > 1)
                                 {
                                     foreach (var item in gridViewDriver.GetSelectedRows())
@@ -289,25 +293,25 @@ namespace TelsaVan.CompanyUserPc.FormView
                                         searchViewData();
                                         for (int i = 0; i < gridView.RowCount; i++)
                                         {
-                                            if(foo == intLimit)
+                                            if(sheetRow == intLimit)
                                             {
                                                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.Add();
                                                 for (int i2 = 0; i2 < gridView.Columns.Count; i2++)
                                                 {
-                                                    worksheet.Cells[1, i2 + 1] = gridView.Columns[i2];
+                                                    worksheet.Cells[1, i2 + 1] = gridView.Columns[i2].Caption;
                                                 }
-                                                foo = 0;
+                                                sheetRow = 0;
                                             }
-                                            // foo is incremented before it is written, so data
-                                            // rows go to foo + 1. The first data row is therefore
+                                            // sheetRow is incremented before it is written, so data
+                                            // rows go to sheetRow + 1. The first data row is therefore
                                             // 2, under the header.
-                                            foo += 1;
+                                            sheetRow += 1;
                                             for (int j = 0; j < gridView.Columns.Count; j++)
                                             {
                                                 // Display text is written, so values appear as they
                                                 // look in the grid, with number formatting and dates
                                                 // like yyyy.MM.dd.
-                                                worksheet.Cells[foo + 1, j + 1] = gridView.GetRowCellDisplayText(i, gridView.Columns[j]);
+                                                worksheet.Cells[sheetRow + 1, j + 1] = gridView.GetRowCellDisplayText(i, gridView.Columns[j]);
                                             }
                                         }
                                     }
@@ -315,14 +319,6 @@ namespace TelsaVan.CompanyUserPc.FormView
                                     // without saving and quitting Excel afterwards stops the Excel
                                     // process from staying open with the workbook.
                                     workbook.SaveAs(saveFileDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Microsoft.Office.Interop.Excel.XlSaveConflictResolution.xlLocalSessionChanges, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                                    workbook.Close(false, Missing.Value, Missing.Value);
-
-                                    excelApp.Quit();
-                                    // COM references are released after Quit so the Excel process
-                                    // can end.
-                                    ReleaseObject(worksheet);
-                                    ReleaseObject(workbook);
-                                    ReleaseObject(excelApp);
                                 }
                                 else
                                 {
@@ -362,6 +358,18 @@ namespace TelsaVan.CompanyUserPc.FormView
                                         return;
                                     };
                                     gridView.ExportToXlsx(path, options);
+                                }
+                                }
+                                finally
+                                {
+                                    if (workbook != null) workbook.Close(false, Missing.Value, Missing.Value);
+
+                                    excelApp.Quit();
+                                    // COM references are released after Quit so the Excel process
+                                    // can end.
+                                    if (worksheet != null) ReleaseObject(worksheet);
+                                    if (workbook != null) ReleaseObject(workbook);
+                                    ReleaseObject(excelApp);
                                 }
                                 // Opens the saved file with the default program for .xlsx.
                                 Process.Start(path);

@@ -573,9 +573,9 @@ namespace TelsaVan.CompanyUserPc.FormView
                 Int32 d_date = KnUtil.parseInt32(e.CellValue.ToString());
                 // The business date is an int in yyyyMMdd form and is split by arithmetic;
                 // 20240305 gives 2024, 3 and 5 and is shown as "2024-3-5" without zero padding.
-                Int32 d_year = (Int32)(d_date / 10000);
-                Int32 d_month = (Int32)((d_date % 10000) / 100);
-                Int32 d_day = (Int32)(d_date % 100);
+                Int32 d_year = d_date / 10000;
+                Int32 d_month = (d_date % 10000) / 100;
+                Int32 d_day = d_date % 100;
                 e.DisplayText = String.Format("{0}-{1}-{2}", d_year, d_month, d_day);
               }
             }
@@ -633,7 +633,7 @@ namespace TelsaVan.CompanyUserPc.FormView
               Int32 extra_flag = KnUtil.parseInt32(gridView_detail.GetRowCellValue(e.RowHandle, "extra_flag").ToString());
               // Bit 4 of extra_flag marks the fast-delivery extra; without it the cell falls
               // through to default drawing, and no icon is drawn.
-              if (0 >= (4 & extra_flag))
+              if (0 >= ((int)ObjOrder.EXTRA_FLAG.EXTRA_FLAG_REQUEST_FAST & extra_flag))
               {
                 break;
               }
@@ -959,8 +959,8 @@ namespace TelsaVan.CompanyUserPc.FormView
 
         if (true == is_apply_filter)
         {
-          // Only RUNNING and STOP are added to the IN list; a checked ready button adds nothing.
-          // If neither running nor stop is checked, the filter text becomes "[state_cd] in ()".
+          // Each checked state button adds its state to the IN list.
+          // If no state is checked, a filter that matches no row is used.
           if (true == m_is_show_shop_state_running)
           {
             if (0 < filter_string.Length) filter_string += ",";
@@ -971,8 +971,13 @@ namespace TelsaVan.CompanyUserPc.FormView
             if (0 < filter_string.Length) filter_string += ",";
             filter_string += (int)ObjShop.SHOP_STATE.STOP;
           }
+          if (true == m_is_show_shop_state_ready)
+          {
+            if (0 < filter_string.Length) filter_string += ",";
+            filter_string += (int)ObjShop.STATE_TYPE.READY;
+          }
           
-          gridView_shop.Columns["state_cd"].FilterInfo = new ColumnFilterInfo("[state_cd] in (" + filter_string + ")");
+          gridView_shop.Columns["state_cd"].FilterInfo = new ColumnFilterInfo(0 < filter_string.Length ? "[state_cd] in (" + filter_string + ")" : "1 = 0");
         }
         else
         {

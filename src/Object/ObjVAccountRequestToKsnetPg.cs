@@ -36,12 +36,12 @@ namespace TelsaVan.CompanyUserPc.Object
             string url = AppCore.Instance.getWebThirdpartyUri() + "/vacc/ksnetpg/v1/vaccount/assign";
 
             StringBuilder sb = new StringBuilder();
-            // Values are joined raw without URL encoding, so a name containing & or = changes the
-            // form fields.
+            // The user name is URL-encoded before joining, so a name containing & or = stays in
+            // its form field.
             sb.Append("reqVaccountAgencyCode=" + vaccountAgencyCd.ToString());
             sb.Append("&bankCode=" + bankCode);
             sb.Append("&vaccountNum=" + vaccountNum);
-            sb.Append("&userName=" + assignUserName);
+            sb.Append("&userName=" + Uri.EscapeDataString(assignUserName ?? ""));
 
             byte[] reqDataBuf = Encoding.UTF8.GetBytes(sb.ToString());
 
@@ -143,7 +143,7 @@ namespace TelsaVan.CompanyUserPc.Object
                         if (0 < readLen)
                         {
                             Array.Copy(this.m_temp_buf, 0, _recv_buf, recvLen, readLen);
-                            recvLen += (int)readLen;
+                            recvLen += readLen;
                         }
                     }
                     while (0 < readLen);
@@ -156,7 +156,7 @@ namespace TelsaVan.CompanyUserPc.Object
                 return 0;
             }
 
-            return (int)recvLen;
+            return recvLen;
         }   
     }
 }

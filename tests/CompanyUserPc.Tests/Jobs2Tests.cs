@@ -17,7 +17,7 @@ using Xunit;
 namespace TelsaVan.CompanyUserPc.Tests
 {
     /// <summary>
-    /// Jobs 35-70 of the job table (shops, agencies and money, staff, notices, group admin),
+    /// Shops, agencies and money, staff, notices and group admin,
     /// through the main window's menus and the views' and dialogs' own handlers, against the stand-in.
     /// </summary>
     [Collection("jobs")]
@@ -102,7 +102,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.column(grid(_owner, _grid), _field).Select(Convert.ToInt64).ToList();
         }
 
-        // ---- F. shops
+        // ---- shops
 
         [Fact]
         public void Job35_ShopList_ShowsTheShopsAndStopsTheSelectedOnes()
@@ -725,7 +725,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(m_fx.waitFor(() => m_fx.column(grid(view), "customer_name").SequenceEqual(new object[] { "박준호" })), "the blocked customer still shows as running");
         }
 
-        // ---- G. agencies & money
+        // ---- agencies & money
 
         [Fact]
         public void Job48_AgencyList_ShowsBranchesUnderTheHeadOffice()
@@ -860,6 +860,15 @@ namespace TelsaVan.CompanyUserPc.Tests
             FormDlgCompany dlg = m_fx.waitForm<FormDlgCompany>();
             m_fx.call(dlg, "selectParentCompany", 1);
             m_fx.ui(() => JobFixture.get<Control>(dlg, "ctr_tbx_company_name").Text = "역삼지사");
+
+            // a number another agency holds (C003, 서초지사) stops the save
+            m_fx.clearMessages();
+            m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_company_num").EditValue = "C003");
+            m_fx.click(dlg, "ctr_btn_save");
+            Assert.True(m_fx.waitFor(() => m_fx.Messages.Contains("입력하신 대리점번호는 이미 사용 중입니다.")), string.Join(" / ", m_fx.Messages));
+            Assert.Equal(before, m_fx.recorded("ccp_Company_ObjSave").Count);
+
+            m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.BaseEdit>(dlg, "ctr_tbx_company_num").EditValue = "");
             m_fx.click(dlg, "ctr_btn_save");
             sent("ccp_Company_ObjSave", before);
 
@@ -1067,7 +1076,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => dlg.Close());
             }
 
-            // 대리점 개별차감 of 강남지사 (the job 30 view's agency twin): picked again, the agency lists its deduction
+            // 대리점 개별차감 of 강남지사 (the agency twin of the rider deduction view): picked again, the agency lists its deduction
             m_fx.ui(() => { foreach (FormViewCompanyCashDeductPrivateSetting old in m_fx.Main.MdiChildren.OfType<FormViewCompanyCashDeductPrivateSetting>()) old.Close(); });
             m_fx.click(m_fx.Main, "btn_company_cash_deduct_private_setting");
             Form sub = JobFixture.get<Form>(m_fx.waitView<FormViewCompanyCashDeductPrivateSetting>(), "m_sub_dlg_setting");
@@ -1405,7 +1414,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
         }
 
-        // ---- H. staff & security
+        // ---- staff & security
 
         [Fact]
         public void Job62_StaffEdit_SavesTheNewAuthorityLevel()
@@ -1560,7 +1569,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(new[] { "admin", "staff9" }, texts(view, "login_id"));
         }
 
-        // ---- I. notices & messages
+        // ---- notices & messages
 
         [Fact]
         public void Job65_NewNotice_ToTheAgencyAndItsSubAgencies()
@@ -1602,7 +1611,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             m_fx.click(dlg, "ctr_btn_close");
             Assert.Equal(712, (int)sent("ccp_NoticeBoard_ObjRead", before + 1)["@_notice_nid"]);
-            // (then a notice another test wrote, job 65's) the last one closes the window
+            // (then the notice that Job65_NewNotice_ToTheAgencyAndItsSubAgencies wrote) the last one closes the window
             for (int i = 0; i < 5 && m_fx.ui(() => dlg.Visible); i++)
                 m_fx.click(dlg, "ctr_btn_close");
             Assert.False(m_fx.ui(() => dlg.Visible));
@@ -1676,7 +1685,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.False(m_fx.waitFor(() => Application.OpenForms.OfType<FormPopupSystemMessage>().Any(f => f.Visible), 3000), "a message for another company or the app popped up");
         }
 
-        // ---- J. group admin
+        // ---- group admin
 
         [Fact]
         public void Job69_VirtualAccountDeposits_ShowsTheDeposits()
