@@ -118,7 +118,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             // This lets the page's script call back into this form.
             this.WebMap.ObjectForScripting = this;                  // 이벤트에서 호출될 Method를 가지고 있는 Class의 instance 설정
 
-            // Setting this raises RbCourtroom_CheckedChanged, which fills the level 0 combo box
+            // Setting this raises RbLegalDong_CheckedChanged, which fills the level 0 combo box
             // with legal-district names.
             this.RbLegalDong.Checked = true;
 
@@ -762,7 +762,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         }
 
 
-        private void RbCourtroom_CheckedChanged(object sender, EventArgs e)
+        private void RbLegalDong_CheckedChanged(object sender, EventArgs e)
         {
             // A null sender comes from ClearPnTopData. Clearing is skipped then, because that
             // method has already cleared the boxes.
@@ -881,7 +881,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             RbLegalDong.Checked = true;
             // Called directly because the radio button may already be checked, in which case
             // setting Checked raises no event and level 0 would stay empty.
-            RbCourtroom_CheckedChanged(null, null);
+            RbLegalDong_CheckedChanged(null, null);
         }
 
         /// <summary>
@@ -1373,7 +1373,7 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             this.RbLegalDong.TabIndex = 1;
             this.RbLegalDong.Text = "법정동";
             this.RbLegalDong.UseVisualStyleBackColor = true;
-            this.RbLegalDong.CheckedChanged += new System.EventHandler(this.RbCourtroom_CheckedChanged);
+            this.RbLegalDong.CheckedChanged += new System.EventHandler(this.RbLegalDong_CheckedChanged);
             // 
             // RbAdministrative
             // 
