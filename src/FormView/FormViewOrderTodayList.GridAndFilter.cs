@@ -346,14 +346,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                     // Filtering happens only when not both types are shown, so the list holds at
                     // most one code. For example, only 10 on gives "[order_type_cd] in (10)".
                     // With no type shown, the list is empty and no row matches.
-                    if (0 == order_type.Length)
-                    {
-                        this.gridView.Columns["order_type_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[order_type_cd] is null and [order_type_cd] is not null");
-                    }
-                    else
-                    {
-                        this.gridView.Columns["order_type_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[order_type_cd] in (" + order_type + ")");
-                    }
+                    this.gridView.Columns["order_type_cd"].FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(0 < order_type.Length ? "[order_type_cd] in (" + order_type + ")" : "1 = 0");
                 }
                 else
                 {
