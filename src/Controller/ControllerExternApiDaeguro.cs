@@ -70,8 +70,8 @@ namespace TelsaVan.CompanyUserPc.Controller
                 httpWebReq.Headers.Add("__d2", headerData03Val);            }
 
             StringBuilder postData = new StringBuilder();
-            postData.Append("SHOP_REG_NO=" + formValue(_SHOP_REG_NO));
-            postData.Append("&SHOP_NM=" + formValue(_SHOP_NM));
+            postData.Append("SHOP_REG_NO=" + WebUtility.UrlEncode(_SHOP_REG_NO));
+            postData.Append("&SHOP_NM=" + WebUtility.UrlEncode(_SHOP_NM));
 
             byte[] request_bytes = Encoding.UTF8.GetBytes(postData.ToString());
                         
@@ -174,12 +174,12 @@ namespace TelsaVan.CompanyUserPc.Controller
             // MAPPING_GBN is "1" to map and "2" to cancel; the same request shape serves both
             // directions.
             postData.Append("MAPPING_GBN=" + (_is_cancel_mapping ? "2" : "1"));
-            postData.Append("&SHOP_CODE=" + formValue(_req_data.SHOP_CODE));
-            postData.Append("&SHOP_NAME=" + formValue(_req_data.SHOP_NAME));
-            postData.Append("&SHOP_REG_NO=" + formValue(_req_data.SHOP_REG_NO));
+            postData.Append("&SHOP_CODE=" + WebUtility.UrlEncode(_req_data.SHOP_CODE));
+            postData.Append("&SHOP_NAME=" + WebUtility.UrlEncode(_req_data.SHOP_NAME));
+            postData.Append("&SHOP_REG_NO=" + WebUtility.UrlEncode(_req_data.SHOP_REG_NO));
             // The form field is MAPPING_CODE, but its value comes from SHOP_MAPPING_CODE.
-            postData.Append("&MAPPING_CODE=" + formValue(_req_data.SHOP_MAPPING_CODE));
-            postData.Append("&POS_NO=" + formValue(_req_data.POS_NO));
+            postData.Append("&MAPPING_CODE=" + WebUtility.UrlEncode(_req_data.SHOP_MAPPING_CODE));
+            postData.Append("&POS_NO=" + WebUtility.UrlEncode(_req_data.POS_NO));
             
             byte[] request_bytes = Encoding.UTF8.GetBytes(postData.ToString());
 
@@ -196,11 +196,6 @@ namespace TelsaVan.CompanyUserPc.Controller
             }
             catch (Exception) { }
             return null;
-        }
-
-        private static string formValue(object _value)
-        {
-            return WebUtility.UrlEncode(Convert.ToString(_value));
         }
     }
 }

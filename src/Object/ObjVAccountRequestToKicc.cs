@@ -53,10 +53,10 @@ namespace TelsaVan.CompanyUserPc.Object
             s_body_data.Append("&vacct_account=" + _vacct_account.ToString());
             s_body_data.Append("&assign_user_type_cd=" + _assign_user_type_cd.ToString());
             s_body_data.Append("&assign_user_id=" + _assign_user_id.ToString());
-            s_body_data.Append("&assign_user_name=" + Uri.EscapeDataString(_assign_user_name ?? ""));
-            s_body_data.Append("&assign_user_use_purpose=" + Uri.EscapeDataString(_assign_user_use_purpose ?? ""));
+            s_body_data.Append("&assign_user_name=" + WebUtility.UrlEncode(_assign_user_name));
+            s_body_data.Append("&assign_user_use_purpose=" + WebUtility.UrlEncode(_assign_user_use_purpose));
             s_body_data.Append("&org_cno=");
-            s_body_data.Append("&req_id=" + Uri.EscapeDataString(_req_id ?? ""));
+            s_body_data.Append("&req_id=" + WebUtility.UrlEncode(_req_id));
             s_body_data.Append("&vaccount_type_cd=" + ((int)_vaccount_type_cd).ToString());
             byte[] body_buf = Encoding.UTF8.GetBytes(s_body_data.ToString());
 
@@ -81,7 +81,7 @@ namespace TelsaVan.CompanyUserPc.Object
             s_body_data.Append("&assign_user_name=");
             s_body_data.Append("&assign_user_use_purpose=");
             s_body_data.Append("&org_cno=");
-            s_body_data.Append("&req_id=" + Uri.EscapeDataString(_req_id ?? ""));
+            s_body_data.Append("&req_id=" + WebUtility.UrlEncode(_req_id));
             s_body_data.Append("&vaccount_type_cd=" + ((int)_vaccount_type_cd).ToString());
             byte[] body_buf = Encoding.UTF8.GetBytes(s_body_data.ToString());
 

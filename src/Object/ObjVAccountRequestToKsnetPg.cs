@@ -41,7 +41,7 @@ namespace TelsaVan.CompanyUserPc.Object
             sb.Append("reqVaccountAgencyCode=" + vaccountAgencyCd.ToString());
             sb.Append("&bankCode=" + bankCode);
             sb.Append("&vaccountNum=" + vaccountNum);
-            sb.Append("&userName=" + Uri.EscapeDataString(assignUserName ?? ""));
+            sb.Append("&userName=" + WebUtility.UrlEncode(assignUserName));
 
             byte[] reqDataBuf = Encoding.UTF8.GetBytes(sb.ToString());
 
