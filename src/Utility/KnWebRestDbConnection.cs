@@ -59,7 +59,6 @@ namespace TelsaVan.CompanyUserPc.Utility
         private int m_param_len = 0;
 		private System.IO.MemoryStream m_memory_stream = null;
 		private BinaryWriter m_binary_writer = null;
-        private byte[] m_param_buf = new byte[204800];
 
         private NETHEAD m_read_head_obj = new NETHEAD();
         private byte[] m_body_buf;
@@ -136,7 +135,7 @@ namespace TelsaVan.CompanyUserPc.Utility
 		#region openDB
 		public bool openDB()
 		{
-            m_memory_stream = new System.IO.MemoryStream(m_param_buf.Length);
+            m_memory_stream = new System.IO.MemoryStream();
             m_binary_writer = new System.IO.BinaryWriter(m_memory_stream, System.Text.Encoding.Default);
 
             return true;
@@ -198,7 +197,7 @@ namespace TelsaVan.CompanyUserPc.Utility
 
                 using (Stream v_request_stream = v_request.GetRequestStream())
                 {
-                    v_request_stream.Write(m_memory_stream != null ? m_memory_stream.GetBuffer() : m_param_buf, 0, m_param_len);
+                    v_request_stream.Write(m_memory_stream != null ? m_memory_stream.GetBuffer() : new byte[0], 0, m_param_len);
                 }
 
                 using (HttpWebResponse v_response = (HttpWebResponse)v_request.GetResponse())
