@@ -127,10 +127,10 @@ namespace TelsaVan.CompanyUserPc
         #region MenuSetup
         void bar_submenu_company_vitual_account_deposit_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The virtual account deposit list needs only the group tab permission, while the
+            // The virtual account deposit list needs only the virtual account list permission, while the
             // manage dialog further down also needs the management permission and a matching
             // agency code.
-            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_TAB))
+            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_VACCOUNT_LIST))
             {
                 showFormView(FormView.FormViewBase.VIEW_TYPE.VIRTUAL_ACCOUNT_LIST);
             }
@@ -220,9 +220,8 @@ namespace TelsaVan.CompanyUserPc
         }
         void bar_submenu_shop_card_pg_charge_list_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The card charge list is gated by the virtual account list permission, not a
-            // card-specific one.
-            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_VACCOUNT_LIST))
+            // The card charge list sits under the 관리메뉴 root, which the group tab permission shows.
+            if (AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_TAB))
             {
                 showFormView(FormView.FormViewBase.VIEW_TYPE.PG_CARD_PAY_REQUEST_LIST);
             }

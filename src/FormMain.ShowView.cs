@@ -365,7 +365,7 @@ namespace TelsaVan.CompanyUserPc
                 #region 가상 계좌
                 case FormView.FormViewBase.VIEW_TYPE.VIRTUAL_ACCOUNT_LIST:
                     {
-                        if (AppMain.AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_TAB))
+                        if (AppMain.AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_VACCOUNT_LIST))
                             view = new FormView.FormViewVirtualAccountList();
                     }
                     break;
@@ -373,7 +373,7 @@ namespace TelsaVan.CompanyUserPc
                 #region PG 카드 결제 요청
                 case FormView.FormViewBase.VIEW_TYPE.PG_CARD_PAY_REQUEST_LIST:
                     {
-                        if (AppMain.AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_VACCOUNT_LIST))
+                        if (AppMain.AppCore.Instance.getLoginUserObj().isHaveAuthority(ObjCompanyUserAuthority.TYPE.GROUP_TAB))
                             view = new FormView.FormViewPgCardPayRequestList();
                     }
                     break;

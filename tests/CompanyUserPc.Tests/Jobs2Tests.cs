@@ -1692,6 +1692,22 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewVirtualAccountList view = openView<FormViewVirtualAccountList>("bar_submenu_company_vitual_account_deposit_list");
             Assert.Equal(new long[] { 40000, 100000 }, ids(view, "amount").OrderBy(x => x));
+
+            // the deposit list is shown by the virtual account list right alone: without the group tab right it still opens,
+            // and the card charge list under the group tab's 관리메뉴 does not
+            byte[] held = (byte[])AppCore.Instance.getLoginUserObj().m_authority_data.Clone();
+            try
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data[300 / 8] &= unchecked((byte)~(1 << (300 % 8)));
+                openView<FormViewVirtualAccountList>("bar_submenu_company_vitual_account_deposit_list");
+                m_fx.ui(() => { foreach (FormViewPgCardPayRequestList old in m_fx.Main.MdiChildren.OfType<FormViewPgCardPayRequestList>()) old.Close(); });
+                m_fx.click(m_fx.Main, "bar_submenu_shop_card_pg_charge_list");
+                Assert.False(m_fx.waitFor(() => m_fx.ui(() => m_fx.Main.MdiChildren.OfType<FormViewPgCardPayRequestList>().Any()), 2000), "the card charge list opened without the group tab right");
+            }
+            finally
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data = held;
+            }
         }
 
         [Fact]
