@@ -14,7 +14,7 @@ namespace TelsaVan.CompanyUserPc {
             bar_submenu_program_home.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
          }
          if (!obj_login_user.isHaveAuthority(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.HOME_SHOP_NOTIFY_EDIT)) {
-            bar_submenu_program_home.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            btn_notify_shop.Visible = false;
          }
 
 
