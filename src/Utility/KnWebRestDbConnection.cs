@@ -313,6 +313,7 @@ namespace TelsaVan.CompanyUserPc.Utility
                     using (System.IO.MemoryStream v_ms = new System.IO.MemoryStream(_recv_buf, v_offset, _recv_len - v_offset))
                     {
                         var binFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        binFormatter.Binder = new TableBinder();
                         System.Data.DataTable v_obj = (System.Data.DataTable)binFormatter.Deserialize(v_ms);
                         return v_obj;
                     }
@@ -499,5 +500,24 @@ namespace TelsaVan.CompanyUserPc.Utility
         #endregion
 
         #endregion
+
+        /// <summary>
+        /// Lets the answer's table stream name only the types that a serialized DataTable holds (in the Xml or the Binary
+        /// remoting format: the table, its collections and the value types of its columns), taken from System.Data and
+        /// mscorlib whatever assembly the stream names; any other type stops the read before an object of it is made.
+        /// </summary>
+        private class TableBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            private static readonly string[] s_table_types = { "System.Data.DataTable", "System.Data.PropertyCollection", "System.Version",
+                "System.UnitySerializationHolder", "System.Collections.ArrayList", "System.Collections.BitArray", "System.Collections.Hashtable" };
+
+            public override Type BindToType(string _assembly_name, string _type_name)
+            {
+                Type v_type = typeof(DataTable).Assembly.GetType(_type_name) ?? typeof(object).Assembly.GetType(_type_name);
+                if (v_type == null || (!v_type.IsValueType && Array.IndexOf(s_table_types, _type_name) < 0))
+                    throw new System.Runtime.Serialization.SerializationException("unexpected type in the table stream: " + _type_name);
+                return v_type;
+            }
+        }
     }
 }
