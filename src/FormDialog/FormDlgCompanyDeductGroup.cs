@@ -70,12 +70,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
         // 폼 로드
         private void FormDlgDriverDeductGroup_Load(object sender, EventArgs e)
         {
-            #region 초기선택
-            // The dialog opens on the logged-in user's own agency, and that call also loads its
-            // groups.
-            SelectCompany(AppCore.Instance.getLoginUserCompanyID());
-            #endregion
-
             #region 콤보박스
             // Keys run from 0 to 31: key 0 is shown as "매일" (every day), and keys 1 to 31 are
             // shown as "N일". The key string is what gets stored in deduct_day.
@@ -98,6 +92,13 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             KnDevexpressFunc.ComboBoxAddItem(CbxDeductType, "1", "적립");
             KnDevexpressFunc.ComboBoxSetSelectByKey(CbxDeductType, "0");
              #endregion
+
+            #region 초기선택
+            // The dialog opens on the logged-in user's own agency, and that call also loads its
+            // groups. It runs after the combos are filled so the focused setting's day and type
+            // can be selected in them.
+            SelectCompany(AppCore.Instance.getLoginUserCompanyID());
+            #endregion
         }
 
         // 대리점 선택 변경

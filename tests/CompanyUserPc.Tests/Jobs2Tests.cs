@@ -1070,6 +1070,30 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(dlg, "BtnGroupSettingInsert");   // confirmed with Yes
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvDeductSetting"), "target_company_name", "강남지사")), "the group's setting is not listed; " + string.Join(" / ", m_fx.Messages));
                 Assert.Equal(3000, m_fx.ui(() => Convert.ToInt32(grid(dlg, "GvDeductSetting").GetFocusedRowCellValue("deduct_amount"))));
+
+                // a group of the login agency with a 5일 적립 setting: reopened on that agency, the editors hold that setting and update keeps it
+                m_fx.call(dlg, "SelectCompany", 1);
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "본사 적립");
+                m_fx.click(dlg, "BtnGroupInsert");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvGroup"), "group_name", "본사 적립")), "the login agency's group is not listed");
+                m_fx.ui(() =>
+                {
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxDeductDay"), "5");
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxDeductType"), "1");
+                    JobFixture.get<Control>(dlg, "TbxDeductAmount").Text = "2,000";
+                    JobFixture.get<TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany>(dlg, "CbxTargetCompanySelect").setSelectObject(2);
+                });
+                m_fx.click(dlg, "BtnGroupSettingInsert");   // confirmed with Yes
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvDeductSetting"), "target_company_name", "강남지사")), "the login agency's setting is not listed");
+                m_fx.ui(() => dlg.Close());
+                m_fx.click(m_fx.Main, "btn_company_deduct_group");
+                dlg = m_fx.waitForm<FormDlgCompanyDeductGroup>();
+                Assert.Equal("※ 적립금 방향 : 강남지사 -> 본사 적립", m_fx.ui(() => JobFixture.get<Control>(dlg, "LbDeductDirection").Text));
+                before = m_fx.recorded("ccp_CompanyDeductGroupSetting_ObjSave").Count;
+                m_fx.click(dlg, "BtnGroupSettingUpdate");   // confirmed with Yes
+                call = sent("ccp_CompanyDeductGroupSetting_ObjSave", before);
+                Assert.Equal(5, (int)call["@_deduct_day"]);
+                Assert.Equal(1, (int)call["@_deduct_type"]);
             }
             finally
             {
