@@ -289,14 +289,15 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 {
                     ObjExternApiShopFoodTechMapping obj_foodtech_shop = new ObjExternApiShopFoodTechMapping();
                     obj_foodtech_shop.setObj(shop_mapping_row);
+                    // useYn "N" asks the platform to release the shop.
+                    obj_foodtech_shop.SHOP_YN = "N";
                     ObjExternApiFoodTechStoreRegRes food_tech_shop_reg_res = controller_food_tech.requestStoreReg(obj_foodtech_shop);
 
                     // Only result code "0000" on a successful response counts as unlinked on the
-                    // platform side. The local record is set to SHOP_YN = "N" only after that, so
+                    // platform side. The local record is saved with SHOP_YN = "N" only after that, so
                     // a shop the platform did not release is never marked unlinked locally.
                     if (food_tech_shop_reg_res != null && food_tech_shop_reg_res.is_success == true && food_tech_shop_reg_res.result_code != null && food_tech_shop_reg_res.result_code.Equals("0000"))
                     {
-                        obj_foodtech_shop.SHOP_YN = "N";
                         ObjProcedureResult result = obj_foodtech_shop.saveToDB(_shop_id);
 
                         if (result != null && 1 == result.ResultCode)

@@ -305,9 +305,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                 if (DialogResult.Yes != KnDevexpressFunc.showMessage(s_msg, s_title, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                     return;
 
-                // Cancelling sends the selected mapping to the same registration request; the
-                // local row is set to "N" only after the service answers "0000", so a failed call
-                // leaves the link unchanged here.
+                // Cancelling sends the selected mapping with SHOP_YN "N" to the same registration
+                // request; the local row is saved as "N" only after the service answers "0000", so
+                // a failed call leaves the link unchanged here.
+                obj_selected_foodtech_mapping.SHOP_YN = "N";
                 ObjExternApiFoodTechStoreRegRes foodtechres = m_controller_foodtech.requestStoreReg(obj_selected_foodtech_mapping);
 
                 if (null != foodtechres && true == foodtechres.is_success && null != foodtechres.result_code)
@@ -316,7 +317,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
                     {
                         // SHOP_YN "N" marks the link as cancelled; the row is saved again rather
                         // than deleted.
-                        obj_selected_foodtech_mapping.SHOP_YN = "N";
                         ObjProcedureResult obj_result = obj_selected_foodtech_mapping.saveToDB(m_obj_shop.shop_id);
 
                         if (null != obj_result)
