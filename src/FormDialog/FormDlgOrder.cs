@@ -670,13 +670,12 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             if (m_timerDelayShowExpendWindow == null)
             {
                 m_timerDelayShowExpendWindow = new Timer();
+                // Subscribed only on a fresh Timer, so a second start before the tick (the form
+                // hidden and shown again) restarts the same timer without a second handler.
+                m_timerDelayShowExpendWindow.Tick += timerDelayShowExpendWindow_Tick;
             }
 
             m_timerDelayShowExpendWindow.Interval = _ms;
-            // A new Tick subscription is added on every call while the timer object may be reused.
-            // The null reset in stopTimerDelayShowExpendWindow is what keeps handlers from
-            // stacking: the next start builds a fresh Timer.
-            m_timerDelayShowExpendWindow.Tick += timerDelayShowExpendWindow_Tick;
             m_timerDelayShowExpendWindow.Start();
         }
 

@@ -646,6 +646,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             dlg = m_fx.waitForm<FormDlgOrder>();
             Assert.False(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.TextEdit>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_shop_num").ReadOnly), "the new order's 코드 box is read-only");
             m_fx.waitFor(() => JobFixture.get<Timer>(dlg, "m_timerDelayShowExpendWindow") == null);   // its map window shown, as a user's eye is slower than its 1 ms timer
+            // hidden and shown again before its map timer ticks: the map window still shows once, with no error
+            m_fx.ui(() => { dlg.Hide(); dlg.Show(); dlg.Hide(); dlg.Show(); });
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Timer>(dlg, "m_timerDelayShowExpendWindow") == null), "the map timer did not tick");
+            System.Threading.Thread.Sleep(300);
+            Assert.False(m_fx.ui(() => Application.OpenForms.OfType<ThreadExceptionDialog>().Any()), "showing the order window again failed");
             m_fx.ui(() => dlg.Close());
 
             // 오더 복사: the copy reaches the board as a new order, received under its own number
