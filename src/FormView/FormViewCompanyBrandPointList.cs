@@ -132,6 +132,8 @@ namespace TelsaVan.CompanyUserPc.FormView
             // the remaining space, but never less than 500.
             KnDevexpressFunc.gridviewColumnAdd(view, "메모", "memo", 500, true, HorzAlignment.Near, true).MinWidth = 500;
             KnDevexpressFunc.gridviewColumnAdd(view, "등록자", "reg_person_name", 120, true, HorzAlignment.Near, true).OptionsColumn.FixedWidth = true;
+            // Hidden, for the 대리점번호 search in setViewFilter.
+            KnDevexpressFunc.gridviewColumnAdd(view, "대리점번호", "company_num", 100, false);
             gridView.ClearSorting();
             gridView.OptionsView.ShowFooter = true;
             // The footer total covers the rows left after filtering, so it changes with the search
@@ -185,6 +187,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                 if (null != dt)
                 {
                     ObjCompanyCashPoint.makeTableSchema(ref dt);
+                    dt.Columns.Add("company_num", typeof(string));
                     gridControl.DataSource = dt;
 
                     foreach (DataColumn col in dt.Columns)
@@ -523,6 +526,10 @@ namespace TelsaVan.CompanyUserPc.FormView
                         foreach (DataRow dr in dr_list)
                         {
                             dt_company.ImportRow(dr);
+                            // The answer has no company_num, so it is taken from the company
+                            // cache by company_id for the 대리점번호 search.
+                            ObjCompany obj_company = AppCore.Instance.getManagerCompany().getCompany(KnUtil.parseInt32(dr["company_id"].ToString()));
+                            dt_company.Rows[dt_company.Rows.Count - 1]["company_num"] = (null != obj_company) ? obj_company.company_num : "";
                         }
                     }
                 }

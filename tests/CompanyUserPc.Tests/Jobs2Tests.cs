@@ -947,6 +947,15 @@ namespace TelsaVan.CompanyUserPc.Tests
             view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
             Assert.True(m_fx.focusRow(grid(view), "deposit_amount", 5000), "the charge is not in the ledger");
             Assert.Equal(new[] { "강남지사", "5000" }, m_fx.ui(() => new[] { "company_name", "new_amount" }.Select(c => Convert.ToString(grid(view).GetFocusedRowCellValue(c))).ToArray()));
+
+            // searched by 대리점번호 C002 (Enter): only 강남지사's rows, not 본사's
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "C002";
+            });
+            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "강남지사" }, texts(view, "company_name").Where(t => t != "").Distinct());
         }
 
         [Fact]
