@@ -113,6 +113,8 @@ namespace TelsaVan.CompanyUserPc.FormView
             KnDevexpressFunc.gridviewColumnAdd(_gridView, "잔액", "new_amount", 90, true, HorzAlignment.Far, true, false).OptionsColumn.FixedWidth = true;
             KnDevexpressFunc.gridviewColumnAdd(_gridView, "메모", "memo", 500, true, HorzAlignment.Near, true, false).MinWidth = 500;
             KnDevexpressFunc.gridviewColumnAdd(_gridView, "등록자", "reg_person_name", 120, true, HorzAlignment.Near, true, false).OptionsColumn.FixedWidth = true;
+            // Hidden, for the 대리점번호 search in setViewFilter.
+            KnDevexpressFunc.gridviewColumnAdd(_gridView, "대리점번호", "company_num", 100, false);
             
             gridView.ClearSorting();
             gridView.OptionsView.ShowFooter = true;
@@ -153,6 +155,7 @@ namespace TelsaVan.CompanyUserPc.FormView
                 if (dt != null)
                 {
                     ObjCompanyCashPoint.makeTableSchema(ref dt);
+                    dt.Columns.Add("company_num", typeof(string));
                     gridControl.DataSource = dt;
                     foreach (DataColumn column in dt.Columns)
                     {
@@ -494,6 +497,10 @@ namespace TelsaVan.CompanyUserPc.FormView
                         foreach (DataRow row in listRow)
                         {
                             dt.ImportRow(row);
+                            // The answer has no company_num, so it is taken from the company
+                            // cache by company_id for the 대리점번호 search.
+                            ObjCompany company = AppCore.Instance.getManagerCompany().getCompany(KnUtil.parseInt32(row["company_id"].ToString()));
+                            dt.Rows[dt.Rows.Count - 1]["company_num"] = (null != company) ? company.company_num : "";
                         }
                     }
                 }

@@ -1040,6 +1040,17 @@ namespace TelsaVan.CompanyUserPc.Tests
             // the view opens on today: today's rows, not 강남지사's charge of three days ago (900); searched over last week, only that one
             Assert.Subset(new HashSet<long>(ids(view, "nid")), new HashSet<long> { 901, 902, 903, 904, 905, 906 });
             Assert.DoesNotContain(900L, ids(view, "nid"));
+            // searched by 대리점번호 C003 (Enter): only 서초지사's rows; the box emptied again lists them all
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "C003";
+            });
+            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "서초지사" }, texts(view, "company_name").Distinct());
+            m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "");
+            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            Assert.Contains("강남지사", texts(view, "company_name"));
             m_fx.ui(() =>
             {
                 JobFixture.get<DevExpress.XtraEditors.BaseEdit>(view, "ctr_date_search_f").EditValue = DateTime.Today.AddDays(-7);
