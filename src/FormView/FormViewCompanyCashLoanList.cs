@@ -85,6 +85,8 @@ namespace TelsaVan.CompanyUserPc.FormView {
             KnDevexpressFunc.gridviewColumnAdd(gc, "잔액", "new_amount", 90, true, DevExpress.Utils.HorzAlignment.Far, true, false).OptionsColumn.FixedWidth = true;
             KnDevexpressFunc.gridviewColumnAdd(gc, "메모", "memo", 500, true, DevExpress.Utils.HorzAlignment.Near, true, false).MinWidth = 500;
             KnDevexpressFunc.gridviewColumnAdd(gc, "등록자", "reg_person_name", 120, true, DevExpress.Utils.HorzAlignment.Near, true, false).OptionsColumn.FixedWidth = true;
+            // Hidden, for the 대리점번호 search in setViewFilter.
+            KnDevexpressFunc.gridviewColumnAdd(gc, "대리점번호", "company_num", 100, false);
 
             // Sorting is cleared so the grid shows rows in the order they were imported.
             gridView.ClearSorting();
@@ -123,13 +125,15 @@ namespace TelsaVan.CompanyUserPc.FormView {
         /// </summary>
         /// <returns></returns>
         public DataTable getGridViewDataSource() {
-            // The table is created on first use with the ObjCompanyCashPoint schema and bound to
-            // the grid. Later calls return that same bound table.
+            // The table is created on first use with the ObjCompanyCashPoint schema and company_num,
+            // and bound to the grid. Later calls return that same bound table.
             DataTable dt = (DataTable)this.gridControl.DataSource;
             if (null == dt) {
                 dt = new DataTable();
                 if (null != dt) {
                     ObjCompanyCashPoint.makeTableSchema( ref dt );
+                    // The procedure's company_num is kept for the 대리점번호 search.
+                    dt.Columns.Add("company_num", typeof(string));
                     this.gridControl.DataSource = dt;
                     foreach (DataColumn dc in dt.Columns) {
                         // Columns are made writable and nullable so rows imported from the

@@ -1030,6 +1030,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(-100000, gangnam[1]);
             Assert.Equal(gangnam[0], m_fx.ui(() => Convert.ToInt64(JobFixture.get<Control>(loan, "ctr_tbx_base_company_cash_point_amount").Text.Replace(",", ""))));
             m_fx.ui(() => loan.Close());
+
+            // the loan ledger searched by 대리점번호 C002 (Enter): only 강남지사's rows, not 서초지사's seeded loan
+            Assert.Contains("서초지사", texts(loans, "company_name"));
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(loans, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(loans, "ctr_tbx_search_text").Text = "C002";
+            });
+            m_fx.call(loans, "ctr_tbx_search_text_KeyDown", loans, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "강남지사" }, texts(loans, "company_name").Where(t => t != "").Distinct());
         }
 
         [Fact]
