@@ -188,6 +188,12 @@ namespace TelsaVan.CompanyUserPc.FormView
                 {
                     ObjCompanyCashPoint.makeTableSchema(ref dt);
                     dt.Columns.Add("company_num", typeof(string));
+                    // The cash point schema lacks the 대상 columns, which ImportRow would drop.
+                    foreach (string name in new[] { "counterparty_brand_name", "counterparty_comapny_name", "counterparty_name" })
+                    {
+                        dt.Columns.Add(name, typeof(string));
+                    }
+                    dt.Columns.Add("counterparty_type", typeof(int));
                     gridControl.DataSource = dt;
 
                     foreach (DataColumn col in dt.Columns)

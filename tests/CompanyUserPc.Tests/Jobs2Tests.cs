@@ -928,6 +928,9 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewCompanyBrandPointList view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
             Assert.Equal(new long[] { -2000, 102000 }, ids(view, "deposit_amount").OrderBy(x => x));
+            // the -2000 move names its 대상 대리점 as the server answers it
+            Assert.True(m_fx.focusRow(grid(view), "deposit_amount", -2000));
+            Assert.Equal("강남지사", m_fx.ui(() => Convert.ToString(grid(view).GetFocusedRowCellValue("counterparty_comapny_name"))));
 
             // 관리메뉴▸브랜드 포인트 충전 of 강남지사: the reopened ledger shows the charge and its new balance
             m_fx.clickBegin(m_fx.Main, "bar_submenu_brand_point_charge");
