@@ -62,21 +62,19 @@ namespace TelsaVan.CompanyUserPc.Object
         }
 
         /// <summary>
-        /// This writer takes an ObjVAccountDeposit and fills deposit columns, none of which
-        /// makeTableSchema above creates.
+        /// Writes every field into _des_row under the column names that makeTableSchema above
+        /// creates.
         /// </summary>
-        public static void setTableData(ref DataRow _des_row, ObjVAccountDeposit _src_obj)
+        public static void setTableData(ref DataRow _des_row, ObjCompanyUserLoginError _src_obj)
         {
-            KnUtil.setDataRowData(_des_row, "nid", _src_obj.nid);
-            KnUtil.setDataRowData(_des_row, "bank_nm", _src_obj.bank_nm);
-            KnUtil.setDataRowData(_des_row, "account_no", _src_obj.account_no);
-            KnUtil.setDataRowData(_des_row, "user_nm", _src_obj.user_nm);
-            KnUtil.setDataRowData(_des_row, "amount", _src_obj.amount);
-            KnUtil.setDataRowData(_des_row, "depo_bknm", _src_obj.depo_bknm);
-            KnUtil.setDataRowData(_des_row, "deposit_nm", _src_obj.deposit_nm);
-            KnUtil.setDataRowData(_des_row, "tlf_sno", _src_obj.tlf_sno);
-            KnUtil.setDataRowData(_des_row, "res_msg", _src_obj.res_msg);
             KnUtil.setDataRowData(_des_row, "reg_datetime", _src_obj.reg_datetime);
+            KnUtil.setDataRowData(_des_row, "app_name", _src_obj.app_name);
+            KnUtil.setDataRowData(_des_row, "app_version", _src_obj.app_version);
+            KnUtil.setDataRowData(_des_row, "login_id", _src_obj.login_id);
+            KnUtil.setDataRowData(_des_row, "device_unique_id", _src_obj.device_unique_id);
+            KnUtil.setDataRowData(_des_row, "device_name", _src_obj.device_name);
+            KnUtil.setDataRowData(_des_row, "client_ip", _src_obj.client_ip);
+            KnUtil.setDataRowData(_des_row, "login_result_fail_message", _src_obj.login_result_fail_message);
         }
 
         /// <summary>

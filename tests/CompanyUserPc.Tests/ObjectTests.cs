@@ -222,6 +222,38 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(company.getCompanyConfigExtendFlag1(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG.DISABLE_COMPANY_LEVEL_1_DRIVER_VACCOUNT_ISSUE));
             Assert.False(company.getCompanyConfigExtendFlag(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG.DISABLE_COMPANY_LEVEL_1_DRIVER_VACCOUNT_ISSUE));
         }
+
+        [Fact]
+        public void CompanyUserLoginError_WritesItsOwnColumns()
+        {
+            // the login failure list's row, written from a record and read back
+            ObjCompanyUserLoginError error = new ObjCompanyUserLoginError();
+            error.reg_datetime = new DateTime(2026, 12, 14, 9, 30, 0);
+            error.app_name = "CompanyUserPc";
+            error.app_version = 312;
+            error.login_id = "gangnam01";
+            error.device_unique_id = "PC-7F3A";
+            error.device_name = "사무실PC";
+            error.client_ip = "10.0.0.21";
+            error.login_result_fail_message = "비밀번호가 일치하지 않습니다.";
+
+            DataTable table = new DataTable();
+            ObjCompanyUserLoginError.makeTableSchema(ref table);
+            DataRow row = table.NewRow();
+            ObjCompanyUserLoginError.setTableData(ref row, error);
+            table.Rows.Add(row);
+
+            ObjCompanyUserLoginError read = new ObjCompanyUserLoginError();
+            read.setObj(table.Rows[0]);
+            Assert.Equal(error.reg_datetime, read.reg_datetime);
+            Assert.Equal("CompanyUserPc", read.app_name);
+            Assert.Equal(312, read.app_version);
+            Assert.Equal("gangnam01", read.login_id);
+            Assert.Equal("PC-7F3A", read.device_unique_id);
+            Assert.Equal("사무실PC", read.device_name);
+            Assert.Equal("10.0.0.21", read.client_ip);
+            Assert.Equal("비밀번호가 일치하지 않습니다.", read.login_result_fail_message);
+        }
     }
 
 
