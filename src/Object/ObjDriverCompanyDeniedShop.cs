@@ -1,6 +1,7 @@
 using Lanlabex.Utility;
 using TelsaVan.CompanyUserPc.AppMain;
 using TelsaVan.CompanyUserPc.Model;
+using Newtonsoft.Json;
 using System;
 using System.Data;
 
@@ -78,7 +79,11 @@ namespace TelsaVan.CompanyUserPc.Object
             is_denying = KnUtil.getDataRowInt32(_dr, "is_denying");
         }
 
-        public ObjProcedureResult saveToDB()
+        /// <summary>
+        /// Saves this shop's new state (is_denying) for the rider _deny_driver_id, as the batch
+        /// restriction dialog does for each changed shop.
+        /// </summary>
+        public ObjProcedureResult saveToDB(int _deny_driver_id, string _deny_memo)
         {
             ObjProcedureResult obj_result;
             obj_result = new ObjProcedureResult();
@@ -89,11 +94,11 @@ namespace TelsaVan.CompanyUserPc.Object
                 {
                     if (objDB.openDB())
                     {
-                        objDB.addParameter("login_key", AppCore.Instance.getLoginUserLoginKey());
-                        objDB.addParameter("group_id", shop_id);
-                        objDB.addParameter("company_id", tel_num);
-                        objDB.addParameter("group_name", shop_name);
-                        DataTable table = objDB.execDatatableProcedure("ccp_DriverOrderFeeGroup_ObjSave");
+                        objDB.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                        objDB.addParameter("@_deny_driver_id", _deny_driver_id);
+                        objDB.addParameter("@_shop_json", JsonConvert.SerializeObject(new[] { new { shop_id = shop_id, is_denied = is_denying } }));
+                        objDB.addParameter("@_deny_memo", _deny_memo);
+                        DataTable table = objDB.execDatatableProcedure("ccp_ShopDenyDriverBatchWithDriver_ObjSave");
                         obj_result.setResult(table);
                     }
                 }

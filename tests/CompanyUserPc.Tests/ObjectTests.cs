@@ -7,6 +7,7 @@ using System.Net;
 
 using Newtonsoft.Json.Linq;
 using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Protocol;
 
@@ -294,6 +295,59 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(order.state_cd, (int)save["params"]["@_state_cd"]);
             Assert.Equal("문 앞에 놓아주세요", (string)save["params"]["@_memo"]);
             Assert.Equal(AppCore.Instance.getLoginUserLoginKey(), (string)save["params"]["@_login_key"]);
+        }
+    }
+
+    /// <summary>
+    /// A shop of the batch restriction list saved on its own: the rider is restricted at the shop
+    /// (and let in again). Runs with the job tests' stand-in and login.
+    /// </summary>
+    [Collection("jobs")]
+    public class DeniedShopSaveTests
+    {
+        private readonly JobFixture m_fx;
+
+        public DeniedShopSaveTests(JobFixture _fx)
+        {
+            m_fx = _fx;
+        }
+
+        private static int deniedAt(int _driver_id, int _shop_id)
+        {
+            using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
+            {
+                Assert.True(conn.openDB());
+                conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                conn.addParameter("@_driver_id", _driver_id);
+                conn.addParameter("@_company_id", 2);
+                conn.addParameter("@_shop_state_cd", -1);
+                DataTable list = conn.execDatatableProcedure("ccp_DriverBatchDeny_List");
+                Assert.True(list != null, conn.getLastError());
+                return list.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["shop_id"]) == _shop_id).Select(r => Convert.ToInt32(r["is_denied"])).Single();
+            }
+        }
+
+        [Fact]
+        public void DeniedShop_Saved_RestrictsTheRiderAtTheShop()
+        {
+            Assert.Equal(0, deniedAt(201, 102));
+            int before = m_fx.recorded("ccp_ShopDenyDriverBatchWithDriver_ObjSave").Count;
+
+            ObjDriverCompanyDeniedShop shop = new ObjDriverCompanyDeniedShop();
+            shop.shop_id = 102;
+            shop.is_denying = 1;
+            Assert.Equal(1, shop.saveToDB(201, "관리자 일괄등록").ResultCode);
+            JObject sent = m_fx.lastRecorded("ccp_ShopDenyDriverBatchWithDriver_ObjSave", before);
+            Assert.Equal(201, (int)sent["@_deny_driver_id"]);
+            Assert.Equal("관리자 일괄등록", (string)sent["@_deny_memo"]);
+            Assert.Equal(1, deniedAt(201, 102));
+
+            // and let in again: the list is as it was
+            shop.is_denied = 1;
+            shop.is_denying = 0;
+            Assert.Equal(1, shop.saveToDB(201, "관리자 일괄등록").ResultCode);
+            Assert.Equal(0, deniedAt(201, 102));
+            Assert.Equal(1, deniedAt(201, 101));
         }
     }
 }
