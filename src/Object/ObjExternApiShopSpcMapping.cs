@@ -94,9 +94,10 @@ namespace TelsaVan.CompanyUserPc.Object
 		}
 
 		/// <summary>
-		/// Loads by shop id only; returns true when a row with a positive shop_id was found.
+		/// Loads the shop's mapping for _extern_target_type (the procedure answers the shop's rows of
+		/// every target type); returns true when one was found.
 		/// </summary>
-		public bool loadFromDB(int _obj_id)
+		public bool loadFromDB(int _obj_id, string _extern_target_type)
 		{
 			initObj();
 
@@ -113,9 +114,13 @@ namespace TelsaVan.CompanyUserPc.Object
 
 						if (dt != null)
 						{
-							if (dt.Rows.Count > 0)
+							foreach (DataRow row in dt.Rows)
 							{
-								setObj(dt.Rows[0]);
+								if (KnUtil.getDataRowString(row, "extern_target_type") == _extern_target_type)
+								{
+									setObj(row);
+									break;
+								}
 							}
 						}
 					}

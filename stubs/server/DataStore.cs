@@ -24,7 +24,8 @@ namespace StandInServer
     ///                           "search": [ "col", ... ]   (optional: keep rows whose column of index @_search_type holds @_search_key, dashes aside)
     ///                           "report": { "where": {..}, "date": "col" | { "date_type=1": "col", ... }, "by": [ "col", ... ], "in_out": "col", "as": { "col": "other", ... }, "under": {..}, "rate": {..} }
     ///                                                      (optional: the rows (OTHER's) of the period sent, counted and summed, see reportRows)
-    ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col)
+    ///                           "key": "col"               (optional, a List without ObjLoad: saves that do not send @_col add rows under a new col;
+    ///                                                       a save keeps a row for each col and the file's other "filter" columns sent)
     ///                           "log": "ccp_X"             (optional: a save or delete of a row of ccp_X adds the row as it was, see saveObject)
     ///                           "rows": [ { "col": value, ... }, ... ] }
     ///                         values "$today", "$today HH:mm:ss", "$now", "$today_ymd" are today's date ("$today_ym": its yyyyMM as an int);

@@ -350,4 +350,36 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(1, deniedAt(201, 101));
         }
     }
+
+    /// <summary>
+    /// A shop's codes at external partners, one for each target type, saved and loaded back. Runs
+    /// with the job tests' stand-in and login.
+    /// </summary>
+    [Collection("jobs")]
+    public class ExternShopMappingTests
+    {
+        public ExternShopMappingTests(JobFixture _fx)
+        {
+        }
+
+        [Fact]
+        public void ShopSpcMapping_LoadsTheCodeOfTheTargetAsked()
+        {
+            foreach (string[] code in new[] { new[] { "SPC", "PB1001" }, new[] { "SPC_EATS", "E-77" } })
+            {
+                ObjExternApiShopSpcMapping mapping = new ObjExternApiShopSpcMapping();
+                mapping.shop_id = 101;
+                mapping.extern_target_type = code[0];
+                mapping.spc_shop_code = code[1];
+                Assert.Equal(1, mapping.saveToDB().ResultCode);
+            }
+
+            ObjExternApiShopSpcMapping loaded = new ObjExternApiShopSpcMapping();
+            Assert.True(loaded.loadFromDB(101, "SPC_EATS"));
+            Assert.Equal("E-77", loaded.spc_shop_code);
+            Assert.True(loaded.loadFromDB(101, "SPC"));
+            Assert.Equal("PB1001", loaded.spc_shop_code);
+            Assert.False(loaded.loadFromDB(101, "BAEMIN"));
+        }
+    }
 }
