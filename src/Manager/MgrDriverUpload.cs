@@ -118,11 +118,11 @@ namespace TelsaVan.CompanyUserPc.Manager
         /// </summary>
         private void driverSave()
         {
+            int count = 0;
             try
             {
                 int totalSeq = dt.Rows.Count;
                 int curSeq = 0;
-                int count = 0;
                 foreach (DataRow _row in dt.Rows)
                 {
                     if (!isRunning)
@@ -298,10 +298,12 @@ namespace TelsaVan.CompanyUserPc.Manager
             }
             catch (Exception)
             {
+                // The import stops at the row being saved, and that row is given the reason.
                 DriverResultCount failedCount = resultCount;
                 if (failedCount != null)
                 {
                     failedCount.failureCount++;
+                    failedCount.failDict[count] = "작업 도중 에러가 발생하여 작업이 중단되었습니다.";
                 }
             }
             finally

@@ -1017,18 +1017,25 @@ namespace TelsaVan.CompanyUserPc.Tests
             int before = m_fx.recorded("ccp_Driver_ObjSave10").Count;
             m_fx.click(m_fx.Main, "btn_driver_excel_upload_level_0");
             FormDlgDriverExcelUpload dlg = m_fx.waitForm<FormDlgDriverExcelUpload>();
-            // the sheet has the captions of the dialog's grid (its template) and one rider
+            // 서초지사 has two call-fee groups named alike (the group window lets a name be added twice)
+            for (int i = 0; i < 2; i++)
+                Assert.Equal(1, new TelsaVan.CompanyUserPc.Object.ObjDriverOrderFeeGroup { company_id = 3, group_name = "야간" }.saveToDB().ResultCode);
+            // the sheet has the captions of the dialog's grid (its template) and one rider, and a second one in that group
             List<string> captions = m_fx.ui(() => grid(dlg).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.Caption).ToList());
             string path = JobFixture.writeXlsx(captions, new Dictionary<string, string>
             {
                 { "소속대리점", "서초지사" }, { "상태", "운영" }, { "라이더 닉네임", "최현우" }, { "라이더 사번", "R204" },
                 { "휴대폰번호", "010-2000-0204" }, { "단말기번호", "010-2000-0204" },
+            }, new Dictionary<string, string>
+            {
+                { "소속대리점", "서초지사" }, { "상태", "운영" }, { "라이더 닉네임", "윤서준" }, { "라이더 사번", "R205" },
+                { "휴대폰번호", "010-2000-0205" }, { "단말기번호", "010-2000-0205" }, { "콜수수료그룹", "야간" },
             });
             try
             {
                 m_fx.clickBegin(dlg, "btnExcelImport");
                 m_fx.openFile(JobFixture.get<OpenFileDialog>(dlg, "openFileDialog"), path);
-                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1), "the sheet's rider did not show; " + string.Join(" / ", m_fx.Messages));
+                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the sheet's riders did not show; " + string.Join(" / ", m_fx.Messages));
 
                 // the agency the riders are registered under, from the agency picker
                 m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_company_select_KeyDown", dlg, new KeyEventArgs(Keys.Return)));
@@ -1044,10 +1051,23 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal("최현우", (string)sent["@_driver_name"]);
                 Assert.Equal("R204", (string)sent["@_driver_num"]);
                 Assert.Equal(1, (int)sent["@_state_cd"]);
+
+                // the second rider's group cannot be told, which stops the import there: its row says so
+                Assert.True(m_fx.waitFor(() => m_fx.ui(() => grid(dlg).GetRowCellDisplayText(1, "proc_result_err")) != ""), "the row the import stopped at gives no reason");
+                Assert.Equal(1, m_fx.recorded("ccp_Driver_ObjSave10").Count - before);
             }
             finally
             {
                 m_fx.closeUpload(dlg, path);
+                using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
+                {
+                    Assert.True(conn.openDB());
+                    conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                    conn.addParameter("@_company_id", 3);
+                    foreach (System.Data.DataRow row in conn.execDatatableProcedure("ccp_DriverOrderFeeGroup_List").Rows)
+                        if ((string)row["group_name"] == "야간")
+                            new TelsaVan.CompanyUserPc.Object.ObjDriverOrderFeeGroup { group_id = Convert.ToInt64(row["group_id"]) }.deleteToDB();
+                }
             }
         }
 
