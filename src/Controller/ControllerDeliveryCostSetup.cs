@@ -63,26 +63,25 @@ namespace TelsaVan.CompanyUserPc.Controller
 
         /// <summary>
         /// Writes all held objects back to the target chosen by the last LoadSetup. A company id of
-        /// 0 means nothing was loaded, so the call saves nothing.
+        /// 0 means nothing was loaded, so the call saves nothing. It returns false when a list
+        /// was not written whole.
         /// </summary>
-        public void SaveList()
+        public bool SaveList()
         {
-            if (_baseCompanyId == 0) return;
+            if (_baseCompanyId == 0) return true;
 
             switch (_baseSettingType)
             {
                 case SETTING_TYPE.COMPANY:
-                    SaveCompanyDeliveryCostSetup(_baseCompanyId);
-                    break;
+                    return SaveCompanyDeliveryCostSetup(_baseCompanyId);
 
                 case SETTING_TYPE.SHOP_MANAGEMENT_GROUP:
-                    SaveShopManagementGroupDeliveryCostSetup(_baseObjectId);
-                    break;
+                    return SaveShopManagementGroupDeliveryCostSetup(_baseObjectId);
 
                 case SETTING_TYPE.SHOP:
-                    SaveShopDeliveryCostSetup(_baseObjectId);
-                    break;
+                    return SaveShopDeliveryCostSetup(_baseObjectId);
             }
+            return true;
         }
 
         /// <summary>
@@ -143,16 +142,18 @@ namespace TelsaVan.CompanyUserPc.Controller
         /// written only when IsChange is set, so untouched lists cost no database call and their
         /// rows stay as they are.
         /// </summary>
-        private void SaveCompanyDeliveryCostSetup(int companyId)
+        private bool SaveCompanyDeliveryCostSetup(int companyId)
         {
+            bool isSaved = true;
             _objCostSetup.SaveCompanyDeliveryCostSetupToDB(companyId);
             if (_listCostByDistance.IsChange)
-                _listCostByDistance.SaveCompanyDeliveryCostByDistanceListToDb(companyId);
+                isSaved &= _listCostByDistance.SaveCompanyDeliveryCostByDistanceListToDb(companyId);
             if (_listCostByTime.IsChange)
-                _listCostByTime.SaveCompanyDeliveryAdditionalCostByTimeListToDb(companyId);
+                isSaved &= _listCostByTime.SaveCompanyDeliveryAdditionalCostByTimeListToDb(companyId);
             if (_listCostByCustomerCost.IsChange)
-                _listCostByCustomerCost.SaveCompanyDeliveryCostByCustomerCostListToDb(companyId);
+                isSaved &= _listCostByCustomerCost.SaveCompanyDeliveryCostByCustomerCostListToDb(companyId);
             _objCostByDay.SaveCompanyDeliveryAdditionalCostByDayToDB(companyId);            
+            return isSaved;
         }
 
         /// <summary>
@@ -226,16 +227,18 @@ namespace TelsaVan.CompanyUserPc.Controller
         /// This keeps the same save rule as the company level: only lists marked IsChange are
         /// rewritten.
         /// </summary>
-        private void SaveShopManagementGroupDeliveryCostSetup(int groupId)
+        private bool SaveShopManagementGroupDeliveryCostSetup(int groupId)
         {
+            bool isSaved = true;
             _objCostSetup.SaveShopManagementGroupDeliveryCostSetupToDB(groupId);
             if (_listCostByDistance.IsChange)
-                _listCostByDistance.SaveShopManagementGroupDeliveryCostByDistanceListToDb(groupId);
+                isSaved &= _listCostByDistance.SaveShopManagementGroupDeliveryCostByDistanceListToDb(groupId);
             if (_listCostByTime.IsChange)
-                _listCostByTime.SaveShopManagementGroupDeliveryAdditionalCostByTimeListToDb(groupId);
+                isSaved &= _listCostByTime.SaveShopManagementGroupDeliveryAdditionalCostByTimeListToDb(groupId);
             if (_listCostByCustomerCost.IsChange)
-                _listCostByCustomerCost.SaveShopManagementGroupDeliveryCostByCustomerCostListToDb(groupId);
+                isSaved &= _listCostByCustomerCost.SaveShopManagementGroupDeliveryCostByCustomerCostListToDb(groupId);
             _objCostByDay.SaveShopManagementDeliveryAdditionalCostByDayToDb(groupId);
+            return isSaved;
         }
 
         private ObjProcedureResult CopyDeliveryCostSetupFromOtherShopManagementGroup(int srcGroupId, int desGroupId)
@@ -298,16 +301,18 @@ namespace TelsaVan.CompanyUserPc.Controller
         /// This keeps the same save rule as the company level: only lists marked IsChange are
         /// rewritten.
         /// </summary>
-        private void SaveShopDeliveryCostSetup(int shopId)
+        private bool SaveShopDeliveryCostSetup(int shopId)
         {
+            bool isSaved = true;
             _objCostSetup.SaveShopDeliveryCostSetupToDB(shopId);
             if (_listCostByDistance.IsChange)
-                _listCostByDistance.SaveShopDeliveryCostByDistanceListToDb(shopId);
+                isSaved &= _listCostByDistance.SaveShopDeliveryCostByDistanceListToDb(shopId);
             if (_listCostByTime.IsChange)
-                _listCostByTime.SaveShopDeliveryAdditionalCostByTimeListToDb(shopId);
+                isSaved &= _listCostByTime.SaveShopDeliveryAdditionalCostByTimeListToDb(shopId);
             if (_listCostByCustomerCost.IsChange)
-                _listCostByCustomerCost.SaveShopDeliveryCostByCustomerCostListToDb(shopId);
+                isSaved &= _listCostByCustomerCost.SaveShopDeliveryCostByCustomerCostListToDb(shopId);
             _objCostByDay.SaveShopDeliveryAdditionalCostByDayToDb(shopId);
+            return isSaved;
         }
 
         private ObjProcedureResult CopyDeliveryCostSetupSetupFromOtherShop(int srcShopId, int desShopId)

@@ -280,12 +280,14 @@ namespace TelsaVan.CompanyUserPc.FormSub
         {
             // Runs before SaveList and outside the wait cursor. Any exception from it or from
             // SaveList propagates, so the confirmation message is only shown after SaveList
-            // returns normally.
+            // returns normally, and only when it reports every list written.
             setDlgObjectData();
             using (KnFormWaitCursors wait = new KnFormWaitCursors(this))
             {
-                m_controller_delivery_cost_setup.SaveList();
-                KnDevexpressFunc.showMessage("설정하신 내용을 저장 하였습니다.", MessageBoxIcon.Exclamation);
+                if (m_controller_delivery_cost_setup.SaveList())
+                    KnDevexpressFunc.showMessage("설정하신 내용을 저장 하였습니다.", MessageBoxIcon.Exclamation);
+                else
+                    KnDevexpressFunc.showMessage("저장이 실패 하였습니다.", MessageBoxIcon.Error);
             }
         }
         #endregion

@@ -140,28 +140,34 @@ namespace TelsaVan.CompanyUserPc.Object
         /// <summary>
         /// This deletes every saved range for the company, then adds back each entry one call at a
         /// time. The calls are not shown to share one transaction, so a failure partway through
-        /// leaves only the rows added so far.
+        /// leaves only the rows added so far. It returns false when an add was not answered with
+        /// success, and the change flag then stays set so that the next save writes the list again.
         /// </summary>
-        public void SaveCompanyDeliveryAdditionalCostByTimeListToDb(int companyId) {
+        public bool SaveCompanyDeliveryAdditionalCostByTimeListToDb(int companyId) {
             try {
                 Dictionary<string, object> dbAddValue = new Dictionary<string, object>();
                 dbAddValue.Add("@_company_id", companyId);
 
                 ModelDBServer.DbConnect(dbAddValue, ModelDBServer.PROCEDURE.ccp_CompanyDeliveryAdditionalCostByTime_ClearList, true);
 
+                bool isSaved = true;
                 foreach ( ObjDeliveryAdditionalCostByTime saveObj in _objDeliveryAdditionalCostByTimeList) {
-                    // The result of each add is ignored, so a rejected row does not stop the loop
-                    // or keep the change flag set.
-                    saveObj.addCompanyDeliveryAdditionalCostByTimeToDB(companyId);
+                    // A rejected or unsent row does not stop the loop, so the other rows are still
+                    // added, but it fails the save.
+                    if (1 != saveObj.addCompanyDeliveryAdditionalCostByTimeToDB(companyId).ResultCode) {
+                        isSaved = false;
+                    }
                 }
 
-                // The flag is cleared only if no exception was thrown, but a failed add is not an
-                // exception here.
-                _isChange = false;
+                if (isSaved) {
+                    _isChange = false;
+                }
+                return isSaved;
             }
             catch (System.Exception ex) {
                 AppCore.detectException(ex.Message);
             }
+            return false;
         }
 
         public void LoadShopDeliveryAdditionalCostByTimeListFromDb(int shopId) {
@@ -198,22 +204,29 @@ namespace TelsaVan.CompanyUserPc.Object
         /// This follows the same clear-then-add-each-row order as the company save, scoped to the
         /// shop.
         /// </summary>
-        public void SaveShopDeliveryAdditionalCostByTimeListToDb(int shopId) {
+        public bool SaveShopDeliveryAdditionalCostByTimeListToDb(int shopId) {
             try {
                 Dictionary<string, object> dbAddValue = new Dictionary<string, object>();
                 dbAddValue.Add("@_shop_id", shopId);
 
                 ModelDBServer.DbConnect(dbAddValue, ModelDBServer.PROCEDURE.ccp_ShopDeliveryAdditionalCostByTime_ClearList, true);
 
+                bool isSaved = true;
                 foreach ( ObjDeliveryAdditionalCostByTime saveObj in _objDeliveryAdditionalCostByTimeList) {
-                    saveObj.addShopDeliveryAdditionalCostByTimeToDB(shopId);
+                    if (1 != saveObj.addShopDeliveryAdditionalCostByTimeToDB(shopId).ResultCode) {
+                        isSaved = false;
+                    }
                 }
 
-                _isChange = false;
+                if (isSaved) {
+                    _isChange = false;
+                }
+                return isSaved;
             }
             catch (System.Exception ex) {
                 AppCore.detectException(ex.Message);
             }
+            return false;
         }
 
         public void LoadShopManagementGroupDeliveryAdditionalCostByTimeListFromDb(int groupId) {
@@ -250,22 +263,29 @@ namespace TelsaVan.CompanyUserPc.Object
         /// This follows the same clear-then-add-each-row order as the company save, scoped to the
         /// shop group.
         /// </summary>
-        public void SaveShopManagementGroupDeliveryAdditionalCostByTimeListToDb(int groupId) {
+        public bool SaveShopManagementGroupDeliveryAdditionalCostByTimeListToDb(int groupId) {
             try {
                 Dictionary<string, object> dbAddValue = new Dictionary<string, object>();
                 dbAddValue.Add("@_group_id", groupId);
 
                 ModelDBServer.DbConnect(dbAddValue, ModelDBServer.PROCEDURE.ccp_ShopManagementGroupDeliveryAdditionalCostByTime_ClearList, true);
 
+                bool isSaved = true;
                 foreach ( ObjDeliveryAdditionalCostByTime saveObj in _objDeliveryAdditionalCostByTimeList) {
-                    saveObj.addShopManagementGroupDeliveryAdditionalCostByTimeToDB(groupId);
+                    if (1 != saveObj.addShopManagementGroupDeliveryAdditionalCostByTimeToDB(groupId).ResultCode) {
+                        isSaved = false;
+                    }
                 }
 
-                _isChange = false;
+                if (isSaved) {
+                    _isChange = false;
+                }
+                return isSaved;
             }
             catch (System.Exception ex) {
                 AppCore.detectException(ex.Message);
             }
+            return false;
         }
     }
 }

@@ -238,9 +238,10 @@ namespace TelsaVan.CompanyUserPc.Object
         /// <summary>
         /// Save works as clear then add: every stored tier for the company is removed and the whole
         /// list is written again. If the clear succeeds but an add fails, the stored tiers end up
-        /// partly written, and each add result is not checked.
+        /// partly written. It then returns false and the list still counts as changed, so that
+        /// the next save writes it again.
         /// </summary>
-        public void SaveCompanyDeliveryCostByCustomerCostListToDb(int companyId)
+        public bool SaveCompanyDeliveryCostByCustomerCostListToDb(int companyId)
         {
             try
             {
@@ -250,25 +251,35 @@ namespace TelsaVan.CompanyUserPc.Object
                 };
                 ModelDBServer.DbConnect(parms, ModelDBServer.PROCEDURE.ccp_CompanyDeliveryCostByCustomerCost_ClearList, true);
 
+                bool isSaved = true;
                 foreach (var tempObj in _objDeliveryCostByCustomerCostList)
                 {
-                    tempObj.addCompanyDeliveryCostByCustomerCostToDB(companyId);
+                    // A tier that is rejected or not sent fails the save; the other tiers are still
+                    // added.
+                    if (1 != tempObj.addCompanyDeliveryCostByCustomerCostToDB(companyId).ResultCode)
+                    {
+                        isSaved = false;
+                    }
                 }
 
-                // Reached only if no exception is thrown, so after a failure the list still counts
-                // as changed.
-                this._isChange = false;
+                // Cleared only when every tier was added and no exception was thrown.
+                if (isSaved)
+                {
+                    this._isChange = false;
+                }
+                return isSaved;
             }
             catch (Exception ex)
             {
                 AppCore.detectException(ex.Message, false, false);
             }
+            return false;
         }
 
         /// <summary>
         /// Same clear-then-add save as for a company, keyed by shop id.
         /// </summary>
-        public void SaveShopDeliveryCostByCustomerCostListToDb(int shopId)
+        public bool SaveShopDeliveryCostByCustomerCostListToDb(int shopId)
         {
             try
             {
@@ -278,23 +289,32 @@ namespace TelsaVan.CompanyUserPc.Object
                 };
                 ModelDBServer.DbConnect(parms, ModelDBServer.PROCEDURE.ccp_ShopDeliveryCostByCustomerCost_ClearList, true);
 
+                bool isSaved = true;
                 foreach (var tempObj in _objDeliveryCostByCustomerCostList)
                 {
-                    tempObj.addShopDeliveryCostByCustomerCostToDB(shopId);
+                    if (1 != tempObj.addShopDeliveryCostByCustomerCostToDB(shopId).ResultCode)
+                    {
+                        isSaved = false;
+                    }
                 }
 
-                this._isChange = false;
+                if (isSaved)
+                {
+                    this._isChange = false;
+                }
+                return isSaved;
             }
             catch (Exception ex)
             {
                 AppCore.detectException(ex.Message, false, false);
             }
+            return false;
         }
 
         /// <summary>
         /// Same clear-then-add save as for a company, keyed by shop group id.
         /// </summary>
-        public void SaveShopManagementGroupDeliveryCostByCustomerCostListToDb(int groupId)
+        public bool SaveShopManagementGroupDeliveryCostByCustomerCostListToDb(int groupId)
         {
             try
             {
@@ -304,17 +324,26 @@ namespace TelsaVan.CompanyUserPc.Object
                 };
                 ModelDBServer.DbConnect(parms, ModelDBServer.PROCEDURE.ccp_ShopManagementGroupDeliveryCostByCustomerCost_ClearList, true);
 
+                bool isSaved = true;
                 foreach (var tempObj in _objDeliveryCostByCustomerCostList)
                 {
-                    tempObj.addShopManagementGroupDeliveryCostByCustomerCostToDB(groupId);
+                    if (1 != tempObj.addShopManagementGroupDeliveryCostByCustomerCostToDB(groupId).ResultCode)
+                    {
+                        isSaved = false;
+                    }
                 }
 
-                this._isChange = false;
+                if (isSaved)
+                {
+                    this._isChange = false;
+                }
+                return isSaved;
             }
             catch (Exception ex)
             {
                 AppCore.detectException(ex.Message, false, false);
             }
+            return false;
         }
     }
 }

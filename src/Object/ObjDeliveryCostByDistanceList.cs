@@ -169,7 +169,7 @@ namespace TelsaVan.CompanyUserPc.Object
         /// 로컬 리스트를 서버에 저장
         /// </summary>
         /// <param name="companyId"></param>
-        public void SaveCompanyDeliveryCostByDistanceListToDb(int companyId)
+        public bool SaveCompanyDeliveryCostByDistanceListToDb(int companyId)
         {
             try
             {
@@ -179,21 +179,30 @@ namespace TelsaVan.CompanyUserPc.Object
                 };
 
                 // The server rows are cleared first and then rewritten one by one. If an insert
-                // throws partway through, the server keeps only the rows written before the
-                // failure.
+                // fails partway through, the server keeps only the rows written without failure,
+                // false is returned and the flag stays set, so the next save writes them again.
                 ModelDBServer.DbConnect(
                     dicParam,
                     ModelDBServer.PROCEDURE.ccp_CompanyDeliveryCostByDistance_ClearList, true);
 
+                bool isSaved = true;
                 foreach (ObjDeliveryCostByDistance obj in _objDeliveryCostByDistanceList)
                     {
-                        obj.addCompanyDeliveryCostByDistanceToDB(companyId);
+                        if (1 != obj.addCompanyDeliveryCostByDistanceToDB(companyId).ResultCode)
+                        {
+                            isSaved = false;
+                        }
                     }
                     // This is reached only when the clear and every insert completed without
-                    // throwing.
-                    _isChange = false;
+                    // throwing; the flag is cleared only when every insert succeeded.
+                    if (isSaved)
+                    {
+                        _isChange = false;
+                    }
+                    return isSaved;
                 }
             catch (Exception exp) { AppMain.AppCore.detectException(exp.Message); }
+            return false;
         }
 
 
@@ -240,7 +249,7 @@ namespace TelsaVan.CompanyUserPc.Object
         /// 로컬 리스트를 서버에 저장
         /// </summary>
         /// <param name="shopId"></param>
-        public void SaveShopDeliveryCostByDistanceListToDb(int shopId)
+        public bool SaveShopDeliveryCostByDistanceListToDb(int shopId)
         {
             try
             {
@@ -255,13 +264,22 @@ namespace TelsaVan.CompanyUserPc.Object
                     dicParam,
                     ModelDBServer.PROCEDURE.ccp_ShopDeliveryCostByDistance_ClearList, true);
 
+                bool isSaved = true;
                 foreach (ObjDeliveryCostByDistance obj in _objDeliveryCostByDistanceList)
                 {
-                    obj.addShopDeliveryCostByDistanceToDB(shopId);
+                    if (1 != obj.addShopDeliveryCostByDistanceToDB(shopId).ResultCode)
+                    {
+                        isSaved = false;
+                    }
                 }
-                _isChange = false;
+                if (isSaved)
+                {
+                    _isChange = false;
+                }
+                return isSaved;
             }
             catch (Exception exp) { AppMain.AppCore.detectException(exp.Message); }
+            return false;
         }
 
 
@@ -309,7 +327,7 @@ namespace TelsaVan.CompanyUserPc.Object
         /// 로컬 리스트를 서버에 저장
         /// </summary>
         /// <param name="groupId"></param>
-        public void SaveShopManagementGroupDeliveryCostByDistanceListToDb(int groupId)
+        public bool SaveShopManagementGroupDeliveryCostByDistanceListToDb(int groupId)
         {
             try
             {
@@ -324,13 +342,22 @@ namespace TelsaVan.CompanyUserPc.Object
                     dicParam,
                     ModelDBServer.PROCEDURE.ccp_ShopManagementGroupDeliveryCostByDistance_ClearList, true);
 
+                bool isSaved = true;
                 foreach (ObjDeliveryCostByDistance obj in _objDeliveryCostByDistanceList)
                 {
-                    obj.addShopManagementGroupDeliveryCostByDistanceToDB(groupId);
+                    if (1 != obj.addShopManagementGroupDeliveryCostByDistanceToDB(groupId).ResultCode)
+                    {
+                        isSaved = false;
+                    }
                 }
-                _isChange = false;
+                if (isSaved)
+                {
+                    _isChange = false;
+                }
+                return isSaved;
             }
             catch (Exception exp) { AppMain.AppCore.detectException(exp.Message); }
+            return false;
         }
     }
 }

@@ -519,6 +519,18 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.ui(() => (Form)tabs.TabPages[_index].Controls[0]);
         }
 
+        /// <summary>Clicks the button while the stand-in cannot be reached: every call the click makes to it fails, as on a lost connection.</summary>
+        private void clickUnreachable(object _owner, string _field)
+        {
+            m_fx.ui(() =>
+            {
+                string uri = AppCore.Instance.getWebRestBaseUri();
+                AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
+                try { m_fx.click(_owner, _field); }
+                finally { AppCore.Instance.setWebRestBaseUri(uri); }
+            });
+        }
+
         [Fact]
         public void Job44_DeliverySetup_SavedSectionsReadBackAfterReopeningAndCopy()
         {
@@ -581,6 +593,20 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_cost").Text = "3100");
                 m_fx.click(cost, "ctr_btn_add_cost_by_distance");
                 m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(cost, "ctr_cbx_distance_rate"), "1.0", true));   // 거리계산 배율
+                // 탄력요금 21:00 ~ 23:00 500원 and 주문금액별 30,000원부터 1,000원: a save that cannot reach the stand-in says it failed,
+                // and the save after it still writes every list
+                m_fx.ui(() =>
+                {
+                    foreach (KeyValuePair<string, string> box in new Dictionary<string, string> { { "ctr_tbx_additional_cost_by_time_req_time_from_h", "21" }, { "ctr_tbx_additional_cost_by_time_req_time_from_m", "0" },
+                        { "ctr_tbx_additional_cost_by_time_req_time_to_h", "23" }, { "ctr_tbx_additional_cost_by_time_req_time_to_m", "0" }, { "ctr_tbx_additional_cost_by_time_time_additional_cost", "500" },
+                        { "ctr_tbx_additional_cost_by_goods_price_begin", "30000" }, { "ctr_tbx_additional_cost_by_goods_price_amount", "1000" } })
+                        JobFixture.get<Control>(cost, box.Key).Text = box.Value;
+                });
+                m_fx.click(cost, "ctr_btn_add_additional_cost_by_time");
+                m_fx.click(cost, "ctr_btn_add_cost_by_customer_cost");
+                m_fx.clearMessages();
+                clickUnreachable(cost, "ctr_btn_save");
+                Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
                 m_fx.click(cost, "ctr_btn_save");
 
                 Form copy = setupTab(dlg, 8);   // 설정 복사: 배달대행요금 to shop 102
@@ -602,6 +628,8 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(setupTab(dlg, 2), "check_min_30").Checked), "the request time did not read back");
                 Assert.Contains(4000, m_fx.column(grid(setupTab(dlg, 3), "gridViewCostByDistance"), "delivery_cost").Select(Convert.ToInt32));
                 Assert.Equal("1.0", m_fx.ui(() => KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(setupTab(dlg, 3), "ctr_cbx_distance_rate"))));
+                Assert.Contains(500, m_fx.column(grid(setupTab(dlg, 3), "gridViewAdditionalCostByTime"), "time_additional_cost").Select(Convert.ToInt32));
+                Assert.Contains(1000, m_fx.column(grid(setupTab(dlg, 3), "gridViewDeliveryCostByCustomerCost"), "additional_cost_by_goods_price_amount").Select(Convert.ToInt32));
             }
             finally
             {
