@@ -48,26 +48,24 @@ namespace TelsaVan.CompanyUserPc.Controller
             }
         }
 
-        public void saveList()
+        public bool saveList()
         {
             // A company id of zero means nothing has been loaded, so nothing is saved; this holds
             // for group and shop targets too.
-            if (_baseCompanyId == 0) return;
+            if (_baseCompanyId == 0) return true;
 
             // Company saves use the company id, group saves the group id, and shop saves both.
             switch (_baseSettingType)
             {
                 case SETTING_TYPE.COMPANY:
                     // The location list is written only when it has changes.
-                    saveCompanyOneclickDeliveryLocateSetup(_baseCompanyId);
-                    break;
+                    return saveCompanyOneclickDeliveryLocateSetup(_baseCompanyId);
                 case SETTING_TYPE.SHOP_MANAGEMENT_GROUP:
-                    saveShopManagementGroupOneclickDeliveryLocateSetup(_baseObjectId);
-                    break;
+                    return saveShopManagementGroupOneclickDeliveryLocateSetup(_baseObjectId);
                 case SETTING_TYPE.SHOP:
-                    saveShopOneclickDeliveryLocateSetup(_baseCompanyId, _baseObjectId);
-                    break;
+                    return saveShopOneclickDeliveryLocateSetup(_baseCompanyId, _baseObjectId);
             }
+            return true;
         }
 
         /// <summary>
@@ -132,9 +130,9 @@ namespace TelsaVan.CompanyUserPc.Controller
             m_obj_oneclick_additional_cost.loadCompanyOneclickDeliveryAdditionalCostFromDB(_company_id);
         }
 
-        private void saveCompanyOneclickDeliveryLocateSetup(int _company_id)
+        private bool saveCompanyOneclickDeliveryLocateSetup(int _company_id)
         {
-            if (m_list_oneclick.IS_CHANGE) m_list_oneclick.saveCompanyOneclickDeliveryLocateListToDB(_company_id);
+            return !m_list_oneclick.IS_CHANGE || m_list_oneclick.saveCompanyOneclickDeliveryLocateListToDB(_company_id);
         }
 
         private void saveCompanyOneclickDeliveryLocateAdditionalCost(int _company_id)
@@ -210,9 +208,9 @@ namespace TelsaVan.CompanyUserPc.Controller
             m_obj_oneclick_additional_cost.loadShopManagementGroupOneclickDeliveryAdditionalCostFromDB(_group_id);
         }
 
-        private void saveShopManagementGroupOneclickDeliveryLocateSetup(int _group_id)
+        private bool saveShopManagementGroupOneclickDeliveryLocateSetup(int _group_id)
         {
-            if (m_list_oneclick.IS_CHANGE) m_list_oneclick.saveShopManagementGroupOneclickDeliveryLocateListToDB(_group_id);
+            return !m_list_oneclick.IS_CHANGE || m_list_oneclick.saveShopManagementGroupOneclickDeliveryLocateListToDB(_group_id);
         }
 
         private void saveShopManagementGroupOneclickDeliveryLocateAdditionalCost(int _group_id)
@@ -280,9 +278,9 @@ namespace TelsaVan.CompanyUserPc.Controller
             m_obj_oneclick_additional_cost.loadShopOneclickDeliveryAdditionalCostFromDB(_shop_id);
         }
 
-        private void saveShopOneclickDeliveryLocateSetup(int _company_id, int _shop_id)
+        private bool saveShopOneclickDeliveryLocateSetup(int _company_id, int _shop_id)
         {
-            if (m_list_oneclick.IS_CHANGE) m_list_oneclick.saveShopOneclickDeliveryLocateListToDB(_shop_id);
+            return !m_list_oneclick.IS_CHANGE || m_list_oneclick.saveShopOneclickDeliveryLocateListToDB(_shop_id);
         }
 
         private void saveShopOneclickDeliveryLocateAdditionalCost(int _company_id, int _shop_id)

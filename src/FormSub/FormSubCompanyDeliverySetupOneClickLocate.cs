@@ -194,8 +194,10 @@ namespace TelsaVan.CompanyUserPc.FormSub
             {
                 // Only the area list is saved here. The surcharge is saved separately by its own
                 // button.
-                m_controller_oneclick_delivery_setup.saveList();
-                KnDevexpressFunc.showMessage("설정하신 원클릭 지역을 저장 하였습니다.", MessageBoxIcon.Warning);
+                if (m_controller_oneclick_delivery_setup.saveList())
+                    KnDevexpressFunc.showMessage("설정하신 원클릭 지역을 저장 하였습니다.", MessageBoxIcon.Warning);
+                else
+                    KnDevexpressFunc.showMessage("저장이 실패 하였습니다.", MessageBoxIcon.Error);
             }
         }
 

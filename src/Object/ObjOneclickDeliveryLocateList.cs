@@ -178,7 +178,8 @@ namespace TelsaVan.CompanyUserPc.Object
         /// 업체지역원클릭배달리스트 저장
         /// </summary>
         /// <param name="_company_id"></param>
-        public void saveCompanyOneclickDeliveryLocateListToDB(int _company_id)
+        /// <returns>false when an area was not added; the change flag then stays set</returns>
+        public bool saveCompanyOneclickDeliveryLocateListToDB(int _company_id)
         {
             /*
              * 1. 전체를 삭제 한다.
@@ -197,20 +198,30 @@ namespace TelsaVan.CompanyUserPc.Object
                         _conn.execNoneProcedure("ccp_CompanyOneclickDeliveryLocate_ClearList");
                     }
                 }
+                bool _is_saved = true;
                 // 1개씩 추가 호출
                 foreach (ObjOneclickDeliveryLocate _obj in this.m_list)
                 {
                     // Unlike the shop and group versions, this keeps each view_seq as loaded or
-                    // edited. The add results are not checked.
-                    _obj.addCompanyOneclickDeliveryLocateToDB(_company_id);
+                    // edited. An area that is not added fails the save, and the rest are still
+                    // added.
+                    if (1 != _obj.addCompanyOneclickDeliveryLocateToDB(_company_id).ResultCode)
+                    {
+                        _is_saved = false;
+                    }
                 }
                 // 변경 사항 체크를 종료한다.
-                this.m_is_change = false;
+                if (_is_saved)
+                {
+                    this.m_is_change = false;
+                }
+                return _is_saved;
             }
             catch (Exception _e)
             {
                 AppCore.detectException(_e.Message);
             }
+            return false;
         }   // end of saveCompanyOneclickDeliveryLocateListToDB
         /// <summary>
         /// 가맹점 지역원클릭배달리스트 불러오기
@@ -265,7 +276,8 @@ namespace TelsaVan.CompanyUserPc.Object
         /// 가맹점지역원클릭배달리스트 저장
         /// </summary>
         /// <param name="_shop_id"></param>
-        public void saveShopOneclickDeliveryLocateListToDB(int _shop_id)
+        /// <returns>false when an area was not added; the change flag then stays set</returns>
+        public bool saveShopOneclickDeliveryLocateListToDB(int _shop_id)
         {
             /*
              * 1. 전체를 삭제 한다.
@@ -285,19 +297,28 @@ namespace TelsaVan.CompanyUserPc.Object
                 // Display order is rewritten from list position. For example, three zones are
                 // saved as 0, 1 and 2, and the in-memory objects are updated too.
                 int _seq = 0;
+                bool _is_saved = true;
                 // 1개씩 추가 호출
                 foreach (ObjOneclickDeliveryLocate _obj in this.m_list)
                 {
                     _obj.view_seq = _seq++;
-                    _obj.addShopOneclickDeliveryLocateToDB(_shop_id);
+                    if (1 != _obj.addShopOneclickDeliveryLocateToDB(_shop_id).ResultCode)
+                    {
+                        _is_saved = false;
+                    }
                 }
                 // 변경 사항 체크를 종료한다.
-                this.m_is_change = false;
+                if (_is_saved)
+                {
+                    this.m_is_change = false;
+                }
+                return _is_saved;
             }
             catch (Exception _e)
             {
                 AppCore.detectException(_e.Message);
             }
+            return false;
         }   // end of saveShopOneclickDeliveryLocateListToDB
         /// <summary>
         /// 가맹점그룹지역원클릭배달리스트 불러오기
@@ -352,7 +373,8 @@ namespace TelsaVan.CompanyUserPc.Object
         /// 가맹점그룹지역원클릭배달리스트 저장
         /// </summary>
         /// <param name="_group_id"></param>
-        public void saveShopManagementGroupOneclickDeliveryLocateListToDB(int _group_id)
+        /// <returns>false when an area was not added; the change flag then stays set</returns>
+        public bool saveShopManagementGroupOneclickDeliveryLocateListToDB(int _group_id)
         {
             /*
              * 1. 전체를 삭제 한다.
@@ -370,19 +392,28 @@ namespace TelsaVan.CompanyUserPc.Object
                     }
                 }
                 int _seq = 0;
+                bool _is_saved = true;
                 // 1개씩 추가 호출
                 foreach (ObjOneclickDeliveryLocate _obj in this.m_list)
                 {
                     _obj.view_seq = _seq++;
-                    _obj.addShopManagementOneclickDeliveryLocateToDB(_group_id);
+                    if (1 != _obj.addShopManagementOneclickDeliveryLocateToDB(_group_id).ResultCode)
+                    {
+                        _is_saved = false;
+                    }
                 }
                 // 변경 사항 체크를 종료한다.
-                this.m_is_change = false;
+                if (_is_saved)
+                {
+                    this.m_is_change = false;
+                }
+                return _is_saved;
             }
             catch (Exception _e)
             {
                 AppCore.detectException(_e.Message);
             }
+            return false;
         }   // end of saveShopManagementGroupOneclickDeliveryLocateListToDB
     }   // end of ObjOneclickDeliveryLocateList
 }   // end of TelsaVan.CompanyUserPc.Object

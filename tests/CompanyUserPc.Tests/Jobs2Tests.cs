@@ -563,6 +563,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             Form agency_cost = setupTab(agency, 3);
             m_fx.ui(() => JobFixture.get<Control>(agency_cost, "ctr_tbx_section_cost_basic_cost").Text = "3800");
             m_fx.click(agency_cost, "ctr_btn_save");
+            // 강남지사's 원클릭 지역 강남역 광장: a save that cannot reach the stand-in says it failed, and the save after it still adds the area
+            Form agency_oneclick = setupTab(agency, 5);
+            m_fx.ui(() => { JobFixture.get<Control>(agency_oneclick, "ctr_tbx_locate_name").Text = "강남역 광장"; JobFixture.get<Control>(agency_oneclick, "ctr_tbx_delivery_cost").Text = "3000"; });
+            m_fx.click(agency_oneclick, "ctr_btn_add");
+            m_fx.clearMessages();
+            clickUnreachable(agency_oneclick, "ctr_btn_save");
+            Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
+            int oneclick_added = m_fx.recorded("ccp_CompanyOneclickDeliveryLocate_ObjAdd").Count;
+            m_fx.click(agency_oneclick, "ctr_btn_save");
+            Assert.Contains("강남역 광장", m_fx.recorded("ccp_CompanyOneclickDeliveryLocate_ObjAdd").Skip(oneclick_added).Select(r => (string)r["@_locate_name"]));
             m_fx.ui(() => agency.Close());
             Assert.Equal("4,800", fee("대치동 1000"));
 
@@ -609,6 +619,14 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
                 m_fx.click(cost, "ctr_btn_save");
 
+                Form oneclick = setupTab(dlg, 5);   // 원클릭 지역: 역삼역 광장 3,000원, the same way
+                m_fx.ui(() => { JobFixture.get<Control>(oneclick, "ctr_tbx_locate_name").Text = "역삼역 광장"; JobFixture.get<Control>(oneclick, "ctr_tbx_delivery_cost").Text = "3000"; });
+                m_fx.click(oneclick, "ctr_btn_add");
+                m_fx.clearMessages();
+                clickUnreachable(oneclick, "ctr_btn_save");
+                Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
+                m_fx.click(oneclick, "ctr_btn_save");
+
                 Form copy = setupTab(dlg, 8);   // 설정 복사: 배달대행요금 to shop 102
                 m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(copy, "ChkOrderCost").Checked = true);
                 m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(copy, "ChkIsIncludeSub").Checked = true);   // the shops under the login agency
@@ -630,6 +648,7 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal("1.0", m_fx.ui(() => KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(setupTab(dlg, 3), "ctr_cbx_distance_rate"))));
                 Assert.Contains(500, m_fx.column(grid(setupTab(dlg, 3), "gridViewAdditionalCostByTime"), "time_additional_cost").Select(Convert.ToInt32));
                 Assert.Contains(1000, m_fx.column(grid(setupTab(dlg, 3), "gridViewDeliveryCostByCustomerCost"), "additional_cost_by_goods_price_amount").Select(Convert.ToInt32));
+                Assert.Contains("역삼역 광장", m_fx.column(grid(setupTab(dlg, 5)), "locate_name").Select(Convert.ToString));
             }
             finally
             {
