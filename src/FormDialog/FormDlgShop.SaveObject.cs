@@ -265,7 +265,11 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 					// changed.
 					if (m_obj_shop_payment_van_setting_list.IS_CHANGE)
 					{
-						m_obj_shop_payment_van_setting_list.saveListToDB(m_obj_shop.shop_id);
+						if (!m_obj_shop_payment_van_setting_list.saveListToDB(m_obj_shop.shop_id))
+						{
+							is_result_status_ok = false;
+							KnDevexpressFunc.showMessage("VAN 설정 저장이 실패 하였습니다.", "실패", MessageBoxButtons.OK, MessageBoxIcon.Information);
+						}
 					}
 
 					m_obj_shop_payment_pg_setting.shop_id = m_obj_shop.shop_id;

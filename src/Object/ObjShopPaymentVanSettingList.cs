@@ -165,16 +165,18 @@ namespace TelsaVan.CompanyUserPc.Object
 		/// 변경된 정산 설정을 DB로 전달한다
 		/// </summary>
 		/// <param name="_shop_id">가맹점</param>
-		public void saveListToDB(int _shop_id)
+		/// <returns>false when a save or delete failed; the change flag then stays set</returns>
+		public bool saveListToDB(int _shop_id)
 		{
 			// A shop id of 0 skips the save and leaves the change flag set.
 			if (_shop_id == 0)
 			{
-				return;
+				return false;
 			}
 
 			try
 			{
+				bool _is_saved = true;
 				// 삭제 처리 객체 찾기
 				System.Collections.ArrayList _del_list = new System.Collections.ArrayList();
 				foreach (ObjShopPaymentVanSetting _t_obj in m_list)
@@ -184,7 +186,12 @@ namespace TelsaVan.CompanyUserPc.Object
 						// 아이디가 지정되어 있으면 삭제 실행
 						if (0 < _shop_id && 0 < _t_obj.van_company_id)
 						{
-							_t_obj.DeleteToDB(_shop_id, _t_obj.van_company_id);
+							// A failed delete keeps its entry, so the next save sends it again.
+							if (1 != _t_obj.DeleteToDB(_shop_id, _t_obj.van_company_id).ResultCode)
+							{
+								_is_saved = false;
+								continue;
+							}
 						}
 						// Deleted entries leave the list even when their id is not positive and no
 						// delete call was made.
@@ -195,7 +202,10 @@ namespace TelsaVan.CompanyUserPc.Object
 						// 업데이트 실행
 						if (0 < _shop_id && 0 < _t_obj.van_company_id)
 						{
-							_t_obj.SaveToDB(_shop_id, _t_obj.van_company_id);
+							if (1 != _t_obj.SaveToDB(_shop_id, _t_obj.van_company_id).ResultCode)
+							{
+								_is_saved = false;
+							}
 						}
 					}
 				}
@@ -209,14 +219,18 @@ namespace TelsaVan.CompanyUserPc.Object
 				}
 
 				// 변경 정보 업데이트
-				m_is_change = false;
+				if (_is_saved)
+				{
+					m_is_change = false;
+				}
+				return _is_saved;
 			}
 			catch (Exception _ex)
 			{
 				// 에러 발생 처리
 				AppCore.detectException(_ex.Message, false, false);
 			}
-
+			return false;
 		}
 	}
 }

@@ -382,4 +382,49 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.False(loaded.loadFromDB(101, "BAEMIN"));
         }
     }
+
+    /// <summary>
+    /// A shop's VAN settings saved as a list through the stand-in: a save that cannot reach it
+    /// keeps the list marked changed, so the next save still writes the setting. Runs with the job
+    /// tests' stand-in and login.
+    /// </summary>
+    [Collection("jobs")]
+    public class ShopVanSettingListTests
+    {
+        private readonly JobFixture m_fx;
+
+        public ShopVanSettingListTests(JobFixture _fx)
+        {
+            m_fx = _fx;
+        }
+
+        [Fact]
+        public void VanSettingList_SaveThatFails_StaysChangedForTheNextSave()
+        {
+            ObjShopPaymentVanSettingList list = new ObjShopPaymentVanSettingList();
+            list.loadListFromDB(102);
+            ObjShopPaymentVanSetting setting = new ObjShopPaymentVanSetting();
+            setting.van_company_id = 3;
+            setting.login_id = "T0102";
+            list.addObj(setting);
+
+            string uri = AppCore.Instance.getWebRestBaseUri();
+            AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
+            try
+            {
+                list.saveListToDB(102);
+            }
+            finally
+            {
+                AppCore.Instance.setWebRestBaseUri(uri);
+            }
+            Assert.True(list.IS_CHANGE, "a save that reached no server marked the list saved");
+
+            list.saveListToDB(102);
+            Assert.False(list.IS_CHANGE);
+            ObjShopPaymentVanSettingList stored = new ObjShopPaymentVanSettingList();
+            stored.loadListFromDB(102);
+            Assert.Equal("T0102", stored.getSameValueObj(3)?.login_id);
+        }
+    }
 }
