@@ -646,6 +646,11 @@ namespace TelsaVan.CompanyUserPc.Tests
             dlg = m_fx.waitForm<FormDlgOrder>();
             Assert.False(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.TextEdit>(m_fx.call(dlg, "getSelectedOrderSubForm"), "ctr_tbx_shop_num").ReadOnly), "the new order's 코드 box is read-only");
             m_fx.waitFor(() => JobFixture.get<Timer>(dlg, "m_timerDelayShowExpendWindow") == null);   // its map window shown, as a user's eye is slower than its 1 ms timer
+            // hidden and shown again before its map timer ticks: the map window still shows once, with no error
+            m_fx.ui(() => { dlg.Hide(); dlg.Show(); dlg.Hide(); dlg.Show(); });
+            Assert.True(m_fx.waitFor(() => JobFixture.get<Timer>(dlg, "m_timerDelayShowExpendWindow") == null), "the map timer did not tick");
+            System.Threading.Thread.Sleep(300);
+            Assert.False(m_fx.ui(() => Application.OpenForms.OfType<ThreadExceptionDialog>().Any()), "showing the order window again failed");
             m_fx.ui(() => dlg.Close());
 
             // 오더 복사: the copy reaches the board as a new order, received under its own number
@@ -835,6 +840,21 @@ namespace TelsaVan.CompanyUserPc.Tests
             {
                 m_fx.ui(() => box.EditValue = stored);
             }
+
+            // without the notice edit right only the apply button goes; the home menu stays
+            byte[] held = (byte[])AppCore.Instance.getLoginUserObj().m_authority_data.Clone();
+            try
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data[12 / 8] &= unchecked((byte)~(1 << (12 % 8)));
+                m_fx.call(m_fx.Main, "initControlAuthority");
+                Assert.False(m_fx.ui(() => JobFixture.get<Control>(m_fx.Main, "btn_notify_shop").Visible));
+                Assert.NotEqual(DevExpress.XtraBars.BarItemVisibility.Never, m_fx.ui(() => JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "bar_submenu_program_home").Visibility));
+            }
+            finally
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data = held;
+                m_fx.ui(() => JobFixture.get<Control>(m_fx.Main, "btn_notify_shop").Visible = true);
+            }
         }
 
         [Fact]
@@ -997,18 +1017,25 @@ namespace TelsaVan.CompanyUserPc.Tests
             int before = m_fx.recorded("ccp_Driver_ObjSave10").Count;
             m_fx.click(m_fx.Main, "btn_driver_excel_upload_level_0");
             FormDlgDriverExcelUpload dlg = m_fx.waitForm<FormDlgDriverExcelUpload>();
-            // the sheet has the captions of the dialog's grid (its template) and one rider
+            // 서초지사 has two call-fee groups named alike (the group window lets a name be added twice)
+            for (int i = 0; i < 2; i++)
+                Assert.Equal(1, new TelsaVan.CompanyUserPc.Object.ObjDriverOrderFeeGroup { company_id = 3, group_name = "야간" }.saveToDB().ResultCode);
+            // the sheet has the captions of the dialog's grid (its template) and one rider, and a second one in that group
             List<string> captions = m_fx.ui(() => grid(dlg).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.Caption).ToList());
             string path = JobFixture.writeXlsx(captions, new Dictionary<string, string>
             {
                 { "소속대리점", "서초지사" }, { "상태", "운영" }, { "라이더 닉네임", "최현우" }, { "라이더 사번", "R204" },
                 { "휴대폰번호", "010-2000-0204" }, { "단말기번호", "010-2000-0204" },
+            }, new Dictionary<string, string>
+            {
+                { "소속대리점", "서초지사" }, { "상태", "운영" }, { "라이더 닉네임", "윤서준" }, { "라이더 사번", "R205" },
+                { "휴대폰번호", "010-2000-0205" }, { "단말기번호", "010-2000-0205" }, { "콜수수료그룹", "야간" },
             });
             try
             {
                 m_fx.clickBegin(dlg, "btnExcelImport");
                 m_fx.openFile(JobFixture.get<OpenFileDialog>(dlg, "openFileDialog"), path);
-                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 1), "the sheet's rider did not show; " + string.Join(" / ", m_fx.Messages));
+                Assert.True(m_fx.waitFor(() => grid(dlg).RowCount == 2), "the sheet's riders did not show; " + string.Join(" / ", m_fx.Messages));
 
                 // the agency the riders are registered under, from the agency picker
                 m_fx.uiBegin(() => m_fx.call(dlg, "ctr_tbx_company_select_KeyDown", dlg, new KeyEventArgs(Keys.Return)));
@@ -1024,10 +1051,23 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.Equal("최현우", (string)sent["@_driver_name"]);
                 Assert.Equal("R204", (string)sent["@_driver_num"]);
                 Assert.Equal(1, (int)sent["@_state_cd"]);
+
+                // the second rider's group cannot be told, which stops the import there: its row says so
+                Assert.True(m_fx.waitFor(() => m_fx.ui(() => grid(dlg).GetRowCellDisplayText(1, "proc_result_err")) != ""), "the row the import stopped at gives no reason");
+                Assert.Equal(1, m_fx.recorded("ccp_Driver_ObjSave10").Count - before);
             }
             finally
             {
                 m_fx.closeUpload(dlg, path);
+                using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
+                {
+                    Assert.True(conn.openDB());
+                    conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                    conn.addParameter("@_company_id", 3);
+                    foreach (System.Data.DataRow row in conn.execDatatableProcedure("ccp_DriverOrderFeeGroup_List").Rows)
+                        if ((string)row["group_name"] == "야간")
+                            new TelsaVan.CompanyUserPc.Object.ObjDriverOrderFeeGroup { group_id = Convert.ToInt64(row["group_id"]) }.deleteToDB();
+                }
             }
         }
 

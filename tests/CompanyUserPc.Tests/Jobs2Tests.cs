@@ -519,6 +519,18 @@ namespace TelsaVan.CompanyUserPc.Tests
             return m_fx.ui(() => (Form)tabs.TabPages[_index].Controls[0]);
         }
 
+        /// <summary>Clicks the button while the stand-in cannot be reached: every call the click makes to it fails, as on a lost connection.</summary>
+        private void clickUnreachable(object _owner, string _field)
+        {
+            m_fx.ui(() =>
+            {
+                string uri = AppCore.Instance.getWebRestBaseUri();
+                AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
+                try { m_fx.click(_owner, _field); }
+                finally { AppCore.Instance.setWebRestBaseUri(uri); }
+            });
+        }
+
         [Fact]
         public void Job44_DeliverySetup_SavedSectionsReadBackAfterReopeningAndCopy()
         {
@@ -551,6 +563,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             Form agency_cost = setupTab(agency, 3);
             m_fx.ui(() => JobFixture.get<Control>(agency_cost, "ctr_tbx_section_cost_basic_cost").Text = "3800");
             m_fx.click(agency_cost, "ctr_btn_save");
+            // 강남지사's 원클릭 지역 강남역 광장: a save that cannot reach the stand-in says it failed, and the save after it still adds the area
+            Form agency_oneclick = setupTab(agency, 5);
+            m_fx.ui(() => { JobFixture.get<Control>(agency_oneclick, "ctr_tbx_locate_name").Text = "강남역 광장"; JobFixture.get<Control>(agency_oneclick, "ctr_tbx_delivery_cost").Text = "3000"; });
+            m_fx.click(agency_oneclick, "ctr_btn_add");
+            m_fx.clearMessages();
+            clickUnreachable(agency_oneclick, "ctr_btn_save");
+            Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
+            int oneclick_added = m_fx.recorded("ccp_CompanyOneclickDeliveryLocate_ObjAdd").Count;
+            m_fx.click(agency_oneclick, "ctr_btn_save");
+            Assert.Contains("강남역 광장", m_fx.recorded("ccp_CompanyOneclickDeliveryLocate_ObjAdd").Skip(oneclick_added).Select(r => (string)r["@_locate_name"]));
             m_fx.ui(() => agency.Close());
             Assert.Equal("4,800", fee("대치동 1000"));
 
@@ -581,7 +603,29 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.ui(() => JobFixture.get<Control>(cost, "ctr_tbx_delivery_cost").Text = "3100");
                 m_fx.click(cost, "ctr_btn_add_cost_by_distance");
                 m_fx.ui(() => KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(cost, "ctr_cbx_distance_rate"), "1.0", true));   // 거리계산 배율
+                // 탄력요금 21:00 ~ 23:00 500원 and 주문금액별 30,000원부터 1,000원: a save that cannot reach the stand-in says it failed,
+                // and the save after it still writes every list
+                m_fx.ui(() =>
+                {
+                    foreach (KeyValuePair<string, string> box in new Dictionary<string, string> { { "ctr_tbx_additional_cost_by_time_req_time_from_h", "21" }, { "ctr_tbx_additional_cost_by_time_req_time_from_m", "0" },
+                        { "ctr_tbx_additional_cost_by_time_req_time_to_h", "23" }, { "ctr_tbx_additional_cost_by_time_req_time_to_m", "0" }, { "ctr_tbx_additional_cost_by_time_time_additional_cost", "500" },
+                        { "ctr_tbx_additional_cost_by_goods_price_begin", "30000" }, { "ctr_tbx_additional_cost_by_goods_price_amount", "1000" } })
+                        JobFixture.get<Control>(cost, box.Key).Text = box.Value;
+                });
+                m_fx.click(cost, "ctr_btn_add_additional_cost_by_time");
+                m_fx.click(cost, "ctr_btn_add_cost_by_customer_cost");
+                m_fx.clearMessages();
+                clickUnreachable(cost, "ctr_btn_save");
+                Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
                 m_fx.click(cost, "ctr_btn_save");
+
+                Form oneclick = setupTab(dlg, 5);   // 원클릭 지역: 역삼역 광장 3,000원, the same way
+                m_fx.ui(() => { JobFixture.get<Control>(oneclick, "ctr_tbx_locate_name").Text = "역삼역 광장"; JobFixture.get<Control>(oneclick, "ctr_tbx_delivery_cost").Text = "3000"; });
+                m_fx.click(oneclick, "ctr_btn_add");
+                m_fx.clearMessages();
+                clickUnreachable(oneclick, "ctr_btn_save");
+                Assert.Contains("저장이 실패 하였습니다.", m_fx.Messages);
+                m_fx.click(oneclick, "ctr_btn_save");
 
                 Form copy = setupTab(dlg, 8);   // 설정 복사: 배달대행요금 to shop 102
                 m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(copy, "ChkOrderCost").Checked = true);
@@ -602,6 +646,9 @@ namespace TelsaVan.CompanyUserPc.Tests
                 Assert.True(m_fx.ui(() => JobFixture.get<DevExpress.XtraEditors.CheckEdit>(setupTab(dlg, 2), "check_min_30").Checked), "the request time did not read back");
                 Assert.Contains(4000, m_fx.column(grid(setupTab(dlg, 3), "gridViewCostByDistance"), "delivery_cost").Select(Convert.ToInt32));
                 Assert.Equal("1.0", m_fx.ui(() => KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(setupTab(dlg, 3), "ctr_cbx_distance_rate"))));
+                Assert.Contains(500, m_fx.column(grid(setupTab(dlg, 3), "gridViewAdditionalCostByTime"), "time_additional_cost").Select(Convert.ToInt32));
+                Assert.Contains(1000, m_fx.column(grid(setupTab(dlg, 3), "gridViewDeliveryCostByCustomerCost"), "additional_cost_by_goods_price_amount").Select(Convert.ToInt32));
+                Assert.Contains("역삼역 광장", m_fx.column(grid(setupTab(dlg, 5)), "locate_name").Select(Convert.ToString));
             }
             finally
             {
@@ -928,6 +975,9 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewCompanyBrandPointList view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
             Assert.Equal(new long[] { -2000, 102000 }, ids(view, "deposit_amount").OrderBy(x => x));
+            // the -2000 move names its 대상 대리점 as the server answers it
+            Assert.True(m_fx.focusRow(grid(view), "deposit_amount", -2000));
+            Assert.Equal("강남지사", m_fx.ui(() => Convert.ToString(grid(view).GetFocusedRowCellValue("counterparty_comapny_name"))));
 
             // 관리메뉴▸브랜드 포인트 충전 of 강남지사: the reopened ledger shows the charge and its new balance
             m_fx.clickBegin(m_fx.Main, "bar_submenu_brand_point_charge");
@@ -947,6 +997,15 @@ namespace TelsaVan.CompanyUserPc.Tests
             view = openView<FormViewCompanyBrandPointList>("btn_company_brand_point_list");
             Assert.True(m_fx.focusRow(grid(view), "deposit_amount", 5000), "the charge is not in the ledger");
             Assert.Equal(new[] { "강남지사", "5000" }, m_fx.ui(() => new[] { "company_name", "new_amount" }.Select(c => Convert.ToString(grid(view).GetFocusedRowCellValue(c))).ToArray()));
+
+            // searched by 대리점번호 C002 (Enter): only 강남지사's rows, not 본사's
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "C002";
+            });
+            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "강남지사" }, texts(view, "company_name").Where(t => t != "").Distinct());
         }
 
         [Fact]
@@ -1021,6 +1080,16 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(-100000, gangnam[1]);
             Assert.Equal(gangnam[0], m_fx.ui(() => Convert.ToInt64(JobFixture.get<Control>(loan, "ctr_tbx_base_company_cash_point_amount").Text.Replace(",", ""))));
             m_fx.ui(() => loan.Close());
+
+            // the loan ledger searched by 대리점번호 C002 (Enter): only 강남지사's rows, not 서초지사's seeded loan
+            Assert.Contains("서초지사", texts(loans, "company_name"));
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(loans, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(loans, "ctr_tbx_search_text").Text = "C002";
+            });
+            m_fx.call(loans, "ctr_tbx_search_text_KeyDown", loans, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "강남지사" }, texts(loans, "company_name").Where(t => t != "").Distinct());
         }
 
         [Fact]
@@ -1031,6 +1100,17 @@ namespace TelsaVan.CompanyUserPc.Tests
             // the view opens on today: today's rows, not 강남지사's charge of three days ago (900); searched over last week, only that one
             Assert.Subset(new HashSet<long>(ids(view, "nid")), new HashSet<long> { 901, 902, 903, 904, 905, 906 });
             Assert.DoesNotContain(900L, ids(view, "nid"));
+            // searched by 대리점번호 C003 (Enter): only 서초지사's rows; the box emptied again lists them all
+            m_fx.ui(() =>
+            {
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "C003";
+            });
+            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "서초지사" }, texts(view, "company_name").Distinct());
+            m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "");
+            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            Assert.Contains("강남지사", texts(view, "company_name"));
             m_fx.ui(() =>
             {
                 JobFixture.get<DevExpress.XtraEditors.BaseEdit>(view, "ctr_date_search_f").EditValue = DateTime.Today.AddDays(-7);
@@ -1070,6 +1150,30 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(dlg, "BtnGroupSettingInsert");   // confirmed with Yes
                 Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvDeductSetting"), "target_company_name", "강남지사")), "the group's setting is not listed; " + string.Join(" / ", m_fx.Messages));
                 Assert.Equal(3000, m_fx.ui(() => Convert.ToInt32(grid(dlg, "GvDeductSetting").GetFocusedRowCellValue("deduct_amount"))));
+
+                // a group of the login agency with a 5일 적립 setting: reopened on that agency, the editors hold that setting and update keeps it
+                m_fx.call(dlg, "SelectCompany", 1);
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "본사 적립");
+                m_fx.click(dlg, "BtnGroupInsert");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvGroup"), "group_name", "본사 적립")), "the login agency's group is not listed");
+                m_fx.ui(() =>
+                {
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxDeductDay"), "5");
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxDeductType"), "1");
+                    JobFixture.get<Control>(dlg, "TbxDeductAmount").Text = "2,000";
+                    JobFixture.get<TelsaVan.CompanyUserPc.UserControl.UCGridComboCompany>(dlg, "CbxTargetCompanySelect").setSelectObject(2);
+                });
+                m_fx.click(dlg, "BtnGroupSettingInsert");   // confirmed with Yes
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg, "GvDeductSetting"), "target_company_name", "강남지사")), "the login agency's setting is not listed");
+                m_fx.ui(() => dlg.Close());
+                m_fx.click(m_fx.Main, "btn_company_deduct_group");
+                dlg = m_fx.waitForm<FormDlgCompanyDeductGroup>();
+                Assert.Equal("※ 적립금 방향 : 강남지사 -> 본사 적립", m_fx.ui(() => JobFixture.get<Control>(dlg, "LbDeductDirection").Text));
+                before = m_fx.recorded("ccp_CompanyDeductGroupSetting_ObjSave").Count;
+                m_fx.click(dlg, "BtnGroupSettingUpdate");   // confirmed with Yes
+                call = sent("ccp_CompanyDeductGroupSetting_ObjSave", before);
+                Assert.Equal(5, (int)call["@_deduct_day"]);
+                Assert.Equal(1, (int)call["@_deduct_type"]);
             }
             finally
             {
@@ -1692,6 +1796,22 @@ namespace TelsaVan.CompanyUserPc.Tests
         {
             FormViewVirtualAccountList view = openView<FormViewVirtualAccountList>("bar_submenu_company_vitual_account_deposit_list");
             Assert.Equal(new long[] { 40000, 100000 }, ids(view, "amount").OrderBy(x => x));
+
+            // the deposit list is shown by the virtual account list right alone: without the group tab right it still opens,
+            // and the card charge list under the group tab's 관리메뉴 does not
+            byte[] held = (byte[])AppCore.Instance.getLoginUserObj().m_authority_data.Clone();
+            try
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data[300 / 8] &= unchecked((byte)~(1 << (300 % 8)));
+                openView<FormViewVirtualAccountList>("bar_submenu_company_vitual_account_deposit_list");
+                m_fx.ui(() => { foreach (FormViewPgCardPayRequestList old in m_fx.Main.MdiChildren.OfType<FormViewPgCardPayRequestList>()) old.Close(); });
+                m_fx.click(m_fx.Main, "bar_submenu_shop_card_pg_charge_list");
+                Assert.False(m_fx.waitFor(() => m_fx.ui(() => m_fx.Main.MdiChildren.OfType<FormViewPgCardPayRequestList>().Any()), 2000), "the card charge list opened without the group tab right");
+            }
+            finally
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data = held;
+            }
         }
 
         [Fact]

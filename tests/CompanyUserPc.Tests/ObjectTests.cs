@@ -7,6 +7,7 @@ using System.Net;
 
 using Newtonsoft.Json.Linq;
 using TelsaVan.CompanyUserPc.AppMain;
+using TelsaVan.CompanyUserPc.Model;
 using TelsaVan.CompanyUserPc.Object;
 using TelsaVan.CompanyUserPc.Protocol;
 
@@ -222,6 +223,38 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.True(company.getCompanyConfigExtendFlag1(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG.DISABLE_COMPANY_LEVEL_1_DRIVER_VACCOUNT_ISSUE));
             Assert.False(company.getCompanyConfigExtendFlag(ObjCompany.COMPANY_CONFIG_EXTEND_FLAG.DISABLE_COMPANY_LEVEL_1_DRIVER_VACCOUNT_ISSUE));
         }
+
+        [Fact]
+        public void CompanyUserLoginError_WritesItsOwnColumns()
+        {
+            // the login failure list's row, written from a record and read back
+            ObjCompanyUserLoginError error = new ObjCompanyUserLoginError();
+            error.reg_datetime = new DateTime(2026, 12, 14, 9, 30, 0);
+            error.app_name = "CompanyUserPc";
+            error.app_version = 312;
+            error.login_id = "gangnam01";
+            error.device_unique_id = "PC-7F3A";
+            error.device_name = "사무실PC";
+            error.client_ip = "10.0.0.21";
+            error.login_result_fail_message = "비밀번호가 일치하지 않습니다.";
+
+            DataTable table = new DataTable();
+            ObjCompanyUserLoginError.makeTableSchema(ref table);
+            DataRow row = table.NewRow();
+            ObjCompanyUserLoginError.setTableData(ref row, error);
+            table.Rows.Add(row);
+
+            ObjCompanyUserLoginError read = new ObjCompanyUserLoginError();
+            read.setObj(table.Rows[0]);
+            Assert.Equal(error.reg_datetime, read.reg_datetime);
+            Assert.Equal("CompanyUserPc", read.app_name);
+            Assert.Equal(312, read.app_version);
+            Assert.Equal("gangnam01", read.login_id);
+            Assert.Equal("PC-7F3A", read.device_unique_id);
+            Assert.Equal("사무실PC", read.device_name);
+            Assert.Equal("10.0.0.21", read.client_ip);
+            Assert.Equal("비밀번호가 일치하지 않습니다.", read.login_result_fail_message);
+        }
     }
 
 
@@ -262,6 +295,136 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(order.state_cd, (int)save["params"]["@_state_cd"]);
             Assert.Equal("문 앞에 놓아주세요", (string)save["params"]["@_memo"]);
             Assert.Equal(AppCore.Instance.getLoginUserLoginKey(), (string)save["params"]["@_login_key"]);
+        }
+    }
+
+    /// <summary>
+    /// A shop of the batch restriction list saved on its own: the rider is restricted at the shop
+    /// (and let in again). Runs with the job tests' stand-in and login.
+    /// </summary>
+    [Collection("jobs")]
+    public class DeniedShopSaveTests
+    {
+        private readonly JobFixture m_fx;
+
+        public DeniedShopSaveTests(JobFixture _fx)
+        {
+            m_fx = _fx;
+        }
+
+        private static int deniedAt(int _driver_id, int _shop_id)
+        {
+            using (ModelDBServer.MyDbConnection conn = ModelDBServer.getConnection())
+            {
+                Assert.True(conn.openDB());
+                conn.addParameter("@_login_key", AppCore.Instance.getLoginUserLoginKey());
+                conn.addParameter("@_driver_id", _driver_id);
+                conn.addParameter("@_company_id", 2);
+                conn.addParameter("@_shop_state_cd", -1);
+                DataTable list = conn.execDatatableProcedure("ccp_DriverBatchDeny_List");
+                Assert.True(list != null, conn.getLastError());
+                return list.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["shop_id"]) == _shop_id).Select(r => Convert.ToInt32(r["is_denied"])).Single();
+            }
+        }
+
+        [Fact]
+        public void DeniedShop_Saved_RestrictsTheRiderAtTheShop()
+        {
+            Assert.Equal(0, deniedAt(201, 102));
+            int before = m_fx.recorded("ccp_ShopDenyDriverBatchWithDriver_ObjSave").Count;
+
+            ObjDriverCompanyDeniedShop shop = new ObjDriverCompanyDeniedShop();
+            shop.shop_id = 102;
+            shop.is_denying = 1;
+            Assert.Equal(1, shop.saveToDB(201, "관리자 일괄등록").ResultCode);
+            JObject sent = m_fx.lastRecorded("ccp_ShopDenyDriverBatchWithDriver_ObjSave", before);
+            Assert.Equal(201, (int)sent["@_deny_driver_id"]);
+            Assert.Equal("관리자 일괄등록", (string)sent["@_deny_memo"]);
+            Assert.Equal(1, deniedAt(201, 102));
+
+            // and let in again: the list is as it was
+            shop.is_denied = 1;
+            shop.is_denying = 0;
+            Assert.Equal(1, shop.saveToDB(201, "관리자 일괄등록").ResultCode);
+            Assert.Equal(0, deniedAt(201, 102));
+            Assert.Equal(1, deniedAt(201, 101));
+        }
+    }
+
+    /// <summary>
+    /// A shop's codes at external partners, one for each target type, saved and loaded back. Runs
+    /// with the job tests' stand-in and login.
+    /// </summary>
+    [Collection("jobs")]
+    public class ExternShopMappingTests
+    {
+        public ExternShopMappingTests(JobFixture _fx)
+        {
+        }
+
+        [Fact]
+        public void ShopSpcMapping_LoadsTheCodeOfTheTargetAsked()
+        {
+            foreach (string[] code in new[] { new[] { "SPC", "PB1001" }, new[] { "SPC_EATS", "E-77" } })
+            {
+                ObjExternApiShopSpcMapping mapping = new ObjExternApiShopSpcMapping();
+                mapping.shop_id = 101;
+                mapping.extern_target_type = code[0];
+                mapping.spc_shop_code = code[1];
+                Assert.Equal(1, mapping.saveToDB().ResultCode);
+            }
+
+            ObjExternApiShopSpcMapping loaded = new ObjExternApiShopSpcMapping();
+            Assert.True(loaded.loadFromDB(101, "SPC_EATS"));
+            Assert.Equal("E-77", loaded.spc_shop_code);
+            Assert.True(loaded.loadFromDB(101, "SPC"));
+            Assert.Equal("PB1001", loaded.spc_shop_code);
+            Assert.False(loaded.loadFromDB(101, "BAEMIN"));
+        }
+    }
+
+    /// <summary>
+    /// A shop's VAN settings saved as a list through the stand-in: a save that cannot reach it
+    /// keeps the list marked changed, so the next save still writes the setting. Runs with the job
+    /// tests' stand-in and login.
+    /// </summary>
+    [Collection("jobs")]
+    public class ShopVanSettingListTests
+    {
+        private readonly JobFixture m_fx;
+
+        public ShopVanSettingListTests(JobFixture _fx)
+        {
+            m_fx = _fx;
+        }
+
+        [Fact]
+        public void VanSettingList_SaveThatFails_StaysChangedForTheNextSave()
+        {
+            ObjShopPaymentVanSettingList list = new ObjShopPaymentVanSettingList();
+            list.loadListFromDB(102);
+            ObjShopPaymentVanSetting setting = new ObjShopPaymentVanSetting();
+            setting.van_company_id = 3;
+            setting.login_id = "T0102";
+            list.addObj(setting);
+
+            string uri = AppCore.Instance.getWebRestBaseUri();
+            AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
+            try
+            {
+                list.saveListToDB(102);
+            }
+            finally
+            {
+                AppCore.Instance.setWebRestBaseUri(uri);
+            }
+            Assert.True(list.IS_CHANGE, "a save that reached no server marked the list saved");
+
+            list.saveListToDB(102);
+            Assert.False(list.IS_CHANGE);
+            ObjShopPaymentVanSettingList stored = new ObjShopPaymentVanSettingList();
+            stored.loadListFromDB(102);
+            Assert.Equal("T0102", stored.getSameValueObj(3)?.login_id);
         }
     }
 }
