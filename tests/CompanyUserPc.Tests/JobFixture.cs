@@ -226,6 +226,30 @@ namespace TelsaVan.CompanyUserPc.Tests
             });
         }
 
+        /// <summary>Runs the action while the login user lacks the right (its data bit cleared), then gives it back.</summary>
+        public static void withoutRight(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE _right, Action _action)
+        {
+            byte[] held = (byte[])AppCore.Instance.getLoginUserObj().m_authority_data.Clone();
+            try
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data[(int)_right / 8] &= unchecked((byte)~(1 << ((int)_right % 8)));
+                _action();
+            }
+            finally
+            {
+                AppCore.Instance.getLoginUserObj().m_authority_data = held;
+            }
+        }
+
+        /// <summary>Runs the action while the stand-in cannot be reached: every call it makes to it fails, as on a lost connection.</summary>
+        public static void unreachable(Action _action)
+        {
+            string uri = AppCore.Instance.getWebRestBaseUri();
+            AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
+            try { _action(); }
+            finally { AppCore.Instance.setWebRestBaseUri(uri); }
+        }
+
         /// <summary>Clicks a menu item or button of a form (the field the designer wired), on the UI thread.</summary>
         public void click(object _owner, string _field)
         {

@@ -842,17 +842,14 @@ namespace TelsaVan.CompanyUserPc.Tests
             }
 
             // without the notice edit right only the apply button goes; the home menu stays
-            byte[] held = (byte[])AppCore.Instance.getLoginUserObj().m_authority_data.Clone();
             try
             {
-                AppCore.Instance.getLoginUserObj().m_authority_data[12 / 8] &= unchecked((byte)~(1 << (12 % 8)));
-                m_fx.call(m_fx.Main, "initControlAuthority");
+                JobFixture.withoutRight(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.HOME_SHOP_NOTIFY_EDIT, () => m_fx.call(m_fx.Main, "initControlAuthority"));
                 Assert.False(m_fx.ui(() => JobFixture.get<Control>(m_fx.Main, "btn_notify_shop").Visible));
                 Assert.NotEqual(DevExpress.XtraBars.BarItemVisibility.Never, m_fx.ui(() => JobFixture.get<DevExpress.XtraBars.BarItem>(m_fx.Main, "bar_submenu_program_home").Visibility));
             }
             finally
             {
-                AppCore.Instance.getLoginUserObj().m_authority_data = held;
                 m_fx.ui(() => JobFixture.get<Control>(m_fx.Main, "btn_notify_shop").Visible = true);
             }
         }

@@ -522,13 +522,18 @@ namespace TelsaVan.CompanyUserPc.Tests
         /// <summary>Clicks the button while the stand-in cannot be reached: every call the click makes to it fails, as on a lost connection.</summary>
         private void clickUnreachable(object _owner, string _field)
         {
+            m_fx.ui(() => JobFixture.unreachable(() => m_fx.click(_owner, _field)));
+        }
+
+        /// <summary>A ledger view searched by 대리점번호 (search type 1) with Enter.</summary>
+        private void searchByCompanyNum(Form _view, string _company_num)
+        {
             m_fx.ui(() =>
             {
-                string uri = AppCore.Instance.getWebRestBaseUri();
-                AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
-                try { m_fx.click(_owner, _field); }
-                finally { AppCore.Instance.setWebRestBaseUri(uri); }
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(_view, "ctr_cbx_search_type"), "1");
+                JobFixture.get<Control>(_view, "ctr_tbx_search_text").Text = _company_num;
             });
+            m_fx.call(_view, "ctr_tbx_search_text_KeyDown", _view, new KeyEventArgs(Keys.Return));
         }
 
         [Fact]
@@ -999,12 +1004,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Equal(new[] { "강남지사", "5000" }, m_fx.ui(() => new[] { "company_name", "new_amount" }.Select(c => Convert.ToString(grid(view).GetFocusedRowCellValue(c))).ToArray()));
 
             // searched by 대리점번호 C002 (Enter): only 강남지사's rows, not 본사's
-            m_fx.ui(() =>
-            {
-                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "ctr_cbx_search_type"), "1");
-                JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "C002";
-            });
-            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            searchByCompanyNum(view, "C002");
             Assert.Equal(new[] { "강남지사" }, texts(view, "company_name").Where(t => t != "").Distinct());
         }
 
@@ -1083,12 +1083,7 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             // the loan ledger searched by 대리점번호 C002 (Enter): only 강남지사's rows, not 서초지사's seeded loan
             Assert.Contains("서초지사", texts(loans, "company_name"));
-            m_fx.ui(() =>
-            {
-                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(loans, "ctr_cbx_search_type"), "1");
-                JobFixture.get<Control>(loans, "ctr_tbx_search_text").Text = "C002";
-            });
-            m_fx.call(loans, "ctr_tbx_search_text_KeyDown", loans, new KeyEventArgs(Keys.Return));
+            searchByCompanyNum(loans, "C002");
             Assert.Equal(new[] { "강남지사" }, texts(loans, "company_name").Where(t => t != "").Distinct());
         }
 
@@ -1101,15 +1096,9 @@ namespace TelsaVan.CompanyUserPc.Tests
             Assert.Subset(new HashSet<long>(ids(view, "nid")), new HashSet<long> { 901, 902, 903, 904, 905, 906 });
             Assert.DoesNotContain(900L, ids(view, "nid"));
             // searched by 대리점번호 C003 (Enter): only 서초지사's rows; the box emptied again lists them all
-            m_fx.ui(() =>
-            {
-                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(view, "ctr_cbx_search_type"), "1");
-                JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "C003";
-            });
-            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            searchByCompanyNum(view, "C003");
             Assert.Equal(new[] { "서초지사" }, texts(view, "company_name").Distinct());
-            m_fx.ui(() => JobFixture.get<Control>(view, "ctr_tbx_search_text").Text = "");
-            m_fx.call(view, "ctr_tbx_search_text_KeyDown", view, new KeyEventArgs(Keys.Return));
+            searchByCompanyNum(view, "");
             Assert.Contains("강남지사", texts(view, "company_name"));
             m_fx.ui(() =>
             {
@@ -1799,19 +1788,13 @@ namespace TelsaVan.CompanyUserPc.Tests
 
             // the deposit list is shown by the virtual account list right alone: without the group tab right it still opens,
             // and the card charge list under the group tab's 관리메뉴 does not
-            byte[] held = (byte[])AppCore.Instance.getLoginUserObj().m_authority_data.Clone();
-            try
+            JobFixture.withoutRight(TelsaVan.CompanyUserPc.Object.ObjCompanyUserAuthority.TYPE.GROUP_TAB, () =>
             {
-                AppCore.Instance.getLoginUserObj().m_authority_data[300 / 8] &= unchecked((byte)~(1 << (300 % 8)));
                 openView<FormViewVirtualAccountList>("bar_submenu_company_vitual_account_deposit_list");
                 m_fx.ui(() => { foreach (FormViewPgCardPayRequestList old in m_fx.Main.MdiChildren.OfType<FormViewPgCardPayRequestList>()) old.Close(); });
                 m_fx.click(m_fx.Main, "bar_submenu_shop_card_pg_charge_list");
                 Assert.False(m_fx.waitFor(() => m_fx.ui(() => m_fx.Main.MdiChildren.OfType<FormViewPgCardPayRequestList>().Any()), 2000), "the card charge list opened without the group tab right");
-            }
-            finally
-            {
-                AppCore.Instance.getLoginUserObj().m_authority_data = held;
-            }
+            });
         }
 
         [Fact]

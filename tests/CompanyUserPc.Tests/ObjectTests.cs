@@ -408,16 +408,7 @@ namespace TelsaVan.CompanyUserPc.Tests
             setting.login_id = "T0102";
             list.addObj(setting);
 
-            string uri = AppCore.Instance.getWebRestBaseUri();
-            AppCore.Instance.setWebRestBaseUri("http://127.0.0.1:9");
-            try
-            {
-                list.saveListToDB(102);
-            }
-            finally
-            {
-                AppCore.Instance.setWebRestBaseUri(uri);
-            }
+            JobFixture.unreachable(() => list.saveListToDB(102));
             Assert.True(list.IS_CHANGE, "a save that reached no server marked the list saved");
 
             list.saveListToDB(102);
