@@ -33,10 +33,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             setBaseFormData( parent, null, DLG_TYPE.SHOP_GROUP_SETUP, false);
             KnUtil.setDlgLocationParentCenter( parent, this );
 
-            // The company is selected before InitView builds the grid columns, so the first
-            // SearchData binds data to a grid that has no columns yet. Grid columns are added
-            // after that in InitView.
-            SelectCompany(AppCore.Instance.getLoginUserCompanyID());
             InitControl();
             InitView();
         }
@@ -105,6 +101,10 @@ namespace TelsaVan.CompanyUserPc.FormDialog
             KnDevexpressFunc.ComboBoxAddItem(combo_min_pikup_time_value, "85", "85 분");
             KnDevexpressFunc.ComboBoxAddItem(combo_min_pikup_time_value, "90", "90 분");
             KnDevexpressFunc.ComboBoxSetSelectByKey(combo_min_pikup_time_value, "10");
+
+            // The login company is selected after the combos are filled, so the first focused
+            // group's settings are shown in them.
+            SelectCompany(AppCore.Instance.getLoginUserCompanyID());
         }
         private void BtnClose_Click(object sender, EventArgs e)
         {
