@@ -37,6 +37,14 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
             setBaseFormData(parent, null, DLG_TYPE.COMPANY_SHOP_ORDER_SETUP, false);
 
+            // The combo keys are parsed back to int in SetDataFromControl and stored in
+            // additional_cost_measure: "0" is won and "1" is percent. The default is won until a
+            // loaded setup selects another key; the items are added before the constructor's
+            // selection loads one.
+            KnDevexpressFunc.ComboBoxAddItem(this.CbxAdditionalCostMeasure, "0", "원");
+            KnDevexpressFunc.ComboBoxAddItem(this.CbxAdditionalCostMeasure, "1", "%");
+            KnDevexpressFunc.ComboBoxSetSelectByKey(this.CbxAdditionalCostMeasure, "0", true);
+
             // When id is zero or less, _selectFormType is never assigned and keeps the enum
             // default, Company, whatever formType was passed. Because the field is readonly, the
             // type cannot change after construction.
@@ -100,13 +108,6 @@ namespace TelsaVan.CompanyUserPc.FormDialog
 
         private void FormDlgCompanyShopOrderSetup_Load(object sender, EventArgs e)
         {
-            // The combo keys are parsed back to int in SetDataFromControl and stored in
-            // additional_cost_measure: "0" is won and "1" is percent. The default is won until a
-            // loaded setup selects another key.
-            KnDevexpressFunc.ComboBoxAddItem(this.CbxAdditionalCostMeasure, "0", "원");
-            KnDevexpressFunc.ComboBoxAddItem(this.CbxAdditionalCostMeasure, "1", "%");
-            KnDevexpressFunc.ComboBoxSetSelectByKey(this.CbxAdditionalCostMeasure, "0", true);
-
             // Load runs after the constructor, so InitControl has already set up the layout. A
             // Company dialog opened without a branch falls back to the logged-in user's branch. A
             // Shop dialog opened without a shop stays empty until the user searches.
