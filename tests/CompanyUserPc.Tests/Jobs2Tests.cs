@@ -153,6 +153,28 @@ namespace TelsaVan.CompanyUserPc.Tests
                     m_fx.click(m_fx.waitForm<FormPopupStateChangeMessage>(), "BtnYes");
                 Assert.True(m_fx.waitFor(() => m_fx.recorded("ccp_Shop_StateChange").Count >= before + 2, 10000), string.Join(" / ", m_fx.Messages));
             }
+
+            // 가맹점 할증설정 of shop 102 saved with a % surcharge: reopened, the unit combo holds %
+            Assert.True(m_fx.focusRow(grid(view), "shop_id", 102));
+            m_fx.popupClickBegin(view, "popupMenu", "shop_call_setup");
+            FormDlgCompanyShopOrderSetup dlg = m_fx.waitForm<FormDlgCompanyShopOrderSetup>();
+            m_fx.ui(() =>
+            {
+                JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ChkAdditionalCostByExtra").Checked = true;
+                KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxAdditionalCostMeasure"), "1");
+            });
+            m_fx.click(dlg, "BtnSave");
+            m_fx.ui(() => dlg.Close());
+            m_fx.popupClickBegin(view, "popupMenu", "shop_call_setup");
+            dlg = m_fx.waitForm<FormDlgCompanyShopOrderSetup>();
+            try
+            {
+                Assert.Equal("1", m_fx.ui(() => KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxAdditionalCostMeasure"))));
+            }
+            finally
+            {
+                m_fx.ui(() => dlg.Close());
+            }
         }
 
         [Fact]
@@ -389,6 +411,25 @@ namespace TelsaVan.CompanyUserPc.Tests
                 m_fx.click(dlg, "BtnInsert");
                 Assert.True(m_fx.focusRow(grid(dlg), "group_name", "주간 그룹") && m_fx.focusRow(grid(dlg), "group_name", "야간 그룹"));
                 Assert.Equal(("500", true), m_fx.ui(() => (JobFixture.get<Control>(dlg, "TbxAdditionalCost").Text, JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked)));
+
+                // the login agency's first group with a 20 분 call time and a % surcharge: reopened, the combos hold them
+                m_fx.call(dlg, "SelectCompany", 1);
+                m_fx.ui(() => JobFixture.get<Control>(dlg, "TbxGroupName").Text = "본사 그룹");
+                m_fx.click(dlg, "BtnInsert");
+                Assert.True(m_fx.waitFor(() => m_fx.focusRow(grid(dlg), "group_name", "본사 그룹")), "the login agency's group is not listed");
+                m_fx.ui(() =>
+                {
+                    JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "ChkAdditionalCostByExtra").Checked = true;
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxAdditionalCostMeasure"), "1");
+                    JobFixture.get<DevExpress.XtraEditors.CheckEdit>(dlg, "check_use_delay_pikup_time_type_cd").Checked = true;
+                    KnDevexpressFunc.ComboBoxSetSelectByKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "combo_delay_pikup_time_value"), "20");
+                });
+                m_fx.click(dlg, "BtnSave");
+                m_fx.ui(() => dlg.Close());
+                m_fx.clickBegin(m_fx.Main, "btn_shop_group_setup");
+                dlg = m_fx.waitForm<FormDlgShopManagementGroup>();
+                Assert.Equal(("1", "20"), m_fx.ui(() => (KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "CbxAdditionalCostMeasure")),
+                    KnDevexpressFunc.ComboBoxGetSelectedItemKey(JobFixture.get<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "combo_delay_pikup_time_value")))));
             }
             finally
             {
